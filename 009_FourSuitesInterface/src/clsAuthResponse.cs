@@ -1,0 +1,34 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace FourSuitesInterface
+{
+    using AppBase;
+    using RestSharp;
+
+    /// <summary>
+    /// Reply to a login call; the session tokens sit in data. The constructor fills thisError, so
+    /// callers can record a failure without a null check.
+    /// </summary>
+    [ComVisible(true), Guid("C0539C6A-0758-41C4-9EBE-1DB0611A641E")]
+    [ComSourceInterfaces(typeof(IPmsStandard))]
+    [ClassInterface(ClassInterfaceType.AutoDual)]
+    [Serializable]
+    public class clsAuthResponse
+    {
+        public clsAuthResponse()
+        {
+            // Made at construction so thisError is never null, even when deserialisation leaves
+            // the reply fields empty.
+            thisError = new clsError();
+        }
+
+        public int status { get; set; }
+        public string code { get; set; }
+        public string message { get; set; }
+        public string description { get; set; }
+        public clsMeta meta { get; set; }
+        public clsSessionData data { get; set; }
+        public clsError thisError { get; set; }
+    }
+}

@@ -1,0 +1,537 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using PmsAbstract;
+
+namespace OperaInterface
+{
+    public partial class clsOperaReservation : clsOperaBase
+    {
+        /// <summary>
+        /// Unmapped user group values fall to Other, so future enum members quietly become Other.
+        /// </summary>
+        public clsPmsBase.pmsUserGroupType GetPmsUserGroupType(OperaReservation.UserGroupType thisUserGroupType)
+        {
+            clsPmsBase.pmsUserGroupType iReturnValue = clsPmsBase.pmsUserGroupType.Other;
+            switch (thisUserGroupType)
+            {
+                case OperaReservation.UserGroupType.TAM: iReturnValue = PmsAbstract.clsPmsBase.pmsUserGroupType.TAM; break;
+                case OperaReservation.UserGroupType.BOOKER: iReturnValue = PmsAbstract.clsPmsBase.pmsUserGroupType.Booker; break;
+                case OperaReservation.UserGroupType.BOOKER2: iReturnValue = PmsAbstract.clsPmsBase.pmsUserGroupType.Booker2; break;
+                case OperaReservation.UserGroupType.COMPANY: iReturnValue = PmsAbstract.clsPmsBase.pmsUserGroupType.Company; break;
+                default: iReturnValue = PmsAbstract.clsPmsBase.pmsUserGroupType.Other; break;
+            }
+            return iReturnValue;
+        }
+        /// <summary>
+        /// Unknown voucher types map to Other.
+        /// </summary>
+        public clsPmsBase.pmsVoucherType GetPmsVoucherType(OperaReservation.ReservationVoucherVoucherType thisVoucherType)
+        {
+            clsPmsBase.pmsVoucherType iReturnValue = clsPmsBase.pmsVoucherType.Other;
+            switch (thisVoucherType)
+            {
+                case OperaReservation.ReservationVoucherVoucherType.ECERTIFICATE: iReturnValue = clsPmsBase.pmsVoucherType.eCertificate; break;
+                case OperaReservation.ReservationVoucherVoucherType.PROMOTION: iReturnValue = clsPmsBase.pmsVoucherType.Promotion; break;
+                case OperaReservation.ReservationVoucherVoucherType.RATE: iReturnValue = clsPmsBase.pmsVoucherType.Rate; break;
+                default: iReturnValue = clsPmsBase.pmsVoucherType.Other; break;
+            }
+            return iReturnValue;
+        }
+        /// <summary>
+        /// The source Other maps to Other, while any value outside the listed directions maps to
+        /// undefined.
+        /// </summary>
+        public clsPmsBase.pmsVectorDirectionType GetPmsVectorDirectionType(OperaReservation.VectorDirectionType thisVectorDirection)
+        {
+            clsPmsBase.pmsVectorDirectionType iReturnValue = clsPmsBase.pmsVectorDirectionType.undefined;
+            switch (thisVectorDirection)
+            {
+                case OperaReservation.VectorDirectionType.North: iReturnValue = clsPmsBase.pmsVectorDirectionType.North; break;
+                case OperaReservation.VectorDirectionType.NorthEast: iReturnValue = clsPmsBase.pmsVectorDirectionType.NorthEast; break;
+                case OperaReservation.VectorDirectionType.East: iReturnValue = clsPmsBase.pmsVectorDirectionType.East; break;
+                case OperaReservation.VectorDirectionType.SouthEast: iReturnValue = clsPmsBase.pmsVectorDirectionType.SouthEast; break;
+                case OperaReservation.VectorDirectionType.South: iReturnValue = clsPmsBase.pmsVectorDirectionType.South; break;
+                case OperaReservation.VectorDirectionType.SouthWest: iReturnValue = clsPmsBase.pmsVectorDirectionType.SouthWest; break;
+                case OperaReservation.VectorDirectionType.West: iReturnValue = clsPmsBase.pmsVectorDirectionType.West; break;
+                case OperaReservation.VectorDirectionType.NorthWest: iReturnValue = clsPmsBase.pmsVectorDirectionType.NorthWest; break;
+                case OperaReservation.VectorDirectionType.Other: iReturnValue = clsPmsBase.pmsVectorDirectionType.Other; break;
+                default: iReturnValue = PmsAbstract.clsPmsBase.pmsVectorDirectionType.undefined; break;
+            }
+            return iReturnValue;
+        }
+        /// <summary>
+        /// Flattens a paragraph into one string with one item per line. A null paragraph, a null
+        /// ItemsElementName or an empty ItemsElementName all give an empty string.
+        /// </summary>
+        public string GetDescriptionFromParagraph(OperaReservation.Paragraph thisParagraph)
+        {
+            string iReturnValue = "";
+            if (thisParagraph != null)
+            {
+                if (thisParagraph.ItemsElementName != null)
+                {
+                    if (thisParagraph.ItemsElementName.Count() > 0)
+                    {
+                        // ItemsElementName and Items are parallel arrays, so index x names the
+                        // kind of the item at Items[x]. Element kinds other than Image, URL and
+                        // Text are skipped.
+                        for (int x = 0, loopTo = thisParagraph.ItemsElementName.Count() - 1; x <= loopTo; x++)
+                        {
+                            switch (thisParagraph.ItemsElementName[x])
+                            {
+                                case OperaReservation.ItemsChoiceType.Image:
+                                case OperaReservation.ItemsChoiceType.URL:
+                                    {
+                                        // Image and URL items are appended raw with a trailing
+                                        // line break. A later Text item trims the whole result,
+                                        // including these lines, and the Text branch also rewalks
+                                        // every element of Items.
+                                        iReturnValue += (string)thisParagraph.Items[x] + "\r\n";
+                                        break;
+                                    }
+
+                                case OperaReservation.ItemsChoiceType.Text:
+                                    {
+                                        // Items arrives either as object[] holding Text elements
+                                        // or as a TextElement[] array, so the branch picks the
+                                        // cast by the runtime array type name. Casting to the
+                                        // wrong element type throws InvalidCastException.
+                                        System.Type type1 = thisParagraph.Items.GetType();
+                                        string type1Name = type1.ToString();
+                                        if (type1Name.IndexOf("System.Object[]") > -1)
+                                        {
+                                            // Every element of Items is appended here, not just
+                                            // the one at index x. Each is cast to Text, so a
+                                            // non-Text element throws.
+                                            object[] itemArray = thisParagraph.Items;
+                                            for (int i = 0, loopTo1 = itemArray.Count() - 1; i <= loopTo1; i++)
+                                                iReturnValue += ((OperaReservation.Text)itemArray[i]).Value.ToString() + "\r\n";
+                                        }
+                                        else
+                                        {
+                                            var itemArray = (OperaReservation.TextElement[])thisParagraph.Items;
+                                            for (int i = 0, loopTo2 = itemArray.Count() - 1; i <= loopTo2; i++)
+                                            {
+                                                // The running result is trimmed after each element
+                                                // and then gets one line break, so leading and
+                                                // trailing whitespace of earlier text is lost but
+                                                // the lines stay separated.
+                                                iReturnValue += itemArray[i].Value;
+                                                iReturnValue = iReturnValue.Trim() + "\r\n";
+                                            }
+                                        }
+
+                                        // This trim strips the final line break that the loops
+                                        // above always leave behind.
+                                        iReturnValue = iReturnValue.Trim();
+                                        break;
+                                    }
+                            }
+                        }
+                    }
+                }
+            }
+            return iReturnValue;
+        }
+        /// <summary>
+        /// Returns the duration text when the span carries a string item, otherwise an empty
+        /// string. A null span gives an empty string.
+        /// </summary>
+        public string GetDurationFromTimeSpan(OperaReservation.TimeSpan thisTimeSpan)
+        {
+            string iReturnValue = "";
+            DateTime iEndDate = thisCompareDate;
+            if (thisTimeSpan != null)
+            {
+                {
+                    object detailTypeItem = thisTimeSpan.Item;
+                    var withBlock = detailTypeItem;
+                    // The item's kind is taken from its runtime type name. A string is reported as
+                    // "System.String" and a DateTime as "System.DateTime". A null Item throws
+                    // NullReferenceException here.
+                    switch (withBlock.GetType().ToString())
+                    {
+                        case "Duration":
+                        case "String":
+                        case "string":
+                        case "System.String":
+                            {
+                                iReturnValue = (string)detailTypeItem;
+                                break;
+                            }
+
+                        case "EndDate":
+                        case "System.DateTime":
+                            {
+                                iEndDate = (DateTime)detailTypeItem;
+                                break;
+                            }
+                    }
+                }
+            }
+            return iReturnValue;
+        }
+        /// <summary>
+        /// Returns the end date when the span carries a DateTime item, otherwise thisCompareDate. A
+        /// null span or a string item gives thisCompareDate.
+        /// </summary>
+        public DateTime GetEndDateFromTimeSpan(OperaReservation.TimeSpan thisTimeSpan)
+        {
+            string iDuration = "";
+            DateTime iReturnValue = thisCompareDate;
+            if (thisTimeSpan != null)
+            {
+                {
+                    object detailTypeItem = thisTimeSpan.Item;
+                    var withBlock = detailTypeItem;
+                    // Unlike GetDurationFromTimeSpan, "System.String" is not listed, so a string
+                    // item matches no case and the default date is returned.
+                    switch (withBlock.GetType().ToString())
+                    {
+                        case "Duration":
+                        case "String":
+                        case "string":
+                            {
+                                iDuration = (string)detailTypeItem;
+                                break;
+                            }
+
+                        case "EndDate":
+                        case "System.DateTime":
+                            {
+                                iReturnValue = (DateTime)detailTypeItem;
+                                break;
+                            }
+                    }
+                }
+            }
+            return iReturnValue;
+        }
+        public clsPmsAdditionalDetail GetPmsAditionalDetailFromAditionalDetail(OperaReservation.AdditionalDetail thisAdditionalDetail)
+        {
+            // thisAdditionalDetail is dereferenced without a check, so a null argument throws
+            // NullReferenceException.
+            clsPmsBase.pmsAdditionalDetailType iDetailType = GetPmsAdditionalDetailType(thisAdditionalDetail.detailType);
+            var iCommentParagraph = thisAdditionalDetail.AdditionalDetailDescription;
+            string iDescription = GetDescriptionFromParagraph(thisAdditionalDetail.AdditionalDetailDescription);
+            string iOtherDetailType = thisAdditionalDetail.otherDetailType;
+            clsPmsAdditionalDetail iReturnValue = new clsPmsAdditionalDetail(iDetailType, iOtherDetailType, iDescription);
+            return iReturnValue;
+        }
+        public clsPmsAddress GetPmsAddressFromNameAddress(OperaReservation.NameAddress thisAddress)
+        {
+            long iOperaID = 0L;
+            // Each *Specified flag shows whether the value was present in the received XML. When a
+            // value is absent, a sentinel stands in: 0 for the id, not_set for primary, -1 for the
+            // display sequence and thisCompareDate for the dates.
+            if (thisAddress.operaIdSpecified)
+                iOperaID = thisAddress.operaId;
+            clsPmsBase.yesUnknownNoType iPrimary = clsPmsBase.yesUnknownNoType.not_set;
+            if (thisAddress.primarySpecified)
+            {
+                if (thisAddress.primary)
+                    iPrimary = clsPmsBase.yesUnknownNoType.Yes;
+                else
+                    iPrimary = clsPmsBase.yesUnknownNoType.No;
+            }
+
+            int iDisplaySequence = -1;
+            if (thisAddress.displaySequenceSpecified)
+                iDisplaySequence = thisAddress.displaySequence;
+            DateTime iInsertDate = thisCompareDate;
+            if (thisAddress.insertDateSpecified)
+                iInsertDate = thisAddress.insertDate;
+            DateTime iInactiveDate = thisCompareDate;
+            if (thisAddress.inactiveDateSpecified)
+                iInactiveDate = thisAddress.inactiveDate;
+            DateTime iUpdateDate = thisCompareDate;
+            if (thisAddress.updateDateSpecified)
+                iUpdateDate = thisAddress.updateDate;
+            // Address lines are trimmed, blank or null lines are dropped, and the rest are joined
+            // with line breaks. For example, " 1 Main St ", "", "Apt 2" becomes "1 Main St\r\nApt
+            // 2".
+            string iAddressLines = "";
+            if (thisAddress.AddressLine != null)
+            {
+                if (thisAddress.AddressLine.Count() > 0)
+                {
+                    for (int x = 0, loopTo = thisAddress.AddressLine.Count() - 1; x <= loopTo; x++)
+                    {
+                        string iLine = thisAddress.AddressLine[x];
+                        if (iLine != null)
+                        {
+                            if (iLine.Trim() != "")
+                                iAddressLines += iLine.Trim() + "\r\n";
+                        }
+                    }
+                }
+            }
+            // Removes the line break left after the last kept line. The result is an empty string
+            // when no line survives.
+            iAddressLines = iAddressLines.Trim();
+            string iAddressType = thisAddress.addressType;
+            string iOtherAddressType = thisAddress.otherAddressType;
+            string iBarCode = thisAddress.barCode;
+            string iCityExtension = thisAddress.cityExtension;
+            string iCityName = thisAddress.cityName;
+            string iCountryCode = thisAddress.countryCode;
+            string iPostalCode = thisAddress.postalCode;
+            string iLanguageCode = thisAddress.languageCode;
+            string iStatevInce = thisAddress.stateProv;
+            clsPmsAddress iReturnValue = new clsPmsAddress(iOperaID, thisAddress.externalId, iPrimary, iDisplaySequence, iInsertDate, iInactiveDate, iUpdateDate, thisAddress.insertUser, thisAddress.updateUser, iLanguageCode, iAddressLines, iAddressType, iOtherAddressType, iBarCode, iCityExtension, iCityName, iCountryCode, iPostalCode, iStatevInce);
+            return iReturnValue;
+        }
+        /// <summary>
+        /// Same line joining as GetPmsAddressFromNameAddress, but this address type carries no ids,
+        /// flags or dates, so the shorter constructor is used.
+        /// </summary>
+        public clsPmsAddress GetPmsAddressFromAddress(OperaReservation.Address thisAddress)
+        {
+            string iAddressLines = "";
+            if (thisAddress.AddressLine != null)
+            {
+                if (thisAddress.AddressLine.Count() > 0)
+                {
+                    for (int x = 0, loopTo = thisAddress.AddressLine.Count() - 1; x <= loopTo; x++)
+                    {
+                        string iLine = thisAddress.AddressLine[x];
+                        if (iLine != null)
+                        {
+                            if (iLine.Trim() != "")
+                                iAddressLines += iLine.Trim() + "\r\n";
+                        }
+                    }
+                }
+            }
+            iAddressLines = iAddressLines.Trim();
+            string iAddressType = thisAddress.addressType;
+            string iOtherAddressType = thisAddress.otherAddressType;
+            string iBarCode = thisAddress.barCode;
+            string iCityExtension = thisAddress.cityExtension;
+            string iCityName = thisAddress.cityName;
+            string iCountryCode = thisAddress.countryCode;
+            string iPostalCode = thisAddress.postalCode;
+            string iLanguageCode = thisAddress.languageCode;
+            string iStatevInce = thisAddress.stateProv;
+            clsPmsAddress iReturnValue = new clsPmsAddress(iLanguageCode, iAddressLines, iAddressType, iOtherAddressType, iBarCode, iCityExtension, iCityName, iCountryCode, iPostalCode, iStatevInce);
+            return iReturnValue;
+        }
+        /// <summary>
+        /// The id fields stay undefined or empty unless AlertId is present.
+        /// </summary>
+        public clsPmsAlert GetPmsAlertFromAlert(OperaReservation.Alert thisAlert)
+        {
+            clsPmsBase.pmsUniqueIDType iIDType = clsPmsBase.pmsUniqueIDType.undefined;
+            string iSource = "";
+            string iValue = "";
+            if (thisAlert.AlertId != null)
+            {
+                iIDType = GetPmsUniqueID(thisAlert.AlertId.type);
+                iSource = thisAlert.AlertId.source;
+                iValue = thisAlert.AlertId.Value;
+            }
+            // The display sequence is always -1 here, since the source alert provides none.
+            int iDisplaySequence = -1;
+            clsPmsBase.yesUnknownNoType iPrinterNotification = clsPmsBase.yesUnknownNoType.not_set;
+            if (thisAlert.PrinterNotificationSpecified)
+            {
+                if (thisAlert.PrinterNotification)
+                    iPrinterNotification = clsPmsBase.yesUnknownNoType.Yes;
+                else
+                    iPrinterNotification = clsPmsBase.yesUnknownNoType.No;
+            }
+
+            clsPmsBase.yesUnknownNoType iScreenNotification = clsPmsBase.yesUnknownNoType.not_set;
+            if (thisAlert.ScreenNotificationSpecified)
+            {
+                if (thisAlert.ScreenNotification)
+                    iScreenNotification = clsPmsBase.yesUnknownNoType.Yes;
+                else
+                    iScreenNotification = clsPmsBase.yesUnknownNoType.No;
+            }
+
+            // Global has no Specified flag, so it is always mapped to Yes or No and is never left
+            // as not_set.
+            clsPmsBase.yesUnknownNoType iGlobal = clsPmsBase.yesUnknownNoType.not_set;
+            if (thisAlert.Global)
+                iGlobal = clsPmsBase.yesUnknownNoType.Yes;
+            else
+                iGlobal = clsPmsBase.yesUnknownNoType.No;
+            DateTime iDateTime = thisCompareDate;
+            clsPmsAlert iReturnValue = new clsPmsAlert(iIDType, iSource, iValue, thisAlert.Area, thisAlert.Code, thisAlert.Description, iDisplaySequence, iPrinterNotification, iScreenNotification, iGlobal);
+            return iReturnValue;
+        }
+        public clsPmsAlert GetPmsAlertFromReservationAlert(OperaReservation.ReservationAlert thisAlert)
+        {
+            clsPmsBase.pmsUniqueIDType iIDType = clsPmsBase.pmsUniqueIDType.undefined;
+            string iSource = "";
+            string iValue = "";
+            // This alert kind carries only a numeric id, so iIDType stays undefined and iSource
+            // stays empty.
+            if (thisAlert.AlertIDSpecified)
+                iValue = thisAlert.AlertID.ToString();
+            int iDisplaySequence = -1;
+            if (thisAlert.displaySequenceSpecified)
+            {
+                if (thisAlert.displaySequenceSpecified)
+                    iDisplaySequence = thisAlert.displaySequence;
+            }
+
+            clsPmsBase.yesUnknownNoType iPrinterNotification = clsPmsBase.yesUnknownNoType.not_set;
+            // The outer test only passes when printNotification is true, so the result is Yes or
+            // not_set and never No. The same holds for screenNotification below.
+            if (thisAlert.printNotification)
+            {
+                if (thisAlert.printNotification)
+                    iPrinterNotification = clsPmsBase.yesUnknownNoType.Yes;
+                else
+                    iPrinterNotification = clsPmsBase.yesUnknownNoType.No;
+            }
+
+            clsPmsBase.yesUnknownNoType iScreenNotification = clsPmsBase.yesUnknownNoType.not_set;
+            if (thisAlert.screenNotification)
+            {
+                if (thisAlert.screenNotification)
+                    iScreenNotification = clsPmsBase.yesUnknownNoType.Yes;
+                else
+                    iScreenNotification = clsPmsBase.yesUnknownNoType.No;
+            }
+
+            // iGlobal is always not_set for reservation alerts.
+            clsPmsBase.yesUnknownNoType iGlobal = clsPmsBase.yesUnknownNoType.not_set;
+            var iDescription = GetDescriptionFromParagraph(thisAlert.Description);
+            clsPmsAlert iReturnValue = new clsPmsAlert(iIDType, iSource, iValue, thisAlert.Area, thisAlert.Code, iDescription, iDisplaySequence, iPrinterNotification, iScreenNotification, iGlobal);
+            return iReturnValue;
+        }
+        public clsPmsAmenity GetPmsAmenityFromAmenity(OperaReservation.Amenity thisAmenity)
+        {
+            clsPmsBase.pmsAmenityType iAmenityType = GetPmsAmenityType(thisAmenity.amenityType);
+            clsPmsBase.pmsAmenityAvailabilityType iAvailabilityFlag = GetPmsAmenityAvailabilityType(thisAmenity.availabilityFlag);
+            clsPmsAmenity iReturnValue = new clsPmsAmenity(iAmenityType, iAvailabilityFlag, thisAmenity.amenityCode, thisAmenity.otherFlag, thisAmenity.otherType);
+            // AmenityDescription is only assigned when at least one description exists, so it is
+            // left unassigned here for a null or empty source. Null entries inside the array are
+            // copied as they are.
+            if (thisAmenity.amenityDescription != null)
+            {
+                if (thisAmenity.amenityDescription.Count() > 0)
+                {
+                    iReturnValue.AmenityDescription = new List<string>();
+                    for (int x = 0, loopTo = thisAmenity.amenityDescription.Count() - 1; x <= loopTo; x++)
+                    {
+                        string iDescription = thisAmenity.amenityDescription[x];
+                        iReturnValue.AmenityDescription.Add(iDescription);
+                    }
+                }
+            }
+
+            return iReturnValue;
+        }
+        public clsPmsAmenityInfo GetPmsAmenityInfoFromAmenityInfo(OperaReservation.AmenityInfo thisAmenityInfo)
+        {
+            clsPmsAmenityInfo iReturnValue = new clsPmsAmenityInfo();
+            // Amenities is only assigned when the source has at least one amenity, and elements
+            // keep their source order.
+            if (thisAmenityInfo.Amenities != null)
+            {
+                if (thisAmenityInfo.Amenities.Count() > 0)
+                {
+                    iReturnValue.Amenities = new List<clsPmsAmenity>();
+                    for (int x = 0, loopTo = thisAmenityInfo.Amenities.Count() - 1; x <= loopTo; x++)
+                    {
+                        clsPmsAmenity iAmenity = GetPmsAmenityFromAmenity(thisAmenityInfo.Amenities[x]);
+                        iReturnValue.Amenities.Add(iAmenity);
+                    }
+                }
+            }
+
+            return iReturnValue;
+        }
+        public clsPmsArrayOfAttractionsTypeAttractionAttraction GetPmsArrayOfAttractionsTypeAttractionAttractionFromArrayOfAttractionsTypeAttractionAttraction(OperaReservation.ArrayOfAttractionsTypeAttractionAttraction thisArrayOfAttractionsTypeAttractionAttraction)
+        {
+            string iAttractionCode = thisArrayOfAttractionsTypeAttractionAttraction.AttractionCode;
+            string iAttractionName = thisArrayOfAttractionsTypeAttractionAttraction.AttractionName;
+            string iAttractionType = thisArrayOfAttractionsTypeAttractionAttraction.AttractionType;
+            // Distance is copied without a Specified check, so an absent distance arrives as the
+            // double default of 0.
+            double iDistance = thisArrayOfAttractionsTypeAttractionAttraction.Distance;
+            string iDistanceType = thisArrayOfAttractionsTypeAttractionAttraction.DistanceType;
+            string iDrivingTime = thisArrayOfAttractionsTypeAttractionAttraction.DrivingTime;
+            string iCity = thisArrayOfAttractionsTypeAttractionAttraction.City;
+            string iState = thisArrayOfAttractionsTypeAttractionAttraction.State;
+            string iZipCode = thisArrayOfAttractionsTypeAttractionAttraction.ZipCode;
+            string iHoursOfOperation = thisArrayOfAttractionsTypeAttractionAttraction.HoursOfOperation;
+            // A latitude or longitude of -1.0 stands for absent, but a real coordinate of -1.0
+            // cannot be told apart from it.
+            double iLatitude = -1.0d;
+            if (thisArrayOfAttractionsTypeAttractionAttraction.LatitudeSpecified)
+                iLatitude = thisArrayOfAttractionsTypeAttractionAttraction.Latitude;
+            double iLongitude = -1.0d;
+            if (thisArrayOfAttractionsTypeAttractionAttraction.LongitudeSpecified)
+                iLongitude = thisArrayOfAttractionsTypeAttractionAttraction.Longitude;
+            string iPriceRange = thisArrayOfAttractionsTypeAttractionAttraction.PriceRange;
+            // A display sequence of -1 means the source did not specify one.
+            int iDisplaySequence = -1;
+            if (thisArrayOfAttractionsTypeAttractionAttraction.DisplaySequenceSpecified)
+                iDisplaySequence = thisArrayOfAttractionsTypeAttractionAttraction.DisplaySequence;
+            var iReturnValue = new clsPmsArrayOfAttractionsTypeAttractionAttraction(iAttractionCode, iAttractionName, iAttractionType, iDistance, iDistanceType, iDrivingTime, iCity, iState, iZipCode, iHoursOfOperation, iLatitude, iLongitude, iPriceRange, iDisplaySequence);
+            if (thisArrayOfAttractionsTypeAttractionAttraction.AttractionInformation != null)
+            {
+                if (thisArrayOfAttractionsTypeAttractionAttraction.AttractionInformation.Count() > 0)
+                {
+                    iReturnValue.AttractionInformation = new List<clsPmsAttractionInfo>();
+                    for (int x = 0, loopTo = thisArrayOfAttractionsTypeAttractionAttraction.AttractionInformation.Count() - 1; x <= loopTo; x++)
+                    {
+                        var iAttractionInfo = GetPmsAttractionInfoFromAttractionInfo(thisArrayOfAttractionsTypeAttractionAttraction.AttractionInformation[x]);
+                        iReturnValue.AttractionInformation.Add(iAttractionInfo);
+                    }
+                }
+            }
+
+            return iReturnValue;
+        }
+        public clsPmsAttractionInfo GetPmsAttractionInfoFromAttractionInfo(OperaReservation.AttractionInfo thisAttractionInfo)
+        {
+            clsPmsBase.pmsAttractionInfoType iAttractionInfoType = GetPmsAttractionInfoType(thisAttractionInfo.attractionInfoType);
+            // The description passed on is otherAttractionInfoType, the free-text type name, not a
+            // separate description field.
+            string iAttractionInfoDescription = thisAttractionInfo.otherAttractionInfoType;
+            var iReturnValue = new clsPmsAttractionInfo(iAttractionInfoType, iAttractionInfoDescription);
+            return iReturnValue;
+        }
+        public clsPmsAward GetPmsAwardFromAward(OperaReservation.Award thisAward)
+        {
+            // A missing begin or end date falls back to thisCompareDate, so these dates cannot be
+            // used alone to test whether they were sent.
+            DateTime iAwardBeginDate = thisCompareDate;
+            if (thisAward.AwardBeginDateSpecified)
+                iAwardBeginDate = thisAward.AwardBeginDate;
+            DateTime iAwardEndDate = thisCompareDate;
+            if (thisAward.AwardEndDateSpecified)
+                iAwardEndDate = thisAward.AwardEndDate;
+            var iReturnValue = new clsPmsAward(thisAward.AwardCode, iAwardBeginDate, iAwardEndDate);
+            if (thisAward.Points != null)
+            {
+                // Points is only assigned when the source holds at least one entry, so a null or
+                // empty source leaves it unassigned.
+                if (thisAward.Points.Count() > 0)
+                {
+                    iReturnValue.Points = new List<clsPmsRequiredPointsInfo>();
+                    for (int x = 0, loopTo = thisAward.Points.Count() - 1; x <= loopTo; x++)
+                    {
+                        var iAwardPointInfo = thisAward.Points[x];
+                        clsPmsRequiredPointsInfo iAwardPoint = GetPmsRequiredPointsInfoFromRequiredPointsInfo(iAwardPointInfo);
+                        iReturnValue.Points.Add(iAwardPoint);
+                    }
+
+                    // Points are sorted after conversion, so callers see them by begin date, then
+                    // end date, then required points, whatever order the service sent them in.
+                    // Ties on all three keep their received order because OrderBy is stable.
+                    iReturnValue.Points = iReturnValue.Points.OrderBy(x => x.PointsBeginDate).ThenBy(x => x.PointsEndDate).ThenBy(x => x.PointsRequired).ToList();
+                }
+            }
+
+            return iReturnValue;
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace StaahInterface
+{
+    /// <summary>
+    /// The Guid fixes the COM identity, so it must stay stable for COM clients.
+    /// </summary>
+    [Guid("B939EBB1-6287-436E-9546-9D16D5B7DB0F")]
+    public class clsStaahError
+    {
+        public clsStaahError() { }
+        public clsStaahError(string code, int shortText)
+        {
+            Code = code;
+            ShortText = shortText;
+        }
+        public string Code { get; set; }
+        /// <summary>
+        /// ShortText is typed int, so JSON with a non-numeric value here fails to deserialize.
+        /// </summary>
+        public int ShortText { get; set; }
+    }
+}

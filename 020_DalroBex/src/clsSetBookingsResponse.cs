@@ -1,0 +1,31 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using PmsAbstract;
+
+using AppBase;
+using AppBase.VeldariaSync;
+
+namespace DalroBex
+{
+    [Guid("A9EA1156-82F7-434D-93B4-B365632EC6B5")]
+    public class clsSetBookingsResponse
+    {
+        /// <summary>
+        /// PmsBookings is not created here and stays null until set, so callers must check it
+        /// before enumerating.
+        /// </summary>
+        public clsSetBookingsResponse()
+        {
+            thisSetBookingsResult = new DalroBex.VeldariaSync.ThirdPartyResponse();
+            thisError = new clsError();
+        }
+
+        public DalroBex.VeldariaSync.ThirdPartyResponse thisSetBookingsResult { get; set; }
+        /// <summary>
+        /// Null until a caller assigns it.
+        /// </summary>
+        public IList<clsPmsBooking> PmsBookings { get; set; }
+        public clsError thisError { get; set; }
+    }
+}
