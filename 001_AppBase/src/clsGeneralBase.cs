@@ -888,6 +888,7 @@ namespace AppBase
 			}
 		}
 
+		[Newtonsoft.Json.JsonIgnore]
 		public int UserID
 		{
 			get

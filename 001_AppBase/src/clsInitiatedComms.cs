@@ -12,7 +12,7 @@ namespace AppBase
     /// Class to send HttpWebRequest and receive the response
     /// </summary>
     [Guid("9502B2B9-D539-4D5C-B7D1-0FE30D402167")]
-    public class clsInitiatedComms
+    public class clsInitiatedComms : clsAppBase
     {
         private const string crLf = "\r\n";
         public HttpWebRequest request;
@@ -282,28 +282,6 @@ namespace AppBase
             // was sent.
             var thisError = GetGeneralUsefulErrorData(e) + "\r\nMethod: " + Method + "\r\nUrl: " + Url + "\r\nApiCard: " + ApiCard + "\r\nContentType: " + ContentType + "\r\nAccept: " + Accept + "\r\nPayload: " + Payload + crLf;
             return (thisError);
-        }
-
-        public string GetGeneralUsefulErrorData(Exception e)
-        {
-            string genError = "Error: ";
-            if (e.Message != null)
-                genError += "Error Message: " + e.Message + crLf;
-            if (e.StackTrace != null)
-                genError += "Stack Trace: " + e.StackTrace + crLf;
-            if (e != null)
-                genError += "Whole exception: " + e.StackTrace + crLf;
-
-            if (e.InnerException != null)
-            {
-                genError += "InnerException: " + e.InnerException + crLf;
-                if (e.InnerException.Message != null)
-                    genError += "InnerException.Message: " + e.InnerException.Message + crLf;
-                if (e.InnerException.StackTrace != null)
-                    genError += "InnerException.StackTrace: " + e.InnerException.StackTrace + crLf;
-            }
-
-            return (genError);
         }
     }
 }

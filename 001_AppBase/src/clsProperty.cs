@@ -8,7 +8,6 @@ namespace AppBase
     using static clsGeneralBase;
     using static clsRecordHandler;
 
-    using static AppBase.clsGenericFunctions.genericFunctions;
 
     /// <summary>
     /// Record class for tblProperty. A property row links to at most one hotel management (PMS)

@@ -50,16 +50,16 @@ namespace AppBase
 		/// </summary>
 		/// <param name="toBuildFrom">an array of information that describes where parts of the SQL statement can come from</param>
 		/// <param name="OrderByColumns">an arraylist of clsGeneralBase.OrderByTypes that this table should order by</param>
-		/// <param name="ConditionToAdd">the contidion to add to the end of the query</param>
-		/// <param name="TableToReplace">the table that the condition replaces</param>
+		/// <param name="thisWhereSqlQuery">the contidion to add to the end of the query</param>
+		/// <param name="thisFirstTable">the table that the condition replaces</param>
 		/// <returns>the SQL statement</returns>
-		public string BuildSqlStatement(clsQueryPart[] toBuildFrom, ArrayList OrderByColumns, string ConditionToAdd, string TableToReplace)
+		public string BuildSqlStatement(clsQueryPart[] toBuildFrom, ArrayList OrderByColumns, string thisWhereSqlQuery, string thisFirstTable)
 		{
 			// Wraps the single condition and table pair in a one-element array, so all overloads
 			// share one code path.
 			ConditionWithTable[] withTable = new ConditionWithTable[1];
-			withTable[0].condition=ConditionToAdd;
-			withTable[0].table=TableToReplace;
+			withTable[0].condition=thisWhereSqlQuery;
+			withTable[0].table=thisFirstTable;
 			return BuildSqlStatement(toBuildFrom,OrderByColumns,withTable);
 		}
 		/// <summary>

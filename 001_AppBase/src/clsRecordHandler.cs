@@ -8,7 +8,7 @@ using System.Diagnostics;
 namespace AppBase
 {
     [System.Runtime.InteropServices.GuidAttribute("11401EAE-2924-472A-BCDE-EF2658F61240")]
-    public class clsRecordHandler
+    public class clsRecordHandler : clsAppBase
     {
         public enum databaseType
         {
@@ -838,90 +838,6 @@ namespace AppBase
             while (paddedNumber.Length < numFigures)
                 paddedNumber = "0" + paddedNumber;
             return paddedNumber;
-        }
-        /// <summary>
-        /// Removes characters that are not allowed or are awkward in file names. Characters not on
-        /// this list, such as '|', stay in.
-        /// </summary>
-        public string MakeSafeForFileName(string original)
-        {
-            string safe = original;
-            safe = safe.Replace("?", "");
-            safe = safe.Replace("[", "");
-            safe = safe.Replace("]", "");
-            safe = safe.Replace("/", "");
-            safe = safe.Replace("\\", "");
-            safe = safe.Replace("=", "");
-            safe = safe.Replace("+", "");
-            safe = safe.Replace("<", "");
-            safe = safe.Replace(">", "");
-            safe = safe.Replace(":", "");
-            safe = safe.Replace(";", "");
-            safe = safe.Replace(@"""", "");
-            safe = safe.Replace(",", "");
-            safe = safe.Replace("*", "");
-            return safe;
-        }
-
-        /// <summary>
-        /// Machine name plus process id, e.g. "HOST_4120". This keeps log names separate when
-        /// several processes write at once.
-        /// </summary>
-        public string GetComputerNameAndProcessId()
-        {
-            int pid = Process.GetCurrentProcess().Id;
-            string myPid = pid.ToString();
-            string computerName = System.Environment.MachineName;
-            string computerNameAndProcessId = computerName + "_" + myPid;
-            return computerNameAndProcessId;
-        }
-        public string GetLogProcessStem(string folder, string fileName)
-        {
-            DateTime ThisProcessStart = DateTime.Now;
-            string logFileDate = GetLogFileDate(ThisProcessStart);
-            // The timestamp uses only digits, '.' and '-', so nothing is actually removed here.
-            logFileDate = "_" + MakeSafeForFileName(logFileDate);
-            string logProcessStem = folder + fileName + logFileDate + GetComputerNameAndProcessId();
-            return logProcessStem;
-        }
-        /// <summary>
-        /// Fixed-width yyyy.MM.dd-HH.mm.ss.fff, so names sort in time order. Millisecond 7 becomes
-        /// "007".
-        /// </summary>
-        public string GetLogFileDate(DateTime ThisProcessStart)
-        {
-            string logDate = ThisProcessStart.Year.ToString().Trim();
-            logDate = logDate + ".";
-            if (ThisProcessStart.Month < 10)
-                logDate = logDate + "0";
-            logDate = logDate + ThisProcessStart.Month.ToString().Trim();
-            logDate = logDate + ".";
-            if (ThisProcessStart.Day < 10)
-                logDate = logDate + "0";
-            logDate = logDate + ThisProcessStart.Day.ToString().Trim();
-            logDate = logDate + "-";
-            if (ThisProcessStart.Hour < 10)
-                logDate = logDate + "0";
-            logDate = logDate + ThisProcessStart.Hour.ToString().Trim();
-            logDate = logDate + ".";
-            if (ThisProcessStart.Minute < 10)
-                logDate = logDate + "0";
-            logDate = logDate + ThisProcessStart.Minute.ToString().Trim();
-            logDate = logDate + ".";
-            if (ThisProcessStart.Second < 10)
-                logDate = logDate + "0";
-            logDate = logDate + ThisProcessStart.Second.ToString().Trim();
-            logDate = logDate + ".";
-            // Pads milliseconds to three digits: below 100 adds one zero, and below 10 adds
-            // another.
-            if (ThisProcessStart.Millisecond < 100)
-            {
-                logDate = logDate + "0";
-                if (ThisProcessStart.Millisecond < 10)
-                    logDate = logDate + "0";
-            }
-            logDate = logDate + ThisProcessStart.Millisecond.ToString().Trim();
-            return logDate;
         }
         /// <summary>
         /// Writes one CSV line (source, event, error id, local time) to a file of its own. Any

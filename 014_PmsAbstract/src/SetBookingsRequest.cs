@@ -21,7 +21,7 @@ namespace PmsAbstract
         /// Null until assigned; callers must create the list.
         /// </summary>
         public List<PmsAbstract.clsPmsBooking> PmsBookings { get; set; }
-        public PmsAbstract.VeldariaSync.thisVeldariaSyncRequestPropertyAuthentication PropertyAuthentication { get; set; }
-        public PmsAbstract.VeldariaSync.thisVeldariaSyncRequestThirdPartyAuthentication ThirdPartyAuthentication { get; set; }
+        public AppBase.VeldariaSync.thisVeldariaSyncRequestPropertyAuthentication PropertyAuthentication { get; set; }
+        public AppBase.VeldariaSync.thisVeldariaSyncRequestThirdPartyAuthentication ThirdPartyAuthentication { get; set; }
     }
 }
