@@ -44,6 +44,11 @@ namespace AppBase
             CreateConnection(method, url, apiCard, "", "");
         }
 
+        public clsInitiatedComms(string method, string url, string apiCard, string contentType)
+        {
+            CreateConnection(method, url, apiCard, contentType, "");
+        }
+
         public clsInitiatedComms(string method, string url, string apiCard, string contentType, string accept)
         {
             CreateConnection(method, url, apiCard, contentType, accept);

@@ -148,6 +148,9 @@ namespace PmsAbstract
                 case worksheetSetType.propertyDescription:
                     typeName = "PropertyDescription";
                     break;
+                case worksheetSetType.getReservations:
+                    typeName = "GetReservations";
+                    break;
             }
             return typeName;
         }
@@ -333,7 +336,8 @@ namespace PmsAbstract
             extraSeniors = 25,
             highlightAvailabilityTypeId = 26,
             disableCheckOutShift = 27,
-            propertyDescription = 28
+            propertyDescription = 28,
+            getReservations = 29
         }
 
         #endregion

@@ -6,20 +6,6 @@ namespace ProAccessSpaceInterface
     internal class Utils
     {
         /// <summary>
-        /// Every item, including the last, is followed by the delimiter, so callers trim it with
-        /// RemoveLastCharFromString. Null gives an empty string, and a null item throws.
-        /// </summary>
-        public static string ArrayListToDelimitedList(ArrayList thisList, string Delimiter)
-        {
-            string ReturnString = "";
-            if (thisList == null)
-                return ReturnString;
-            for (int i = 0; i < thisList.Count; i++)
-            ReturnString += thisList[i].ToString() + Delimiter;
-            return ReturnString;
-        }
-
-        /// <summary>
         /// Removes exactly one character, so this only suits single-character delimiters. An empty
         /// string is returned unchanged, and null throws.
         /// </summary>

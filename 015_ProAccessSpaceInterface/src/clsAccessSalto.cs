@@ -614,7 +614,7 @@ namespace ProAccessSpaceInterface
 
         /// <summary>
         /// Fetches binary key data through the copy command for mobile apps. Unlike the other
-        /// binary fetches, it uses three-separator room padding and a '|'-split reply.
+        /// binary fetches, it uses three-separator room padding.
         /// </summary>
         public clsFetchKeyBinaryFromSaltoAppResponse GetBinaryDataForNewGuestCardForMobileAppsFromParameters(clsKeyProviderSettings thisKeyProviderSettings, int BookingRoomNightRoomGuestKeyId, string PhoneNumber, ArrayList RoomNames, ArrayList AuthorisedDoors, ArrayList UnauthorisedDoors, DateTime StartTime, DateTime ExpireTime, string OperatorData, string AdditionalInfo, string GuestMessage)
         {
@@ -658,13 +658,13 @@ namespace ProAccessSpaceInterface
                         break;
                     case 1:
                         thisSaltoResponse.thisError.Success = tmpResult.Success;
-                        // This reply is split on '|', not '?'. The phone number is at index 1 and
-                        // the credential id at index 2.
-                        string[] arrResponse = tmpResult.RawResponse.Split('|');
+                        // The reply's separators arrive as '?', as in the other binary fetches.
+                        // The phone number is at index 2 and the credential id at index 3.
+                        string[] arrResponse = tmpResult.RawResponse.Split('?');
                         if (arrResponse != null && arrResponse.Length > 0)
                         {
-                            string phoneNumber = arrResponse[1];
-                            string credentialId = arrResponse[2];
+                            string phoneNumber = arrResponse[2];
+                            string credentialId = arrResponse[3];
                             // thisKeyResponse is never assigned in this method, so these writes
                             // depend on the response class creating it.
                             thisSaltoResponse.thisKeyResponse.credentialId = credentialId;
@@ -1369,7 +1369,7 @@ namespace ProAccessSpaceInterface
         }
 
         /// <summary>
-        /// Reads the track named by TrackNumber. On success, the fourth '|'-separated field (index
+        /// Reads the track named by TrackNumber. On success, the fourth separated field (index
         /// 3) becomes the data.
         /// </summary>
         public clsReadInformationFromTrackSaltoResponse ReadInformationFromTrack_XFromParameters(clsKeyProviderSettings thisKeyProviderSettings, int BookingRoomNightRoomGuestKeyId, string TrackNumber, EncoderNumber EncoderNumber, MotorisedEncoders RetentionMode)
@@ -1404,8 +1404,8 @@ namespace ProAccessSpaceInterface
                         thisReadInformationFromTrackSaltoResponse.thisError.Success = tmpResult.Success;
                         try
                         {
-                            // This reply is split on '|', whereas a full card read splits on '?'.
-                            string[] arrResponse = tmpResult.RawResponse.Split('|');
+                            // The reply's separators arrive as '?', as in a full card read.
+                            string[] arrResponse = tmpResult.RawResponse.Split('?');
                             if (arrResponse != null && arrResponse.Length > 0)
                             {
                                 string data = arrResponse[3];
