@@ -1,5 +1,4 @@
 using AppBase;
-using AppBase.VeldariaSync;
 using PmsAbstract;
 using System;
 using System.Collections;
@@ -250,7 +249,7 @@ namespace BelsaRel
 			// Add bookings made on the web, currently stored as flat files
 			if (AddOnlineBookingsIntoZenletra)
 			{
-				DirectoryInfo di = new DirectoryInfo(OnlineBookingsFolder);
+				DirectoryInfo di = new DirectoryInfo(GetLocalPath(OnlineBookingsFolder));
 				if (di.Exists)
 				{
 					FileInfo[] files = di.GetFiles("*.RES");
@@ -451,7 +450,7 @@ namespace BelsaRel
 			var equalResult = new clsPmsAvailability
 			{
 				DayId = dayId,
-				WorksheetSetType = clsPmsBase.worksheetSetType.CurrentWorksheet,
+				WorksheetSetType = clsPmsBase.worksheetSetType.totalRoomsAvailable,
 				Value = availableRoomsValue,
 				PropertyId = propertyId,
 				ProviderId = providerId

@@ -38,7 +38,7 @@ namespace BelsaRel
                 throw new NullReferenceException();
             }
             // True means the marker file is present, which blocks syncing.
-            return File.Exists(zenletraRootPath);
+            return File.Exists(GetLocalPath(zenletraRootPath));
         }
     }
 }

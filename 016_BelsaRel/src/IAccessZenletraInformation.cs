@@ -5,7 +5,6 @@ namespace BelsaRel
     using System.Collections;
     using System.Collections.Generic;
     using System.Runtime.InteropServices;
-    using clsLogger = AppBase.clsLogger;
 
     [Guid("B0108ED5-FB76-44E0-980A-99C39538BE27")]
     public abstract class IAccessZenletraInformation : clsZenletraBase

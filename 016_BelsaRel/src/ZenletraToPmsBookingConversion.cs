@@ -1,4 +1,4 @@
-using AppBase.VeldariaSync;
+using PmsAbstract;
 
 namespace BelsaRel
 {

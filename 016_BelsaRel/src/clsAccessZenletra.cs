@@ -5,7 +5,6 @@ namespace BelsaRel
     using System.Collections;
     using System.Collections.Generic;
     using AppBase;
-    using clsLogger = AppBase.clsLogger;
     using GetPmsRoomTypesResponse = PmsAbstract.clsGetPmsRoomTypesResponse;
     using GetFutureBookingsSummaryResponse = PmsAbstract.clsGetFutureBookingsSummaryResponse;
     using GetFetchAvailabelityResponse = PmsAbstract.clsGetFetchAvailabilityResponse;

@@ -548,6 +548,7 @@ namespace StaahInterface
                         thisFullCreateUpdateRoomTypesResponse.thisError.Success = 0;
                         thisFullCreateUpdateRoomTypesResponse.thisError.ErrorMessage = response;
                         thisFullCreateUpdateRoomTypesResponse.thisError.RawResponse = thisFullCreateUpdateRoomTypesResponse.thisError.ErrorMessage;
+                        return (thisFullCreateUpdateRoomTypesResponse);
 
                     }
 
@@ -710,7 +711,7 @@ namespace StaahInterface
             thisFullRatesAndAvailabilityResponse.thisError.Success = 1;
 
 
-            clsPmsBase.worksheetSetType thisworksheetSetType = clsPmsBase.worksheetSetType.Worksheet_Available;
+            clsPmsBase.worksheetSetType thisworksheetSetType = clsPmsBase.worksheetSetType.totalRoomsAvailable;
             clsPmsBase thisclsPmsBase = new clsPmsBase();
 
             clsDate thisDate = new clsDate();
@@ -803,7 +804,7 @@ namespace StaahInterface
             thisFullRatesAndAvailabilityResponse.thisError.Success = 1;
 
             
-            clsPmsBase.worksheetSetType thisworksheetSetType = clsPmsBase.worksheetSetType.Worksheet_AmountAfterTax;
+            clsPmsBase.worksheetSetType thisworksheetSetType = clsPmsBase.worksheetSetType.baseRate;
             clsPmsBase thisclsPmsBase = new clsPmsBase();
 
             clsDate thisDate = new clsDate();
@@ -961,30 +962,30 @@ namespace StaahInterface
             bool abort = false;
             switch (SetType)
             {
-                case clsPmsBase.worksheetSetType.Worksheet_AvailableStatus:
+                case clsPmsBase.worksheetSetType.stopSell:
                     // The closed flag is sent as the string "1" or "0", while the arrival and
                     // departure flags are sent as integers.
                     if (StopSell) thisDate.closed = "1";
                     else thisDate.closed = "0";
                     break;
-                case clsPmsBase.worksheetSetType.Worksheet_ClosedToArrival:
+                case clsPmsBase.worksheetSetType.disableCheckIn:
                     if (ClosedToArrival) thisDate.closedonarrival = 1;
                     else thisDate.closedonarrival = 0;
                     break;
-                case clsPmsBase.worksheetSetType.Worksheet_ClosedToDeparture:
+                case clsPmsBase.worksheetSetType.disableCheckOut:
                     if (ClosedToDeparture) thisDate.closedondeparture = 1;
                     else thisDate.closedondeparture = 0;
                     break;
-                case clsPmsBase.worksheetSetType.Worksheet_MinimumStay:
+                case clsPmsBase.worksheetSetType.minStay:
                     thisDate.minimumstay = MinStay;
                     break;
-                case clsPmsBase.worksheetSetType.Worksheet_MaximumStay:
+                case clsPmsBase.worksheetSetType.maxStay:
                     thisDate.maximumstay = MaxStay;
                     break;
-                case clsPmsBase.worksheetSetType.Worksheet_ExtraAdultRate:
+                case clsPmsBase.worksheetSetType.extraAdults:
                     thisDate.extraadultrate = ExtraAdultRate;
                     break;
-                case clsPmsBase.worksheetSetType.Worksheet_ExtraChildRate:
+                case clsPmsBase.worksheetSetType.extraChildren:
                     thisDate.extrachildrate = ExtraChildRate;
                     break;
                 default:
@@ -1084,7 +1085,7 @@ namespace StaahInterface
             thisFullGetReservationsResponse.thisError.Success = 1;
 
             clsPmsBase thisclsPmsBase = new clsPmsBase();
-            clsPmsBase.worksheetSetType thisworksheetSetType = clsPmsBase.worksheetSetType.GetReservations;
+            clsPmsBase.worksheetSetType thisworksheetSetType = clsPmsBase.worksheetSetType.getReservations;
 
             clsGetReservationsRequest thisGetReservationsRequest = new clsGetReservationsRequest(HotelCode);
 
@@ -1157,13 +1158,13 @@ namespace StaahInterface
         {
 
 
-            clsPmsBase.yesUnknownNoType thisDownloadType = clsPmsBase.yesUnknownNoType.yesUnknownNoType_no;
+            clsPmsBase.yesUnknownNoType thisDownloadType = clsPmsBase.yesUnknownNoType.no;
 
             int ResIDSourceValue = -1;
 
-            clsPmsBase.yesUnknownNoType ResStatus = clsPmsBase.yesUnknownNoType.yesUnknownNoType_unknown;
+            clsPmsBase.yesUnknownNoType ResStatus = clsPmsBase.yesUnknownNoType.unknown;
 
-            clsPmsBase.yesUnknownNoType BasePointsRedeemedIndicator = clsPmsBase.yesUnknownNoType.yesUnknownNoType_unknown;
+            clsPmsBase.yesUnknownNoType BasePointsRedeemedIndicator = clsPmsBase.yesUnknownNoType.unknown;
 
             string NotesValue = "";
 
@@ -1173,10 +1174,10 @@ namespace StaahInterface
 
             DateTime ReservationPostedDateValue = this.thisCompareDate;
 
-            clsPmsBase.yesUnknownNoType BasePointsRedeemedType = clsPmsBase.yesUnknownNoType.yesUnknownNoType_unknown;
+            clsPmsBase.yesUnknownNoType BasePointsRedeemedType = clsPmsBase.yesUnknownNoType.unknown;
             int BasePointsRedeemedIndicatorValue = -1;
 
-            clsPmsBase.pmsReservationStatusType ReservationStatusTypeIndicator = clsPmsBase.pmsReservationStatusType.pmsReservationStatusType_unknown;
+            clsPmsBase.pmsReservationStatusType ReservationStatusTypeIndicator = clsPmsBase.pmsReservationStatusType.unknown;
 
             clsPmsBase thisclsPmsBase = new clsPmsBase();
 
@@ -1188,11 +1189,11 @@ namespace StaahInterface
             string ChannelHotelCodeValue = "";
             string ResNotes = "";
 
-            clsPmsBase.yesUnknownNoType ResConfirmedIndicator = clsPmsBase.yesUnknownNoType.yesUnknownNoType_unknown;
+            clsPmsBase.yesUnknownNoType ResConfirmedIndicator = clsPmsBase.yesUnknownNoType.unknown;
 
             clsPmsECertificate thisGuaranteesCertificate = null;
 
-            clsPmsBase.yesUnknownNoType ResConfirmationsCertificateType = clsPmsBase.yesUnknownNoType.yesUnknownNoType_unknown;
+            clsPmsBase.yesUnknownNoType ResConfirmationsCertificateType = clsPmsBase.yesUnknownNoType.unknown;
 
             string Comment = "";
             DateTime ValidDate = thisCompareDate;
@@ -1203,56 +1204,56 @@ namespace StaahInterface
             string SequenceNumber = "";
 
 
-            clsPmsBase.yesUnknownNoType ResConfirmationsDuplicateIndicator = clsPmsBase.yesUnknownNoType.yesUnknownNoType_unknown;
+            clsPmsBase.yesUnknownNoType ResConfirmationsDuplicateIndicator = clsPmsBase.yesUnknownNoType.unknown;
             int NumberOfAttemptingContactsValue = -1;
 
             clsPmsMoreFields thisMoreFields = null;
 
-            clsPmsBase.yesUnknownNoType Modified = clsPmsBase.yesUnknownNoType.yesUnknownNoType_unknown;
-            clsPmsBase.yesUnknownNoType ReservationIsGuaranteed = clsPmsBase.yesUnknownNoType.yesUnknownNoType_unknown;
-            clsPmsBase.yesUnknownNoType IsGroupReservation = clsPmsBase.yesUnknownNoType.yesUnknownNoType_unknown;
-            clsPmsBase.yesUnknownNoType IsPackageReservation = clsPmsBase.yesUnknownNoType.yesUnknownNoType_unknown;
+            clsPmsBase.yesUnknownNoType Modified = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType ReservationIsGuaranteed = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType IsGroupReservation = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType IsPackageReservation = clsPmsBase.yesUnknownNoType.unknown;
 
             string GroupCode = "";
 
-            clsPmsBase.yesUnknownNoType IsCommissionable = clsPmsBase.yesUnknownNoType.yesUnknownNoType_unknown;
-            clsPmsBase.yesUnknownNoType IsPrepaid = clsPmsBase.yesUnknownNoType.yesUnknownNoType_unknown;
-            clsPmsBase.yesUnknownNoType IsCancellable = clsPmsBase.yesUnknownNoType.yesUnknownNoType_unknown;
+            clsPmsBase.yesUnknownNoType IsCommissionable = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType IsPrepaid = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType IsCancellable = clsPmsBase.yesUnknownNoType.unknown;
 
             int GuestsDeclined = -1;
 
-            clsPmsBase.yesUnknownNoType IsNoShow = clsPmsBase.yesUnknownNoType.yesUnknownNoType_unknown;
-            clsPmsBase.yesUnknownNoType IsEarlyDeparture = clsPmsBase.yesUnknownNoType.yesUnknownNoType_unknown;
+            clsPmsBase.yesUnknownNoType IsNoShow = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType IsEarlyDeparture = clsPmsBase.yesUnknownNoType.unknown;
 
             clsPmsResGlobalInfo thisResGlobalInfo = null;
 
             if (thisReservation != null) thisResGlobalInfo = GetPmsResGlobalInfoFromclsReservation(thisReservation);
 
-            clsPmsBase.pmsReservationActionType pmsReservationActionTypeIndicator = clsPmsBase.pmsReservationActionType.pmsReservationActionType_Book;
+            clsPmsBase.pmsReservationActionType pmsReservationActionTypeIndicator = clsPmsBase.pmsReservationActionType.add;
 
             string ActionCode = "";
 
-            clsPmsBase.yesUnknownNoType ReservationIsRecurring = clsPmsBase.yesUnknownNoType.yesUnknownNoType_unknown;
+            clsPmsBase.yesUnknownNoType ReservationIsRecurring = clsPmsBase.yesUnknownNoType.unknown;
 
             clsPmsHistory thisHistory = null;
 
-            clsPmsBase.yesUnknownNoType IsVirtualCard = clsPmsBase.yesUnknownNoType.yesUnknownNoType_unknown;
+            clsPmsBase.yesUnknownNoType IsVirtualCard = clsPmsBase.yesUnknownNoType.unknown;
 
             int ModificationIDValue = -1;
 
-            clsPmsBase.yesUnknownNoType Vc_IsActive = clsPmsBase.yesUnknownNoType.yesUnknownNoType_unknown;
+            clsPmsBase.yesUnknownNoType Vc_IsActive = clsPmsBase.yesUnknownNoType.unknown;
 
             string Vc_CurrencyCode = "";
 
-            clsPmsBase.yesUnknownNoType Vc_IsChargeable = clsPmsBase.yesUnknownNoType.yesUnknownNoType_unknown;
+            clsPmsBase.yesUnknownNoType Vc_IsChargeable = clsPmsBase.yesUnknownNoType.unknown;
 
             int Vc_TotalAmountValue = -1;
             double Vc_TotalDoubleValue = -1;
 
-            clsPmsBase.yesUnknownNoType Vc_WasUsedIndicator = clsPmsBase.yesUnknownNoType.yesUnknownNoType_unknown;
+            clsPmsBase.yesUnknownNoType Vc_WasUsedIndicator = clsPmsBase.yesUnknownNoType.unknown;
             int Vc_UsageCounter = -1;
 
-            clsPmsBase.yesUnknownNoType IsWalkinsChannel = clsPmsBase.yesUnknownNoType.yesUnknownNoType_unknown;
+            clsPmsBase.yesUnknownNoType IsWalkinsChannel = clsPmsBase.yesUnknownNoType.unknown;
 
             int ResIDValue = 0;
 
@@ -1362,7 +1363,7 @@ namespace StaahInterface
             {
                 thisPmsBooking.UniqueIdList = new List<clsPmsUniqueId>();
 
-                clsPmsBase.pmsUniqueIDType pmsUniqueIDType = clsPmsBase.pmsUniqueIDType.pmsUniqueIDType_RESERVATION_ID;
+                clsPmsBase.pmsUniqueIDType pmsUniqueIDType = clsPmsBase.pmsUniqueIDType.external;
                 string IdStringValue = thisReservation.reservation_notif_id;
                 string IdString = "reservation_notif_id";
 
@@ -1386,7 +1387,7 @@ namespace StaahInterface
 
             string IdString = "";
 
-            clsPmsBase.pmsUniqueIDType pmsUniqueIDType = clsPmsBase.pmsUniqueIDType.pmsUniqueIDType_unknown;
+            clsPmsBase.pmsUniqueIDType pmsUniqueIDType = clsPmsBase.pmsUniqueIDType.unknown;
 
             string IdStringValue = thisString;
 
@@ -1460,7 +1461,7 @@ namespace StaahInterface
 
             if ((thisclsAffiliation.companyname != null ) && (thisclsAffiliation.companyname != "")) thisPmsCompanyName = this.GetPmsCompanyNameFromclsAffiliation(thisclsAffiliation);
 
-            clsPmsBase.yesUnknownNoType BookingChannelPrimaryIndicator = clsPmsBase.yesUnknownNoType.yesUnknownNoType_yes;
+            clsPmsBase.yesUnknownNoType BookingChannelPrimaryIndicator = clsPmsBase.yesUnknownNoType.yes;
 
             string BookingChannelTravelSector = "";
 
@@ -1530,8 +1531,8 @@ namespace StaahInterface
             DateTime RoomRateTypeEffectiveData = thisCompareDate;
             DateTime RoomRateTypeExpirationData = thisCompareDate;
 
-            clsPmsBase.yesUnknownNoType Accessible = clsPmsBase.yesUnknownNoType.yesUnknownNoType_unknown;
-            clsPmsBase.yesUnknownNoType ConnectingRoom = clsPmsBase.yesUnknownNoType.yesUnknownNoType_unknown;
+            clsPmsBase.yesUnknownNoType Accessible = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType ConnectingRoom = clsPmsBase.yesUnknownNoType.unknown;
 
             int MaximumOccupancy = -1;
             int NumMaximumAdults = -1;
@@ -1558,7 +1559,7 @@ namespace StaahInterface
             string RoomRateTypeRate = "";
             string RoomRateTypeRateCurrencyCode = "";
 
-            clsPmsBase.yesUnknownNoType RoomRateTypeUnitsType = clsPmsBase.yesUnknownNoType.yesUnknownNoType_unknown;
+            clsPmsBase.yesUnknownNoType RoomRateTypeUnitsType = clsPmsBase.yesUnknownNoType.unknown;
             string RoomRateTypeUnitsTypeCountType = "";
 
 
@@ -1597,9 +1598,9 @@ namespace StaahInterface
 
 
 
-            clsPmsBase.pmsAmenityType AmenityType = clsPmsBase.pmsAmenityType.pmsAmenityType_unknown;
+            clsPmsBase.pmsAmenityType AmenityType = clsPmsBase.pmsAmenityType.unknown;
 
-            clsPmsBase.pmsAmenityAvailabilityType AmenityAvailability = clsPmsBase.pmsAmenityAvailabilityType.pmsAmenityAvailabilityType_unknown;
+            clsPmsBase.pmsAmenityAvailabilityType AmenityAvailability = clsPmsBase.pmsAmenityAvailabilityType.unknown;
 
             string AmenityCode = "";
             if ((thisclsPrice.mealplan != null) && (thisclsPrice.mealplan != "")) AmenityCode = thisclsPrice.mealplan;
@@ -1609,12 +1610,12 @@ namespace StaahInterface
 
 
 
-            clsPmsBase.yesUnknownNoType MealPlanSpecified = clsPmsBase.yesUnknownNoType.yesUnknownNoType_no;
+            clsPmsBase.yesUnknownNoType MealPlanSpecified = clsPmsBase.yesUnknownNoType.no;
             string MealPlanValue = "";
 
             if ((thisclsPrice.mealplan_id != null) && (thisclsPrice.mealplan_id != ""))
             {
-                 MealPlanSpecified = clsPmsBase.yesUnknownNoType.yesUnknownNoType_yes;
+                 MealPlanSpecified = clsPmsBase.yesUnknownNoType.yes;
                  MealPlanValue = thisclsPrice.mealplan_id;
             }
 
@@ -1643,17 +1644,17 @@ namespace StaahInterface
             clsPmsDiscount thisPmsDiscount = null;
             clsPmsGdsFlags thisGdsFlags = null;
 
-            clsPmsBase.yesUnknownNoType NotForReRateIndicator = clsPmsBase.yesUnknownNoType.yesUnknownNoType_unknown;
-            clsPmsBase.yesUnknownNoType MealsIncludedIndicator = clsPmsBase.yesUnknownNoType.yesUnknownNoType_unknown;
-            clsPmsBase.yesUnknownNoType PaymentPolicyIndicator = clsPmsBase.yesUnknownNoType.yesUnknownNoType_unknown;
-            clsPmsBase.yesUnknownNoType CorporateIdIndicator = clsPmsBase.yesUnknownNoType.yesUnknownNoType_unknown;
-            clsPmsBase.yesUnknownNoType GdsFlagsIndicator = clsPmsBase.yesUnknownNoType.yesUnknownNoType_unknown;
+            clsPmsBase.yesUnknownNoType NotForReRateIndicator = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType MealsIncludedIndicator = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType PaymentPolicyIndicator = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType CorporateIdIndicator = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType GdsFlagsIndicator = clsPmsBase.yesUnknownNoType.unknown;
 
-            clsPmsBase.yesUnknownNoType RateRestrictedIndicator = clsPmsBase.yesUnknownNoType.yesUnknownNoType_unknown;
-            clsPmsBase.yesUnknownNoType PromoCodeIndicator = clsPmsBase.yesUnknownNoType.yesUnknownNoType_unknown;
-            clsPmsBase.yesUnknownNoType PromoDescriptionIndicator = clsPmsBase.yesUnknownNoType.yesUnknownNoType_unknown;
-            clsPmsBase.yesUnknownNoType PromoOfferIndicator = clsPmsBase.yesUnknownNoType.yesUnknownNoType_unknown;
-            clsPmsBase.yesUnknownNoType ArrivesOnIndicator = clsPmsBase.yesUnknownNoType.yesUnknownNoType_unknown;
+            clsPmsBase.yesUnknownNoType RateRestrictedIndicator = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType PromoCodeIndicator = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType PromoDescriptionIndicator = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType PromoOfferIndicator = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType ArrivesOnIndicator = clsPmsBase.yesUnknownNoType.unknown;
 
             double Blackout = 0;
             int ClosedDate = 0;
@@ -1841,10 +1842,10 @@ namespace StaahInterface
 
             }
 
-            clsPmsBase.yesUnknownNoType RateOverrideIndicator = clsPmsBase.yesUnknownNoType.yesUnknownNoType_unknown;
-            clsPmsBase.yesUnknownNoType PromotionControlledIndicator = clsPmsBase.yesUnknownNoType.yesUnknownNoType_unknown;
-            clsPmsBase.yesUnknownNoType PaymentPolicyIndicator = clsPmsBase.yesUnknownNoType.yesUnknownNoType_unknown;
-            clsPmsBase.yesUnknownNoType RateRestrictedIndicator = clsPmsBase.yesUnknownNoType.yesUnknownNoType_unknown;
+            clsPmsBase.yesUnknownNoType RateOverrideIndicator = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType PromotionControlledIndicator = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType PaymentPolicyIndicator = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType RateRestrictedIndicator = clsPmsBase.yesUnknownNoType.unknown;
             string PromoCode = "";
 
             string RateChangeIndicatorValue = "";
@@ -2000,9 +2001,9 @@ namespace StaahInterface
             if (thisComment.remarks != null && thisComment.remarks != "") TextValue = thisComment.remarks;
 
             string TextType = "";
-            clsPmsBase.yesUnknownNoType TextFormattedIndicator = clsPmsBase.yesUnknownNoType.yesUnknownNoType_unknown;
-            clsPmsBase.yesUnknownNoType DestinationEmailPresentationIndicator = clsPmsBase.yesUnknownNoType.yesUnknownNoType_unknown;
-            clsPmsBase.yesUnknownNoType DisplayDestinationSystemNotesIndicator = clsPmsBase.yesUnknownNoType.yesUnknownNoType_unknown;
+            clsPmsBase.yesUnknownNoType TextFormattedIndicator = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType DestinationEmailPresentationIndicator = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType DisplayDestinationSystemNotesIndicator = clsPmsBase.yesUnknownNoType.unknown;
             string CreatorAppIdentifier = "";
 
 
@@ -2066,7 +2067,7 @@ namespace StaahInterface
 
             clsPmsExtendedHotelInfo thisPmsExtendedHotelInfo = null;
 
-            clsPmsBase.yesUnknownNoType AddOnAtTimeOfBookingIndicator = clsPmsBase.yesUnknownNoType.yesUnknownNoType_unknown;
+            clsPmsBase.yesUnknownNoType AddOnAtTimeOfBookingIndicator = clsPmsBase.yesUnknownNoType.unknown;
 
             clsPmsDailyChargeList thisRoomRevenue = null;
 
@@ -2127,7 +2128,7 @@ namespace StaahInterface
             , thisPmsGdsTotalPricing
             , CorporateRate
             , AddOnAtTimeOfBookingIndicator
-            , clsPmsBase.yesUnknownNoType.yesUnknownNoType_unknown //RoomRevenueIndicator
+            , clsPmsBase.yesUnknownNoType.unknown //RoomRevenueIndicator
             , AmountPerPeriodValue
             , currencyCode
             , AmountPerPeriodAmount
@@ -2217,7 +2218,7 @@ namespace StaahInterface
             // Both entries use index 0; the age code is what tells them apart.
             int Index = 0;
 
-            clsPmsBase.pmsAgeQualifyingCodeType GuestCount_AgeQualifyingCode = clsPmsBase.pmsAgeQualifyingCodeType.pmsAgeQualifyingCodeType_Adult;
+            clsPmsBase.pmsAgeQualifyingCodeType GuestCount_AgeQualifyingCode = clsPmsBase.pmsAgeQualifyingCodeType.adult;
             string GuestCount_AgeQualifyingCodeMdx = "";
             int GuestCount_Count = AdultsCount;
             string GuestCount_CurrentAge = "";
@@ -2229,7 +2230,7 @@ namespace StaahInterface
 
             Index = 0;
 
-            GuestCount_AgeQualifyingCode = clsPmsBase.pmsAgeQualifyingCodeType.pmsAgeQualifyingCodeType_Child;
+            GuestCount_AgeQualifyingCode = clsPmsBase.pmsAgeQualifyingCodeType.child;
             GuestCount_AgeQualifyingCodeMdx = "";
             GuestCount_Count = ChildrenCount;
             GuestCount_CurrentAge = "";
@@ -2264,7 +2265,7 @@ namespace StaahInterface
 
             long AssociatedCommunicationsProfileId = -1;
             string AssociatedCommunicationsProfileName = "";
-            clsPmsBase.yesUnknownNoType IsPrimary = clsPmsBase.yesUnknownNoType.yesUnknownNoType_yes;
+            clsPmsBase.yesUnknownNoType IsPrimary = clsPmsBase.yesUnknownNoType.yes;
             int MinutesValid = 0;
             DateTime RowStartDate = thisCompareDate;
             DateTime RowEndDate = thisCompareDate;
@@ -2272,12 +2273,12 @@ namespace StaahInterface
             string Type = "";
             string TypeName = "";
 
-            clsPmsBase.ota_PhoneTechType phoneTechType = clsPmsBase.ota_PhoneTechType.ota_PhoneTechType_Pager;
+            clsPmsBase.ota_PhoneTechType phoneTechType = clsPmsBase.ota_PhoneTechType.pager;
 
             string TechTypeName = thisclsPmsBase.getota_PhoneTechTypeName((int)phoneTechType);
             string RemarkValue = "";
 
-            clsPmsBase.ota_PhoneLocationType phoneLocationType = clsPmsBase.ota_PhoneLocationType.ota_PhoneLocationType_Mobile;
+            clsPmsBase.ota_PhoneLocationType phoneLocationType = clsPmsBase.ota_PhoneLocationType.mobile;
 
             string ctryAccessCodeVal = "";
 
@@ -2289,7 +2290,7 @@ namespace StaahInterface
             if (ctryAccessCodeVal != "") PhoneNumberValue = (ctryAccessCodeVal + " " + PhoneNumberValue).Trim();
 
             string FaxRule = "";
-            clsPmsBase.yesUnknownNoType DefaultInd = clsPmsBase.yesUnknownNoType.yesUnknownNoType_unknown;
+            clsPmsBase.yesUnknownNoType DefaultInd = clsPmsBase.yesUnknownNoType.unknown;
 
             clsPmsPhone thisPmsPhone = new clsPmsPhone(AssociatedCommunicationsProfileId,
             AssociatedCommunicationsProfileName,
@@ -2323,7 +2324,7 @@ namespace StaahInterface
         {
             long AssociatedCommunicationsProfileId = -1;
             string AssociatedCommunicationsProfileName = "";
-            clsPmsBase.yesUnknownNoType IsPrimary = clsPmsBase.yesUnknownNoType.yesUnknownNoType_yes;
+            clsPmsBase.yesUnknownNoType IsPrimary = clsPmsBase.yesUnknownNoType.yes;
             int MinutesValid = 0;
             DateTime RowStartDate = thisCompareDate;
             DateTime RowEndDate = thisCompareDate;
@@ -2373,7 +2374,7 @@ namespace StaahInterface
 
             long AssociatedCommunicationsProfileId = -1;
             string AssociatedCommunicationsProfileName = "";
-            clsPmsBase.yesUnknownNoType IsPrimary = clsPmsBase.yesUnknownNoType.yesUnknownNoType_yes;
+            clsPmsBase.yesUnknownNoType IsPrimary = clsPmsBase.yesUnknownNoType.yes;
             int MinutesValid = 0;
             DateTime RowStartDate = thisCompareDate;
             DateTime RowEndDate = thisCompareDate;
@@ -2451,7 +2452,7 @@ namespace StaahInterface
 
             if ((thisCard.cc_unique_code != null) && (thisCard.cc_unique_code != "")) AssociatedCommunicationsProfileId = GetIntFromString(thisCard.cc_unique_code);
 
-            clsPmsBase.yesUnknownNoType IsPrimary = clsPmsBase.yesUnknownNoType.yesUnknownNoType_yes;
+            clsPmsBase.yesUnknownNoType IsPrimary = clsPmsBase.yesUnknownNoType.yes;
             int MinutesValid = -1;
             DateTime RowStartDate = thisCompareDate;
             DateTime RowEndDate = thisCompareDate;
@@ -2561,15 +2562,15 @@ namespace StaahInterface
             clsPmsGovernmentId thisGovernmentID = null;
 
             string Memo = "";
-            clsPmsBase.yesUnknownNoType IsAttachment = clsPmsBase.yesUnknownNoType.yesUnknownNoType_unknown;
-            clsPmsBase.yesUnknownNoType IsTrainingClass = clsPmsBase.yesUnknownNoType.yesUnknownNoType_unknown;
+            clsPmsBase.yesUnknownNoType IsAttachment = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType IsTrainingClass = clsPmsBase.yesUnknownNoType.unknown;
             // Stores the display name of "unknown" rather than the enum value.
             string NeedsReviewed = thisclsPmsBase.getyesUnknownNoTypeName(thisclsPmsBase.yesUnknownNoType_unknown());
             string DNRReason = "";
             DateTime Date = thisCompareDate;
 
 
-            clsPmsBase.ota_NameType NameType = clsPmsBase.ota_NameType.ota_NameType_PersonName;
+            clsPmsBase.ota_NameType NameType = clsPmsBase.ota_NameType.unknown;
 
 
             string NamePrefix = "";
@@ -2593,7 +2594,7 @@ namespace StaahInterface
             string GivenNameSuffix = "";
             string HonorificTitle = "";
 
-            clsPmsBase.yesUnknownNoType IsPreferredName = clsPmsBase.yesUnknownNoType.yesUnknownNoType_yes;
+            clsPmsBase.yesUnknownNoType IsPreferredName = clsPmsBase.yesUnknownNoType.yes;
 
             string HonorificSuffix = "";
             string Section = "";
@@ -2604,22 +2605,22 @@ namespace StaahInterface
             string Nationality = "";
             string LanguageName = "";
 
-            clsPmsBase.yesUnknownNoType NotActive = clsPmsBase.yesUnknownNoType.yesUnknownNoType_no;
+            clsPmsBase.yesUnknownNoType NotActive = clsPmsBase.yesUnknownNoType.no;
 
-            clsPmsBase.pmsGenderType genderType = clsPmsBase.pmsGenderType.pmsGenderType_Unknown;
+            clsPmsBase.pmsGenderType genderType = clsPmsBase.pmsGenderType.unknown;
 
             string Occupation = "";
             string VipCode = "";
             string VipDescription = "";
             string CompanyCode = "";
 
-            clsPmsBase.pmsCompanyType companyType = clsPmsBase.pmsCompanyType.pmsCompanyType_unknown;
+            clsPmsBase.pmsCompanyType companyType = clsPmsBase.pmsCompanyType.unknown;
 
-            clsPmsBase.yesUnknownNoType IsAuxiliary = clsPmsBase.yesUnknownNoType.yesUnknownNoType_yes;
-            clsPmsBase.pmsBlackListFlagType BlackListFlag = clsPmsBase.pmsBlackListFlagType.pmsBlackListFlagType_NotProcess;
-            clsPmsBase.yesUnknownNoType DistributionLocksInd = clsPmsBase.yesUnknownNoType.yesUnknownNoType_unknown;
-            clsPmsBase.yesUnknownNoType DNR = clsPmsBase.yesUnknownNoType.yesUnknownNoType_no;
-            clsPmsBase.pmsUserGroupType UserGroup = clsPmsBase.pmsUserGroupType.pmsUserGroupType_NULL;
+            clsPmsBase.yesUnknownNoType IsAuxiliary = clsPmsBase.yesUnknownNoType.yes;
+            clsPmsBase.pmsBlackListFlagType BlackListFlag = clsPmsBase.pmsBlackListFlagType.unknown;
+            clsPmsBase.yesUnknownNoType DistributionLocksInd = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType DNR = clsPmsBase.yesUnknownNoType.no;
+            clsPmsBase.pmsUserGroupType UserGroup = clsPmsBase.pmsUserGroupType.unknown;
             string User_ID = "";
             string AppID = "";
 
@@ -2765,14 +2766,14 @@ namespace StaahInterface
             // flags. Both are unknown in this method.
             thisPmsProfile.Privacys = new List<clsPmsPrivacy>();
 
-            clsPmsBase.pmsPrivacyOptionTypeOptionType opType = clsPmsBase.pmsPrivacyOptionTypeOptionType.OptionType_ReservationConfirmationIndicator;
+            clsPmsBase.pmsPrivacyOptionTypeOptionType opType = clsPmsBase.pmsPrivacyOptionTypeOptionType.unknown;
 
             clsPmsPrivacy thisClsPmsPrivacy = new clsPmsPrivacy(opType, IsAttachment);
 
 
             thisPmsProfile.Privacys.Add(thisClsPmsPrivacy);
 
-            opType = clsPmsBase.pmsPrivacyOptionTypeOptionType.OptionType_PmsRatesIndicator;
+            opType = clsPmsBase.pmsPrivacyOptionTypeOptionType.unknown;
             thisClsPmsPrivacy = new clsPmsPrivacy(opType, IsTrainingClass);
 
             thisPmsProfile.Privacys.Add(thisClsPmsPrivacy);
@@ -2789,7 +2790,7 @@ namespace StaahInterface
         {
             clsPmsBase thisPmsBase = new clsPmsBase();
 
-            clsPmsBase.pmsAgeQualifyingCodeType AgeQualifyingCode = clsPmsBase.pmsAgeQualifyingCodeType.pmsAgeQualifyingCodeType_unknown;
+            clsPmsBase.pmsAgeQualifyingCodeType AgeQualifyingCode = clsPmsBase.pmsAgeQualifyingCodeType.unknown;
             DateTime CreateDateTime = this.thisCompareDate;
             DateTime DOB_findDOB = thisCompareDate;
 
@@ -2803,7 +2804,7 @@ namespace StaahInterface
             string Health = "";
 
             int Date = -1;
-            clsPmsBase.yesUnknownNoType HiddenTravelPartner = clsPmsBase.yesUnknownNoType.yesUnknownNoType_yes;
+            clsPmsBase.yesUnknownNoType HiddenTravelPartner = clsPmsBase.yesUnknownNoType.yes;
             int Index = -1;
 
             clsPmsBookingGuest thisPmsBookingGuest = new clsPmsBookingGuest(AgeQualifyingCode,
@@ -2851,7 +2852,7 @@ namespace StaahInterface
 
 
 
-            clsPmsBase.pmsAgeQualifyingCodeType ServicePrice_AgeQualifyingCode = clsPmsBase.pmsAgeQualifyingCodeType.pmsAgeQualifyingCodeType_unknown;
+            clsPmsBase.pmsAgeQualifyingCodeType ServicePrice_AgeQualifyingCode = clsPmsBase.pmsAgeQualifyingCodeType.unknown;
 
             decimal ServiceAmount = -1;
             decimal ServiceSubmittedPrice = -1;
@@ -2879,7 +2880,7 @@ namespace StaahInterface
         public clsPmsServiceTypePrice GetPmsServiceTypePriceFromclsExtracomponent(clsExtracomponent thisclsExtracomponent, string currencyCode)
         {
 
-            clsPmsBase.pmsAgeQualifyingCodeType ServicePrice_AgeQualifyingCode = clsPmsBase.pmsAgeQualifyingCodeType.pmsAgeQualifyingCodeType_unknown;
+            clsPmsBase.pmsAgeQualifyingCodeType ServicePrice_AgeQualifyingCode = clsPmsBase.pmsAgeQualifyingCodeType.unknown;
 
             decimal ServiceAmount = -1;
             decimal ServiceSubmittedPrice = -1;
@@ -2967,7 +2968,7 @@ namespace StaahInterface
 
             if ((thisService.name != null) && (thisService.name != "")) ServiceName = thisService.name;
 
-            clsPmsBase.yesUnknownNoType ShareableIndicator = clsPmsBase.yesUnknownNoType.yesUnknownNoType_no;
+            clsPmsBase.yesUnknownNoType ShareableIndicator = clsPmsBase.yesUnknownNoType.no;
             string ComponentWithPrice = "";
             // Normalises the nights text through an int, so "03" becomes "3".
             if ((thisService.nights != null) && (thisService.nights != "")) ComponentWithPrice = GetIntFromString(thisService.nights).ToString();
@@ -3023,7 +3024,7 @@ namespace StaahInterface
 
             // Extracomponents are always priced per item.
             string PriceMode = thisclsPmsBase.getpmsPriceModeTypeName(
-                (int)clsPmsBase.pmsPriceModeType.pmsPriceModeType_Item);
+                (int)clsPmsBase.pmsPriceModeType.perStay);
 
             string ServiceCode = "";
 
@@ -3031,7 +3032,7 @@ namespace StaahInterface
 
             if ((thisService.name != null) && (thisService.name != "")) ServiceName = thisService.name;
 
-            clsPmsBase.yesUnknownNoType ShareableIndicator = clsPmsBase.yesUnknownNoType.yesUnknownNoType_no;
+            clsPmsBase.yesUnknownNoType ShareableIndicator = clsPmsBase.yesUnknownNoType.no;
             string ComponentWithPrice = "";
 
 
@@ -3320,7 +3321,7 @@ namespace StaahInterface
             if ( (thisResGlobalInfo.channel_booking_id != null) && (thisResGlobalInfo.channel_booking_id != "") )
 
             {
-                int UniqueIdType = (int)clsPmsBase.pmsUniqueIDType.pmsUniqueIDType_CONFIRM_REF;
+                int UniqueIdType = (int)clsPmsBase.ota_UniqueIdType.confirmationNumber;
                 string UniqueIdStr = thisResGlobalInfo.channel_booking_id;
                 string UniqueIdStr2 = "";
                 if (( thisResGlobalInfo.affiliation != null ) && ( thisResGlobalInfo.affiliation.pos != null ) && (thisResGlobalInfo.affiliation.pos != "" ) ) UniqueIdStr2 = thisResGlobalInfo.affiliation.pos;
@@ -3332,7 +3333,7 @@ namespace StaahInterface
 
             if ( (thisResGlobalInfo.reservation_notif_id != null) && (thisResGlobalInfo.reservation_notif_id != "" ) )
             {
-                int UniqueIdType = (int)clsPmsBase.pmsUniqueIDType.pmsUniqueIDType_RESNUMBER;
+                int UniqueIdType = (int)clsPmsBase.ota_UniqueIdType.reservation;
                 string UniqueIdStr = thisResGlobalInfo.reservation_notif_id;
                 string UniqueIdStr2 = "reservation_notif_id";
                 clsPmsHotelReservationId thisHotelReservationIDsElement = new clsPmsHotelReservationId(UniqueIdType, UniqueIdStr, UniqueIdStr2);
@@ -3343,7 +3344,7 @@ namespace StaahInterface
 
             if ( (thisResGlobalInfo.vendor_booking_id != null) && (thisResGlobalInfo.vendor_booking_id != "" ) )
             {
-                int UniqueIdType = (int)clsPmsBase.pmsUniqueIDType.pmsUniqueIDType_TRAVELAGENCY_NO;
+                int UniqueIdType = (int)clsPmsBase.ota_UniqueIdType.travelAgency;
                 string UniqueIdStr = thisResGlobalInfo.vendor_booking_id;
                 string UniqueIdStr2 = "";
                 clsPmsHotelReservationId thisHotelReservationIDsElement = new clsPmsHotelReservationId(UniqueIdType, UniqueIdStr, UniqueIdStr2);
@@ -3383,7 +3384,7 @@ namespace StaahInterface
             // is 0.
             Int16 Index = 0;
 
-            clsPmsBase.pmsAgeQualifyingCodeType AgeQualifyingCode = clsPmsBase.pmsAgeQualifyingCodeType.pmsAgeQualifyingCodeType_Adult;
+            clsPmsBase.pmsAgeQualifyingCodeType AgeQualifyingCode = clsPmsBase.pmsAgeQualifyingCodeType.adult;
             string AgeQualifyingCodeMDX = "";
 
             int Count = numberOfAdults;
@@ -3395,7 +3396,7 @@ namespace StaahInterface
 
             Index = 0;
 
-            AgeQualifyingCode = clsPmsBase.pmsAgeQualifyingCodeType.pmsAgeQualifyingCodeType_Child;
+            AgeQualifyingCode = clsPmsBase.pmsAgeQualifyingCodeType.child;
             AgeQualifyingCodeMDX = "";
 
             Count = numberOfChildren;

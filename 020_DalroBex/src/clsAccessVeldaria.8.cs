@@ -16,7 +16,6 @@ using WebPreferenceValuesFns = WebPreferenceValuesInterface;
 using ParametersFns = AppBase;
 using ErrorFns = AppBase;
 
-using GblStr = BelsaRel.glb_Strings;
 
 using WinFusion = CMSInterface;
 
@@ -324,7 +323,7 @@ namespace DalroBex
             thisWebPreferenceValuesResponses.thisError = new clsError();
             thisWebPreferenceValuesResponses.thisError.ErrorMessage = "";
             thisWebPreferenceValuesResponses.thisError.Success = 1;
-            DalroBex.VeldariaSync.ThirdPartyResponse TPResponses = new DalroBex.VeldariaSync.ThirdPartyResponse();
+            AppBase.VeldariaSync.ThirdPartyResponse TPResponses = new AppBase.VeldariaSync.ThirdPartyResponse();
             OperaFns.clsOperaInformation thisOpInfor = new OperaFns.clsOperaInformation();
             clsAppBase thisAppBase = new clsAppBase();
 
@@ -576,7 +575,7 @@ namespace DalroBex
             thisSetPreferenceTypesResponses.thisError = new clsError();
             thisSetPreferenceTypesResponses.thisError.ErrorMessage = "";
             thisSetPreferenceTypesResponses.thisError.Success = 1;
-            DalroBex.VeldariaSync.ThirdPartyResponse TPResponses = new DalroBex.VeldariaSync.ThirdPartyResponse();
+            AppBase.VeldariaSync.ThirdPartyResponse TPResponses = new AppBase.VeldariaSync.ThirdPartyResponse();
             OperaFns.clsOperaInformation thisOpInfor = new OperaFns.clsOperaInformation();
             clsAppBase thisAppBase = new clsAppBase();
 

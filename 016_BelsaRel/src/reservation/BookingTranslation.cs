@@ -198,7 +198,7 @@ namespace BelsaRel.Reservation
                 profile.Gender = clsPmsBase.pmsGenderType.male;
             else if (guestStruct.Adult.Equals("1"))
                 profile.Gender = clsPmsBase.pmsGenderType.female;
-            else profile.Gender = clsPmsBase.pmsGenderType.NA;
+            else profile.Gender = clsPmsBase.pmsGenderType.unknown;
 
             profile.PersonFirstName = guestStruct.GuestName;
             profile.NativeFirstName = guestStruct.GuestName;

@@ -41,7 +41,7 @@ namespace BelsaRel.Reservation
             //Room type data
             Rooms1DataParser parser = new Rooms1DataParser(RoomsDataType.DATA_TYPE_ROOMTYPE);
             // The room-type parser must return clsPmsRoomType items. Otherwise Cast throws.
-            byte[] rtypeOutData = zenletraBase.ReadFile(ZenletraFileNameConstants.GetFftDatFullFileName(this.pmsProviderSettings));
+            byte[] rtypeOutData = zenletraBase.ReadFile(ZenletraFileNameConstants.GetRoom1FullFileName(this.pmsProviderSettings));
             ArrayList rtypeArray = parser.ParseData(rtypeOutData);
             List<clsPmsRoomType> roomTypes = rtypeArray.Cast<clsPmsRoomType>().ToList();
 
