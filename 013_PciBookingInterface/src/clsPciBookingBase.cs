@@ -13,7 +13,6 @@ namespace PciBookingInterface
     public class clsPciBookingBase: clsAppBase
     {  
 
-         public const string logFileExtension = ".csv";
 
         public clsPciBookingBase()
         {
@@ -146,110 +145,6 @@ namespace PciBookingInterface
             strNow = "_" + MakeSafeForFileName(strNow);
             string strLogProcessFile = folder + fileName + strNow + GetComputerNameAndProcessId();
             return strLogProcessFile;
-        }
-
-
-
-    
-        public void LogThis(string logFolder, string logProcessStem,   string logThis)
-        {
-            string strLogProcessFile = GetLogProcessStem(logFolder, logProcessStem) + logFileExtension;
-
-            LogThis(strLogProcessFile, logThis);
-        }
-
-        public void LogThis(string logFolder, string logProcessStem, object[] logThis)
-        {
-
-            string strLogProcessFile = GetLogProcessStem(logFolder, logProcessStem) + logFileExtension;
-            LogThis(strLogProcessFile, logThis);
-        }
-
-        public void LogThis(string logFolder, string logProcessStem, System.Collections.ArrayList logThis)
-        {
-            string strLogProcessFile = GetLogProcessStem(logFolder, logProcessStem)+ logFileExtension;
-            LogThis(strLogProcessFile, logThis);
-        }
-        /// <summary>
-        /// Each item gets a trailing comma, so three items yield "a,b,c,"; a null element throws.
-        /// </summary>
-        public void LogThis(string logProcessFile, object[] logThis)
-        {
-            StringBuilder sb = new StringBuilder();
-            for (int i = 0; i <= logThis.GetUpperBound(0); i++)
-                sb.Append(logThis[i].ToString() + ",");
-
-            LogThis(logProcessFile, sb.ToString());
-        }
-
-        public void LogThis(string logProcessFile, System.Collections.ArrayList logThis)
-        {
-            StringBuilder sb = new StringBuilder();
-            // Items are cast to string, so a non-string entry throws InvalidCastException.
-            for (int i = 0; i < logThis.Count; i++)
-                sb.Append((string)logThis[i] + ",");
-
-            LogThis(logProcessFile, sb.ToString());
-        }
-
-        /// <summary>
-        /// Never throws: write failures go to a side file and any failure there is dropped.
-        /// </summary>
-        public void LogThis(string logProcessFile, string logThis)
-        {
-            DateTime thisNow = DateTime.Now;
-            // Extension check is case-insensitive so "LOG.CSV" is not given a second ".csv".
-            if (!logProcessFile.ToLower().EndsWith(logFileExtension))
-            { 
-                logProcessFile = logProcessFile + logFileExtension;
-            }
-
-            int intLength = logProcessFile.Length;
-            // Only backslash is treated as a separator; a path using "/" gets no folder created.
-            int intLastSlash = logProcessFile.LastIndexOf("\\");
-            string folder = "";
-            if (intLastSlash > -1)
-            {
-                folder = logProcessFile.Substring(0, intLastSlash);
-                if (!System.IO.Directory.Exists(folder))
-                    System.IO.Directory.CreateDirectory(folder);
-            }
-
-            try
-            {
-                clsCsvWriter thiswriter = new clsCsvWriter(logProcessFile, true);
-
-                thiswriter.WriteFields(new object[] {"Event"
-                                                    ,thisNow.ToString()
-                                                    ,logThis });
-
-                thiswriter.Close();
-                return;
-            }
-            catch (Exception thisFailException)
-            {
-                try
-                {
-                    // Appending to the full name gives e.g. "x.csvFailedToLog.csv", a separate
-                    // file from the one that failed.
-                    logProcessFile = logProcessFile + "FailedToLog.csv";
-                    clsCsvWriter newfilewriter = new clsCsvWriter(logProcessFile, true);
-                    newfilewriter.WriteFields(new object[]{"Error logging event"
-                                                        ,thisNow.ToString()
-                                                        ,GetGeneralUsefulErrorData(thisFailException)});
-                    // The original event is written again after the failure record so its text is
-                    // not lost.
-                    newfilewriter.WriteFields(new object[]{"Event"
-                                        ,thisNow.ToString()
-                                        ,logThis});
-                    newfilewriter.Close();
-                    return;
-                }
-                catch (Exception)
-                {
-                    return;
-                }
-            }
         }
 
     }
