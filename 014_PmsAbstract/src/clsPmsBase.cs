@@ -1843,6 +1843,9 @@ namespace PmsAbstract
                 case pmsAgeQualifyingCodeType.childBucket3:
                     typeName = "CHILDBUCKET3";
                     break;
+                case pmsAgeQualifyingCodeType.infant:
+                    typeName = "INFANT";
+                    break;
             }
             return typeName;
         }
@@ -1874,6 +1877,9 @@ namespace PmsAbstract
                     break;
                 case pmsAgeQualifyingCodeType.childBucket3:
                     typeName = "CHILDBUCKET3";
+                    break;
+                case pmsAgeQualifyingCodeType.infant:
+                    typeName = "INFANT";
                     break;
             }
             return typeName;
@@ -1920,7 +1926,8 @@ namespace PmsAbstract
             other,
             childBucket1,
             childBucket2,
-            childBucket3
+            childBucket3,
+            infant
         }
 
         /// <summary>
@@ -3970,6 +3977,9 @@ namespace PmsAbstract
                 case pmsCompanyType.wholesaler:
                     typeName = "Wholesaler";
                     break;
+                case pmsCompanyType.clientCompany:
+                    typeName = "Client Company";
+                    break;
             }
             return typeName;
         }
@@ -4046,7 +4056,8 @@ namespace PmsAbstract
             source = 3,
             group = 4,
             contact = 5,
-            wholesaler = 6
+            wholesaler = 6,
+            clientCompany = 7
         }
 
         #endregion
@@ -4066,6 +4077,9 @@ namespace PmsAbstract
                     break;
                 case pmsDiscountType.percent:
                     typeName = "Percent";
+                    break;
+                case pmsDiscountType.other:
+                    typeName = "Other";
                     break;
             }
             return typeName;
@@ -4087,6 +4101,9 @@ namespace PmsAbstract
                     break;
                 case pmsDiscountType.percent:
                     typeName = "PERCENT";
+                    break;
+                case pmsDiscountType.other:
+                    typeName = "OTHER";
                     break;
             }
             return typeName;
@@ -4134,7 +4151,8 @@ namespace PmsAbstract
         {
             unknown = 0,
             flat = 1,
-            percent = 2
+            percent = 2,
+            other = 3
         }
 
         #endregion
