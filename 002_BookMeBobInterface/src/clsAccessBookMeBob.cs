@@ -527,12 +527,15 @@ namespace BookMeBobInterface
             // become the SOAP envelope namespace. The security header gets the WS-Security
             // namespace and mustUnderstand. The password is marked as plain text, and the OTA
             // namespace goes on the body element.
+            // The in-memory writer's utf-16 declaration is relabelled utf-8, the encoding the body
+            // is sent in.
             RetVal.thisError.RawRequest = clsGetRoomTypeRequestXml(writeclsGetRoomTypeRequest).Replace("SOAP-ENV", "SOAP-ENV:")
                                                 .Replace("wsse", "wsse:")
                                                 .Replace("<SOAP-ENV:Envelope xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\" xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\">", "<SOAP-ENV:Envelope xmlns:SOAP-ENV=\"http://schemas.xmlsoap.org/soap/envelope/\">")
                                                 .Replace("<wsse:Security>", "<wsse:Security xmlns:wsse=\"http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-wssecurity-secext-1.0.xsd\" xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\" soap:mustUnderstand=\"1\">")
                                                 .Replace("<wsse:Password>", "<wsse:Password Type=\"http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-username-token-profile-1.0#PasswordText\">")
-                                                .Replace("<OTA_HotelAvailRQ", "<OTA_HotelAvailRQ xmlns=\"http://www.opentravel.org/OTA/2003/05\"");
+                                                .Replace("<OTA_HotelAvailRQ", "<OTA_HotelAvailRQ xmlns=\"http://www.opentravel.org/OTA/2003/05\"")
+                                                .Replace("encoding=\"utf-16\"", "encoding=\"utf-8\"");
             try
             {
                 // The request sent is exactly the RawRequest stored for diagnostics.
@@ -684,7 +687,8 @@ namespace BookMeBobInterface
                                                 .Replace("<SOAP-ENV:Envelope xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\" xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\">", "<SOAP-ENV:Envelope xmlns:SOAP-ENV=\"http://schemas.xmlsoap.org/soap/envelope/\">")
                                                 .Replace("<wsse:Security>", "<wsse:Security xmlns:wsse=\"http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-wssecurity-secext-1.0.xsd\" xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\" soap:mustUnderstand=\"1\">")
                                                 .Replace("<wsse:Password>", "<wsse:Password Type=\"http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-username-token-profile-1.0#PasswordText\">")
-                                                .Replace("<OTA_HotelAvailNotifRQ", "<OTA_HotelAvailNotifRQ xmlns=\"http://www.opentravel.org/OTA/2003/05\"");
+                                                .Replace("<OTA_HotelAvailNotifRQ", "<OTA_HotelAvailNotifRQ xmlns=\"http://www.opentravel.org/OTA/2003/05\"")
+                                                .Replace("encoding=\"utf-16\"", "encoding=\"utf-8\"");
             try
             {
                 string msg = thisComms.SendMessage(RetVal.thisError.RawRequest);
@@ -857,7 +861,8 @@ namespace BookMeBobInterface
                                                 .Replace("<SOAP-ENV:Envelope xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\" xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\">", "<SOAP-ENV:Envelope xmlns:SOAP-ENV=\"http://schemas.xmlsoap.org/soap/envelope/\">")
                                                 .Replace("<wsse:Security>", "<wsse:Security xmlns:wsse=\"http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-wssecurity-secext-1.0.xsd\" xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\" soap:mustUnderstand=\"1\">")
                                                 .Replace("<wsse:Password>", "<wsse:Password Type=\"http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-username-token-profile-1.0#PasswordText\">")
-                                                .Replace("<OTA_HotelRateAmountNotifRQ", "<OTA_HotelRateAmountNotifRQ xmlns=\"http://www.opentravel.org/OTA/2003/05\"");
+                                                .Replace("<OTA_HotelRateAmountNotifRQ", "<OTA_HotelRateAmountNotifRQ xmlns=\"http://www.opentravel.org/OTA/2003/05\"")
+                                                .Replace("encoding=\"utf-16\"", "encoding=\"utf-8\"");
             try
             {
                 string msg = thisComms.SendMessage(RetVal.thisError.RawRequest);

@@ -725,7 +725,7 @@ namespace GoogleHotelsInterface {
 			clsSetAvailabilitysResponse SetAvailabilitysResponse = new clsSetAvailabilitysResponse();
             OTA_HotelInvCountNotifRQ thisOTA_HotelInvCountNotifRQ = new OTA_HotelInvCountNotifRQ();
             clsPmsBase thisPmsBase = new clsPmsBase();
-            clsPmsBase.worksheetSetType thisSetType = clsPmsBase.worksheetSetType.Availability_Set;
+            clsPmsBase.worksheetSetType thisSetType = clsPmsBase.worksheetSetType.totalRoomsAvailable;
             string thissetTypeName = thisPmsBase.getworksheetSetTypeName((int)thisSetType);
             // The same process id serves as the request EchoToken and as the logged
             // MessageIdentifier, so a logged request can be matched to its reply.
@@ -874,7 +874,7 @@ namespace GoogleHotelsInterface {
 			clsSetRatesResponse SetRatesResponse = new clsSetRatesResponse();
             OTA_HotelRateAmountNotifRQ thisOTA_HotelRateAmountNotifRQ = new OTA_HotelRateAmountNotifRQ();
             clsPmsBase thisPmsBase = new clsPmsBase();
-			clsPmsBase.worksheetSetType thisSetType = clsPmsBase.worksheetSetType.Rates_Set;
+			clsPmsBase.worksheetSetType thisSetType = clsPmsBase.worksheetSetType.baseRate;
 			string thissetTypeName = thisPmsBase.getworksheetSetTypeName((int)thisSetType);
 			string thisProcessId = GetLogProcessStem(HotelCode, thissetTypeName);
 			thisOTA_HotelRateAmountNotifRQ.EchoToken = thisProcessId;
@@ -1079,7 +1079,7 @@ namespace GoogleHotelsInterface {
 			switch (SetType) {
                 // Master, Arrival and Departure restrictions are each sent as "Close" when their
                 // flag is true and "Open" otherwise. Sending false therefore lifts a restriction.
-                case clsPmsBase.worksheetSetType.Closed_Set:
+                case clsPmsBase.worksheetSetType.stopSell:
 					thisOTA_HotelAvailNotifRQ.AvailStatusMessages.AvailStatusMessage[0].RestrictionStatus = new OTA_HotelAvailNotifRQAvailStatusMessagesAvailStatusMessageRestrictionStatus();
 					if (StopSell)
 						thisOTA_HotelAvailNotifRQ.AvailStatusMessages.AvailStatusMessage[0].RestrictionStatus.Status = "Close";
@@ -1087,7 +1087,7 @@ namespace GoogleHotelsInterface {
 						thisOTA_HotelAvailNotifRQ.AvailStatusMessages.AvailStatusMessage[0].RestrictionStatus.Status = "Open";
                     thisOTA_HotelAvailNotifRQ.AvailStatusMessages.AvailStatusMessage[0].RestrictionStatus.Restriction = "Master";
                     break;
-                case clsPmsBase.worksheetSetType.ClosedToArrival_Set:
+                case clsPmsBase.worksheetSetType.disableCheckIn:
 					thisOTA_HotelAvailNotifRQ.AvailStatusMessages.AvailStatusMessage[0].RestrictionStatus = new OTA_HotelAvailNotifRQAvailStatusMessagesAvailStatusMessageRestrictionStatus();
 					if (ClosedToArrival)
 						thisOTA_HotelAvailNotifRQ.AvailStatusMessages.AvailStatusMessage[0].RestrictionStatus.Status = "Close";
@@ -1095,7 +1095,7 @@ namespace GoogleHotelsInterface {
 						thisOTA_HotelAvailNotifRQ.AvailStatusMessages.AvailStatusMessage[0].RestrictionStatus.Status = "Open";
                     thisOTA_HotelAvailNotifRQ.AvailStatusMessages.AvailStatusMessage[0].RestrictionStatus.Restriction = "Arrival";
                     break;
-                case clsPmsBase.worksheetSetType.ClosedToDeparture_Set:
+                case clsPmsBase.worksheetSetType.disableCheckOut:
 					thisOTA_HotelAvailNotifRQ.AvailStatusMessages.AvailStatusMessage[0].RestrictionStatus = new OTA_HotelAvailNotifRQAvailStatusMessagesAvailStatusMessageRestrictionStatus();
 					if (ClosedToDeparture)
 						thisOTA_HotelAvailNotifRQ.AvailStatusMessages.AvailStatusMessage[0].RestrictionStatus.Status = "Close";
@@ -1104,7 +1104,7 @@ namespace GoogleHotelsInterface {
                     thisOTA_HotelAvailNotifRQ.AvailStatusMessages.AvailStatusMessage[0].RestrictionStatus.Restriction = "Departure";
                     break;
                 // The minimum stay is sent in days as a forward minimum.
-                case clsPmsBase.worksheetSetType.MinStay_Set:
+                case clsPmsBase.worksheetSetType.minStay:
 					thisOTA_HotelAvailNotifRQ.AvailStatusMessages.AvailStatusMessage[0].LengthsOfStay = new OTA_HotelAvailNotifRQAvailStatusMessagesAvailStatusMessageLengthsOfStay();
 					thisOTA_HotelAvailNotifRQ.AvailStatusMessages.AvailStatusMessage[0].LengthsOfStay.LengthOfStay = new OTA_HotelAvailNotifRQAvailStatusMessagesAvailStatusMessageLengthsOfStayLengthOfStay();
 					thisOTA_HotelAvailNotifRQ.AvailStatusMessages.AvailStatusMessage[0].LengthsOfStay.LengthOfStay.TimeSpecified = true;
@@ -1113,7 +1113,7 @@ namespace GoogleHotelsInterface {
 					thisOTA_HotelAvailNotifRQ.AvailStatusMessages.AvailStatusMessage[0].LengthsOfStay.LengthOfStay.MinMaxMessageType = "SetForwardMinStay";
                     break;
                 // The maximum stay is sent in days as a forward maximum.
-                case clsPmsBase.worksheetSetType.MaxStay_Set:
+                case clsPmsBase.worksheetSetType.maxStay:
 					thisOTA_HotelAvailNotifRQ.AvailStatusMessages.AvailStatusMessage[0].LengthsOfStay = new OTA_HotelAvailNotifRQAvailStatusMessagesAvailStatusMessageLengthsOfStay();
 					thisOTA_HotelAvailNotifRQ.AvailStatusMessages.AvailStatusMessage[0].LengthsOfStay.LengthOfStay = new OTA_HotelAvailNotifRQAvailStatusMessagesAvailStatusMessageLengthsOfStayLengthOfStay();
 					thisOTA_HotelAvailNotifRQ.AvailStatusMessages.AvailStatusMessage[0].LengthsOfStay.LengthOfStay.TimeSpecified = true;
@@ -1261,14 +1261,14 @@ namespace GoogleHotelsInterface {
             switch (Refundable) {
 				// An unknown refundability leaves Refundable null, so the element is left out
 				// entirely.
-				case clsPmsBase.yesUnknownNoType.Unknown:
+				case clsPmsBase.yesUnknownNoType.unknown:
 					break;
-				case clsPmsBase.yesUnknownNoType.No:
+				case clsPmsBase.yesUnknownNoType.no:
 	            	thisPackage.Refundable = new TransactionPropertyDataSetPackageDataRefundable();
 					thisPackage.Refundable.availableSpecified = true;
 		            thisPackage.Refundable.available = false;
 					break;
-				case clsPmsBase.yesUnknownNoType.Yes:
+				case clsPmsBase.yesUnknownNoType.yes:
 	            	thisPackage.Refundable = new TransactionPropertyDataSetPackageDataRefundable();
 					thisPackage.Refundable.availableSpecified = true;
 		            thisPackage.Refundable.available = true;
@@ -1282,40 +1282,40 @@ namespace GoogleHotelsInterface {
             switch (BreakfastIncluded) {
 				// For each amenity, unknown clears its Specified flag so the element is left out.
 				// Yes and No set the flag so the element is written as true or false.
-				case clsPmsBase.yesUnknownNoType.Unknown:
+				case clsPmsBase.yesUnknownNoType.unknown:
 		        	thisPackage.BreakfastIncludedSpecified = false;
 					break;
-				case clsPmsBase.yesUnknownNoType.No:
+				case clsPmsBase.yesUnknownNoType.no:
 		        	thisPackage.BreakfastIncludedSpecified = true;
 					thisPackage.BreakfastIncluded = false;
 					break;
-				case clsPmsBase.yesUnknownNoType.Yes:
+				case clsPmsBase.yesUnknownNoType.yes:
 		        	thisPackage.BreakfastIncludedSpecified = true;
 					thisPackage.BreakfastIncluded = true;
 					break;
             }
             switch (InternetIncluded) {
-				case clsPmsBase.yesUnknownNoType.Unknown:
+				case clsPmsBase.yesUnknownNoType.unknown:
 		        	thisPackage.InternetIncludedSpecified = false;
 					break;
-				case clsPmsBase.yesUnknownNoType.No:
+				case clsPmsBase.yesUnknownNoType.no:
 		        	thisPackage.InternetIncludedSpecified = true;
 					thisPackage.InternetIncluded = false;
 					break;
-				case clsPmsBase.yesUnknownNoType.Yes:
+				case clsPmsBase.yesUnknownNoType.yes:
 		        	thisPackage.InternetIncludedSpecified = true;
 					thisPackage.InternetIncluded = true;
 					break;
             }
             switch (ParkingIncluded) {
-				case clsPmsBase.yesUnknownNoType.Unknown:
+				case clsPmsBase.yesUnknownNoType.unknown:
 		        	thisPackage.ParkingIncludedSpecified = false;
 					break;
-				case clsPmsBase.yesUnknownNoType.No:
+				case clsPmsBase.yesUnknownNoType.no:
 		        	thisPackage.ParkingIncludedSpecified = true;
 					thisPackage.ParkingIncluded = false;
 					break;
-				case clsPmsBase.yesUnknownNoType.Yes:
+				case clsPmsBase.yesUnknownNoType.yes:
 		        	thisPackage.ParkingIncludedSpecified = true;
 					thisPackage.ParkingIncluded = true;
 					break;

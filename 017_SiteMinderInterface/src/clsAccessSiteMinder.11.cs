@@ -349,11 +349,11 @@ namespace SiteMinderInterface
             // Both privacy entries are always added, even when the profile is missing. An absent
             // indicator shows up as unknown.
             thisProfile.Privacys = new List<PmsAbstract.clsPmsPrivacy>();
-            PmsAbstract.clsPmsBase.pmsPrivacyOptionTypeOptionType thisOptionType = PmsAbstract.clsPmsBase.pmsPrivacyOptionTypeOptionType.OptOut;
+            PmsAbstract.clsPmsBase.pmsPrivacyOptionTypeOptionType thisOptionType = PmsAbstract.clsPmsBase.pmsPrivacyOptionTypeOptionType.shareAllOptOut;
             PmsAbstract.clsPmsPrivacy thisPrivacy = new PmsAbstract.clsPmsPrivacy(thisOptionType, pmsShareAllOptOut);
             thisProfile.Privacys.Add(thisPrivacy);
 
-            thisOptionType = PmsAbstract.clsPmsBase.pmsPrivacyOptionTypeOptionType.MarketOptOut;
+            thisOptionType = PmsAbstract.clsPmsBase.pmsPrivacyOptionTypeOptionType.shareAllMarket;
             thisPrivacy = new PmsAbstract.clsPmsPrivacy(thisOptionType, pmsShareAllMarket);
             thisProfile.Privacys.Add(thisPrivacy);
             #endregion

@@ -38,13 +38,13 @@ namespace SiteMinderInterface
             string thisOperaEntryDevice = "";
             // Permission and flag fields start as their "no" members. Only the suppress-rates
             // indicator below starts as yes.
-            clsPmsBase.yesUnknownNoType thisProfilePmsAllowed = clsPmsBase.yesUnknownNoType.noYes;
-            clsPmsBase.yesUnknownNoType thisProfileOtaAllowed = clsPmsBase.yesUnknownNoType.noYes;
+            clsPmsBase.yesUnknownNoType thisProfilePmsAllowed = clsPmsBase.yesUnknownNoType.no;
+            clsPmsBase.yesUnknownNoType thisProfileOtaAllowed = clsPmsBase.yesUnknownNoType.no;
             string thisSalutationEn = "";
             string thisGreetingEn = "";
             DateTime thisPrivacyDate = thisCompareDate;
 
-            clsPmsBase.ota_NameType thisPersonName_NameType = clsPmsBase.ota_NameType.noName;
+            clsPmsBase.ota_NameType thisPersonName_NameType = clsPmsBase.ota_NameType.unknown;
             string thisPersonName_Language = "";
             string thisPersonName_NamePrefix = "";
             string thisPersonName_GivenName = "";
@@ -54,7 +54,7 @@ namespace SiteMinderInterface
             string thisCompanyInfo_Title = "";
             string thisDocument_DocID = "";
             string thisDocument_DocType = "";
-            clsPmsBase.yesUnknownNoType thisProfileSuppressRatesIndicator = clsPmsBase.yesUnknownNoType.yesYes;
+            clsPmsBase.yesUnknownNoType thisProfileSuppressRatesIndicator = clsPmsBase.yesUnknownNoType.yes;
             string thisProductCode = "";
             string thisProductName = "";
             string thisNationality = "";
@@ -64,17 +64,17 @@ namespace SiteMinderInterface
             string thisMembershipType = "";
             string thisMembershipNumber = "";
             clsPmsBase.yesUnknownNoType thisVipStatus = default(clsPmsBase.yesUnknownNoType);
-            clsPmsBase.pmsGenderType thisCustomerGender = clsPmsBase.pmsGenderType.unknownGender;
+            clsPmsBase.pmsGenderType thisCustomerGender = clsPmsBase.pmsGenderType.unknown;
             string thisDescription = "";
             string thisDepartment = "";
             string thisOccupation = "";
             string thisComment = "";
-            clsPmsBase.pmsCompanyType thisCompanyType = clsPmsBase.pmsCompanyType.noCompany;
-            clsPmsBase.yesUnknownNoType thisIsCompany = clsPmsBase.yesUnknownNoType.noYes;
-            clsPmsBase.pmsBlackListFlagType thisBlackListFlag = clsPmsBase.pmsBlackListFlagType.noBlackListFlag;
-            clsPmsBase.yesUnknownNoType thisDoNotStore = clsPmsBase.yesUnknownNoType.noYes;
-            clsPmsBase.yesUnknownNoType thisDoNotUse = clsPmsBase.yesUnknownNoType.noYes;
-            clsPmsBase.pmsUserGroupType thisUserGroupType = clsPmsBase.pmsUserGroupType.noUserGroup;
+            clsPmsBase.pmsCompanyType thisCompanyType = clsPmsBase.pmsCompanyType.unknown;
+            clsPmsBase.yesUnknownNoType thisIsCompany = clsPmsBase.yesUnknownNoType.no;
+            clsPmsBase.pmsBlackListFlagType thisBlackListFlag = clsPmsBase.pmsBlackListFlagType.unknown;
+            clsPmsBase.yesUnknownNoType thisDoNotStore = clsPmsBase.yesUnknownNoType.no;
+            clsPmsBase.yesUnknownNoType thisDoNotUse = clsPmsBase.yesUnknownNoType.no;
+            clsPmsBase.pmsUserGroupType thisUserGroupType = clsPmsBase.pmsUserGroupType.unknown;
             string thisUserGroupName = "";
             string thisContactUserName = "";
             string thisContactTrack2 = "";
@@ -84,7 +84,7 @@ namespace SiteMinderInterface
             string thisGreetingEnCustom = "";
 
             // With no PersonName element, all name parts stay as empty strings and the name type
-            // stays noName. The constructor therefore never gets a null name string from here.
+            // stays unknown. The constructor therefore never gets a null name string from here.
             if (thisContactPerson.PersonName != null)
             {
                 // The serializer leaves NameType at its default when the attribute is absent, so
@@ -202,13 +202,13 @@ namespace SiteMinderInterface
             clsPmsStayHistory thisPmsStayHistory = null;
             clsPmsGovernmentId thisPmsGovernmentId = null;
             string thisOperaEntryDevice = "";
-            clsPmsBase.yesUnknownNoType thisProfilePmsAllowed = clsPmsBase.yesUnknownNoType.noYes;
-            clsPmsBase.yesUnknownNoType thisProfileOtaAllowed = clsPmsBase.yesUnknownNoType.noYes;
+            clsPmsBase.yesUnknownNoType thisProfilePmsAllowed = clsPmsBase.yesUnknownNoType.no;
+            clsPmsBase.yesUnknownNoType thisProfileOtaAllowed = clsPmsBase.yesUnknownNoType.no;
             string thisSalutationEn = "";
             string thisGreetingEn = "";
             DateTime thisPrivacyDate = thisCompareDate;
 
-            clsPmsBase.ota_NameType thisPersonName_NameType = clsPmsBase.ota_NameType.noName;
+            clsPmsBase.ota_NameType thisPersonName_NameType = clsPmsBase.ota_NameType.unknown;
             string thisPersonName_Language = "";
             string thisPersonName_NamePrefix = "";
             string thisPersonName_GivenName = "";
@@ -218,7 +218,7 @@ namespace SiteMinderInterface
             string thisCompanyInfo_Title = "";
             string thisDocument_DocID = "";
             string thisDocument_DocType = "";
-            clsPmsBase.yesUnknownNoType thisProfileSuppressRatesIndicator = clsPmsBase.yesUnknownNoType.yesYes;
+            clsPmsBase.yesUnknownNoType thisProfileSuppressRatesIndicator = clsPmsBase.yesUnknownNoType.yes;
             string thisProductCode = "";
             string thisProductName = "";
             string thisNationality = "";
@@ -228,17 +228,17 @@ namespace SiteMinderInterface
             string thisMembershipType = "";
             string thisMembershipNumber = "";
             clsPmsBase.yesUnknownNoType thisVipStatus = default(clsPmsBase.yesUnknownNoType);
-            clsPmsBase.pmsGenderType thisCustomerGender = clsPmsBase.pmsGenderType.unknownGender;
+            clsPmsBase.pmsGenderType thisCustomerGender = clsPmsBase.pmsGenderType.unknown;
             string thisDescription = "";
             string thisDepartment = "";
             string thisOccupation = "";
             string thisComment = "";
-            clsPmsBase.pmsCompanyType thisCompanyType = clsPmsBase.pmsCompanyType.noCompany;
-            clsPmsBase.yesUnknownNoType thisIsCompany = clsPmsBase.yesUnknownNoType.noYes;
-            clsPmsBase.pmsBlackListFlagType thisBlackListFlag = clsPmsBase.pmsBlackListFlagType.noBlackListFlag;
-            clsPmsBase.yesUnknownNoType thisDoNotStore = clsPmsBase.yesUnknownNoType.noYes;
-            clsPmsBase.yesUnknownNoType thisDoNotUse = clsPmsBase.yesUnknownNoType.noYes;
-            clsPmsBase.pmsUserGroupType thisUserGroupType = clsPmsBase.pmsUserGroupType.noUserGroup;
+            clsPmsBase.pmsCompanyType thisCompanyType = clsPmsBase.pmsCompanyType.unknown;
+            clsPmsBase.yesUnknownNoType thisIsCompany = clsPmsBase.yesUnknownNoType.no;
+            clsPmsBase.pmsBlackListFlagType thisBlackListFlag = clsPmsBase.pmsBlackListFlagType.unknown;
+            clsPmsBase.yesUnknownNoType thisDoNotStore = clsPmsBase.yesUnknownNoType.no;
+            clsPmsBase.yesUnknownNoType thisDoNotUse = clsPmsBase.yesUnknownNoType.no;
+            clsPmsBase.pmsUserGroupType thisUserGroupType = clsPmsBase.pmsUserGroupType.unknown;
             string thisUserGroupName = "";
             string thisContactUserName = "";
             string thisContactTrack2 = "";
@@ -247,7 +247,7 @@ namespace SiteMinderInterface
             string thisFavoriteGuestRoomNumId = "";
             string thisGreetingEnCustom = "";
 
-            // A missing PersonName leaves empty strings and noName, so the constructor never gets
+            // A missing PersonName leaves empty strings and unknown, so the constructor never gets
             // a null name string.
             if (thisContactPerson.PersonName != null)
             {

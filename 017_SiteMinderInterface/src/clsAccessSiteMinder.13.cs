@@ -229,7 +229,7 @@ namespace SiteMinderInterface
             PmsAbstract.clsPmsBase thisBase = new PmsAbstract.clsPmsBase();
             // Unknown is kept unless the message flags the code as present, so a missing age code
             // never turns into the enum's default member.
-            PmsAbstract.clsPmsBase.pmsAgeQualifyingCodeType thisAgeQualificationCode = PmsAbstract.clsPmsBase.pmsAgeQualifyingCodeType.Unknown;
+            PmsAbstract.clsPmsBase.pmsAgeQualifyingCodeType thisAgeQualificationCode = PmsAbstract.clsPmsBase.pmsAgeQualifyingCodeType.unknown;
             if (thisResGuest.AgeQualifyingCodeSpecified)
                 thisAgeQualificationCode = thisBase.GetFromOta_AgeQualificationCodeType(thisResGuest.AgeQualifyingCode);
             // Fields the message leaves unspecified keep thisCompareDate, so a caller can compare
@@ -265,13 +265,13 @@ namespace SiteMinderInterface
             // A bool cannot say "not sent", so the OTA Specified flag is mapped onto a three-state
             // value: true gives Yes, false gives No, and no flag gives Unknown.
             PmsAbstract.clsPmsBase.yesUnknownNoType thisPrimaryIndicator =
-                PmsAbstract.clsPmsBase.yesUnknownNoType.Unknown;
+                PmsAbstract.clsPmsBase.yesUnknownNoType.unknown;
             if (thisResGuest.PrimaryIndicatorSpecified)
             {
                 if (thisResGuest.PrimaryIndicator)
-                    thisPrimaryIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.Yes;
+                    thisPrimaryIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yes;
                 else
-                    thisPrimaryIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.No;
+                    thisPrimaryIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.no;
             }
 
             // -1 stands for an unsent age for the same reason, since 0 is a valid age for an

@@ -240,10 +240,10 @@ namespace SiteMinderInterface
             if (thisService.InclusiveSpecified)
             {
                 if (thisService.Inclusive)
-                    thisInclusive = clsPmsBase.yesUnknownNoType.YES; else
-                    thisInclusive = clsPmsBase.yesUnknownNoType.NO;
+                    thisInclusive = clsPmsBase.yesUnknownNoType.yes; else
+                    thisInclusive = clsPmsBase.yesUnknownNoType.no;
             }
-            else thisInclusive = clsPmsBase.yesUnknownNoType.UNKNOWN;
+            else thisInclusive = clsPmsBase.yesUnknownNoType.unknown;
             string thisQuantity = "";
             if (thisService.Quantity != null)
                 thisQuantity = thisService.Quantity;

@@ -10,34 +10,34 @@ namespace SiteMinderInterface
 	{
 		/// <summary>
 		/// Builds one PMS booking from one reservation in a notification. Scalars the message does
-		/// not carry are passed as -1, empty string, Unknown, Undefined, null or thisCompareDate,
+		/// not carry are passed as -1, empty string, unknown, null or thisCompareDate,
 		/// so these values mean "not supplied" rather than real data.
 		/// </summary>
 		public clsPmsBooking GetPmsBookingFromHotelReservation(string EchoToken, OTA_HotelResNotifRQHotelReservationsHotelReservation thisReservation)
 		{
 			int nPeopleCount = 0, nChildCount = 0, nGuestCount = 0;
 
-			var isCancelled = clsPmsBase.yesUnknownNoType.No;
+			var isCancelled = clsPmsBase.yesUnknownNoType.no;
 
 			var cancellationNumber = -1;
-			var isWaitlisted = clsPmsBase.yesUnknownNoType.Unknown;
-			var isConfirmed = clsPmsBase.yesUnknownNoType.Unknown;
+			var isWaitlisted = clsPmsBase.yesUnknownNoType.unknown;
+			var isConfirmed = clsPmsBase.yesUnknownNoType.unknown;
 			var ownerCode = "";
 			// thisCompareDate is the "no date" marker. Every date left unset by the message keeps
 			// this value, so callers can compare against it.
 			var createDateTime = thisCompareDate;
 			var lastModifyDateTime = thisCompareDate;
 
-			clsPmsBase.yesUnknownNoType EditAllowed = clsPmsBase.yesUnknownNoType.Unknown;
+			clsPmsBase.yesUnknownNoType EditAllowed = clsPmsBase.yesUnknownNoType.unknown;
 			var sequenceNumber = -1;
-			var resStatus = clsPmsBase.pmsReservationStatusType.Undefined;
+			var resStatus = clsPmsBase.pmsReservationStatusType.unknown;
 			var myPmsBase = new clsPmsBase();
 			var lastModifyTime = myPmsBase.GetpmsReservationStatusTypeFromName(thisReservation.ResStatus);
 			var itenaryNumber = "";
 			var rqUID = "";
-			var isReservation = clsPmsBase.yesUnknownNoType.Unknown;
+			var isReservation = clsPmsBase.yesUnknownNoType.unknown;
 			clsPmsECertificate thisECertificate = null;
-			var rulesOverride = clsPmsBase.yesUnknownNoType.Unknown;
+			var rulesOverride = clsPmsBase.yesUnknownNoType.unknown;
 			var ownerRequestType = "";
 			var ownerRequestDateTime = thisCompareDate;
 			var createDateTime2 = thisCompareDate;
@@ -49,40 +49,40 @@ namespace SiteMinderInterface
 			var creatorCode = thisReservation.CreatorID;
 			var lastModificationTime = thisCompareDate;
 			var timeLockedUntil = "";
-			clsPmsBase.yesUnknownNoType pBalance = clsPmsBase.yesUnknownNoType.Unknown;
+			clsPmsBase.yesUnknownNoType pBalance = clsPmsBase.yesUnknownNoType.unknown;
 			var pBalanceValue = -1;
 			clsPmsMoreFields thisMoreFields = null;
-			var foreignKey = clsPmsBase.yesUnknownNoType.Unknown;
-			clsPmsBase.yesUnknownNoType aDebitCard = clsPmsBase.yesUnknownNoType.Unknown;
-			clsPmsBase.yesUnknownNoType aCreditCard = clsPmsBase.yesUnknownNoType.Unknown;
-			clsPmsBase.yesUnknownNoType aIndividualOrCompany = clsPmsBase.yesUnknownNoType.Unknown;
+			var foreignKey = clsPmsBase.yesUnknownNoType.unknown;
+			clsPmsBase.yesUnknownNoType aDebitCard = clsPmsBase.yesUnknownNoType.unknown;
+			clsPmsBase.yesUnknownNoType aCreditCard = clsPmsBase.yesUnknownNoType.unknown;
+			clsPmsBase.yesUnknownNoType aIndividualOrCompany = clsPmsBase.yesUnknownNoType.unknown;
 			var aInAcceptedDateTime = "";
-			clsPmsBase.yesUnknownNoType aInAcceptedAllocated = clsPmsBase.yesUnknownNoType.Unknown;
-			clsPmsBase.yesUnknownNoType aIsShielded = clsPmsBase.yesUnknownNoType.Unknown;
-			clsPmsBase.yesUnknownNoType aMCI = clsPmsBase.yesUnknownNoType.Unknown;
+			clsPmsBase.yesUnknownNoType aInAcceptedAllocated = clsPmsBase.yesUnknownNoType.unknown;
+			clsPmsBase.yesUnknownNoType aIsShielded = clsPmsBase.yesUnknownNoType.unknown;
+			clsPmsBase.yesUnknownNoType aMCI = clsPmsBase.yesUnknownNoType.unknown;
 			var aMCIType = -1;
-			clsPmsBase.yesUnknownNoType isRouteAgent = clsPmsBase.yesUnknownNoType.Unknown;
-			clsPmsBase.yesUnknownNoType vModifyAllowed = clsPmsBase.yesUnknownNoType.Unknown;
+			clsPmsBase.yesUnknownNoType isRouteAgent = clsPmsBase.yesUnknownNoType.unknown;
+			clsPmsBase.yesUnknownNoType vModifyAllowed = clsPmsBase.yesUnknownNoType.unknown;
 			clsPmsResGlobalInfo thisResGlobalInfo = null;
 			// The global info must be converted before the constructor call, because the
 			// constructor receives it rather than it being assigned afterwards. A missing element
 			// stays null.
 			if (thisReservation.ResGlobalInfo != null)
 				thisResGlobalInfo = GetPmsResGlobalInfoFromOTA_HotelResNotifRQHotelReservationsHotelReservationResGlobalInfo(EchoToken, thisReservation.ResGlobalInfo);
-			var rdgActionReservation = clsPmsBase.pmsReservationActionType.Undefined;
+			var rdgActionReservation = clsPmsBase.pmsReservationActionType.unknown;
 			var rdgFlagProvisional = "";
-			clsPmsBase.yesUnknownNoType rdgQaSearched = clsPmsBase.yesUnknownNoType.Unknown;
+			clsPmsBase.yesUnknownNoType rdgQaSearched = clsPmsBase.yesUnknownNoType.unknown;
 			clsPmsHistory thisPmsHistory = null;
-			clsPmsBase.yesUnknownNoType rdgShowHistory = clsPmsBase.yesUnknownNoType.Unknown;
+			clsPmsBase.yesUnknownNoType rdgShowHistory = clsPmsBase.yesUnknownNoType.unknown;
 			var rdgShowTimes = -1;
-			clsPmsBase.yesUnknownNoType subSource = clsPmsBase.yesUnknownNoType.Unknown;
+			clsPmsBase.yesUnknownNoType subSource = clsPmsBase.yesUnknownNoType.unknown;
 			var timbreOfLastChange = "";
-			clsPmsBase.yesUnknownNoType timbreOfLastChangeSpecified = clsPmsBase.yesUnknownNoType.Unknown;
+			clsPmsBase.yesUnknownNoType timbreOfLastChangeSpecified = clsPmsBase.yesUnknownNoType.unknown;
 			var totalGuestCount = -1;
 			double totalValue = -1;
-			clsPmsBase.yesUnknownNoType totalValueSpecified = clsPmsBase.yesUnknownNoType.Unknown;
+			clsPmsBase.yesUnknownNoType totalValueSpecified = clsPmsBase.yesUnknownNoType.unknown;
 			var totalPoints = -1;
-			clsPmsBase.yesUnknownNoType totalPointsSpecified = clsPmsBase.yesUnknownNoType.Unknown;
+			clsPmsBase.yesUnknownNoType totalPointsSpecified = clsPmsBase.yesUnknownNoType.unknown;
 			var lastModifyDateTime2 = thisCompareDate;
 			// The same Specified rule applies as for the create date. An absent LastModifyDateTime
 			// keeps thisCompareDate.
@@ -198,7 +198,7 @@ namespace SiteMinderInterface
 					thisPmsBooking.UniqueIdList.Add(thisPmsUniqueId);
 				}
 				// Sorting on Source and UniqueIdType gives no ordering here, because the converter
-				// always sets them to "" and Undefined. In effect the order comes from Value
+				// always sets them to "" and unknown. In effect the order comes from Value
 				// alone.
 				thisPmsBooking.UniqueIdList = thisPmsBooking.UniqueIdList.OrderBy(x => x.Source).ThenBy(x => x.UniqueIdType).ThenBy(x => x.Value).ToList();
 			}
@@ -207,12 +207,12 @@ namespace SiteMinderInterface
 
 		/// <summary>
 		/// Converts one reservation identifier. Only ID is carried over. Source is always empty and
-		/// the type is always Undefined, and a null ID becomes an empty string rather than null.
+		/// the type is always unknown, and a null ID becomes an empty string rather than null.
 		/// </summary>
 		public clsPmsUniqueId GetPmsUniqueIdFromOTA_HotelResNotifRQHotelReservationsHotelReservationUniqueID(OTA_HotelResNotifRQHotelReservationsHotelReservationUniqueID thisOTA_HotelResNotifRQHotelReservationsHotelReservationUniqueID)
 		{
 			var Source = "";
-			var UniqueIdType = clsPmsBase.pmsUniqueIDType.Undefined;
+			var UniqueIdType = clsPmsBase.pmsUniqueIDType.unknown;
 			var Value = "";
 			if (thisOTA_HotelResNotifRQHotelReservationsHotelReservationUniqueID.ID != null)
 				Value = thisOTA_HotelResNotifRQHotelReservationsHotelReservationUniqueID.ID;
@@ -222,13 +222,13 @@ namespace SiteMinderInterface
 		}
 
 		/// <summary>
-		/// Wraps a bare identifier string with the same empty Source and Undefined type as above.
+		/// Wraps a bare identifier string with the same empty Source and unknown type as above.
 		/// The value is passed through as given, including null.
 		/// </summary>
 		public clsPmsUniqueId GetPmsUniqueIdFromString(string thisString)
 		{
 			var Source = "";
-			var UniqueIdType = clsPmsBase.pmsUniqueIDType.Undefined;
+			var UniqueIdType = clsPmsBase.pmsUniqueIDType.unknown;
 			var Value = thisString;
 
 			var thisPmsUniqueId = new clsPmsUniqueId(Source, UniqueIdType, Value);
@@ -278,13 +278,13 @@ namespace SiteMinderInterface
 				thisPmsCompanyName = GetPmsCompanyNameFromOTA_HotelResNotifRQHotelReservationsHotelReservationSourceBookingChannelCompanyName(thisOTA_HotelResNotifRQHotelReservationsHotelReservationSourceBookingChannel.CompanyName);
 			// The Specified flag turns the optional boolean into three states. Without it, an
 			// absent Primary would read as false and be stored as No instead of Unknown.
-			clsPmsBase.yesUnknownNoType Primary = clsPmsBase.yesUnknownNoType.Unknown;
+			clsPmsBase.yesUnknownNoType Primary = clsPmsBase.yesUnknownNoType.unknown;
 			if (thisOTA_HotelResNotifRQHotelReservationsHotelReservationSourceBookingChannel.PrimarySpecified)
 			{
 				if (thisOTA_HotelResNotifRQHotelReservationsHotelReservationSourceBookingChannel.Primary)
-					Primary = clsPmsBase.yesUnknownNoType.Yes;
+					Primary = clsPmsBase.yesUnknownNoType.yes;
 				else
-					Primary = clsPmsBase.yesUnknownNoType.No;
+					Primary = clsPmsBase.yesUnknownNoType.no;
 			}
 			var Type = "";
 			// Type is stored as the enum member's name from ToString(). Renaming an enum member in

@@ -51,9 +51,9 @@ namespace SiteMinderInterface
             // thisCompareDate is the shared "no value" date. Code that reads the guarantee should
             // compare against it rather than against DateTime.MinValue.
             DateTime thisGuaranteeDate = thisCompareDate;
-            clsPmsBase.yesUnknownNoType thisAbsoluteIndicator = clsPmsBase.yesUnknownNoType.yesUnknownNo_Unknown;
-            clsPmsBase.yesUnknownNoType thisMoneyAccepted = clsPmsBase.yesUnknownNoType.yesUnknownNo_Unknown;
-            clsPmsBase.yesUnknownNoType thisMoneyHasVat = clsPmsBase.yesUnknownNoType.yesUnknownNo_Unknown;
+            clsPmsBase.yesUnknownNoType thisAbsoluteIndicator = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType thisMoneyAccepted = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType thisMoneyHasVat = clsPmsBase.yesUnknownNoType.unknown;
             String thisGuaranteeMoneyCurrencyCode = "";
             String thisGuaranteeMoneyValue = "";
             String thisGuaranteeText = "";
@@ -93,9 +93,9 @@ namespace SiteMinderInterface
             // As in the room-stay version, thisCompareDate marks "no date" and the money fields
             // stay empty.
             DateTime thisGuaranteeDate = thisCompareDate;
-            clsPmsBase.yesUnknownNoType thisAbsoluteIndicator = clsPmsBase.yesUnknownNoType.yesUnknownNo_Unknown;
-            clsPmsBase.yesUnknownNoType thisMoneyAccepted = clsPmsBase.yesUnknownNoType.yesUnknownNo_Unknown;
-            clsPmsBase.yesUnknownNoType thisMoneyHasVat = clsPmsBase.yesUnknownNoType.yesUnknownNo_Unknown;
+            clsPmsBase.yesUnknownNoType thisAbsoluteIndicator = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType thisMoneyAccepted = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType thisMoneyHasVat = clsPmsBase.yesUnknownNoType.unknown;
             String thisGuaranteeMoneyCurrencyCode = "";
             String thisGuaranteeMoneyValue = "";
             String thisGuaranteeText = "";
@@ -126,7 +126,7 @@ namespace SiteMinderInterface
         /// </summary>
         public clsPmsAdditionalDetail GetPmsAdditionalDetailFromOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayRoomTypeAdditionalDetail(OTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayRoomTypeAdditionalDetail thisOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayRoomTypeAdditionalDetail)
         {
-            clsPmsBase.pmsAdditionalDetailType thisType = clsPmsBase.pmsAdditionalDetailType.Unknown;
+            clsPmsBase.pmsAdditionalDetailType thisType = clsPmsBase.pmsAdditionalDetailType.unknown;
             // Type is read only when TypeSpecified is set. Otherwise it stays Unknown, because an
             // unset XML-serialized enum holds its first member and is not a real value.
             if (thisOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayRoomTypeAdditionalDetail.TypeSpecified)
@@ -149,7 +149,7 @@ namespace SiteMinderInterface
         /// </summary>
         public clsPmsAdditionalDetail GetPmsAdditionalDetailFromOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayRatePlanAdditionalDetail(OTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayRatePlanAdditionalDetail thisOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayRatePlanAdditionalDetail)
         {
-            clsPmsBase.pmsAdditionalDetailType thisType = clsPmsBase.pmsAdditionalDetailType.Unknown;
+            clsPmsBase.pmsAdditionalDetailType thisType = clsPmsBase.pmsAdditionalDetailType.unknown;
             // Only a specified Type is cast. An absent one stays Unknown.
             if (thisOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayRatePlanAdditionalDetail.TypeSpecified)
                 thisType = (clsPmsBase.pmsAdditionalDetailType)thisOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayRatePlanAdditionalDetail.Type;
@@ -172,8 +172,8 @@ namespace SiteMinderInterface
         {
             DateTime thisDepartureDate = thisCompareDate;
             DateTime thisArrivalDate = thisCompareDate;
-            clsPmsBase.yesUnknownNoType thisCancellable = clsPmsBase.yesUnknownNoType.yesUnknownNo_Unknown;
-            clsPmsBase.yesUnknownNoType thisTaxInclusive = clsPmsBase.yesUnknownNoType.yesUnknownNo_Unknown;
+            clsPmsBase.yesUnknownNoType thisCancellable = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType thisTaxInclusive = clsPmsBase.yesUnknownNoType.unknown;
             // -1 marks an occupancy as not given, because 0 could be a real limit. These two are
             // never filled from the message.
             int thisMaxOccupancy = -1;
@@ -203,15 +203,15 @@ namespace SiteMinderInterface
             // RoomID is kept as the room name.
             if (thisOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayRoomType.RoomID != null)
                 thisPmsRoomTypePmsRoomName = thisOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayRoomType.RoomID;
-            clsPmsBase.yesUnknownNoType thisNonSmoking = clsPmsBase.yesUnknownNoType.yesUnknownNo_Unknown;
+            clsPmsBase.yesUnknownNoType thisNonSmoking = clsPmsBase.yesUnknownNoType.unknown;
             // Three-state mapping. Without NonSmokingSpecified the bool would read false and
             // wrongly say "smoking", so an absent attribute stays Unknown.
             if (thisOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayRoomType.NonSmokingSpecified)
             {
                 if (thisOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayRoomType.NonSmoking)
-                    thisNonSmoking = clsPmsBase.yesUnknownNoType.yesUnknownNo_Yes;
+                    thisNonSmoking = clsPmsBase.yesUnknownNoType.yes;
                 else
-                    thisNonSmoking = clsPmsBase.yesUnknownNoType.yesUnknownNo_No;
+                    thisNonSmoking = clsPmsBase.yesUnknownNoType.no;
             }
             String thisConfiguration = "";
             if (thisOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayRoomType.Configuration != null)
@@ -238,20 +238,20 @@ namespace SiteMinderInterface
         /// </summary>
         public clsPmsRatePlanInclusions GetPmsRatePlanInclusionsFromOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayRatePlanRatePlanInclusions(OTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayRatePlanRatePlanInclusions thisOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayRatePlanRatePlanInclusions)
         {
-            clsPmsBase.yesUnknownNoType thisTaxInclusive = clsPmsBase.yesUnknownNoType.yesUnknownNo_Unknown;
+            clsPmsBase.yesUnknownNoType thisTaxInclusive = clsPmsBase.yesUnknownNoType.unknown;
             // There is no "specified" check here, so an absent TaxInclusive reads as false and
             // maps to No. The result is never Unknown, and the Unknown initialiser is always
             // overwritten.
             if (thisOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayRatePlanRatePlanInclusions.TaxInclusive)
-                thisTaxInclusive = clsPmsBase.yesUnknownNoType.yesUnknownNo_Yes;
+                thisTaxInclusive = clsPmsBase.yesUnknownNoType.yes;
             else
-                thisTaxInclusive = clsPmsBase.yesUnknownNoType.yesUnknownNo_No;
-            clsPmsBase.yesUnknownNoType thisSvcChrgInclusive = clsPmsBase.yesUnknownNoType.yesUnknownNo_Unknown;
+                thisTaxInclusive = clsPmsBase.yesUnknownNoType.no;
+            clsPmsBase.yesUnknownNoType thisSvcChrgInclusive = clsPmsBase.yesUnknownNoType.unknown;
             // Same rule for ServiceFeeInclusive: absent means No, never Unknown.
             if (thisOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayRatePlanRatePlanInclusions.ServiceFeeInclusive)
-                thisSvcChrgInclusive = clsPmsBase.yesUnknownNoType.yesUnknownNo_Yes;
+                thisSvcChrgInclusive = clsPmsBase.yesUnknownNoType.yes;
             else
-                thisSvcChrgInclusive = clsPmsBase.yesUnknownNoType.yesUnknownNo_No;
+                thisSvcChrgInclusive = clsPmsBase.yesUnknownNoType.no;
             String thisRatePlanText = "";
             if (thisOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayRatePlanRatePlanInclusions.RatePlanInclusionDescription != null && thisOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayRatePlanRatePlanInclusions.RatePlanInclusionDescription.Text != null)
                 thisRatePlanText = thisOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayRatePlanRatePlanInclusions.RatePlanInclusionDescription.Text;
@@ -265,18 +265,18 @@ namespace SiteMinderInterface
         /// </summary>
         public clsPmsAmenity GetPmsAmenityFromOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayRatePlanMealsIncluded(OTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayRatePlanMealsIncluded thisOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayRatePlanMealsIncluded)
         {
-            clsPmsBase.pmsAmenityType thisAmenityType = clsPmsBase.pmsAmenityType.PmsAmenityType_Unknown;
-            clsPmsBase.pmsAmenityAvailabilityType thisAmenityType2 = clsPmsBase.pmsAmenityAvailabilityType.PmsAmenityAvailabilityType_Unknown;
+            clsPmsBase.pmsAmenityType thisAmenityType = clsPmsBase.pmsAmenityType.unknown;
+            clsPmsBase.pmsAmenityAvailabilityType thisAmenityType2 = clsPmsBase.pmsAmenityAvailabilityType.unknown;
             String thisPmsAmenityName = "";
             String thisDescription = "";
             String thisMealCategory = "";
-            clsPmsBase.yesUnknownNoType thisIncluded = clsPmsBase.yesUnknownNoType.yesUnknownNo_Unknown;
+            clsPmsBase.yesUnknownNoType thisIncluded = clsPmsBase.yesUnknownNoType.unknown;
             // MealPlanIndicator is read without a "specified" check, so an absent indicator maps
             // to No.
             if (thisOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayRatePlanMealsIncluded.MealPlanIndicator)
-                thisIncluded = clsPmsBase.yesUnknownNoType.yesUnknownNo_Yes;
+                thisIncluded = clsPmsBase.yesUnknownNoType.yes;
             else
-                thisIncluded = clsPmsBase.yesUnknownNoType.yesUnknownNo_No;
+                thisIncluded = clsPmsBase.yesUnknownNoType.no;
             String thisMealPlanCode = "";
             // The meal plan is stored as the enum member's name from ToString(), not its number.
             // Renaming an enum member therefore changes the stored code. Unspecified codes give an
@@ -297,16 +297,16 @@ namespace SiteMinderInterface
             clsPmsCommission thisPmsCommission = null;
             clsPmsDiscount thisPmsDiscount = null;
             clsPmsGdsFlags thisPmsGdsFlags = null;
-            clsPmsBase.yesUnknownNoType thisCancellable = clsPmsBase.yesUnknownNoType.yesUnknownNo_Unknown;
-            clsPmsBase.yesUnknownNoType thisCardHolderRequired = clsPmsBase.yesUnknownNoType.yesUnknownNo_Unknown;
-            clsPmsBase.yesUnknownNoType thisHasPackageRate = clsPmsBase.yesUnknownNoType.yesUnknownNo_Unknown;
-            clsPmsBase.yesUnknownNoType thisIataNumberRequired = clsPmsBase.yesUnknownNoType.yesUnknownNo_Unknown;
-            clsPmsBase.yesUnknownNoType thisPaymentRequired = clsPmsBase.yesUnknownNoType.yesUnknownNo_Unknown;
-            clsPmsBase.yesUnknownNoType thisTaxInclusive = clsPmsBase.yesUnknownNoType.yesUnknownNo_Unknown;
-            clsPmsBase.yesUnknownNoType thisTimeSpanAllOccupied = clsPmsBase.yesUnknownNoType.yesUnknownNo_Unknown;
-            clsPmsBase.yesUnknownNoType thisIsCorporate = clsPmsBase.yesUnknownNoType.yesUnknownNo_Unknown;
-            clsPmsBase.yesUnknownNoType thisCommissionable = clsPmsBase.yesUnknownNoType.yesUnknownNo_Unknown;
-            clsPmsBase.yesUnknownNoType thisGuaranteeRequired = clsPmsBase.yesUnknownNoType.yesUnknownNo_Unknown;
+            clsPmsBase.yesUnknownNoType thisCancellable = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType thisCardHolderRequired = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType thisHasPackageRate = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType thisIataNumberRequired = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType thisPaymentRequired = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType thisTaxInclusive = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType thisTimeSpanAllOccupied = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType thisIsCorporate = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType thisCommissionable = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType thisGuaranteeRequired = clsPmsBase.yesUnknownNoType.unknown;
             // Quantities and rate amounts stay 0. A 0 here means "not sent", not a free rate.
             double thisMaxQuantity = 0;
             Int32 thisMinQuantity = 0;

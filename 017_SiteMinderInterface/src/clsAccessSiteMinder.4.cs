@@ -9,7 +9,6 @@ using PmsAbstract;
 
 namespace SiteMinderInterface
 {
-    [Guid("794FE429-0263-4AED-AADD-A48016ACF229")]
     public partial class clsAccessSiteMinder : clsAppBase
     {
         /// <summary>
@@ -318,12 +317,12 @@ namespace SiteMinderInterface
                 lDayCurrencyCode = thisOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayRoomRateRate.Base.CurrencyCode;
             }
 
-            // These per-day values are fixed defaults: empty currency, 0 units, Unknown and
-            // Nights. No field of the message sets them.
+            // These per-day values are fixed defaults: empty currency, 0 units, unknown and
+            // daily. No field of the message sets them.
             string lPerDayCurrencyCode = "";
             double lPerDayNumberOfUnits = 0;
-            clsPmsBase.yesUnknownNoType lPerDayYesUnknownNoType = clsPmsBase.yesUnknownNoType.Unknown;
-            clsPmsBase.pmsRateOccurrenceType lPerDayRateOccurrenceType = clsPmsBase.pmsRateOccurrenceType.Nights;
+            clsPmsBase.yesUnknownNoType lPerDayYesUnknownNoType = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.pmsRateOccurrenceType lPerDayRateOccurrenceType = clsPmsBase.pmsRateOccurrenceType.daily;
 
             // lTotalAmount is never assigned here and always reaches the constructor as 0. Only
             // the before-tax and after-tax totals come from Total.

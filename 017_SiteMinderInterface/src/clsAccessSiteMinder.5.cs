@@ -26,10 +26,10 @@ namespace SiteMinderInterface
             if (thisOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayRoomRate.ExpireDateSpecified) ExpireDate = thisOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayRoomRate.ExpireDate;
             // These indicators are not carried by this message, so they always start as Unknown
             // rather than No.
-            clsPmsBase.yesUnknownNoType RoomChangeIndicator = clsPmsBase.yesUnknownNoType.Unknown;
-            clsPmsBase.yesUnknownNoType GuaranteedIndicator = clsPmsBase.yesUnknownNoType.Unknown;
-            clsPmsBase.yesUnknownNoType PromotionCode = clsPmsBase.yesUnknownNoType.Unknown;
-            clsPmsBase.yesUnknownNoType RoomID = clsPmsBase.yesUnknownNoType.Unknown;
+            clsPmsBase.yesUnknownNoType RoomChangeIndicator = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType GuaranteedIndicator = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType PromotionCode = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType RoomID = clsPmsBase.yesUnknownNoType.unknown;
             String RoomStatusCode = "";
             // Reference-type attributes are null when absent. Each is replaced by an empty string,
             // so later code can rely on a non-null value.
@@ -101,7 +101,7 @@ namespace SiteMinderInterface
             Int64 CardNumberHashedDb = default(long);
             // A hashing state of Unknown, with stage -1 and thisCompareDate timestamps, marks that
             // no hashing has happened for this card yet.
-            clsPmsBase.yesUnknownNoType CardNumberHashed = clsPmsBase.yesUnknownNoType.Unknown;
+            clsPmsBase.yesUnknownNoType CardNumberHashed = clsPmsBase.yesUnknownNoType.unknown;
             Int32 CardNumberHashedStage = -1;
             DateTime CardNumberHashedDt = thisCompareDate;
             DateTime CardNumberHashedTm = thisCompareDate;
@@ -154,7 +154,7 @@ namespace SiteMinderInterface
             Int64 CardNumberEncrypted = default(long);
             String CardNumberEncryptedKey = "";
             Int64 CardNumberHashedDb = default(long);
-            clsPmsBase.yesUnknownNoType CardNumberHashed = clsPmsBase.yesUnknownNoType.Unknown;
+            clsPmsBase.yesUnknownNoType CardNumberHashed = clsPmsBase.yesUnknownNoType.unknown;
             Int32 CardNumberHashedStage = -1;
             DateTime CardNumberHashedDt = thisCompareDate;
             DateTime CardNumberHashedTm = thisCompareDate;
@@ -198,7 +198,7 @@ namespace SiteMinderInterface
             Int64 CardNumberEncrypted = default(long);
             String CardNumberEncryptedKey = "";
             Int64 CardNumberHashedDb = default(long);
-            clsPmsBase.yesUnknownNoType CardNumberHashed = clsPmsBase.yesUnknownNoType.Unknown;
+            clsPmsBase.yesUnknownNoType CardNumberHashed = clsPmsBase.yesUnknownNoType.unknown;
             Int32 CardNumberHashedStage = -1;
             DateTime CardNumberHashedDt = thisCompareDate;
             DateTime CardNumberHashedTm = thisCompareDate;
@@ -241,7 +241,7 @@ namespace SiteMinderInterface
             Int64 CardNumberEncrypted = default(long);
             String CardNumberEncryptedKey = "";
             Int64 CardNumberHashedDb = default(long);
-            clsPmsBase.yesUnknownNoType CardNumberHashed = clsPmsBase.yesUnknownNoType.Unknown;
+            clsPmsBase.yesUnknownNoType CardNumberHashed = clsPmsBase.yesUnknownNoType.unknown;
             Int32 CardNumberHashedStage = -1;
             DateTime CardNumberHashedDt = thisCompareDate;
             DateTime CardNumberHashedTm = thisCompareDate;

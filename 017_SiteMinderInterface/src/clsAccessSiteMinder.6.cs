@@ -202,7 +202,7 @@ namespace SiteMinderInterface
             string pmsUniqueIDGlobalSubPart = "";
             // The first yes/unknown/no argument is Yes here, while the loyalty mappers below pass
             // Unknown in the same position.
-            clsPmsBase.yesUnknownNoType yesUnknownNoType = clsPmsBase.yesUnknownNoType.yesUnknownNoType_Yes;
+            clsPmsBase.yesUnknownNoType yesUnknownNoType = clsPmsBase.yesUnknownNoType.yes;
             int roomNumber = 0;
             // All stay-related dates fall back to thisCompareDate, because a membership carries no
             // stay dates.
@@ -217,12 +217,12 @@ namespace SiteMinderInterface
             System.DateTime pmsDateChanged = this.thisCompareDate;
             System.DateTime pmsTimeChanged = this.thisCompareDate;
 
-            clsPmsBase.yesUnknownNoType smokingRequested = clsPmsBase.yesUnknownNoType.yesUnknownNoType_No;
-            clsPmsBase.yesUnknownNoType activeYN = clsPmsBase.yesUnknownNoType.yesUnknownNoType_No;
-            clsPmsBase.yesUnknownNoType blockRoomYN = clsPmsBase.yesUnknownNoType.yesUnknownNoType_No;
+            clsPmsBase.yesUnknownNoType smokingRequested = clsPmsBase.yesUnknownNoType.no;
+            clsPmsBase.yesUnknownNoType activeYN = clsPmsBase.yesUnknownNoType.no;
+            clsPmsBase.yesUnknownNoType blockRoomYN = clsPmsBase.yesUnknownNoType.no;
             // maintenanceYN is Yes while the other flags are No; these are fixed values, not read
             // from the message.
-            clsPmsBase.yesUnknownNoType maintenanceYN = clsPmsBase.yesUnknownNoType.yesUnknownNoType_Yes;
+            clsPmsBase.yesUnknownNoType maintenanceYN = clsPmsBase.yesUnknownNoType.yes;
 
             string housekeepingStatus = "";
             string clearYN = "";
@@ -271,7 +271,7 @@ namespace SiteMinderInterface
             // ProgramCode are read from the message.
             long pmsResIDGlobalSubPart = -1;
             string pmsUniqueIDGlobalSubPart = "";
-            clsPmsBase.yesUnknownNoType yesUnknownNoType = clsPmsBase.yesUnknownNoType.yesUnknownNoType_Yes;
+            clsPmsBase.yesUnknownNoType yesUnknownNoType = clsPmsBase.yesUnknownNoType.yes;
             int roomNumber = 0;
             System.DateTime checkInDate = this.thisCompareDate;
             System.DateTime expectedCheckOutDate = this.thisCompareDate;
@@ -283,10 +283,10 @@ namespace SiteMinderInterface
             System.DateTime pmsDateChanged = this.thisCompareDate;
             System.DateTime pmsTimeChanged = this.thisCompareDate;
 
-            clsPmsBase.yesUnknownNoType smokingRequested = clsPmsBase.yesUnknownNoType.yesUnknownNoType_No;
-            clsPmsBase.yesUnknownNoType activeYN = clsPmsBase.yesUnknownNoType.yesUnknownNoType_No;
-            clsPmsBase.yesUnknownNoType blockRoomYN = clsPmsBase.yesUnknownNoType.yesUnknownNoType_No;
-            clsPmsBase.yesUnknownNoType maintenanceYN = clsPmsBase.yesUnknownNoType.yesUnknownNoType_Yes;
+            clsPmsBase.yesUnknownNoType smokingRequested = clsPmsBase.yesUnknownNoType.no;
+            clsPmsBase.yesUnknownNoType activeYN = clsPmsBase.yesUnknownNoType.no;
+            clsPmsBase.yesUnknownNoType blockRoomYN = clsPmsBase.yesUnknownNoType.no;
+            clsPmsBase.yesUnknownNoType maintenanceYN = clsPmsBase.yesUnknownNoType.yes;
 
             string housekeepingStatus = "";
             string clearYN = "";
@@ -333,7 +333,7 @@ namespace SiteMinderInterface
             long pmsResIDGlobalSubPart = -1;
             string pmsUniqueIDGlobalSubPart = "";
             // Unknown is used here in place of the Yes passed by the membership mappers.
-            clsPmsBase.yesUnknownNoType yesUnknownNoType = clsPmsBase.yesUnknownNoType.yesUnknownNoType_Unknown;
+            clsPmsBase.yesUnknownNoType yesUnknownNoType = clsPmsBase.yesUnknownNoType.unknown;
             int roomNumber = 0;
             DateTime checkInDate = thisCompareDate;
             DateTime expectedCheckOutDate = thisCompareDate;
@@ -352,11 +352,11 @@ namespace SiteMinderInterface
             if (thisMembership.ExpireDateSpecified)
                 pmsTimeChanged = thisMembership.ExpireDate;
 
-            clsPmsBase.yesUnknownNoType smokingRequested = clsPmsBase.yesUnknownNoType.yesUnknownNoType_No;
+            clsPmsBase.yesUnknownNoType smokingRequested = clsPmsBase.yesUnknownNoType.no;
             // activeYN and blockRoomYN are Unknown here, while the membership mappers pass No.
-            clsPmsBase.yesUnknownNoType activeYN = clsPmsBase.yesUnknownNoType.yesUnknownNoType_Unknown;
-            clsPmsBase.yesUnknownNoType blockRoomYN = clsPmsBase.yesUnknownNoType.yesUnknownNoType_Unknown;
-            clsPmsBase.yesUnknownNoType maintenanceYN = clsPmsBase.yesUnknownNoType.yesUnknownNoType_Yes;
+            clsPmsBase.yesUnknownNoType activeYN = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType blockRoomYN = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType maintenanceYN = clsPmsBase.yesUnknownNoType.yes;
 
 
             string housekeepingStatus = "";
@@ -368,10 +368,10 @@ namespace SiteMinderInterface
             if (thisMembership.MembershipID != null)
             {
                 pmsMembershipID = thisMembership.MembershipID;
-                // A numeric id, for example "12345", is wrapped as a Res-type clsPmsUniqueId with
+                // A numeric id, for example "12345", is wrapped as an external-type clsPmsUniqueId with
                 // an empty first argument.
                 if (isNumerical (pmsMembershipID))
-                    pmsMembershipGlobalID = new clsPmsUniqueId ("",  clsPmsBase.pmsUniqueIDType.pmsUniqueIDType_Res, pmsMembershipID);
+                    pmsMembershipGlobalID = new clsPmsUniqueId ("",  clsPmsBase.pmsUniqueIDType.external, pmsMembershipID);
             }
 
             string pmsMembershipDescription = "";
@@ -434,7 +434,7 @@ namespace SiteMinderInterface
             // global-info profile type.
             long pmsResIDGlobalSubPart = -1;
             string pmsUniqueIDGlobalSubPart = "";
-            clsPmsBase.yesUnknownNoType yesUnknownNoType = clsPmsBase.yesUnknownNoType.yesUnknownNoType_Unknown;
+            clsPmsBase.yesUnknownNoType yesUnknownNoType = clsPmsBase.yesUnknownNoType.unknown;
             int roomNumber = 0;
             DateTime checkInDate = thisCompareDate;
             DateTime expectedCheckOutDate = thisCompareDate;
@@ -452,10 +452,10 @@ namespace SiteMinderInterface
             if (thisMembership.ExpireDateSpecified)
                 pmsTimeChanged = thisMembership.ExpireDate;
 
-            clsPmsBase.yesUnknownNoType smokingRequested = clsPmsBase.yesUnknownNoType.yesUnknownNoType_No;
-            clsPmsBase.yesUnknownNoType activeYN = clsPmsBase.yesUnknownNoType.yesUnknownNoType_Unknown;
-            clsPmsBase.yesUnknownNoType blockRoomYN = clsPmsBase.yesUnknownNoType.yesUnknownNoType_Unknown;
-            clsPmsBase.yesUnknownNoType maintenanceYN = clsPmsBase.yesUnknownNoType.yesUnknownNoType_Yes;
+            clsPmsBase.yesUnknownNoType smokingRequested = clsPmsBase.yesUnknownNoType.no;
+            clsPmsBase.yesUnknownNoType activeYN = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType blockRoomYN = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType maintenanceYN = clsPmsBase.yesUnknownNoType.yes;
 
 
             string housekeepingStatus = "";
@@ -468,7 +468,7 @@ namespace SiteMinderInterface
             {
                 pmsMembershipID = thisMembership.MembershipID;
                 if (isNumerical (pmsMembershipID))
-                    pmsMembershipGlobalID = new clsPmsUniqueId ("",  clsPmsBase.pmsUniqueIDType.pmsUniqueIDType_Res, pmsMembershipID);
+                    pmsMembershipGlobalID = new clsPmsUniqueId ("",  clsPmsBase.pmsUniqueIDType.external, pmsMembershipID);
             }
 
             string pmsMembershipDescription = "";
@@ -542,18 +542,18 @@ namespace SiteMinderInterface
             string newText = "";
             // GuestViewable is three-state: Unknown when the attribute is absent, and Yes or No
             // only when it was sent.
-            clsPmsBase.yesUnknownNoType resGuestViewableYN = clsPmsBase.yesUnknownNoType.yesUnknownNoType_Unknown;
+            clsPmsBase.yesUnknownNoType resGuestViewableYN = clsPmsBase.yesUnknownNoType.unknown;
             if (thisComment.GuestViewableSpecified)
             {
                 if (thisComment.GuestViewable)
-                    resGuestViewableYN = (clsPmsBase.yesUnknownNoType.yesUnknownNoType_Yes);
+                    resGuestViewableYN = (clsPmsBase.yesUnknownNoType.yes);
                 else
-                    resGuestViewableYN = (clsPmsBase.yesUnknownNoType.yesUnknownNoType_No);
+                    resGuestViewableYN = (clsPmsBase.yesUnknownNoType.no);
             } // if (thisComment.GuestViewableSpecified)
             // The change and global flags are always Unknown here; callers that know better have
             // to set them afterwards.
-            clsPmsBase.yesUnknownNoType resGuestViewableChange = clsPmsBase.yesUnknownNoType.yesUnknownNoType_Unknown;
-            clsPmsBase.yesUnknownNoType globalInformation = clsPmsBase.yesUnknownNoType.yesUnknownNoType_Unknown;
+            clsPmsBase.yesUnknownNoType resGuestViewableChange = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType globalInformation = clsPmsBase.yesUnknownNoType.unknown;
             string hotelCode = "";
 
             // The 15 arguments are mostly strings and DateTimes next to one another, so keep their
@@ -593,16 +593,16 @@ namespace SiteMinderInterface
             string newText = "";
             // Unknown is kept when GuestViewableSpecified is false, so a false that was never sent
             // is not read as No.
-            clsPmsBase.yesUnknownNoType resGuestViewableYN = clsPmsBase.yesUnknownNoType.yesUnknownNoType_Unknown;
+            clsPmsBase.yesUnknownNoType resGuestViewableYN = clsPmsBase.yesUnknownNoType.unknown;
             if (thisComment.GuestViewableSpecified)
             {
                 if (thisComment.GuestViewable)
-                    resGuestViewableYN = (clsPmsBase.yesUnknownNoType.yesUnknownNoType_Yes);
+                    resGuestViewableYN = (clsPmsBase.yesUnknownNoType.yes);
                 else
-                    resGuestViewableYN = (clsPmsBase.yesUnknownNoType.yesUnknownNoType_No);
+                    resGuestViewableYN = (clsPmsBase.yesUnknownNoType.no);
             } // if (thisComment.GuestViewableSpecified)
-            clsPmsBase.yesUnknownNoType resGuestViewableChange = clsPmsBase.yesUnknownNoType.yesUnknownNoType_Unknown;
-            clsPmsBase.yesUnknownNoType globalInformation = clsPmsBase.yesUnknownNoType.yesUnknownNoType_Unknown;
+            clsPmsBase.yesUnknownNoType resGuestViewableChange = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType globalInformation = clsPmsBase.yesUnknownNoType.unknown;
             string hotelCode = "";
 
             // The argument order matches the room-stay comment mapper.
@@ -641,16 +641,16 @@ namespace SiteMinderInterface
             string newText = "";
             // GuestViewable becomes Yes or No only when it was specified; otherwise it stays
             // Unknown.
-            clsPmsBase.yesUnknownNoType resGuestViewableYN = clsPmsBase.yesUnknownNoType.yesUnknownNoType_Unknown;
+            clsPmsBase.yesUnknownNoType resGuestViewableYN = clsPmsBase.yesUnknownNoType.unknown;
             if (thisComment.GuestViewableSpecified)
             {
                 if (thisComment.GuestViewable)
-                    resGuestViewableYN = (clsPmsBase.yesUnknownNoType.yesUnknownNoType_Yes);
+                    resGuestViewableYN = (clsPmsBase.yesUnknownNoType.yes);
                 else
-                    resGuestViewableYN = (clsPmsBase.yesUnknownNoType.yesUnknownNoType_No);
+                    resGuestViewableYN = (clsPmsBase.yesUnknownNoType.no);
             } // if (thisComment.GuestViewableSpecified)
-            clsPmsBase.yesUnknownNoType resGuestViewableChange = clsPmsBase.yesUnknownNoType.yesUnknownNoType_Unknown;
-            clsPmsBase.yesUnknownNoType globalInformation = clsPmsBase.yesUnknownNoType.yesUnknownNoType_Unknown;
+            clsPmsBase.yesUnknownNoType resGuestViewableChange = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType globalInformation = clsPmsBase.yesUnknownNoType.unknown;
             string hotelCode = "";
 
             clsPmsComment thisPmsComment = new clsPmsComment (
@@ -688,16 +688,16 @@ namespace SiteMinderInterface
                 text = thisComment.Text;
             string newText = "";
             // Three-state handling, as in the other comment mappers.
-            clsPmsBase.yesUnknownNoType resGuestViewableYN = clsPmsBase.yesUnknownNoType.yesUnknownNoType_Unknown;
+            clsPmsBase.yesUnknownNoType resGuestViewableYN = clsPmsBase.yesUnknownNoType.unknown;
             if (thisComment.GuestViewableSpecified)
             {
                 if (thisComment.GuestViewable)
-                    resGuestViewableYN = (clsPmsBase.yesUnknownNoType.yesUnknownNoType_Yes);
+                    resGuestViewableYN = (clsPmsBase.yesUnknownNoType.yes);
                 else
-                    resGuestViewableYN = (clsPmsBase.yesUnknownNoType.yesUnknownNoType_No);
+                    resGuestViewableYN = (clsPmsBase.yesUnknownNoType.no);
             } // if (thisComment.GuestViewableSpecified)
-            clsPmsBase.yesUnknownNoType resGuestViewableChange = clsPmsBase.yesUnknownNoType.yesUnknownNoType_Unknown;
-            clsPmsBase.yesUnknownNoType globalInformation = clsPmsBase.yesUnknownNoType.yesUnknownNoType_Unknown;
+            clsPmsBase.yesUnknownNoType resGuestViewableChange = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType globalInformation = clsPmsBase.yesUnknownNoType.unknown;
             string hotelCode = "";
 
             clsPmsComment thisPmsComment = new clsPmsComment (
@@ -811,7 +811,7 @@ namespace SiteMinderInterface
 			// The sort order starts at 0 and the type is always Other, because the message gives
 			// neither.
 			double pmsSortOrder = 0;
-			clsPmsBase.pmsDiscountType pmsDiscountType = clsPmsBase.pmsDiscountType.pmsDiscountType_Other;
+			clsPmsBase.pmsDiscountType pmsDiscountType = clsPmsBase.pmsDiscountType.other;
 			
 			// The reason stays null, not empty, when absent; callers must allow for a null reason.
 			string reasonText = null;
@@ -819,13 +819,13 @@ namespace SiteMinderInterface
 				reasonText = thisDiscount.DiscountReason.Text;
 
 			// TaxInclusive is three-state: Unknown unless the attribute was sent.
-			clsPmsBase.yesUnknownNoType taxInclusiveYN = clsPmsBase.yesUnknownNoType.yesUnknownNoType_Unknown;
+			clsPmsBase.yesUnknownNoType taxInclusiveYN = clsPmsBase.yesUnknownNoType.unknown;
 			if (thisDiscount.TaxInclusiveSpecified)
 			{
 				if (thisDiscount.TaxInclusive)
-					taxInclusiveYN = clsPmsBase.yesUnknownNoType.yesUnknownNoType_Yes;
+					taxInclusiveYN = clsPmsBase.yesUnknownNoType.yes;
 				else
-					taxInclusiveYN = clsPmsBase.yesUnknownNoType.yesUnknownNoType_No;
+					taxInclusiveYN = clsPmsBase.yesUnknownNoType.no;
 			} // if (thisDiscount.TaxInclusiveSpecified)
 
 			// -1 marks the percent as absent, which keeps a real 0 percent distinct from a missing

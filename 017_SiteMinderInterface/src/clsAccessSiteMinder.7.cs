@@ -18,7 +18,7 @@ namespace SiteMinderInterface
         {
             clsPmsHotelContact thisPmsHotelContact = null;
             clsPmsExtendedHotelInfo thisPmsExtendedHotelInfo = null;
-            var thisMemberRate = clsPmsBase.yesUnknownNoType.unknownType;
+            var thisMemberRate = clsPmsBase.yesUnknownNoType.unknown;
             clsPmsDailyChargeList thisPmsDailyChargeList = null;
             double thisDefaultValue = 0;
             string thisDefaultCode = "";
@@ -67,9 +67,9 @@ namespace SiteMinderInterface
             string thisPromotionCode = "";
             if (thisDiscount.PromotionCode != null) thisPromotionCode = thisDiscount.PromotionCode;
             // Every sub-object not mapped here (contact, hotel info, cancel terms, payment and the
-            // rest) is passed as null, and the flags are passed as unknownType; callers must allow
+            // rest) is passed as null, and the flags are passed as unknown; callers must allow
             // for those nulls.
-            var thisResult = new clsPmsBookingRoomNight(thisUpdateDate, thisOriginalDate, thisPmsDailyChargeList, thisPmsGuarantee, thisPmsHotelContact, thisPmsExtendedHotelInfo, thisPmsHotelReference, thisPmsCancelTerm, thisPmsMemberAwardInfo, thisPmsPayment, thisPmsGdsTotalPricing, thisPmsTotal, thisMemberRate, clsPmsBase.yesUnknownNoType.unknownType, thisDefaultValue, thisDefaultCode, thisAmount, thisCurrencyCode, thisExternalSouceCode, thisMarketType, thisPromotionCode);
+            var thisResult = new clsPmsBookingRoomNight(thisUpdateDate, thisOriginalDate, thisPmsDailyChargeList, thisPmsGuarantee, thisPmsHotelContact, thisPmsExtendedHotelInfo, thisPmsHotelReference, thisPmsCancelTerm, thisPmsMemberAwardInfo, thisPmsPayment, thisPmsGdsTotalPricing, thisPmsTotal, thisMemberRate, clsPmsBase.yesUnknownNoType.unknown, thisDefaultValue, thisDefaultCode, thisAmount, thisCurrencyCode, thisExternalSouceCode, thisMarketType, thisPromotionCode);
             // Each optional list is created only when the source list has entries, so a booking
             // without deposits leaves DepositPayments unassigned rather than empty.
             if (thisDiscount.DepositPayments != null && thisDiscount.DepositPayments.Count() > 0)
@@ -183,9 +183,9 @@ namespace SiteMinderInterface
             }
             if (thisDiscount.GuestCounts != null && thisDiscount.GuestCounts.Count() > 0)
             {
-                // GuestCountsIsPerRoom is set to unknownType only when guest counts are present;
+                // GuestCountsIsPerRoom is set to unknown only when guest counts are present;
                 // otherwise it keeps whatever clsPmsBookingRoomNight sets by default.
-                thisResult.GuestCountsIsPerRoom = clsPmsBase.yesUnknownNoType.unknownType;
+                thisResult.GuestCountsIsPerRoom = clsPmsBase.yesUnknownNoType.unknown;
                 thisResult.GuestCounts = new List<clsPmsGuestCount>();
                 for (int i = 0; i < thisDiscount.GuestCounts.Count(); i++)
                 {
@@ -255,12 +255,12 @@ namespace SiteMinderInterface
             var thisAppBase = new clsPmsBase();
             var thisOperaId = (long)-1;
             var thisExternalId = "";
-            var thisDefault = clsPmsBase.yesUnknownNoType.unknownType;
-            // Each optional flag maps to three states: unknownType when the Specified field is
-            // false, otherwise yesType or noType from the value.
+            var thisDefault = clsPmsBase.yesUnknownNoType.unknown;
+            // Each optional flag maps to three states: unknown when the Specified field is
+            // false, otherwise yes or no from the value.
             if (thisPhone.DefaultIndSpecified)
             {
-                if (thisPhone.DefaultInd) thisDefault = clsPmsBase.yesUnknownNoType.yesType; else thisDefault = clsPmsBase.yesUnknownNoType.noType;
+                if (thisPhone.DefaultInd) thisDefault = clsPmsBase.yesUnknownNoType.yes; else thisDefault = clsPmsBase.yesUnknownNoType.no;
             }
             var thisDisplaySequence = 0;
             var thisUpdateDate = thisCompareDate;
@@ -268,14 +268,14 @@ namespace SiteMinderInterface
             var thisCreationDate = thisCompareDate;
             var thisUpdateType = "";
             var thisRemark = "";
-            var thisPhoneTechType = clsPmsBase.ota_PhoneTechType.None;
+            var thisPhoneTechType = clsPmsBase.ota_PhoneTechType.unknown;
             // The OTA enum value is cast straight to clsPmsBase.ota_PhoneTechType, so the two
             // enums must keep matching underlying numbers; if the field is not specified it stays
             // None.
             if (thisPhone.PhoneTechTypeSpecified) thisPhoneTechType = (clsPmsBase.ota_PhoneTechType)thisPhone.PhoneTechType;
             var thisPhoneTechTypeText = thisAppBase.getota_PhoneTechTypeName((int)thisPhoneTechType);
             var thisPhoneLocationText = "";
-            var thisPhoneLocationType = clsPmsBase.ota_PhoneLocationType.None;
+            var thisPhoneLocationType = clsPmsBase.ota_PhoneLocationType.unknown;
             if (thisPhone.PhoneLocationTypeSpecified) thisPhoneLocationType = (clsPmsBase.ota_PhoneLocationType)thisPhone.PhoneLocationType;
             var thisCountryAccessCode = "";
             if (thisPhone.CountryAccessCode != null) thisCountryAccessCode = thisPhone.CountryAccessCode;
@@ -294,10 +294,10 @@ namespace SiteMinderInterface
             // The incoming Remark goes into the comment text, while the separate remark argument
             // is always passed as "".
             if (thisPhone.Remark != null) thisCommentText = thisPhone.Remark;
-            var thisFormatted = clsPmsBase.yesUnknownNoType.unknownType;
+            var thisFormatted = clsPmsBase.yesUnknownNoType.unknown;
             if (thisPhone.FormattedIndSpecified)
             {
-                if (thisPhone.FormattedInd) thisFormatted = clsPmsBase.yesUnknownNoType.yesType; else thisFormatted = clsPmsBase.yesUnknownNoType.noType;
+                if (thisPhone.FormattedInd) thisFormatted = clsPmsBase.yesUnknownNoType.yes; else thisFormatted = clsPmsBase.yesUnknownNoType.no;
             }
             var thisResult = new clsPmsPhone(thisOperaId, thisExternalId, thisDefault, thisDisplaySequence, thisUpdateDate, thisOriginalDate, thisCreationDate, thisUpdateType, thisRemark, thisPhoneTechTypeText, thisPhoneLocationText, thisRawPhone, thisPhoneLocationType, thisPhoneTechType, thisCountryAccessCode, thisAreaCityCode, thisPhoneNumber, thisCommentText, thisFormatted);
             return thisResult;
@@ -312,10 +312,10 @@ namespace SiteMinderInterface
             var thisAppBase = new clsPmsBase();
             var thisOperaId = (long)-1;
             var thisExternalId = "";
-            var thisDefault = clsPmsBase.yesUnknownNoType.unknownType;
+            var thisDefault = clsPmsBase.yesUnknownNoType.unknown;
             if (thisPhone.DefaultIndSpecified)
             {
-                if (thisPhone.DefaultInd) thisDefault = clsPmsBase.yesUnknownNoType.yesType; else thisDefault = clsPmsBase.yesUnknownNoType.noType;
+                if (thisPhone.DefaultInd) thisDefault = clsPmsBase.yesUnknownNoType.yes; else thisDefault = clsPmsBase.yesUnknownNoType.no;
             }
             var thisDisplaySequence = 0;
             var thisUpdateDate = thisCompareDate;
@@ -323,11 +323,11 @@ namespace SiteMinderInterface
             var thisCreationDate = thisCompareDate;
             var thisUpdateType = "";
             var thisRemark = "";
-            var thisPhoneTechType = clsPmsBase.ota_PhoneTechType.None;
+            var thisPhoneTechType = clsPmsBase.ota_PhoneTechType.unknown;
             if (thisPhone.PhoneTechTypeSpecified) thisPhoneTechType = (clsPmsBase.ota_PhoneTechType)thisPhone.PhoneTechType;
             var thisPhoneTechTypeText = thisAppBase.getota_PhoneTechTypeName((int)thisPhoneTechType);
             var thisPhoneLocationText = "";
-            var thisPhoneLocationType = clsPmsBase.ota_PhoneLocationType.None;
+            var thisPhoneLocationType = clsPmsBase.ota_PhoneLocationType.unknown;
             if (thisPhone.PhoneLocationTypeSpecified) thisPhoneLocationType = (clsPmsBase.ota_PhoneLocationType)thisPhone.PhoneLocationType;
             var thisCountryAccessCode = "";
             if (thisPhone.CountryAccessCode != null) thisCountryAccessCode = thisPhone.CountryAccessCode;
@@ -340,10 +340,10 @@ namespace SiteMinderInterface
             if (thisCountryAccessCode != "") thisRawPhone = thisCountryAccessCode + " " + thisRawPhone;
             var thisCommentText = "";
             if (thisPhone.Remark != null) thisCommentText = thisPhone.Remark;
-            var thisFormatted = clsPmsBase.yesUnknownNoType.unknownType;
+            var thisFormatted = clsPmsBase.yesUnknownNoType.unknown;
             if (thisPhone.FormattedIndSpecified)
             {
-                if (thisPhone.FormattedInd) thisFormatted = clsPmsBase.yesUnknownNoType.yesType; else thisFormatted = clsPmsBase.yesUnknownNoType.noType;
+                if (thisPhone.FormattedInd) thisFormatted = clsPmsBase.yesUnknownNoType.yes; else thisFormatted = clsPmsBase.yesUnknownNoType.no;
             }
             var thisResult = new clsPmsPhone(thisOperaId, thisExternalId, thisDefault, thisDisplaySequence, thisUpdateDate, thisOriginalDate, thisCreationDate, thisUpdateType, thisRemark, thisPhoneTechTypeText, thisPhoneLocationText, thisRawPhone, thisPhoneLocationType, thisPhoneTechType, thisCountryAccessCode, thisAreaCityCode, thisPhoneNumber, thisCommentText, thisFormatted);
             return thisResult;

@@ -22,15 +22,15 @@ namespace SiteMinderInterface
             // carries no id from the message.
             Int64 phoneID = -1;
             string systemID = "";
-            PmsAbstract.clsPmsBase.yesUnknownNoType defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yesUnknownNoType_Unknown;
+            PmsAbstract.clsPmsBase.yesUnknownNoType defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.unknown;
             // With XmlSerializer a bool field has no meaning unless its Specified flag is true.
             // When the attribute is absent, DefaultInd reads false even though the message said
             // nothing. Checking the flag first keeps an absent attribute as Unknown instead of
             // turning it into No.
             if (thisPhone.DefaultIndSpecified == true)
             {
-                if (thisPhone.DefaultInd == true) defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yesUnknownNoType_Yes;
-                else defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yesUnknownNoType_No;
+                if (thisPhone.DefaultInd == true) defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yes;
+                else defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.no;
             }
             int personID = 0;
             // All three timestamps get the same thisCompareDate. Records built in one run
@@ -39,7 +39,7 @@ namespace SiteMinderInterface
             DateTime lastEditTimeStamp = thisCompareDate;
             string WMSOperator = "";
             DateTime timeStamp = thisCompareDate;
-            PmsAbstract.clsPmsBase.ota_PhoneTechType phoneTechType = PmsAbstract.clsPmsBase.ota_PhoneTechType.ota_PhoneTechType_Unknown;
+            PmsAbstract.clsPmsBase.ota_PhoneTechType phoneTechType = PmsAbstract.clsPmsBase.ota_PhoneTechType.unknown;
             // This is a plain numeric cast between two enum types, so it relies on both using the
             // same numbering. C# does not check the range of an enum cast, so an unknown incoming
             // value passes through as a bare number without an error.
@@ -48,7 +48,7 @@ namespace SiteMinderInterface
             // Unknown.
             string phoneTechTypeName = thisPmsBase.getota_PhoneTechTypeName((int)phoneTechType);
             string PhoneLocationTypeName = "";
-            PmsAbstract.clsPmsBase.ota_PhoneLocationType phoneLocationType = PmsAbstract.clsPmsBase.ota_PhoneLocationType.ota_PhoneLocationType_Unknown;
+            PmsAbstract.clsPmsBase.ota_PhoneLocationType phoneLocationType = PmsAbstract.clsPmsBase.ota_PhoneLocationType.unknown;
             // This is a numeric cast like the tech type above. The value is kept as given and is
             // not checked against the defined members.
             if (thisPhone.PhoneLocationTypeSpecified == true) phoneLocationType = (PmsAbstract.clsPmsBase.ota_PhoneLocationType)thisPhone.PhoneLocationType;
@@ -68,13 +68,13 @@ namespace SiteMinderInterface
             if (countryAccessCode != "") fullPhoneNumber = countryAccessCode + " " + fullPhoneNumber;
             string remark = "";
             if (thisPhone.Remark != null) remark = thisPhone.Remark;
-            PmsAbstract.clsPmsBase.yesUnknownNoType formattedIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yesUnknownNoType_Unknown;
+            PmsAbstract.clsPmsBase.yesUnknownNoType formattedIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.unknown;
             // Same three-way rule as the default indicator: an absent attribute stays Unknown and
             // only a present one becomes Yes or No.
             if (thisPhone.FormattedIndSpecified == true)
             {
-                if (thisPhone.FormattedInd == true) formattedIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yesUnknownNoType_Yes;
-                else formattedIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yesUnknownNoType_No;
+                if (thisPhone.FormattedInd == true) formattedIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yes;
+                else formattedIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.no;
             }
 
             PmsAbstract.clsPmsPhone thisPmsPhone = new PmsAbstract.clsPmsPhone(phoneID, systemID, defaultIndicator, personID, createTimeStamp, lastEditTimeStamp, timeStamp, WMSOperator, PhoneLocationTypeName, phoneTechTypeName, PhoneLocationTypeName, fullPhoneNumber,
@@ -96,22 +96,22 @@ namespace SiteMinderInterface
 
             Int64 phoneID = -1;
             string systemID = "";
-            PmsAbstract.clsPmsBase.yesUnknownNoType defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yesUnknownNoType_Unknown;
+            PmsAbstract.clsPmsBase.yesUnknownNoType defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.unknown;
             if (thisPhone.DefaultIndSpecified == true)
             {
-                if (thisPhone.DefaultInd == true) defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yesUnknownNoType_Yes;
-                else defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yesUnknownNoType_No;
+                if (thisPhone.DefaultInd == true) defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yes;
+                else defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.no;
             }
             int personID = 0;
             DateTime createTimeStamp = thisCompareDate;
             DateTime lastEditTimeStamp = thisCompareDate;
             string WMSOperator = "";
             DateTime timeStamp = thisCompareDate;
-            PmsAbstract.clsPmsBase.ota_PhoneTechType phoneTechType = PmsAbstract.clsPmsBase.ota_PhoneTechType.ota_PhoneTechType_Unknown;
+            PmsAbstract.clsPmsBase.ota_PhoneTechType phoneTechType = PmsAbstract.clsPmsBase.ota_PhoneTechType.unknown;
             if (thisPhone.PhoneTechTypeSpecified == true) phoneTechType = (PmsAbstract.clsPmsBase.ota_PhoneTechType)thisPhone.PhoneTechType;
             string phoneTechTypeName = thisPmsBase.getota_PhoneTechTypeName((int)phoneTechType);
             string PhoneLocationTypeName = "";
-            PmsAbstract.clsPmsBase.ota_PhoneLocationType phoneLocationType = PmsAbstract.clsPmsBase.ota_PhoneLocationType.ota_PhoneLocationType_Unknown;
+            PmsAbstract.clsPmsBase.ota_PhoneLocationType phoneLocationType = PmsAbstract.clsPmsBase.ota_PhoneLocationType.unknown;
             if (thisPhone.PhoneLocationTypeSpecified == true) phoneLocationType = (PmsAbstract.clsPmsBase.ota_PhoneLocationType)thisPhone.PhoneLocationType;
             string countryAccessCode = "";
             if (thisPhone.CountryAccessCode != null) countryAccessCode = thisPhone.CountryAccessCode;
@@ -127,11 +127,11 @@ namespace SiteMinderInterface
             if (countryAccessCode != "") fullPhoneNumber = countryAccessCode + " " + fullPhoneNumber;
             string remark = "";
             if (thisPhone.Remark != null) remark = thisPhone.Remark;
-            PmsAbstract.clsPmsBase.yesUnknownNoType formattedIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yesUnknownNoType_Unknown;
+            PmsAbstract.clsPmsBase.yesUnknownNoType formattedIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.unknown;
             if (thisPhone.FormattedIndSpecified == true)
             {
-                if (thisPhone.FormattedInd == true) formattedIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yesUnknownNoType_Yes;
-                else formattedIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yesUnknownNoType_No;
+                if (thisPhone.FormattedInd == true) formattedIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yes;
+                else formattedIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.no;
             }
 
             PmsAbstract.clsPmsPhone thisPmsPhone = new PmsAbstract.clsPmsPhone(phoneID, systemID, defaultIndicator, personID, createTimeStamp, lastEditTimeStamp, timeStamp, WMSOperator, PhoneLocationTypeName, phoneTechTypeName, PhoneLocationTypeName, fullPhoneNumber,
@@ -151,22 +151,22 @@ namespace SiteMinderInterface
 
             Int64 phoneID = -1;
             string systemID = "";
-            PmsAbstract.clsPmsBase.yesUnknownNoType defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yesUnknownNoType_Unknown;
+            PmsAbstract.clsPmsBase.yesUnknownNoType defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.unknown;
             if (thisPhone.DefaultIndSpecified == true)
             {
-                if (thisPhone.DefaultInd == true) defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yesUnknownNoType_Yes;
-                else defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yesUnknownNoType_No;
+                if (thisPhone.DefaultInd == true) defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yes;
+                else defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.no;
             }
             int personID = 0;
             DateTime createTimeStamp = thisCompareDate;
             DateTime lastEditTimeStamp = thisCompareDate;
             string WMSOperator = "";
             DateTime timeStamp = thisCompareDate;
-            PmsAbstract.clsPmsBase.ota_PhoneTechType phoneTechType = PmsAbstract.clsPmsBase.ota_PhoneTechType.ota_PhoneTechType_Unknown;
+            PmsAbstract.clsPmsBase.ota_PhoneTechType phoneTechType = PmsAbstract.clsPmsBase.ota_PhoneTechType.unknown;
             if (thisPhone.PhoneTechTypeSpecified == true) phoneTechType = (PmsAbstract.clsPmsBase.ota_PhoneTechType)thisPhone.PhoneTechType;
             string phoneTechTypeName = thisPmsBase.getota_PhoneTechTypeName((int)phoneTechType);
             string PhoneLocationTypeName = "";
-            PmsAbstract.clsPmsBase.ota_PhoneLocationType phoneLocationType = PmsAbstract.clsPmsBase.ota_PhoneLocationType.ota_PhoneLocationType_Unknown;
+            PmsAbstract.clsPmsBase.ota_PhoneLocationType phoneLocationType = PmsAbstract.clsPmsBase.ota_PhoneLocationType.unknown;
             if (thisPhone.PhoneLocationTypeSpecified == true) phoneLocationType = (PmsAbstract.clsPmsBase.ota_PhoneLocationType)thisPhone.PhoneLocationType;
             string countryAccessCode = "";
             if (thisPhone.CountryAccessCode != null) countryAccessCode = thisPhone.CountryAccessCode;
@@ -182,11 +182,11 @@ namespace SiteMinderInterface
             if (countryAccessCode != "") fullPhoneNumber = countryAccessCode + " " + fullPhoneNumber;
             string remark = "";
             if (thisPhone.Remark != null) remark = thisPhone.Remark;
-            PmsAbstract.clsPmsBase.yesUnknownNoType formattedIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yesUnknownNoType_Unknown;
+            PmsAbstract.clsPmsBase.yesUnknownNoType formattedIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.unknown;
             if (thisPhone.FormattedIndSpecified == true)
             {
-                if (thisPhone.FormattedInd == true) formattedIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yesUnknownNoType_Yes;
-                else formattedIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yesUnknownNoType_No;
+                if (thisPhone.FormattedInd == true) formattedIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yes;
+                else formattedIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.no;
             }
 
             PmsAbstract.clsPmsPhone thisPmsPhone = new PmsAbstract.clsPmsPhone(phoneID, systemID, defaultIndicator, personID, createTimeStamp, lastEditTimeStamp, timeStamp, WMSOperator, PhoneLocationTypeName, phoneTechTypeName, PhoneLocationTypeName, fullPhoneNumber,
@@ -206,22 +206,22 @@ namespace SiteMinderInterface
 
             Int64 phoneID = -1;
             string systemID = "";
-            PmsAbstract.clsPmsBase.yesUnknownNoType defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yesUnknownNoType_Unknown;
+            PmsAbstract.clsPmsBase.yesUnknownNoType defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.unknown;
             if (thisPhone.DefaultIndSpecified == true)
             {
-                if (thisPhone.DefaultInd == true) defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yesUnknownNoType_Yes;
-                else defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yesUnknownNoType_No;
+                if (thisPhone.DefaultInd == true) defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yes;
+                else defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.no;
             }
             int personID = 0;
             DateTime createTimeStamp = thisCompareDate;
             DateTime lastEditTimeStamp = thisCompareDate;
             string WMSOperator = "";
             DateTime timeStamp = thisCompareDate;
-            PmsAbstract.clsPmsBase.ota_PhoneTechType phoneTechType = PmsAbstract.clsPmsBase.ota_PhoneTechType.ota_PhoneTechType_Unknown;
+            PmsAbstract.clsPmsBase.ota_PhoneTechType phoneTechType = PmsAbstract.clsPmsBase.ota_PhoneTechType.unknown;
             if (thisPhone.PhoneTechTypeSpecified == true) phoneTechType = (PmsAbstract.clsPmsBase.ota_PhoneTechType)thisPhone.PhoneTechType;
             string phoneTechTypeName = thisPmsBase.getota_PhoneTechTypeName((int)phoneTechType);
             string PhoneLocationTypeName = "";
-            PmsAbstract.clsPmsBase.ota_PhoneLocationType phoneLocationType = PmsAbstract.clsPmsBase.ota_PhoneLocationType.ota_PhoneLocationType_Unknown;
+            PmsAbstract.clsPmsBase.ota_PhoneLocationType phoneLocationType = PmsAbstract.clsPmsBase.ota_PhoneLocationType.unknown;
             if (thisPhone.PhoneLocationTypeSpecified == true) phoneLocationType = (PmsAbstract.clsPmsBase.ota_PhoneLocationType)thisPhone.PhoneLocationType;
             string countryAccessCode = "";
             if (thisPhone.CountryAccessCode != null) countryAccessCode = thisPhone.CountryAccessCode;
@@ -237,11 +237,11 @@ namespace SiteMinderInterface
             if (countryAccessCode != "") fullPhoneNumber = countryAccessCode + " " + fullPhoneNumber;
             string remark = "";
             if (thisPhone.Remark != null) remark = thisPhone.Remark;
-            PmsAbstract.clsPmsBase.yesUnknownNoType formattedIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yesUnknownNoType_Unknown;
+            PmsAbstract.clsPmsBase.yesUnknownNoType formattedIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.unknown;
             if (thisPhone.FormattedIndSpecified == true)
             {
-                if (thisPhone.FormattedInd == true) formattedIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yesUnknownNoType_Yes;
-                else formattedIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yesUnknownNoType_No;
+                if (thisPhone.FormattedInd == true) formattedIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yes;
+                else formattedIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.no;
             }
 
             PmsAbstract.clsPmsPhone thisPmsPhone = new PmsAbstract.clsPmsPhone(phoneID, systemID, defaultIndicator, personID, createTimeStamp, lastEditTimeStamp, timeStamp, WMSOperator, PhoneLocationTypeName, phoneTechTypeName, PhoneLocationTypeName, fullPhoneNumber,
@@ -259,11 +259,11 @@ namespace SiteMinderInterface
             #region import email
             Int64 emailID = -1;
             string systemID = "";
-            PmsAbstract.clsPmsBase.yesUnknownNoType defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yesUnknownNoType_Unknown;
+            PmsAbstract.clsPmsBase.yesUnknownNoType defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.unknown;
             if (thisEmail.DefaultIndSpecified == true)
             {
-                if (thisEmail.DefaultInd == true) defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yesUnknownNoType_Yes;
-                else defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yesUnknownNoType_No;
+                if (thisEmail.DefaultInd == true) defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yes;
+                else defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.no;
             }
             int personID = 0;
             DateTime createTimeStamp = thisCompareDate;
@@ -295,11 +295,11 @@ namespace SiteMinderInterface
             #region import email
             Int64 emailID = -1;
             string systemID = "";
-            PmsAbstract.clsPmsBase.yesUnknownNoType defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yesUnknownNoType_Unknown;
+            PmsAbstract.clsPmsBase.yesUnknownNoType defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.unknown;
             if (thisEmail.DefaultIndSpecified == true)
             {
-                if (thisEmail.DefaultInd == true) defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yesUnknownNoType_Yes;
-                else defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yesUnknownNoType_No;
+                if (thisEmail.DefaultInd == true) defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yes;
+                else defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.no;
             }
             int personID = 0;
             DateTime createTimeStamp = thisCompareDate;
@@ -330,11 +330,11 @@ namespace SiteMinderInterface
             #region import email
             Int64 emailID = -1;
             string systemID = "";
-            PmsAbstract.clsPmsBase.yesUnknownNoType defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yesUnknownNoType_Unknown;
+            PmsAbstract.clsPmsBase.yesUnknownNoType defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.unknown;
             if (thisEmail.DefaultIndSpecified == true)
             {
-                if (thisEmail.DefaultInd == true) defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yesUnknownNoType_Yes;
-                else defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yesUnknownNoType_No;
+                if (thisEmail.DefaultInd == true) defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yes;
+                else defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.no;
             }
             int personID = 0;
             DateTime createTimeStamp = thisCompareDate;
@@ -365,11 +365,11 @@ namespace SiteMinderInterface
             #region import email
             Int64 emailID = -1;
             string systemID = "";
-            PmsAbstract.clsPmsBase.yesUnknownNoType defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yesUnknownNoType_Unknown;
+            PmsAbstract.clsPmsBase.yesUnknownNoType defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.unknown;
             if (thisEmail.DefaultIndSpecified == true)
             {
-                if (thisEmail.DefaultInd == true) defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yesUnknownNoType_Yes;
-                else defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yesUnknownNoType_No;
+                if (thisEmail.DefaultInd == true) defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yes;
+                else defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.no;
             }
             int personID = 0;
             DateTime createTimeStamp = thisCompareDate;
@@ -400,11 +400,11 @@ namespace SiteMinderInterface
             #region import email
             Int64 emailID = -1;
             string systemID = "";
-            PmsAbstract.clsPmsBase.yesUnknownNoType defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yesUnknownNoType_Unknown;
+            PmsAbstract.clsPmsBase.yesUnknownNoType defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.unknown;
             if (thisEmail.DefaultIndSpecified == true)
             {
-                if (thisEmail.DefaultInd == true) defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yesUnknownNoType_Yes;
-                else defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yesUnknownNoType_No;
+                if (thisEmail.DefaultInd == true) defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yes;
+                else defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.no;
             }
             int personID = 0;
             DateTime createTimeStamp = thisCompareDate;
@@ -435,11 +435,11 @@ namespace SiteMinderInterface
             #region import email
             Int64 emailID = -1;
             string systemID = "";
-            PmsAbstract.clsPmsBase.yesUnknownNoType defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yesUnknownNoType_Unknown;
+            PmsAbstract.clsPmsBase.yesUnknownNoType defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.unknown;
             if (thisEmail.DefaultIndSpecified == true)
             {
-                if (thisEmail.DefaultInd == true) defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yesUnknownNoType_Yes;
-                else defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yesUnknownNoType_No;
+                if (thisEmail.DefaultInd == true) defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yes;
+                else defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.no;
             }
             int personID = 0;
             DateTime createTimeStamp = thisCompareDate;
@@ -477,7 +477,7 @@ namespace SiteMinderInterface
             string systemID = "";
             // Unlike phones and e-mails, an address is always marked as default. This method reads
             // no default attribute from the message.
-            PmsAbstract.clsPmsBase.yesUnknownNoType defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yesUnknownNoType_Yes;
+            PmsAbstract.clsPmsBase.yesUnknownNoType defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yes;
             int personID = 0;
             DateTime createTimeStamp = thisCompareDate;
             DateTime lastEditTimeStamp = thisCompareDate;
@@ -547,7 +547,7 @@ namespace SiteMinderInterface
             Int64 addressID = -1;
             string systemID = "";
             // Every address is marked as default, whatever the message says.
-            PmsAbstract.clsPmsBase.yesUnknownNoType defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yesUnknownNoType_Yes;
+            PmsAbstract.clsPmsBase.yesUnknownNoType defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yes;
             int personID = 0;
             DateTime createTimeStamp = thisCompareDate;
             DateTime lastEditTimeStamp = thisCompareDate;
@@ -609,7 +609,7 @@ namespace SiteMinderInterface
             Int64 addressID = -1;
             string systemID = "";
             // Every address is marked as default, whatever the message says.
-            PmsAbstract.clsPmsBase.yesUnknownNoType defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yesUnknownNoType_Yes;
+            PmsAbstract.clsPmsBase.yesUnknownNoType defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yes;
             int personID = 0;
             DateTime createTimeStamp = thisCompareDate;
             DateTime lastEditTimeStamp = thisCompareDate;
@@ -671,7 +671,7 @@ namespace SiteMinderInterface
             Int64 addressID = -1;
             string systemID = "";
             // Every address is marked as default, whatever the message says.
-            PmsAbstract.clsPmsBase.yesUnknownNoType defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yesUnknownNoType_Yes;
+            PmsAbstract.clsPmsBase.yesUnknownNoType defaultIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yes;
             int personID = 0;
             DateTime createTimeStamp = thisCompareDate;
             DateTime lastEditTimeStamp = thisCompareDate;

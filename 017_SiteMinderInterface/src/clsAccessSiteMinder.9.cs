@@ -27,7 +27,7 @@ namespace SiteMinderInterface
             // its place. The record is also marked as the owner's default address with priority 0.
             long thisOwnerNumber = (long)-1;
             string thisOwnerName = "";
-            clsPmsBase.yesUnknownNoType thisOwnerDefaultAddress = (clsPmsBase.yesUnknownNoType)clsPmsBase.yesUnknownNoType.yesIsTrue;
+            clsPmsBase.yesUnknownNoType thisOwnerDefaultAddress = (clsPmsBase.yesUnknownNoType)clsPmsBase.yesUnknownNoType.yes;
             int thisAddressPriority = 0;
             // The cast to DateTime runs three times, once for each timestamp. All three get the
             // same value, so a new address has equal created, in and out times.
@@ -102,7 +102,7 @@ namespace SiteMinderInterface
             clsPmsBase thisPmsBase = new clsPmsBase();
             long thisOwnerNumber = (long)-1;
             string thisOwnerName = "";
-            clsPmsBase.yesUnknownNoType thisOwnerDefaultAddress = (clsPmsBase.yesUnknownNoType)clsPmsBase.yesUnknownNoType.yesIsTrue;
+            clsPmsBase.yesUnknownNoType thisOwnerDefaultAddress = (clsPmsBase.yesUnknownNoType)clsPmsBase.yesUnknownNoType.yes;
             int thisAddressPriority = 0;
             DateTime thisTimestamp = (DateTime)thisCompareDate;
             DateTime thisTimestampIn = (DateTime)thisCompareDate;
@@ -160,7 +160,7 @@ namespace SiteMinderInterface
             clsPmsBase thisPmsBase = new clsPmsBase();
             long thisOwnerNumber = (long)-1;
             string thisOwnerName = "";
-            clsPmsBase.yesUnknownNoType thisOwnerDefaultAddress = (clsPmsBase.yesUnknownNoType)clsPmsBase.yesUnknownNoType.yesIsTrue;
+            clsPmsBase.yesUnknownNoType thisOwnerDefaultAddress = (clsPmsBase.yesUnknownNoType)clsPmsBase.yesUnknownNoType.yes;
             int thisAddressPriority = 0;
             DateTime thisTimestamp = (DateTime)thisCompareDate;
             DateTime thisTimestampIn = (DateTime)thisCompareDate;
@@ -218,7 +218,7 @@ namespace SiteMinderInterface
             clsPmsBase thisPmsBase = new clsPmsBase();
             long thisOwnerNumber = (long)-1;
             string thisOwnerName = "";
-            clsPmsBase.yesUnknownNoType thisOwnerDefaultAddress = (clsPmsBase.yesUnknownNoType)clsPmsBase.yesUnknownNoType.yesIsTrue;
+            clsPmsBase.yesUnknownNoType thisOwnerDefaultAddress = (clsPmsBase.yesUnknownNoType)clsPmsBase.yesUnknownNoType.yes;
             int thisAddressPriority = 0;
             DateTime thisTimestamp = (DateTime)thisCompareDate;
             DateTime thisTimestampIn = (DateTime)thisCompareDate;

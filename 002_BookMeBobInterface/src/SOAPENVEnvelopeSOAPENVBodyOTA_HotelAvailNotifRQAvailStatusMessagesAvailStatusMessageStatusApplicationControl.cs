@@ -1,0 +1,82 @@
+using System;
+using System.Diagnostics;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+// XmlSerializer class, laid out as xsd.exe lays out its classes.
+
+namespace BookMeBobInterface
+{
+    /// <remarks/>
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(AnonymousType=true)]
+    public partial class SOAPENVEnvelopeSOAPENVBodyOTA_HotelAvailNotifRQAvailStatusMessagesAvailStatusMessageStatusApplicationControl {
+        
+        private System.DateTime startField;
+        
+        private bool startFieldSpecified;
+        
+        private System.DateTime endField;
+        
+        private bool endFieldSpecified;
+        
+        private string invTypeCodeField;
+        
+        /// <remarks/>
+        [XmlAttributeAttribute(DataType="date")]
+        public System.DateTime Start {
+            get {
+                return this.startField;
+            }
+            set {
+                this.startField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlIgnoreAttribute()]
+        public bool StartSpecified {
+            get {
+                return this.startFieldSpecified;
+            }
+            set {
+                this.startFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlAttributeAttribute(DataType="date")]
+        public System.DateTime End {
+            get {
+                return this.endField;
+            }
+            set {
+                this.endField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlIgnoreAttribute()]
+        public bool EndSpecified {
+            get {
+                return this.endFieldSpecified;
+            }
+            set {
+                this.endFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlAttributeAttribute()]
+        public string InvTypeCode {
+            get {
+                return this.invTypeCodeField;
+            }
+            set {
+                this.invTypeCodeField = value;
+            }
+        }
+    }
+}

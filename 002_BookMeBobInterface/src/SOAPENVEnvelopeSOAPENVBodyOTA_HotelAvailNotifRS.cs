@@ -1,0 +1,42 @@
+using System;
+using System.Diagnostics;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+// XmlSerializer class, laid out as xsd.exe lays out its classes.
+
+namespace BookMeBobInterface
+{
+    /// <remarks/>
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(AnonymousType=true)]
+    public partial class SOAPENVEnvelopeSOAPENVBodyOTA_HotelAvailNotifRS {
+        
+        private string successField;
+        
+        private SOAPENVEnvelopeSOAPENVBodyOTA_HotelAvailNotifRSError[] errorsField;
+        
+        /// <remarks/>
+        public string Success {
+            get {
+                return this.successField;
+            }
+            set {
+                this.successField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlArrayItemAttribute("Error", IsNullable=false)]
+        public SOAPENVEnvelopeSOAPENVBodyOTA_HotelAvailNotifRSError[] Errors {
+            get {
+                return this.errorsField;
+            }
+            set {
+                this.errorsField = value;
+            }
+        }
+    }
+}

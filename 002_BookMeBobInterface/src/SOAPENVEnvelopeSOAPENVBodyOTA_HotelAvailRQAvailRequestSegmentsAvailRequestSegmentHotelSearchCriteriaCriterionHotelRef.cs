@@ -1,0 +1,30 @@
+using System;
+using System.Diagnostics;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+// XmlSerializer class, laid out as xsd.exe lays out its classes.
+
+namespace BookMeBobInterface
+{
+    /// <remarks/>
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(AnonymousType=true)]
+    public partial class SOAPENVEnvelopeSOAPENVBodyOTA_HotelAvailRQAvailRequestSegmentsAvailRequestSegmentHotelSearchCriteriaCriterionHotelRef {
+        
+        private string hotelCodeField;
+        
+        /// <remarks/>
+        [XmlAttributeAttribute()]
+        public string HotelCode {
+            get {
+                return this.hotelCodeField;
+            }
+            set {
+                this.hotelCodeField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,25 @@
+// XmlSerializer class, laid out as xsd.exe lays out its classes.
+namespace GoogleHotelsInterface {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.opentravel.org/OTA/2003/05")]
+    public partial class OTA_HotelAvailNotifRQPOS {
+        
+        private OTA_HotelAvailNotifRQPOSSource sourceField;
+        
+        /// <remarks/>
+        public OTA_HotelAvailNotifRQPOSSource Source {
+            get {
+                return this.sourceField;
+            }
+            set {
+                this.sourceField = value;
+            }
+        }
+    }
+}

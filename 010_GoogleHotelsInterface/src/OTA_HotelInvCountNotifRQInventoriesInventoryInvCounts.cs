@@ -1,0 +1,25 @@
+// XmlSerializer class, laid out as xsd.exe lays out its classes.
+namespace GoogleHotelsInterface {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.opentravel.org/OTA/2003/05")]
+    public partial class OTA_HotelInvCountNotifRQInventoriesInventoryInvCounts {
+        
+        private OTA_HotelInvCountNotifRQInventoriesInventoryInvCountsInvCount invCountField;
+        
+        /// <remarks/>
+        public OTA_HotelInvCountNotifRQInventoriesInventoryInvCountsInvCount InvCount {
+            get {
+                return this.invCountField;
+            }
+            set {
+                this.invCountField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,26 @@
+// XmlSerializer class, laid out as xsd.exe lays out its classes.
+namespace GoogleHotelsInterface {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.opentravel.org/OTA/2003/05")]
+    public partial class OTA_HotelInvCountNotifRQPOSSourceRequestorID {
+        
+        private string iDField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string ID {
+            get {
+                return this.iDField;
+            }
+            set {
+                this.iDField = value;
+            }
+        }
+    }
+}

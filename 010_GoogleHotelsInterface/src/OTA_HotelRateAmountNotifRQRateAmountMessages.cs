@@ -1,0 +1,38 @@
+// XmlSerializer class, laid out as xsd.exe lays out its classes.
+namespace GoogleHotelsInterface {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.opentravel.org/OTA/2003/05")]
+    public partial class OTA_HotelRateAmountNotifRQRateAmountMessages {
+        
+        private OTA_HotelRateAmountNotifRQRateAmountMessagesRateAmountMessage rateAmountMessageField;
+        
+        private string hotelCodeField;
+        
+        /// <remarks/>
+        public OTA_HotelRateAmountNotifRQRateAmountMessagesRateAmountMessage RateAmountMessage {
+            get {
+                return this.rateAmountMessageField;
+            }
+            set {
+                this.rateAmountMessageField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string HotelCode {
+            get {
+                return this.hotelCodeField;
+            }
+            set {
+                this.hotelCodeField = value;
+            }
+        }
+    }
+}

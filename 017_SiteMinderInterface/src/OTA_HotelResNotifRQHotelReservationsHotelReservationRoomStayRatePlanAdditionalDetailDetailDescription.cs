@@ -1,0 +1,29 @@
+using System;
+using System.Diagnostics;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+// XmlSerializer class, laid out as xsd.exe lays out its classes.
+
+namespace SiteMinderInterface
+{
+    /// <remarks/>
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(AnonymousType=true, Namespace="http://www.opentravel.org/OTA/2003/05")]
+    public partial class OTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayRatePlanAdditionalDetailDetailDescription {
+        
+        private string textField;
+        
+        /// <remarks/>
+        public string Text {
+            get {
+                return this.textField;
+            }
+            set {
+                this.textField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,69 @@
+using System;
+using System.Diagnostics;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+// XmlSerializer class, laid out as xsd.exe lays out its classes.
+
+namespace SiteMinderInterface
+{
+    /// <remarks/>
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(AnonymousType=true, Namespace="http://www.opentravel.org/OTA/2003/05")]
+    public partial class OTA_HotelResNotifRQHotelReservationsHotelReservationServicesServiceServiceDetailsTimeSpan {
+        
+        private System.DateTime startField;
+        
+        private bool startFieldSpecified;
+        
+        private System.DateTime endField;
+        
+        private bool endFieldSpecified;
+        
+        /// <remarks/>
+        [XmlAttributeAttribute()]
+        public System.DateTime Start {
+            get {
+                return this.startField;
+            }
+            set {
+                this.startField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlIgnoreAttribute()]
+        public bool StartSpecified {
+            get {
+                return this.startFieldSpecified;
+            }
+            set {
+                this.startFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlAttributeAttribute()]
+        public System.DateTime End {
+            get {
+                return this.endField;
+            }
+            set {
+                this.endField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlIgnoreAttribute()]
+        public bool EndSpecified {
+            get {
+                return this.endFieldSpecified;
+            }
+            set {
+                this.endFieldSpecified = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using System;
+using System.Diagnostics;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+// XmlSerializer class, laid out as xsd.exe lays out its classes.
+
+namespace SiteMinderInterface
+{
+    /// <remarks/>
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(AnonymousType=true, Namespace="http://www.opentravel.org/OTA/2003/05")]
+    public partial class OTA_HotelResNotifRQHotelReservationsHotelReservationUniqueID {
+        
+        private string iDField;
+        
+        /// <remarks/>
+        [XmlAttributeAttribute()]
+        public string ID {
+            get {
+                return this.iDField;
+            }
+            set {
+                this.iDField = value;
+            }
+        }
+    }
+}
