@@ -1163,6 +1163,7 @@ namespace AppBase
 				EnsureTableIsBuilt(new clsInternetSettings(thisDbType, localRecords.dbConnection), DatabaseName, serverRecords);
 				EnsureTableIsBuilt(new clsProperty(thisDbType, localRecords.dbConnection), DatabaseName, serverRecords);
 				EnsureTableIsBuilt(new clsProvider(thisDbType, localRecords.dbConnection), DatabaseName, serverRecords);
+				EnsureTableIsBuilt(new clsSetting(thisDbType, localRecords.dbConnection), DatabaseName, serverRecords);
 				result = 1;
 			}
 			catch(Exception)
