@@ -4,6 +4,7 @@ using System.Net;
 using AppBase;
 using OperaInterface;
 using PmsAbstract;
+using VeldariaSync = AppBase.VeldariaSync;
 
 
 namespace DalroBex
@@ -54,14 +55,14 @@ namespace DalroBex
             {
                 try
                 {
-                    System.ServiceModel.EndpointAddress thisEndpointAddress = new System.ServiceModel.EndpointAddress("https://ws.veldaria.co.nz/VeldaRiaService/VeldariaSync.asmx");
+                    System.ServiceModel.EndpointAddress thisEndpointAddress = new System.ServiceModel.EndpointAddress(GetVeldariaUrl());
 
 
                     // Applied before the client is created so that its settings are in place for
                     // the binding and the call.
                     InternetSettings.ApplyInternetSettings();
-                    DalroBex.VeldariaSync.VeldariaSyncSoapClient thisVeldariaSyncClient =
-                                                    new DalroBex.VeldariaSync.VeldariaSyncSoapClient((System.ServiceModel.Channels.Binding)thisAppBase.GetBinding("https://ws.veldaria.co.nz/VeldaRiaService/VeldariaSync.asmx"),
+                    AppBase.VeldariaSync.VeldariaSyncSoapClient thisVeldariaSyncClient =
+                                                    new AppBase.VeldariaSync.VeldariaSyncSoapClient((System.ServiceModel.Channels.Binding)thisAppBase.GetBinding(GetVeldariaUrl()),
                                                                 thisEndpointAddress);
 
 

@@ -1,10 +1,8 @@
 using System;
-using System.Windows.Forms;
 
 namespace DalroBex
 {
-	[System.Runtime.InteropServices.Guid("D55B163F-0922-447F-A870-CE4C920878DE")]
-	public class clsAccessVeldaria:AppBase.clsGeneralBase
+	public partial class clsAccessVeldaria:AppBase.clsGeneralBase
 	{
         /// <summary>
         /// Pushes the property's active address types from the local database to the booking
@@ -17,7 +15,7 @@ namespace DalroBex
             thisSetAddressTypesResponse.thisError = new AppBase.clsError();
             thisSetAddressTypesResponse.thisError.ErrorMessage = "";
             thisSetAddressTypesResponse.thisError.Success = 1;
-            DalroBex.VeldariaSync.ThirdPartyResponse thisThirdPartyResponse = new DalroBex.VeldariaSync.ThirdPartyResponse();
+            AppBase.VeldariaSync.ThirdPartyResponse thisThirdPartyResponse = new AppBase.VeldariaSync.ThirdPartyResponse();
             OperaInterface.clsOperaInformation thisOperaInformation = new OperaInterface.clsOperaInformation();
             AppBase.clsAppBase thisTransactBase = new AppBase.clsAppBase();
             DateTime StartLogTimer = DateTime.Now;
@@ -53,14 +51,14 @@ namespace DalroBex
                 // SetAddressTypes result, so an empty table reads as success.
                 if (DbAddressTypeCount > 0)
                 {
-                    System.ServiceModel.EndpointAddress thisEndpointAddress = new System.ServiceModel.EndpointAddress("https://ws.booking-sync.example/SyncService/Sync.asmx");
+                    System.ServiceModel.EndpointAddress thisEndpointAddress = new System.ServiceModel.EndpointAddress(GetVeldariaUrl());
                     InternetSettings.ApplyInternetSettings();
-                    DalroBex.VeldariaSync.VeldariaSyncSoapClient thisVeldariaSync = new DalroBex.VeldariaSync.VeldariaSyncSoapClient(thisTransactBase.GetBinding("https://ws.booking-sync.example/SyncService/Sync.asmx"), thisEndpointAddress);
-                    DalroBex.VeldariaSync.thisSetAddressTypesRequest thisSetAddressTypesRequest = new DalroBex.VeldariaSync.thisSetAddressTypesRequest();
-                    thisSetAddressTypesRequest.PropertyAuthentication = new DalroBex.VeldariaSync.thisSetAddressTypesRequestPropertyAuthentication();
+                    AppBase.VeldariaSync.VeldariaSyncSoapClient thisVeldariaSync = new AppBase.VeldariaSync.VeldariaSyncSoapClient(thisTransactBase.GetBinding(GetVeldariaUrl()), thisEndpointAddress);
+                    AppBase.VeldariaSync.thisSetAddressTypesRequest thisSetAddressTypesRequest = new AppBase.VeldariaSync.thisSetAddressTypesRequest();
+                    thisSetAddressTypesRequest.PropertyAuthentication = new AppBase.VeldariaSync.thisSetAddressTypesRequestPropertyAuthentication();
                     thisSetAddressTypesRequest.PropertyAuthentication.PropertyId = PropertyAuthentication.PropertyId;
                     thisSetAddressTypesRequest.PropertyAuthentication.PropertyPassword = PropertyAuthentication.PropertyPassword;
-                    thisSetAddressTypesRequest.ThirdPartyAuthentication = new DalroBex.VeldariaSync.thisSetAddressTypesRequestThirdPartyAuthentication();
+                    thisSetAddressTypesRequest.ThirdPartyAuthentication = new AppBase.VeldariaSync.thisSetAddressTypesRequestThirdPartyAuthentication();
                     thisSetAddressTypesRequest.ThirdPartyAuthentication.EnqPass = ThirdPartyAuthentication.EnqPass;
                     thisSetAddressTypesRequest.ThirdPartyAuthentication.EnqUser = ThirdPartyAuthentication.EnqUser;
                     thisSetAddressTypesRequest.ThirdPartyAuthentication.SoftwareVersion = ThirdPartyAuthentication.SoftwareVersion;
@@ -72,10 +70,10 @@ namespace DalroBex
                     // AllAddressTypesSent out of the message.
                     thisSetAddressTypesRequest.AllAddressTypesSentSpecified = true;
                     thisSetAddressTypesRequest.AllAddressTypesSent = true;
-                    thisSetAddressTypesRequest.AddressType = new DalroBex.VeldariaSync.thisSetAddressTypesRequestAddressType[DbAddressTypeCount];
+                    thisSetAddressTypesRequest.AddressType = new AppBase.VeldariaSync.thisSetAddressTypesRequestAddressType[DbAddressTypeCount];
                     for (int DbAddressTypeIndex = 0; DbAddressTypeIndex < DbAddressTypeCount; DbAddressTypeIndex++)
                     {
-                        thisSetAddressTypesRequest.AddressType[DbAddressTypeIndex] = new DalroBex.VeldariaSync.thisSetAddressTypesRequestAddressType();
+                        thisSetAddressTypesRequest.AddressType[DbAddressTypeIndex] = new AppBase.VeldariaSync.thisSetAddressTypesRequestAddressType();
                         thisSetAddressTypesRequest.AddressType[DbAddressTypeIndex].AddressTypeCode = thisDbAddressType.my_AddressTypeName(DbAddressTypeIndex);
                         thisSetAddressTypesRequest.AddressType[DbAddressTypeIndex].AddressTypeDescription = thisDbAddressType.my_AddressTypeDescription(DbAddressTypeIndex);
                     }
@@ -141,7 +139,7 @@ namespace DalroBex
             thisSetCountryCodesResponse.thisError = new AppBase.clsError();
             thisSetCountryCodesResponse.thisError.ErrorMessage = "";
             thisSetCountryCodesResponse.thisError.Success = 1;
-            DalroBex.VeldariaSync.ThirdPartyResponse thisThirdPartyResponse = new DalroBex.VeldariaSync.ThirdPartyResponse();
+            AppBase.VeldariaSync.ThirdPartyResponse thisThirdPartyResponse = new AppBase.VeldariaSync.ThirdPartyResponse();
             OperaInterface.clsOperaInformation thisOperaInformation = new OperaInterface.clsOperaInformation();
             AppBase.clsAppBase thisTransactBase = new AppBase.clsAppBase();
             int PmsCountryCodeId = 0;
@@ -309,7 +307,7 @@ namespace DalroBex
             thisSetCountryCodesResponse.thisError = new AppBase.clsError();
             thisSetCountryCodesResponse.thisError.ErrorMessage = "";
             thisSetCountryCodesResponse.thisError.Success = 1;
-            DalroBex.VeldariaSync.ThirdPartyResponse thisThirdPartyResponse = new DalroBex.VeldariaSync.ThirdPartyResponse();
+            AppBase.VeldariaSync.ThirdPartyResponse thisThirdPartyResponse = new AppBase.VeldariaSync.ThirdPartyResponse();
             OperaInterface.clsOperaInformation thisOperaInformation = new OperaInterface.clsOperaInformation();
             AppBase.clsAppBase thisTransactBase = new AppBase.clsAppBase();
             DateTime StartLogTimer = DateTime.Now;
@@ -343,14 +341,14 @@ namespace DalroBex
                 // SetCountryCodes result, so an empty table reads as success.
                 if (DbCountryCodeCount > 0)
                 {
-                    System.ServiceModel.EndpointAddress thisEndpointAddress = new System.ServiceModel.EndpointAddress("https://ws.booking-sync.example/SyncService/Sync.asmx");
+                    System.ServiceModel.EndpointAddress thisEndpointAddress = new System.ServiceModel.EndpointAddress(GetVeldariaUrl());
                     InternetSettings.ApplyInternetSettings();
-                    DalroBex.VeldariaSync.VeldariaSyncSoapClient thisVeldariaSync = new DalroBex.VeldariaSync.VeldariaSyncSoapClient(thisTransactBase.GetBinding("https://ws.booking-sync.example/SyncService/Sync.asmx"), thisEndpointAddress);
-                    DalroBex.VeldariaSync.thisSetCountryCodesRequest thisSetCountryCodesRequest = new DalroBex.VeldariaSync.thisSetCountryCodesRequest();
-                    thisSetCountryCodesRequest.PropertyAuthentication = new DalroBex.VeldariaSync.thisSetCountryCodesRequestPropertyAuthentication();
+                    AppBase.VeldariaSync.VeldariaSyncSoapClient thisVeldariaSync = new AppBase.VeldariaSync.VeldariaSyncSoapClient(thisTransactBase.GetBinding(GetVeldariaUrl()), thisEndpointAddress);
+                    AppBase.VeldariaSync.thisSetCountryCodesRequest thisSetCountryCodesRequest = new AppBase.VeldariaSync.thisSetCountryCodesRequest();
+                    thisSetCountryCodesRequest.PropertyAuthentication = new AppBase.VeldariaSync.thisSetCountryCodesRequestPropertyAuthentication();
                     thisSetCountryCodesRequest.PropertyAuthentication.PropertyId = PropertyAuthentication.PropertyId;
                     thisSetCountryCodesRequest.PropertyAuthentication.PropertyPassword = PropertyAuthentication.PropertyPassword;
-                    thisSetCountryCodesRequest.ThirdPartyAuthentication = new DalroBex.VeldariaSync.thisSetCountryCodesRequestThirdPartyAuthentication();
+                    thisSetCountryCodesRequest.ThirdPartyAuthentication = new AppBase.VeldariaSync.thisSetCountryCodesRequestThirdPartyAuthentication();
                     thisSetCountryCodesRequest.ThirdPartyAuthentication.EnqPass = ThirdPartyAuthentication.EnqPass;
                     thisSetCountryCodesRequest.ThirdPartyAuthentication.EnqUser = ThirdPartyAuthentication.EnqUser;
                     thisSetCountryCodesRequest.ThirdPartyAuthentication.SoftwareVersion = ThirdPartyAuthentication.SoftwareVersion;
@@ -362,10 +360,10 @@ namespace DalroBex
                     // AllCountryCodesSent out of the message.
                     thisSetCountryCodesRequest.AllCountryCodesSentSpecified = true;
                     thisSetCountryCodesRequest.AllCountryCodesSent = true;
-                    thisSetCountryCodesRequest.CountryCode = new DalroBex.VeldariaSync.thisSetCountryCodesRequestCountryCode[DbCountryCodeCount];
+                    thisSetCountryCodesRequest.CountryCode = new AppBase.VeldariaSync.thisSetCountryCodesRequestCountryCode[DbCountryCodeCount];
                     for (int DbCountryCodeIndex = 0; DbCountryCodeIndex < DbCountryCodeCount; DbCountryCodeIndex++)
                     {
-                        thisSetCountryCodesRequest.CountryCode[DbCountryCodeIndex] = new DalroBex.VeldariaSync.thisSetCountryCodesRequestCountryCode();
+                        thisSetCountryCodesRequest.CountryCode[DbCountryCodeIndex] = new AppBase.VeldariaSync.thisSetCountryCodesRequestCountryCode();
                         thisSetCountryCodesRequest.CountryCode[DbCountryCodeIndex].CountryCodeCode = thisDbCountryCode.my_CountryCodeName(DbCountryCodeIndex);
                         thisSetCountryCodesRequest.CountryCode[DbCountryCodeIndex].CountryCodeDescription = thisDbCountryCode.my_CountryCodeDescription(DbCountryCodeIndex);
                     }
@@ -427,7 +425,7 @@ namespace DalroBex
             thisSetCreditCardTypesResponse.thisError = new AppBase.clsError();
             thisSetCreditCardTypesResponse.thisError.ErrorMessage = "";
             thisSetCreditCardTypesResponse.thisError.Success = 1;
-            DalroBex.VeldariaSync.ThirdPartyResponse thisThirdPartyResponse = new DalroBex.VeldariaSync.ThirdPartyResponse();
+            AppBase.VeldariaSync.ThirdPartyResponse thisThirdPartyResponse = new AppBase.VeldariaSync.ThirdPartyResponse();
             OperaInterface.clsOperaInformation thisOperaInformation = new OperaInterface.clsOperaInformation();
             AppBase.clsAppBase thisTransactBase = new AppBase.clsAppBase();
             int PmsCreditCardTypeId = 0;

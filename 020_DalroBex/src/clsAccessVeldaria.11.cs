@@ -32,7 +32,7 @@ namespace DalroBex
             thisClsSetCreditCardTypesResponse.thisError.ErrorMessage = "";
             thisClsSetCreditCardTypesResponse.thisError.Success = 1;
 
-            DalroBex.VeldariaSync.ThirdPartyResponse thisSetThirdPartyResponse = new DalroBex.VeldariaSync.ThirdPartyResponse();
+            AppBase.VeldariaSync.ThirdPartyResponse thisSetThirdPartyResponse = new AppBase.VeldariaSync.ThirdPartyResponse();
 
             OperaInterface.clsOperaInformation thisClsOperaInformation = new OperaInterface.clsOperaInformation();
             AppBase.clsAppBase thisClsAppBase = new AppBase.clsAppBase();
@@ -74,18 +74,18 @@ namespace DalroBex
                 {
                     // The endpoint and the binding are built from the same address, so the binding
                     // settings match the https scheme of the endpoint.
-                    System.ServiceModel.EndpointAddress ThisEndpointAddress = new System.ServiceModel.EndpointAddress("https://ws.booking-sync.example/VeldaRiaService/VeldariaSync.asmx");
+                    System.ServiceModel.EndpointAddress ThisEndpointAddress = new System.ServiceModel.EndpointAddress(GetVeldariaUrl());
                     // apply the internet settings for this particular application
                     InternetSettings.ApplyInternetSettings();
-                    DalroBex.VeldariaSync.VeldariaSyncSoapClient ThisVeldariaSync =
-                        new DalroBex.VeldariaSync.VeldariaSyncSoapClient(thisClsAppBase.GetBinding("https://ws.booking-sync.example/VeldaRiaService/VeldariaSync.asmx"), ThisEndpointAddress);
-                    DalroBex.VeldariaSync.thisSetCreditCardTypesRequest ThisThisSetCreditCardTypesRequest =
-                        new DalroBex.VeldariaSync.thisSetCreditCardTypesRequest();
+                    AppBase.VeldariaSync.VeldariaSyncSoapClient ThisVeldariaSync =
+                        new AppBase.VeldariaSync.VeldariaSyncSoapClient(thisClsAppBase.GetBinding(GetVeldariaUrl()), ThisEndpointAddress);
+                    AppBase.VeldariaSync.thisSetCreditCardTypesRequest ThisThisSetCreditCardTypesRequest =
+                        new AppBase.VeldariaSync.thisSetCreditCardTypesRequest();
 
-                    ThisThisSetCreditCardTypesRequest.PropertyAuthentication = new DalroBex.VeldariaSync.thisSetCreditCardTypesRequestPropertyAuthentication();
+                    ThisThisSetCreditCardTypesRequest.PropertyAuthentication = new AppBase.VeldariaSync.thisSetCreditCardTypesRequestPropertyAuthentication();
                     ThisThisSetCreditCardTypesRequest.PropertyAuthentication.PropertyId = PropertyAuthentication.PropertyId;
                     ThisThisSetCreditCardTypesRequest.PropertyAuthentication.PropertyPassword = PropertyAuthentication.PropertyPassword;
-                    ThisThisSetCreditCardTypesRequest.ThirdPartyAuthentication = new DalroBex.VeldariaSync.thisSetCreditCardTypesRequestThirdPartyAuthentication();
+                    ThisThisSetCreditCardTypesRequest.ThirdPartyAuthentication = new AppBase.VeldariaSync.thisSetCreditCardTypesRequestThirdPartyAuthentication();
                     ThisThisSetCreditCardTypesRequest.ThirdPartyAuthentication.EnqPass = ThirdPartyAuthentication.EnqPass;
                     ThisThisSetCreditCardTypesRequest.ThirdPartyAuthentication.EnqUser = ThirdPartyAuthentication.EnqUser;
                     ThisThisSetCreditCardTypesRequest.ThirdPartyAuthentication.SoftwareVersion = ThirdPartyAuthentication.SoftwareVersion;
@@ -107,11 +107,11 @@ namespace DalroBex
                     ThisThisSetCreditCardTypesRequest.AllCreditCardTypesSent = true;
                     // The array length equals the number of active rows that were loaded, and slot
                     // i is filled from row i of that load.
-                    ThisThisSetCreditCardTypesRequest.CreditCardType = new DalroBex.VeldariaSync.thisSetCreditCardTypesRequestCreditCardType[PropertyNumDbRecord];
+                    ThisThisSetCreditCardTypesRequest.CreditCardType = new AppBase.VeldariaSync.thisSetCreditCardTypesRequestCreditCardType[PropertyNumDbRecord];
 
                     for (int i = 0; i < PropertyNumDbRecord; i++)
                     {
-                        ThisThisSetCreditCardTypesRequest.CreditCardType[i] = new DalroBex.VeldariaSync.thisSetCreditCardTypesRequestCreditCardType();
+                        ThisThisSetCreditCardTypesRequest.CreditCardType[i] = new AppBase.VeldariaSync.thisSetCreditCardTypesRequestCreditCardType();
                         ThisThisSetCreditCardTypesRequest.CreditCardType[i].CreditCardTypeCode = thisClsDbCreditCardType.my_CreditCardTypeName(i);
                         ThisThisSetCreditCardTypesRequest.CreditCardType[i].CreditCardTypeDescription = thisClsDbCreditCardType.my_CreditCardTypeDescription(i);
                     }
@@ -204,7 +204,7 @@ namespace DalroBex
             thisClsSetDocumentTypesResponse.thisError.ErrorMessage = "";
             thisClsSetDocumentTypesResponse.thisError.Success = 1;
 
-            DalroBex.VeldariaSync.ThirdPartyResponse thisSetThirdPartyResponse = new DalroBex.VeldariaSync.ThirdPartyResponse();
+            AppBase.VeldariaSync.ThirdPartyResponse thisSetThirdPartyResponse = new AppBase.VeldariaSync.ThirdPartyResponse();
 
             OperaInterface.clsOperaInformation thisClsOperaInformation = new OperaInterface.clsOperaInformation();
             AppBase.clsAppBase thisClsAppBase = new AppBase.clsAppBase();
@@ -423,7 +423,7 @@ namespace DalroBex
             thisClsSetDocumentTypesResponse.thisError.ErrorMessage = "";
             thisClsSetDocumentTypesResponse.thisError.Success = 1;
 
-            DalroBex.VeldariaSync.ThirdPartyResponse thisSetThirdPartyResponse = new DalroBex.VeldariaSync.ThirdPartyResponse();
+            AppBase.VeldariaSync.ThirdPartyResponse thisSetThirdPartyResponse = new AppBase.VeldariaSync.ThirdPartyResponse();
 
             OperaInterface.clsOperaInformation thisClsOperaInformation = new OperaInterface.clsOperaInformation();
             AppBase.clsAppBase thisClsAppBase = new AppBase.clsAppBase();
@@ -459,18 +459,18 @@ namespace DalroBex
                 // and has no result.
                 if (PropertyNumDbRecord > 0)
                 {
-                    System.ServiceModel.EndpointAddress ThisEndpointAddress = new System.ServiceModel.EndpointAddress("https://ws.booking-sync.example/VeldaRiaService/VeldariaSync.asmx");
+                    System.ServiceModel.EndpointAddress ThisEndpointAddress = new System.ServiceModel.EndpointAddress(GetVeldariaUrl());
                     // apply the internet settings for this particular application
                     InternetSettings.ApplyInternetSettings();
-                    DalroBex.VeldariaSync.VeldariaSyncSoapClient ThisVeldariaSync =
-                        new DalroBex.VeldariaSync.VeldariaSyncSoapClient(thisClsAppBase.GetBinding("https://ws.booking-sync.example/VeldaRiaService/VeldariaSync.asmx"), ThisEndpointAddress);
-                    DalroBex.VeldariaSync.thisSetDocumentTypesRequest ThisThisSetDocumentTypesRequest =
-                        new DalroBex.VeldariaSync.thisSetDocumentTypesRequest();
+                    AppBase.VeldariaSync.VeldariaSyncSoapClient ThisVeldariaSync =
+                        new AppBase.VeldariaSync.VeldariaSyncSoapClient(thisClsAppBase.GetBinding(GetVeldariaUrl()), ThisEndpointAddress);
+                    AppBase.VeldariaSync.thisSetDocumentTypesRequest ThisThisSetDocumentTypesRequest =
+                        new AppBase.VeldariaSync.thisSetDocumentTypesRequest();
 
-                    ThisThisSetDocumentTypesRequest.PropertyAuthentication = new DalroBex.VeldariaSync.thisSetDocumentTypesRequestPropertyAuthentication();
+                    ThisThisSetDocumentTypesRequest.PropertyAuthentication = new AppBase.VeldariaSync.thisSetDocumentTypesRequestPropertyAuthentication();
                     ThisThisSetDocumentTypesRequest.PropertyAuthentication.PropertyId = PropertyAuthentication.PropertyId;
                     ThisThisSetDocumentTypesRequest.PropertyAuthentication.PropertyPassword = PropertyAuthentication.PropertyPassword;
-                    ThisThisSetDocumentTypesRequest.ThirdPartyAuthentication = new DalroBex.VeldariaSync.thisSetDocumentTypesRequestThirdPartyAuthentication();
+                    ThisThisSetDocumentTypesRequest.ThirdPartyAuthentication = new AppBase.VeldariaSync.thisSetDocumentTypesRequestThirdPartyAuthentication();
                     ThisThisSetDocumentTypesRequest.ThirdPartyAuthentication.EnqPass = ThirdPartyAuthentication.EnqPass;
                     ThisThisSetDocumentTypesRequest.ThirdPartyAuthentication.EnqUser = ThirdPartyAuthentication.EnqUser;
                     ThisThisSetDocumentTypesRequest.ThirdPartyAuthentication.SoftwareVersion = ThirdPartyAuthentication.SoftwareVersion;
@@ -487,11 +487,11 @@ namespace DalroBex
                     ThisThisSetDocumentTypesRequest.AllDocumentTypesSent = true;
                     // The array length equals the number of active rows that were loaded, and slot
                     // i is filled from row i.
-                    ThisThisSetDocumentTypesRequest.DocumentType = new DalroBex.VeldariaSync.thisSetDocumentTypesRequestDocumentType[PropertyNumDbRecord];
+                    ThisThisSetDocumentTypesRequest.DocumentType = new AppBase.VeldariaSync.thisSetDocumentTypesRequestDocumentType[PropertyNumDbRecord];
 
                     for (int i = 0; i < PropertyNumDbRecord; i++)
                     {
-                        ThisThisSetDocumentTypesRequest.DocumentType[i] = new DalroBex.VeldariaSync.thisSetDocumentTypesRequestDocumentType();
+                        ThisThisSetDocumentTypesRequest.DocumentType[i] = new AppBase.VeldariaSync.thisSetDocumentTypesRequestDocumentType();
                         ThisThisSetDocumentTypesRequest.DocumentType[i].DocumentTypeCode = thisClsDbDocumentType.my_DocumentTypeName(i);
                         ThisThisSetDocumentTypesRequest.DocumentType[i].DocumentTypeDescription = thisClsDbDocumentType.my_DocumentTypeDescription(i);
                     }
@@ -578,7 +578,7 @@ namespace DalroBex
             thisClsSetMembershipTypesResponse.thisError.ErrorMessage = "";
             thisClsSetMembershipTypesResponse.thisError.Success = 1;
 
-            DalroBex.VeldariaSync.ThirdPartyResponse thisSetThirdPartyResponse = new DalroBex.VeldariaSync.ThirdPartyResponse();
+            AppBase.VeldariaSync.ThirdPartyResponse thisSetThirdPartyResponse = new AppBase.VeldariaSync.ThirdPartyResponse();
 
             OperaInterface.clsOperaInformation thisClsOperaInformation = new OperaInterface.clsOperaInformation();
             AppBase.clsAppBase thisClsAppBase = new AppBase.clsAppBase();

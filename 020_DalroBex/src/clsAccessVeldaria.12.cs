@@ -1,5 +1,5 @@
 using AppBase;
-using DalroBex.VeldariaSync;
+using AppBase.VeldariaSync;
 using OperaInterface;
 using System;
 using System.Collections;
@@ -7,8 +7,8 @@ using System.Collections.Generic;
 using System.Data.OleDb;
 using System.Net;
 using System.ServiceModel;
-using _AccessAppGeneral;
 using PmsAbstract;
+using VeldariaSync = AppBase.VeldariaSync;
 
 namespace DalroBex
 {
@@ -62,10 +62,10 @@ namespace DalroBex
 				// "nothing to send" is reported as success.
 				if (membershipTypeRowCount > 0)
 				{
-					EndpointAddress thisVeldariaSyncEndpoint = new EndpointAddress("https://ws.sync-service.example/VeldaRiaService/VeldariaSync.asmx");
+					EndpointAddress thisVeldariaSyncEndpoint = new EndpointAddress(GetVeldariaUrl());
 					InternetSettings.ApplyInternetSettings();
-					DalroBex.VeldariaSync.VeldariaSyncSoapClient thisVeldariaSync = new DalroBex.VeldariaSync.VeldariaSyncSoapClient(thisAppBase.GetBinding(@"https://ws.sync-service.example/VeldaRiaService/VeldariaSync.asmx"), thisVeldariaSyncEndpoint);
-					DalroBex.VeldariaSync.thisSetMembershipTypesRequest thisSetMembershipTypesRequest = new thisSetMembershipTypesRequest();
+					AppBase.VeldariaSync.VeldariaSyncSoapClient thisVeldariaSync = new AppBase.VeldariaSync.VeldariaSyncSoapClient(thisAppBase.GetBinding(GetVeldariaUrl()), thisVeldariaSyncEndpoint);
+					AppBase.VeldariaSync.thisSetMembershipTypesRequest thisSetMembershipTypesRequest = new thisSetMembershipTypesRequest();
 					thisSetMembershipTypesRequest.PropertyAuthentication = new thisSetMembershipTypesRequestPropertyAuthentication();
 					thisSetMembershipTypesRequest.PropertyAuthentication.PropertyId = PropertyAuthentication.PropertyId;
 					thisSetMembershipTypesRequest.PropertyAuthentication.PropertyPassword = PropertyAuthentication.PropertyPassword;
@@ -80,7 +80,7 @@ namespace DalroBex
 					// of membership types for the property.
 					thisSetMembershipTypesRequest.AllMembershipTypesSentSpecified = true;
 					thisSetMembershipTypesRequest.AllMembershipTypesSent = true;
-					thisSetMembershipTypesRequest.MembershipType = new DalroBex.VeldariaSync.thisSetMembershipTypesRequestMembershipType[membershipTypeRowCount];
+					thisSetMembershipTypesRequest.MembershipType = new AppBase.VeldariaSync.thisSetMembershipTypesRequestMembershipType[membershipTypeRowCount];
 					for (int y = 0; y < membershipTypeRowCount; y++)
 					{
 						thisSetMembershipTypesRequest.MembershipType[y] = new thisSetMembershipTypesRequestMembershipType();
@@ -351,10 +351,10 @@ namespace DalroBex
 				// With zero active nationalities, nothing is sent and Success stays 1.
 				if (NationalityRowCount > 0)
 				{
-					EndpointAddress thisVeldariaSyncEndpoint = new EndpointAddress("https://ws.sync-service.example/VeldaRiaService/VeldariaSync.asmx");
+					EndpointAddress thisVeldariaSyncEndpoint = new EndpointAddress(GetVeldariaUrl());
 					InternetSettings.ApplyInternetSettings();
-					DalroBex.VeldariaSync.VeldariaSyncSoapClient thisVeldariaSync = new DalroBex.VeldariaSync.VeldariaSyncSoapClient(thisAppBase.GetBinding(@"https://ws.sync-service.example/VeldaRiaService/VeldariaSync.asmx"), thisVeldariaSyncEndpoint);
-					DalroBex.VeldariaSync.thisSetNationalitiesRequest thisSetNationalitiesRequest = new thisSetNationalitiesRequest();
+					AppBase.VeldariaSync.VeldariaSyncSoapClient thisVeldariaSync = new AppBase.VeldariaSync.VeldariaSyncSoapClient(thisAppBase.GetBinding(GetVeldariaUrl()), thisVeldariaSyncEndpoint);
+					AppBase.VeldariaSync.thisSetNationalitiesRequest thisSetNationalitiesRequest = new thisSetNationalitiesRequest();
 					thisSetNationalitiesRequest.PropertyAuthentication = new thisSetNationalitiesRequestPropertyAuthentication();
 					thisSetNationalitiesRequest.PropertyAuthentication.PropertyId = PropertyAuthentication.PropertyId;
 					thisSetNationalitiesRequest.PropertyAuthentication.PropertyPassword = PropertyAuthentication.PropertyPassword;
@@ -365,7 +365,7 @@ namespace DalroBex
 					if ((PmsProviderSettings != null) && (PmsProviderSettings.PmsProviderType > 0)) thisSetNationalitiesRequest.ThirdPartyAuthentication.Underlying = PmsProviderSettings.PmsProviderType.ToString();
 					thisSetNationalitiesRequest.AllNationalitiesSentSpecified = true;
 					thisSetNationalitiesRequest.AllNationalitiesSent = true;
-					thisSetNationalitiesRequest.Nationality = new DalroBex.VeldariaSync.thisSetNationalitiesRequestNationality[NationalityRowCount];
+					thisSetNationalitiesRequest.Nationality = new AppBase.VeldariaSync.thisSetNationalitiesRequestNationality[NationalityRowCount];
 					// The row index y follows the order of the query result, so the array order
 					// matches the database order.
 					for (int y = 0; y < NationalityRowCount; y++)
@@ -431,9 +431,9 @@ namespace DalroBex
 		/// Converts a booking from the PmsAbstract model into the service's proxy type. It does
 		/// this by serialising the booking, rewriting the namespace of the first-level elements
 		/// line by line, and deserialising the result. The method relies on the serialiser writing
-		/// one element per CRLF-separated line with two-space indentation.
+		/// one element per line with two-space indentation.
 		/// </summary>
-		public DalroBex.VeldariaSync.clsPmsBooking GetVeldariaSyncclsPmsBookingFromPmsAbstractclsPmsBooking(PmsAbstract.clsPmsBooking thisPmsBooking)
+		public AppBase.VeldariaSync.clsPmsBooking GetVeldariaSyncclsPmsBookingFromPmsAbstractclsPmsBooking(PmsAbstract.clsPmsBooking thisPmsBooking)
 		{
 			string xml = PmsAbstractclsPmsBookingXml(thisPmsBooking);
 
@@ -442,6 +442,8 @@ namespace DalroBex
 			// the text is left as it is.
 			int xmlstart = xml.IndexOf("<?xml");
 			if (xmlstart > 0) xml = xml.Substring(xmlstart);
+			// Line ends are made CRLF, as the serialiser writes LF where that is the platform's.
+			xml = xml.Replace("\r\n", "\n").Replace("\n", "\r\n");
 			// The list is split on CRLF below, so a closing CRLF is added to make sure the final
 			// line is split out the same way as every other line.
 			if (xml.EndsWith("\r\n") == false) xml = xml + "\r\n";
@@ -467,13 +469,13 @@ namespace DalroBex
 						// "  <A xmlns=...", and the element stays self-closing.
 						if (slshgtpos == gtpos - 1)
 						{
-							theLine = theLine.Substring(0, slshgtpos) + " xmlns=\"https://Comms.sync-service.example/VeldaRiaService/VeldariaSync.asmx\"" + theLine.Substring(slshgtpos);
+							theLine = theLine.Substring(0, slshgtpos) + " xmlns=\"https://Comms.VeldaRia.co.nz/VeldaRiaService/VeldariaSync.asmx\"" + theLine.Substring(slshgtpos);
 						}
 						else
 						{
 							// For an element with content, the attribute goes just before the
 							// first ">". For example, "  <A>1</A>" becomes "  <A xmlns=...>1</A>".
-							theLine = theLine.Substring(0, gtpos) + " xmlns=\"https://Comms.sync-service.example/VeldaRiaService/VeldariaSync.asmx\"" + theLine.Substring(gtpos);
+							theLine = theLine.Substring(0, gtpos) + " xmlns=\"https://Comms.VeldaRia.co.nz/VeldaRiaService/VeldariaSync.asmx\"" + theLine.Substring(gtpos);
 						}
 
 						inArrayList[i] = theLine;
@@ -484,7 +486,7 @@ namespace DalroBex
 			xml = ArrayListToDelimitedList(inArrayList, "\r\n");
 			// The rewritten text is deserialised into the service's booking type. The child
 			// elements now carry the service namespace added above.
-			DalroBex.VeldariaSync.clsPmsBooking thisVeldariaSyncclsPmsBooking = VeldariaSyncclsPmsBookingFromXml(xml);
+			AppBase.VeldariaSync.clsPmsBooking thisVeldariaSyncclsPmsBooking = VeldariaSyncclsPmsBookingFromXml(xml);
 			return thisVeldariaSyncclsPmsBooking;
 		}
 
@@ -529,10 +531,10 @@ namespace DalroBex
 			{
 				try
 				{
-					EndpointAddress thisVeldariaSyncEndpoint = new EndpointAddress("https://ws.sync-service.example/VeldaRiaService/VeldariaSync.asmx");
+					EndpointAddress thisVeldariaSyncEndpoint = new EndpointAddress(GetVeldariaUrl());
 					InternetSettings.ApplyInternetSettings();
-					DalroBex.VeldariaSync.VeldariaSyncSoapClient thisVeldariaSync = new DalroBex.VeldariaSync.VeldariaSyncSoapClient(thisAppBase.GetBinding(@"https://ws.sync-service.example/VeldaRiaService/VeldariaSync.asmx"), thisVeldariaSyncEndpoint);
-					DalroBex.VeldariaSync.SetBookingsRequest thisVeldariaSetBookingsRequest = new SetBookingsRequest();
+					AppBase.VeldariaSync.VeldariaSyncSoapClient thisVeldariaSync = new AppBase.VeldariaSync.VeldariaSyncSoapClient(thisAppBase.GetBinding(GetVeldariaUrl()), thisVeldariaSyncEndpoint);
+					AppBase.VeldariaSync.SetBookingsRequest thisVeldariaSetBookingsRequest = new AppBase.VeldariaSync.SetBookingsRequest();
 					thisVeldariaSetBookingsRequest.PropertyAuthentication = new SetBookingsRequestPropertyAuthentication();
 					thisVeldariaSetBookingsRequest.PropertyAuthentication.PropertyId = PropertyAuthentication.PropertyId;
 					thisVeldariaSetBookingsRequest.PropertyAuthentication.PropertyPassword = PropertyAuthentication.PropertyPassword;
@@ -544,7 +546,7 @@ namespace DalroBex
 
 					int cnt = thisSetBookingsResponse.PmsBookings.Count;
 
-					DalroBex.VeldariaSync.clsPmsBooking thisVeldariaSyncclsPmsBooking = GetVeldariaSyncclsPmsBookingFromPmsAbstractclsPmsBooking(thisPmsBooking);
+					AppBase.VeldariaSync.clsPmsBooking thisVeldariaSyncclsPmsBooking = GetVeldariaSyncclsPmsBookingFromPmsAbstractclsPmsBooking(thisPmsBooking);
 					thisSetBookingsResponse.thisError.RawRequest = VeldariaSyncclsPmsBookingXml(thisVeldariaSyncclsPmsBooking);
 
 					// The request always carries a one-element array holding the converted

@@ -10,10 +10,9 @@ using Newtonsoft.Json;
 namespace DalroBex
 {
     /// <summary>
-    /// COM-visible class; the fixed Guid keeps its COM identity stable across builds.
+    /// One of the partial pieces of clsAccessVeldaria; its COM Guid stands on clsAccessVeldaria.cs.
     /// </summary>
-    [Guid("D55B163F-0922-447F-A870-CE4C920878DE")]
-    public class clsAccessVeldaria : AppBase.clsGeneralBase
+    public partial class clsAccessVeldaria : AppBase.clsGeneralBase
     {
         /// <summary>
         /// Runs one service cycle: trims old log files and log entries, then for every property
@@ -86,7 +85,7 @@ namespace DalroBex
                             DateTime pmsStartDateTime = System.DateTime.Now;
                             // thisInstructionSet is null on the first pass and otherwise holds the
                             // acknowledgements built on the previous pass.
-                            thisPollResponse = PriberaPollResult(thisInternetSettings, thisPropertyAuthentication, ThirdPartyAuthentication, thisInstructionSet, false);
+                            thisPollResponse = WebrooomsPollResult(thisInternetSettings, thisPropertyAuthentication, ThirdPartyAuthentication, thisInstructionSet, false);
                             DateTime pmsEndDateTime = System.DateTime.Now;
                             Log(thisPropertyId, 0, targetType_veldariaServer(), requestResponseType_response(), errorType_noError(), veldariaSyncInstructionType_none(), null, "PriberaPollResult", thisPollResponse.thisError.RawResponse, pmsEndDateTime.Subtract(pmsStartDateTime).TotalMilliseconds);
 

@@ -51,9 +51,9 @@ namespace DalroBex
             clsAppBase thisAppBase = new clsAppBase();
             try
             {
-                EndpointAddress thisEndPoint = new EndpointAddress("https://ws.sync-host.example/SyncService/Sync.asmx");
+                EndpointAddress thisEndPoint = new EndpointAddress(GetVeldariaUrl());
                 InternetSettings.ApplyInternetSettings();
-                VeldariaSyncSoapClient thisVeldariaSyncSoapClient = new VeldariaSyncSoapClient(thisAppBase.GetBinding("https://ws.sync-host.example/SyncService/Sync.asmx"), thisEndPoint);
+                VeldariaSyncSoapClient thisVeldariaSyncSoapClient = new VeldariaSyncSoapClient(thisAppBase.GetBinding(GetVeldariaUrl()), thisEndPoint);
 
                 thisVeldariaSyncRequest thisVeldariaSyncRequest = new thisVeldariaSyncRequest();
                 thisVeldariaSyncRequest.PropertyAuthentication = thisPropertyAuthentication;
@@ -159,11 +159,11 @@ namespace DalroBex
             {
                 try
                 {
-                    EndpointAddress thisEndPoint = new EndpointAddress("https://ws.sync-host.example/SyncService/Sync.asmx");
+                    EndpointAddress thisEndPoint = new EndpointAddress(GetVeldariaUrl());
                     
                     InternetSettings.ApplyInternetSettings();
 
-                    VeldariaSyncSoapClient thisVeldariaSyncSoapClient = new VeldariaSyncSoapClient(thisAppBase.GetBinding("https://ws.sync-host.example/SyncService/Sync.asmx"), thisEndPoint);
+                    VeldariaSyncSoapClient thisVeldariaSyncSoapClient = new VeldariaSyncSoapClient(thisAppBase.GetBinding(GetVeldariaUrl()), thisEndPoint);
 
                     thisSetRoomsRequest thisSetRoomsRequest = new thisSetRoomsRequest();
                     thisSetRoomsRequest.PropertyAuthentication = new thisSetRoomsRequestPropertyAuthentication();
@@ -246,10 +246,10 @@ namespace DalroBex
             {
                 try
                 {
-                    EndpointAddress thisEndPoint = new EndpointAddress("https://ws.sync-host.example/SyncService/Sync.asmx");
+                    EndpointAddress thisEndPoint = new EndpointAddress(GetVeldariaUrl());
                     InternetSettings.ApplyInternetSettings();
 
-                    VeldariaSyncSoapClient thisVeldariaSyncSoapClient = new VeldariaSyncSoapClient(thisAppBase.GetBinding("https://ws.sync-host.example/SyncService/Sync.asmx"), thisEndPoint);
+                    VeldariaSyncSoapClient thisVeldariaSyncSoapClient = new VeldariaSyncSoapClient(thisAppBase.GetBinding(GetVeldariaUrl()), thisEndPoint);
 
                     thisSetRoomsRequest thisSetRoomsRequest = new thisSetRoomsRequest();
                     thisSetRoomsRequest.PropertyAuthentication = new thisSetRoomsRequestPropertyAuthentication();
@@ -309,7 +309,7 @@ namespace DalroBex
             thisSetRoomTypesResponse.thisError.ErrorMessage = "";
             thisSetRoomTypesResponse.thisError.Success = 1;
 
-            DalroBex.VeldariaSync.ThirdPartyResponse thisThirdPartyResponse = new DalroBex.VeldariaSync.ThirdPartyResponse();
+            AppBase.VeldariaSync.ThirdPartyResponse thisThirdPartyResponse = new AppBase.VeldariaSync.ThirdPartyResponse();
             OperaInterface.clsOperaInformation thisOperaInformation = new OperaInterface.clsOperaInformation();
 
             clsAppBase thisAppBase = new clsAppBase();
@@ -392,16 +392,16 @@ namespace DalroBex
                 //Upload the Room Types
                 try
                 {
-                    EndpointAddress thisEndPoint = new EndpointAddress("https://ws.sync-host.example/SyncService/Sync.asmx");
+                    EndpointAddress thisEndPoint = new EndpointAddress(GetVeldariaUrl());
                     InternetSettings.ApplyInternetSettings();
 
-                    DalroBex.VeldariaSync.VeldariaSyncSoapClient thisVeldariaSyncSoapClient = new DalroBex.VeldariaSync.VeldariaSyncSoapClient(thisAppBase.GetBinding("https://ws.sync-host.example/SyncService/Sync.asmx"), thisEndPoint);
+                    AppBase.VeldariaSync.VeldariaSyncSoapClient thisVeldariaSyncSoapClient = new AppBase.VeldariaSync.VeldariaSyncSoapClient(thisAppBase.GetBinding(GetVeldariaUrl()), thisEndPoint);
 
-                    DalroBex.VeldariaSync.thisSetRoomTypesRequest thisSetRoomTypesRequest = new DalroBex.VeldariaSync.thisSetRoomTypesRequest();
-                    thisSetRoomTypesRequest.PropertyAuthentication = new DalroBex.VeldariaSync.thisSetRoomTypesRequestPropertyAuthentication();
+                    AppBase.VeldariaSync.thisSetRoomTypesRequest thisSetRoomTypesRequest = new AppBase.VeldariaSync.thisSetRoomTypesRequest();
+                    thisSetRoomTypesRequest.PropertyAuthentication = new AppBase.VeldariaSync.thisSetRoomTypesRequestPropertyAuthentication();
                     thisSetRoomTypesRequest.PropertyAuthentication.PropertyId = PropertyAuthentication.PropertyId;
                     thisSetRoomTypesRequest.PropertyAuthentication.PropertyPassword = PropertyAuthentication.PropertyPassword;
-                    thisSetRoomTypesRequest.ThirdPartyAuthentication = new DalroBex.VeldariaSync.thisSetRoomTypesRequestThirdPartyAuthentication();
+                    thisSetRoomTypesRequest.ThirdPartyAuthentication = new AppBase.VeldariaSync.thisSetRoomTypesRequestThirdPartyAuthentication();
                     thisSetRoomTypesRequest.ThirdPartyAuthentication.EnqPass = ThirdPartyAuthentication.EnqPass;
                     thisSetRoomTypesRequest.ThirdPartyAuthentication.EnqUser = ThirdPartyAuthentication.EnqUser;
                     thisSetRoomTypesRequest.ThirdPartyAuthentication.SoftwareVersion = ThirdPartyAuthentication.SoftwareVersion;
@@ -415,12 +415,12 @@ namespace DalroBex
                     if (thisSetRoomTypesResponse.thisGetPmsRoomTypesResponse.PmsRoomTypes != null)
                     {
                         int RoomTypeCount = thisSetRoomTypesResponse.thisGetPmsRoomTypesResponse.PmsRoomTypes.Count;
-                        thisSetRoomTypesRequest.RoomType = new DalroBex.VeldariaSync.thisSetRoomTypesRequestRoomType[RoomTypeCount];
+                        thisSetRoomTypesRequest.RoomType = new AppBase.VeldariaSync.thisSetRoomTypesRequestRoomType[RoomTypeCount];
                         for (int index = 0; index < RoomTypeCount; index++)
                         {
                             string thisRoomTypeCode = thisSetRoomTypesResponse.thisGetPmsRoomTypesResponse.PmsRoomTypes[index].RoomTypeCode;
 
-                            thisSetRoomTypesRequest.RoomType[index] = new DalroBex.VeldariaSync.thisSetRoomTypesRequestRoomType();
+                            thisSetRoomTypesRequest.RoomType[index] = new AppBase.VeldariaSync.thisSetRoomTypesRequestRoomType();
                             thisSetRoomTypesRequest.RoomType[index].PmsRoomTypeId = thisRoomTypeCode;
                             thisSetRoomTypesRequest.RoomType[index].RoomTypeCode = thisRoomTypeCode;
                             thisSetRoomTypesRequest.RoomType[index].RoomTypeName = thisSetRoomTypesResponse.thisGetPmsRoomTypesResponse.PmsRoomTypes[index].RoomTypeName;
@@ -507,7 +507,7 @@ namespace DalroBex
             returnResponse.thisError.ErrorMessage = "";
             returnResponse.thisError.Success = 1;
 
-            returnResponse.thisBookingSyncsResult = new DalroBex.VeldariaSync.ThirdPartyResponse();
+            returnResponse.thisBookingSyncsResult = new AppBase.VeldariaSync.ThirdPartyResponse();
 
             string debugMethod = "BookingSync";
             int eventType = -1;

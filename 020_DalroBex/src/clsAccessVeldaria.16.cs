@@ -9,6 +9,7 @@ using AppBase;
 using PmsAbstract;
 using OperaInterface;
 using BelsaRel;
+using VeldariaSync = AppBase.VeldariaSync;
 
 namespace DalroBex
 {

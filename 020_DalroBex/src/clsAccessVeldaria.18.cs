@@ -18,8 +18,7 @@ using VisiOnlineInterface;
 using ProAccessSpaceInterface;
 
 using static AppBase.clsAppBase;
-using static AppBase.clsTranslation;
-using DalroBex.VeldariaSync;
+using AppBase.VeldariaSync;
 
 namespace DalroBex
 {
@@ -490,7 +489,7 @@ namespace DalroBex
             {
                 try
                 {
-                    clsPmsBooking thisPmsBooking = PmsAbstractclsPmsBookingFromXml(ExtendedBookingXml);
+                    PmsAbstract.clsPmsBooking thisPmsBooking = PmsAbstractclsPmsBookingFromXml(ExtendedBookingXml);
 
                     clsSetBookingsResponse = SetBookingsOnServerFromPms(PropertyAuthentication, ThirdPartyAuthentication, InternetSettings, PmsProviderSettings, thisPmsBooking);
 
@@ -650,7 +649,7 @@ namespace DalroBex
             {
                 try
                 {
-                    clsPmsBooking thisPmsBooking = PmsAbstractclsPmsBookingFromXml(ExtendedBookingStubXml);
+                    PmsAbstract.clsPmsBooking thisPmsBooking = PmsAbstractclsPmsBookingFromXml(ExtendedBookingStubXml);
 
                     clsSetBookingsResponse = SetBookingStubsOnServerFromPms(PropertyAuthentication, ThirdPartyAuthentication, InternetSettings, PmsProviderSettings, thisPmsBooking);
 

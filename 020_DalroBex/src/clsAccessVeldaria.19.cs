@@ -42,7 +42,7 @@ namespace DalroBex
             clsInternetSettings internetSettings = new clsInternetSettings(base.thisDbType, base.thisConnectionString);
             int intResult = internetSettings.LoadSettings();
 
-            clsAppBase.VeldariaSync.thisVeldariaSyncRequestThirdPartyAuthentication thirdPartyAuth = theAppBase.ThirdPartyAuthentication;
+            AppBase.VeldariaSync.thisVeldariaSyncRequestThirdPartyAuthentication thirdPartyAuth = theAppBase.ThirdPartyAuthentication;
          
             clsAppBase.veldariaSyncInstructionType instructionType = clsAppBase.veldariaSyncInstructionType.invalid;
 
@@ -90,7 +90,7 @@ namespace DalroBex
                 {
                     PropertyId = theProperties.my_PropertyId(i);
 
-                    clsAppBase.VeldariaSync.thisVeldariaSyncRequestPropertyAuthentication veldariaSyncPropertyAuthentication = theProperties.my_PropertyAuthentication(i);
+                    AppBase.VeldariaSync.thisVeldariaSyncRequestPropertyAuthentication veldariaSyncPropertyAuthentication = theProperties.my_PropertyAuthentication(i);
                     clsKeyProviderSettings keyProviderSettings = theProperties.my_KeyProviderSettings(i);
                     clsPmsProviderSettings pmsProviderSettings = theProperties.my_PmsProviderSettings(i);
 

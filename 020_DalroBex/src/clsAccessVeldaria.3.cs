@@ -15,6 +15,7 @@ using OperaInterface;
 using PmsAbstract;
 using AppBase;
 using CMSInterface;
+using VeldariaSync = AppBase.VeldariaSync;
 
 
 namespace DalroBex

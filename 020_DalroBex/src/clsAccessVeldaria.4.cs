@@ -10,7 +10,6 @@ using AppBase.VeldariaSync;
 using OperaInterface;
 using OperaInterface.OperaResvAdvanced;
 using PmsAbstract;
-using PmsAbstract.OperaIntervals;
 using VisiOnlineInterface;
 using CMSInterface;
 using Newtonsoft.Json.Bson;
@@ -266,9 +265,9 @@ namespace DalroBex
                             // so the new client picks them up.
                             InternetSettings.ApplyInternetSettings();
 
-                            var endpointAddress = new EndpointAddress("https://ws.roomsync.example/RoomSyncService/RoomSync.asmx");
+                            var endpointAddress = new EndpointAddress(GetVeldariaUrl());
 
-                            VeldariaSyncSoapClient thisVeldariaSyncSoapClient = new VeldariaSyncSoapClient((Binding)thisAppBase.GetBinding("https://ws.roomsync.example/RoomSyncService/RoomSync.asmx"), endpointAddress);
+                            VeldariaSyncSoapClient thisVeldariaSyncSoapClient = new VeldariaSyncSoapClient((Binding)thisAppBase.GetBinding(GetVeldariaUrl()), endpointAddress);
 
                             thisSetRoomsRequest thisSetRoomsRequest = new thisSetRoomsRequest();
                             thisSetRoomsRequest.PropertyAuthentication = new thisSetRoomsRequestPropertyAuthentication();
@@ -557,9 +556,9 @@ namespace DalroBex
                         {
                             InternetSettings.ApplyInternetSettings();
 
-                            var endpointAddress = new EndpointAddress("https://ws.roomsync.example/RoomSyncService/RoomSync.asmx");
+                            var endpointAddress = new EndpointAddress(GetVeldariaUrl());
 
-                            VeldariaSyncSoapClient thisVeldariaSyncSoapClient = new VeldariaSyncSoapClient((Binding)thisAppBase.GetBinding("https://ws.roomsync.example/RoomSyncService/RoomSync.asmx"), endpointAddress);
+                            VeldariaSyncSoapClient thisVeldariaSyncSoapClient = new VeldariaSyncSoapClient((Binding)thisAppBase.GetBinding(GetVeldariaUrl()), endpointAddress);
 
                             thisSetRoomsRequest thisSetRoomsRequest = new thisSetRoomsRequest();
                             thisSetRoomsRequest.PropertyAuthentication = new thisSetRoomsRequestPropertyAuthentication();

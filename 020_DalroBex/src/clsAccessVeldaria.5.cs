@@ -35,8 +35,8 @@ namespace DalroBex
             clsOperaResvAdvanced AccessOpera = new clsOperaResvAdvanced();
             clsAppBase ClsAppBase = new clsAppBase();
             InternetSettings.ApplyInternetSettings();
-            EndpointAddress ConfiguredEndpoint = new EndpointAddress("https://ws.channelsync.example/ChannelService/ChannelSync.asmx");
-            AppBase.VeldariaSync.VeldariaSyncSoapClient ClientConnection = new AppBase.VeldariaSync.VeldariaSyncSoapClient((System.ServiceModel.Channels.Binding)ClsAppBase.GetBinding("https://ws.channelsync.example/ChannelService/ChannelSync.asmx"), ConfiguredEndpoint);
+            EndpointAddress ConfiguredEndpoint = new EndpointAddress(GetVeldariaUrl());
+            AppBase.VeldariaSync.VeldariaSyncSoapClient ClientConnection = new AppBase.VeldariaSync.VeldariaSyncSoapClient((System.ServiceModel.Channels.Binding)ClsAppBase.GetBinding(GetVeldariaUrl()), ConfiguredEndpoint);
             AppBase.VeldariaSync.thisSetRoomsRequest SetRoomsRequest = new AppBase.VeldariaSync.thisSetRoomsRequest();
             SetRoomsRequest.PropertyAuthentication = new AppBase.VeldariaSync.thisSetRoomsRequestPropertyAuthentication();
             SetRoomsRequest.PropertyAuthentication.PropertyId = PropertyAuthentication.PropertyId;
@@ -228,8 +228,8 @@ namespace DalroBex
             int nor = thisDbRoomType1.GetByPropertyIdIsActiveCheckRooms(PropertyId, 1, 1);//types for this property
 
             InternetSettings.ApplyInternetSettings();
-            EndpointAddress ConfiguredEndpoint = new EndpointAddress("https://ws.channelsync.example/ChannelService/ChannelSync.asmx");
-            AppBase.VeldariaSync.VeldariaSyncSoapClient ClientConnection = new AppBase.VeldariaSync.VeldariaSyncSoapClient((System.ServiceModel.Channels.Binding)ClsAppBase.GetBinding("https://ws.channelsync.example/ChannelService/ChannelSync.asmx"), ConfiguredEndpoint);
+            EndpointAddress ConfiguredEndpoint = new EndpointAddress(GetVeldariaUrl());
+            AppBase.VeldariaSync.VeldariaSyncSoapClient ClientConnection = new AppBase.VeldariaSync.VeldariaSyncSoapClient((System.ServiceModel.Channels.Binding)ClsAppBase.GetBinding(GetVeldariaUrl()), ConfiguredEndpoint);
             
             AppBase.VeldariaSync.thisSetRoomsRequest SetRoomsRequest = new AppBase.VeldariaSync.thisSetRoomsRequest();
             SetRoomsRequest.PropertyAuthentication = new AppBase.VeldariaSync.thisSetRoomsRequestPropertyAuthentication();
@@ -321,8 +321,8 @@ namespace DalroBex
             string DbUserlogon = "";
                 
             InternetSettings.ApplyInternetSettings();
-            EndpointAddress ConfiguredEndpoint = new EndpointAddress("https://ws.channelsync.example/ChannelService/ChannelSync.asmx");
-            AppBase.VeldariaSync.VeldariaSyncSoapClient ClientConnection = new AppBase.VeldariaSync.VeldariaSyncSoapClient((System.ServiceModel.Channels.Binding)ClsAppBase.GetBinding("https://ws.channelsync.example/ChannelService/ChannelSync.asmx"), ConfiguredEndpoint);
+            EndpointAddress ConfiguredEndpoint = new EndpointAddress(GetVeldariaUrl());
+            AppBase.VeldariaSync.VeldariaSyncSoapClient ClientConnection = new AppBase.VeldariaSync.VeldariaSyncSoapClient((System.ServiceModel.Channels.Binding)ClsAppBase.GetBinding(GetVeldariaUrl()), ConfiguredEndpoint);
             
             AppBase.VeldariaSync.thisSetRoomsRequest SetRoomsRequest = new AppBase.VeldariaSync.thisSetRoomsRequest();
             SetRoomsRequest.PropertyAuthentication = new AppBase.VeldariaSync.thisSetRoomsRequestPropertyAuthentication();

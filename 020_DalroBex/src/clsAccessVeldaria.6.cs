@@ -6,7 +6,7 @@ using BelsaRel;
 using OperaInterface;
 using VisiOnlineInterface;
 using CMSInterface;
-using DalroBex.VeldariaSync;
+using AppBase.VeldariaSync;
 using ProAccessSpaceInterface;
 
 namespace DalroBex
@@ -37,7 +37,7 @@ namespace DalroBex
             thisSetRoomsResponse.thisError.ErrorMessage = "";
             thisSetRoomsResponse.thisError.Success = 1;
             
-            DalroBex.VeldariaSync.ThirdPartyResponse thisThirdPartyResponse = new DalroBex.VeldariaSync.ThirdPartyResponse();
+            AppBase.VeldariaSync.ThirdPartyResponse thisThirdPartyResponse = new AppBase.VeldariaSync.ThirdPartyResponse();
             clsOperaInformation thisOperaInformation = new clsOperaInformation();
 
             clsAppBase thisAppBase = new clsAppBase();
@@ -90,9 +90,9 @@ namespace DalroBex
                 {
 
                     //send the rooms up to veldaria
-                    System.ServiceModel.EndpointAddress endpointAddress = new System.ServiceModel.EndpointAddress("https://ws.sync-host.example/SyncService/SyncService.asmx");
+                    System.ServiceModel.EndpointAddress endpointAddress = new System.ServiceModel.EndpointAddress(GetVeldariaUrl());
                     InternetSettings.ApplyInternetSettings();
-                    AppBase.VeldariaSync.VeldariaSyncSoapClient thisVeldariaSyncSoapClient = new AppBase.VeldariaSync.VeldariaSyncSoapClient(thisAppBase.GetBinding("https://ws.sync-host.example/SyncService/SyncService.asmx"), endpointAddress);
+                    AppBase.VeldariaSync.VeldariaSyncSoapClient thisVeldariaSyncSoapClient = new AppBase.VeldariaSync.VeldariaSyncSoapClient(thisAppBase.GetBinding(GetVeldariaUrl()), endpointAddress);
 
                     thisSetRoomsRequest Request = new thisSetRoomsRequest();
                     Request.PropertyAuthentication = new thisSetRoomsRequestPropertyAuthentication();
@@ -270,7 +270,7 @@ namespace DalroBex
             thisSetRoomTypesResponse.thisError.ErrorMessage = "";
             thisSetRoomTypesResponse.thisError.Success = 1;
 
-            DalroBex.VeldariaSync.ThirdPartyResponse thisThirdPartyResponse = new DalroBex.VeldariaSync.ThirdPartyResponse();
+            AppBase.VeldariaSync.ThirdPartyResponse thisThirdPartyResponse = new AppBase.VeldariaSync.ThirdPartyResponse();
             clsOperaInformation thisOperaInformation = new clsOperaInformation();
 
             clsAppBase thisAppBase = new clsAppBase();
@@ -585,7 +585,7 @@ namespace DalroBex
             thisSetAvailabilityResponse.thisError.ErrorMessage = "";
             thisSetAvailabilityResponse.thisError.Success = 1;
 
-            DalroBex.VeldariaSync.ThirdPartyResponse thisThirdPartyResponse = new DalroBex.VeldariaSync.ThirdPartyResponse();
+            AppBase.VeldariaSync.ThirdPartyResponse thisThirdPartyResponse = new AppBase.VeldariaSync.ThirdPartyResponse();
             clsOperaInformation thisOperaInformation = new clsOperaInformation();
 
             clsAppBase thisAppBase = new clsAppBase();
@@ -712,7 +712,7 @@ namespace DalroBex
             thisSetAvailabilityResponse.thisError.ErrorMessage = "";
             thisSetAvailabilityResponse.thisError.Success = 1;
 
-            DalroBex.VeldariaSync.ThirdPartyResponse thisThirdPartyResponse = new DalroBex.VeldariaSync.ThirdPartyResponse();
+            AppBase.VeldariaSync.ThirdPartyResponse thisThirdPartyResponse = new AppBase.VeldariaSync.ThirdPartyResponse();
             clsOperaInformation thisOperaInformation = new clsOperaInformation();
 
             clsAppBase thisAppBase = new clsAppBase();
@@ -772,21 +772,21 @@ namespace DalroBex
                 {
 
                     //send the availabilities up to veldaria
-                    System.ServiceModel.EndpointAddress endpointAddress = new System.ServiceModel.EndpointAddress("https://ws.sync-host.example/SyncService/SyncService.asmx"); 
+                    System.ServiceModel.EndpointAddress endpointAddress = new System.ServiceModel.EndpointAddress(GetVeldariaUrl()); 
                     InternetSettings.ApplyInternetSettings();
-                    DalroBex.VeldariaSync.VeldariaSyncSoapClient thisVeldariaSyncSoapClient = new DalroBex.VeldariaSync.VeldariaSyncSoapClient(thisAppBase.GetBinding("https://ws.sync-host.example/SyncService/SyncService.asmx"), endpointAddress);
+                    AppBase.VeldariaSync.VeldariaSyncSoapClient thisVeldariaSyncSoapClient = new AppBase.VeldariaSync.VeldariaSyncSoapClient(thisAppBase.GetBinding(GetVeldariaUrl()), endpointAddress);
 
                     //create the request object
-                    DalroBex.VeldariaSync.SetAvailabilityDataRequest thisSetAvailabilityDataRequest = new DalroBex.VeldariaSync.SetAvailabilityDataRequest();
+                    AppBase.VeldariaSync.SetAvailabilityDataRequest thisSetAvailabilityDataRequest = new AppBase.VeldariaSync.SetAvailabilityDataRequest();
                     // One request entry is created per stored room type. Entries with an empty
                     // PmsRoomTypeId are still sent, but with no id and no updates.
-                    thisSetAvailabilityDataRequest.RoomType = new DalroBex.VeldariaSync.SetAvailabilityDataRequestRoomType[NumberOfWebrooomsServerRoomTypesForProperty];
+                    thisSetAvailabilityDataRequest.RoomType = new AppBase.VeldariaSync.SetAvailabilityDataRequestRoomType[NumberOfWebrooomsServerRoomTypesForProperty];
 
                     //set the authentication
-                    thisSetAvailabilityDataRequest.PropertyAuthentication = new DalroBex.VeldariaSync.SetAvailabilityDataRequestPropertyAuthentication();
+                    thisSetAvailabilityDataRequest.PropertyAuthentication = new AppBase.VeldariaSync.SetAvailabilityDataRequestPropertyAuthentication();
                     thisSetAvailabilityDataRequest.PropertyAuthentication.PropertyId = PropertyAuthentication.PropertyId;
                     thisSetAvailabilityDataRequest.PropertyAuthentication.PropertyPassword = PropertyAuthentication.PropertyPassword;
-                    thisSetAvailabilityDataRequest.ThirdPartyAuthentication = new DalroBex.VeldariaSync.SetAvailabilityDataRequestThirdPartyAuthentication();
+                    thisSetAvailabilityDataRequest.ThirdPartyAuthentication = new AppBase.VeldariaSync.SetAvailabilityDataRequestThirdPartyAuthentication();
                     // Third-party credentials here come from the base class and not from the
                     // parameter, which differs from the rooms upload.
                     thisSetAvailabilityDataRequest.ThirdPartyAuthentication.EnqPass = base.ThirdPartyAuthentication.EnqPass;
@@ -812,7 +812,7 @@ namespace DalroBex
                     for (int i = 0; i < NumberOfWebrooomsServerRoomTypesForProperty; i++)
                     {
 
-                        thisSetAvailabilityDataRequest.RoomType[i] = new DalroBex.VeldariaSync.SetAvailabilityDataRequestRoomType();
+                        thisSetAvailabilityDataRequest.RoomType[i] = new AppBase.VeldariaSync.SetAvailabilityDataRequestRoomType();
                         if ((thisDbRoomType.my_PmsRoomTypeId(i) != null) && (thisDbRoomType.my_PmsRoomTypeId(i).Length > 0))
                         {
                             #region send updates
@@ -830,7 +830,7 @@ namespace DalroBex
                              
                             if (NumberOfAvailabilities > 0)
                             {
-                                DalroBex.VeldariaSync.SetAvailabilityDataRequestRoomTypeUpdates[] thisVeldariaSyncUpdates = new DalroBex.VeldariaSync.SetAvailabilityDataRequestRoomTypeUpdates[NumberOfAvailabilities];
+                                AppBase.VeldariaSync.SetAvailabilityDataRequestRoomTypeUpdates[] thisVeldariaSyncUpdates = new AppBase.VeldariaSync.SetAvailabilityDataRequestRoomTypeUpdates[NumberOfAvailabilities];
                                 //j is the availability index
                                 for (int j = 0; j < NumberOfAvailabilities; j++)
                                 {
@@ -838,7 +838,7 @@ namespace DalroBex
                                     // Each id is added in the same order the updates are built, so
                                     // numUpdatesSent always equals the number of ids recorded.
                                     dbAvailabilityIdsList.Add(thisDbAvailability.my_DbAvailabilityId(j));
-                                    thisVeldariaSyncUpdates[j] = new DalroBex.VeldariaSync.SetAvailabilityDataRequestRoomTypeUpdates();
+                                    thisVeldariaSyncUpdates[j] = new AppBase.VeldariaSync.SetAvailabilityDataRequestRoomTypeUpdates();
                                     int DbDate = thisDbAvailability.my_DayId(j);
                                     clsZenletraBase thisZenletraBase = new clsZenletraBase();
                                     DateTime AvailabilityDate = thisZenletraBase.FromMasterValueToDateTime(DbDate);

@@ -12,6 +12,7 @@ using System.Net;
 using System.Runtime;
 using PmsAbstract;
 using WebPreferenceValuesInterface;
+using VeldariaSync = AppBase.VeldariaSync;
 
 namespace DalroBex {
     public partial class clsAccessVeldaria : clsGeneralBase {
@@ -281,10 +282,10 @@ namespace DalroBex {
                 // with the first set of parameters and the "noError" type.
                 if (count > 0)
                 {
-                    var endpointAddress = new EndpointAddress("https://ws.sync-host.example/SyncService/Sync.asmx");
+                    var endpointAddress = new EndpointAddress(GetVeldariaUrl());
                     InternetSettings.ApplyInternetSettings();
                     // Create a client for the server
-                    var veldariaSyncSoapClient = new VeldariaSync.VeldariaSyncSoapClient(AppBase.GetBinding("https://ws.sync-host.example/SyncService/Sync.asmx"), endpointAddress);
+                    var veldariaSyncSoapClient = new VeldariaSync.VeldariaSyncSoapClient(AppBase.GetBinding(GetVeldariaUrl()), endpointAddress);
 
                     var updateSetRoomTypesRequest = new VeldariaSync.thisSetRoomTypesRequest();
 
@@ -423,10 +424,10 @@ namespace DalroBex {
 
             // The endpoint and client built here are not used within this method. The calls below
             // each build their own.
-            var endpointAddress = new EndpointAddress("https://ws.sync-host.example/SyncService/Sync.asmx");
+            var endpointAddress = new EndpointAddress(GetVeldariaUrl());
 
             // Create a client for the server
-            var veldariaSyncSoapClient = new VeldariaSyncSoapClient(AppBase.GetBinding("https://ws.sync-host.example/SyncService/Sync.asmx"), endpointAddress);
+            var veldariaSyncSoapClient = new VeldariaSyncSoapClient(AppBase.GetBinding(GetVeldariaUrl()), endpointAddress);
 
             var getPreferenceValuesRequest = new thisSetPreferenceValuesRequest();
 

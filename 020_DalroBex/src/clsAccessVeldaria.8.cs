@@ -70,11 +70,11 @@ namespace DalroBex
             EndpointAddress eptAddrs;
 
             eptAddrs = new EndpointAddress(
-                                            "https://api.hotel-link.example/ChannelService/Channel.asmx"
+                                            GetVeldariaUrl()
                                         );
 
             thisWebServiceClient = new AppBase.VeldariaSync.VeldariaSyncSoapClient(
-                                thisAppBase.GetBinding("https://api.hotel-link.example/ChannelService/Channel.asmx")
+                                thisAppBase.GetBinding(GetVeldariaUrl())
                                 , eptAddrs);
 
             //build webservice request
@@ -407,13 +407,13 @@ namespace DalroBex
                     //start of web service call
                     EndpointAddress eptAddrs;
                     eptAddrs = new EndpointAddress(
-                        "https://api.hotel-link.example/ChannelService/Channel.asmx"
+                        GetVeldariaUrl()
                     );
                     InternetSettings.ApplyInternetSettings();
 
                     AppBase.VeldariaSync.VeldariaSyncSoapClient thisWebServiceClient;
                     thisWebServiceClient = new AppBase.VeldariaSync.VeldariaSyncSoapClient(
-                                        thisAppBase.GetBinding("https://api.hotel-link.example/ChannelService/Channel.asmx"), eptAddrs
+                                        thisAppBase.GetBinding(GetVeldariaUrl()), eptAddrs
                                         );
                     AppBase.VeldariaSync.thisSetPreferenceValuesRequest thisSetPreferenceValuesRequest = new AppBase.VeldariaSync.thisSetPreferenceValuesRequest();
                     thisSetPreferenceValuesRequest.PropertyAuthentication = new AppBase.VeldariaSync.thisSetPreferenceValuesRequestPropertyAuthentication();

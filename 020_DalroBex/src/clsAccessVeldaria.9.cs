@@ -5,9 +5,10 @@ using System.ServiceModel;
 
 using AppBase;
 using OperaInterface;
-using DalroBex.VeldariaSync;
+using AppBase.VeldariaSync;
 using thisVeldariaSyncRequestPropertyAuthentication = AppBase.VeldariaSync.thisVeldariaSyncRequestPropertyAuthentication;
 using thisVeldariaSyncRequestThirdPartyAuthentication = AppBase.VeldariaSync.thisVeldariaSyncRequestThirdPartyAuthentication;
+using VeldariaSync = AppBase.VeldariaSync;
 
 namespace DalroBex
 {
@@ -73,11 +74,11 @@ namespace DalroBex
                 if (thisCount > 0)
                 {
                     // Assigns the Internet Connection Settings
-                    EndpointAddress thisEndPointAddress = new EndpointAddress("https://ws.hotel-sync.example/SyncService/Sync.asmx");
+                    EndpointAddress thisEndPointAddress = new EndpointAddress(GetVeldariaUrl());
                     InternetSettings.ApplyInternetSettings();
 
                     // Assigns the Veldaria Object
-                    VeldariaSync.VeldariaSyncSoapClient thisVeldariaSync = new VeldariaSync.VeldariaSyncSoapClient(thisAppBase.GetBinding("https://ws.hotel-sync.example/SyncService/Sync.asmx"), thisEndPointAddress);
+                    VeldariaSync.VeldariaSyncSoapClient thisVeldariaSync = new VeldariaSync.VeldariaSyncSoapClient(thisAppBase.GetBinding(GetVeldariaUrl()), thisEndPointAddress);
 
                     // Obtains the Local Preference Records
                     thisSetPreferenceTypesRequest thisPreferenceTypesRequest = new thisSetPreferenceTypesRequest();
@@ -465,11 +466,11 @@ namespace DalroBex
                 if (thisCount > 0)
                 {
                     // Assigns the Internet Connection Settings
-                    EndpointAddress thisEndPointAddress = new EndpointAddress("https://ws.hotel-sync.example/SyncService/Sync.asmx");
+                    EndpointAddress thisEndPointAddress = new EndpointAddress(GetVeldariaUrl());
                     InternetSettings.ApplyInternetSettings();
 
                     // Assigns the Veldaria Object
-                    VeldariaSync.VeldariaSyncSoapClient thisVeldariaSync = new VeldariaSync.VeldariaSyncSoapClient(thisAppBase.GetBinding("https://ws.hotel-sync.example/SyncService/Sync.asmx"), thisEndPointAddress);
+                    VeldariaSync.VeldariaSyncSoapClient thisVeldariaSync = new VeldariaSync.VeldariaSyncSoapClient(thisAppBase.GetBinding(GetVeldariaUrl()), thisEndPointAddress);
 
                     // Obtains the Local Title Records
                     thisSetTitlesRequest thisTitlesRequest = new thisSetTitlesRequest();

@@ -7,13 +7,14 @@ namespace DalroBex
     using System.Xml.Serialization;
     using AppBase;
     using PmsAbstract;
+    using VeldariaSync = AppBase.VeldariaSync;
 
     /// <summary>
     /// The fixed Guid gives this class a stable identity for COM interop, so changing it breaks any
     /// client that is registered against the current value.
     /// </summary>
     [Guid("D55B163F-0922-447F-A870-CE4C920878DE")]
-    public class clsAccessVeldaria : clsGeneralBase
+    public partial class clsAccessVeldaria : clsGeneralBase
     {
         /// <summary>
         /// Creates the instance without connecting. The base class is named "AccessVeldaria" in
@@ -40,6 +41,17 @@ namespace DalroBex
             : base("AccessVeldaria")
         {
             this.Connect(typeOfDb, thisConnectionString);
+        }
+
+        /// <summary>
+        /// The Veldaria service address every call goes to: the Url of the Veldaria settings in the
+        /// settings file.
+        /// </summary>
+        public string GetVeldariaUrl()
+        {
+            clsSettings thisSettings = new clsSettings();
+            thisSettings.LoadSettings();
+            return thisSettings.thisVeldariaSettings.Url;
         }
 
         /// <summary>

@@ -18,7 +18,7 @@ namespace DalroBex
         /// </summary>
         public clsBookingSyncResponse()
         {
-            thisBookingSyncsResult = new DalroBex.VeldariaSync.ThirdPartyResponse();
+            thisBookingSyncsResult = new AppBase.VeldariaSync.ThirdPartyResponse();
             thisSyncFutureBookingSummaryResponse = new clsSyncFutureBookingSummaryResponse();
             thisUpdateFullBookingsResponse = new clsUpdateFullBookingsResponse();
             thisPostBookingsResponse = new clsPostBookingsResponse();
@@ -26,7 +26,7 @@ namespace DalroBex
             thisError = new clsError();
         }
 
-        public DalroBex.VeldariaSync.ThirdPartyResponse thisBookingSyncsResult { get; set; }
+        public AppBase.VeldariaSync.ThirdPartyResponse thisBookingSyncsResult { get; set; }
         public clsSyncFutureBookingSummaryResponse thisSyncFutureBookingSummaryResponse { get; set; }
         public clsUpdateFullBookingsResponse thisUpdateFullBookingsResponse { get; set; }
         public clsPostBookingsResponse thisPostBookingsResponse { get; set; }

@@ -14,11 +14,11 @@ namespace DalroBex
         /// </summary>
         public clsPostBookingsResponse()
         {
-            thisFutureBookingsSummaryResult = new DalroBex.VeldariaSync.ThirdPartyResponse();
+            thisFutureBookingsSummaryResult = new AppBase.VeldariaSync.ThirdPartyResponse();
             thisError = new clsError();
         }
 
-        public DalroBex.VeldariaSync.ThirdPartyResponse thisFutureBookingsSummaryResult { get; set; }
+        public AppBase.VeldariaSync.ThirdPartyResponse thisFutureBookingsSummaryResult { get; set; }
         public clsError thisError { get; set; }
         /// <summary>
         /// These counts are copied into the log parameters by PerformJITSync. They default to 0

@@ -17,7 +17,7 @@ namespace DalroBex
         /// </summary>
         public clsSetAddressTypesResponse()
         {
-            thisSetAddressTypesResult = new DalroBex.VeldariaSync.ThirdPartyResponse();
+            thisSetAddressTypesResult = new AppBase.VeldariaSync.ThirdPartyResponse();
             thisGetPmsAddressTypesResponse = new clsGetPmsAddressTypesResponse();
 
             thisError = new clsError();
@@ -26,7 +26,7 @@ namespace DalroBex
         /// <summary>
         /// Starts empty rather than null, so reading it never needs a null check.
         /// </summary>
-        public DalroBex.VeldariaSync.ThirdPartyResponse thisSetAddressTypesResult { get; set; }
+        public AppBase.VeldariaSync.ThirdPartyResponse thisSetAddressTypesResult { get; set; }
         public clsGetPmsAddressTypesResponse thisGetPmsAddressTypesResponse { get; set; }
         public clsError thisError { get; set; }
     }

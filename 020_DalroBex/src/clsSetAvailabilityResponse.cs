@@ -11,11 +11,11 @@ namespace DalroBex
         /// </summary>
         public clsSetAvailabilityResponse()
         {
-            thisSetAvailabilityResult = new DalroBex.VeldariaSync.ThirdPartyResponse();
+            thisSetAvailabilityResult = new AppBase.VeldariaSync.ThirdPartyResponse();
             thisError = new clsError();
         }
 
-        public DalroBex.VeldariaSync.ThirdPartyResponse thisSetAvailabilityResult { get; set; }
+        public AppBase.VeldariaSync.ThirdPartyResponse thisSetAvailabilityResult { get; set; }
         /// <summary>
         /// Can be null: GetAvailabilityFromRoonSoftPms returns null on exceptions.
         /// </summary>

@@ -17,15 +17,15 @@ namespace DalroBex
         /// </summary>
         public clsSetBookingsResponse()
         {
-            thisSetBookingsResult = new DalroBex.VeldariaSync.ThirdPartyResponse();
+            thisSetBookingsResult = new AppBase.VeldariaSync.ThirdPartyResponse();
             thisError = new clsError();
         }
 
-        public DalroBex.VeldariaSync.ThirdPartyResponse thisSetBookingsResult { get; set; }
+        public AppBase.VeldariaSync.ThirdPartyResponse thisSetBookingsResult { get; set; }
         /// <summary>
         /// Null until a caller assigns it.
         /// </summary>
-        public IList<clsPmsBooking> PmsBookings { get; set; }
+        public IList<PmsAbstract.clsPmsBooking> PmsBookings { get; set; }
         public clsError thisError { get; set; }
     }
 }

@@ -17,7 +17,7 @@ namespace DalroBex
         /// </summary>
         public clsSetCountryCodesResponse()
         {
-            thisSetCountryCodesResult = new DalroBex.VeldariaSync.ThirdPartyResponse();
+            thisSetCountryCodesResult = new AppBase.VeldariaSync.ThirdPartyResponse();
             thisGetPmsCountryCodesResponse = new clsGetPmsCountryCodesResponse();
 
             thisError = new clsError();
@@ -26,7 +26,7 @@ namespace DalroBex
         /// <summary>
         /// Starts empty rather than null, so reading it never needs a null check.
         /// </summary>
-        public DalroBex.VeldariaSync.ThirdPartyResponse thisSetCountryCodesResult { get; set; }
+        public AppBase.VeldariaSync.ThirdPartyResponse thisSetCountryCodesResult { get; set; }
         public clsGetPmsCountryCodesResponse thisGetPmsCountryCodesResponse { get; set; }
         public clsError thisError { get; set; }
     }

@@ -17,7 +17,7 @@ namespace DalroBex
         /// </summary>
         public clsSetCreditCardTypesResponse()
         {
-            thisSetCreditCardTypesResult = new DalroBex.VeldariaSync.ThirdPartyResponse();
+            thisSetCreditCardTypesResult = new AppBase.VeldariaSync.ThirdPartyResponse();
             thisGetPmsCreditCardTypesResponse = new clsGetPmsCreditCardTypesResponse();
 
             thisError = new clsError();
@@ -26,7 +26,7 @@ namespace DalroBex
         /// <summary>
         /// Starts empty rather than null, so reading it never needs a null check.
         /// </summary>
-        public DalroBex.VeldariaSync.ThirdPartyResponse thisSetCreditCardTypesResult { get; set; }
+        public AppBase.VeldariaSync.ThirdPartyResponse thisSetCreditCardTypesResult { get; set; }
         public clsGetPmsCreditCardTypesResponse thisGetPmsCreditCardTypesResponse { get; set; }
         public clsError thisError { get; set; }
     }

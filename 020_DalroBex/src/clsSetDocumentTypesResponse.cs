@@ -17,7 +17,7 @@ namespace DalroBex
         /// </summary>
         public clsSetDocumentTypesResponse()
         {
-            thisSetDocumentTypesResult = new DalroBex.VeldariaSync.ThirdPartyResponse();
+            thisSetDocumentTypesResult = new AppBase.VeldariaSync.ThirdPartyResponse();
             thisGetPmsDocumentTypesResponse = new clsGetPmsDocumentTypesResponse();
 
             thisError = new clsError();
@@ -26,7 +26,7 @@ namespace DalroBex
         /// <summary>
         /// Starts empty rather than null, so reading it never needs a null check.
         /// </summary>
-        public DalroBex.VeldariaSync.ThirdPartyResponse thisSetDocumentTypesResult { get; set; }
+        public AppBase.VeldariaSync.ThirdPartyResponse thisSetDocumentTypesResult { get; set; }
         public clsGetPmsDocumentTypesResponse thisGetPmsDocumentTypesResponse { get; set; }
         public clsError thisError { get; set; }
     }

@@ -16,7 +16,7 @@ namespace DalroBex
         /// </summary>
         public clsSetMembershipTypesResponse()
         {
-            thisSetMembershipTypesResult = new DalroBex.VeldariaSync.ThirdPartyResponse();
+            thisSetMembershipTypesResult = new AppBase.VeldariaSync.ThirdPartyResponse();
             thisGetPmsMembershipTypesResponse = new clsGetPmsMembershipTypesResponse();
 
             thisError = new clsError();
@@ -25,7 +25,7 @@ namespace DalroBex
         /// <summary>
         /// Starts empty rather than null, so reading it never needs a null check.
         /// </summary>
-        public DalroBex.VeldariaSync.ThirdPartyResponse thisSetMembershipTypesResult { get; set; }
+        public AppBase.VeldariaSync.ThirdPartyResponse thisSetMembershipTypesResult { get; set; }
         public clsGetPmsMembershipTypesResponse thisGetPmsMembershipTypesResponse { get; set; }
         public clsError thisError { get; set; }
     }

@@ -17,7 +17,7 @@ namespace DalroBex
         /// </summary>
         public clsSetNationalitiesResponse()
         {
-            thisSetNationalitiesResult = new DalroBex.VeldariaSync.ThirdPartyResponse();
+            thisSetNationalitiesResult = new AppBase.VeldariaSync.ThirdPartyResponse();
             thisGetPmsNationalitiesResponse = new clsGetPmsNationalitiesResponse();
 
             thisError = new clsError();
@@ -26,7 +26,7 @@ namespace DalroBex
         /// <summary>
         /// Starts empty rather than null, so reading it never needs a null check.
         /// </summary>
-        public DalroBex.VeldariaSync.ThirdPartyResponse thisSetNationalitiesResult { get; set; }
+        public AppBase.VeldariaSync.ThirdPartyResponse thisSetNationalitiesResult { get; set; }
         public clsGetPmsNationalitiesResponse thisGetPmsNationalitiesResponse { get; set; }
         public clsError thisError { get; set; }
     }

@@ -17,7 +17,7 @@ namespace DalroBex
         /// </summary>
         public clsSetPreferenceTypesResponse()
         {
-            thisSetPreferenceTypesResult = new DalroBex.VeldariaSync.ThirdPartyResponse();
+            thisSetPreferenceTypesResult = new AppBase.VeldariaSync.ThirdPartyResponse();
             thisGetPmsPreferenceTypesResponse = new clsGetPmsPreferenceTypesResponse();
 
             thisError = new clsError();
@@ -26,7 +26,7 @@ namespace DalroBex
         /// <summary>
         /// Starts empty rather than null, so reading it never needs a null check.
         /// </summary>
-        public DalroBex.VeldariaSync.ThirdPartyResponse thisSetPreferenceTypesResult { get; set; }
+        public AppBase.VeldariaSync.ThirdPartyResponse thisSetPreferenceTypesResult { get; set; }
         public clsGetPmsPreferenceTypesResponse thisGetPmsPreferenceTypesResponse { get; set; }
         public clsError thisError { get; set; }
     }

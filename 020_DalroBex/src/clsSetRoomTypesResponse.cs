@@ -17,13 +17,13 @@ namespace DalroBex
         /// </summary>
         public clsSetRoomTypesResponse()
         {
-            thisSetRoomTypesResult = new DalroBex.VeldariaSync.ThirdPartyResponse();
+            thisSetRoomTypesResult = new AppBase.VeldariaSync.ThirdPartyResponse();
             thisGetPmsRoomTypesResponse = new clsGetPmsRoomTypesResponse();
 
             thisError = new clsError();
         }
 
-        public DalroBex.VeldariaSync.ThirdPartyResponse thisSetRoomTypesResult { get; set; }
+        public AppBase.VeldariaSync.ThirdPartyResponse thisSetRoomTypesResult { get; set; }
         /// <summary>
         /// The room types may carry a failure instead of data when the RoonSoft file check blocks
         /// reading.

@@ -17,7 +17,7 @@ namespace DalroBex
         /// </summary>
         public clsSetTitlesResponse()
         {
-            thisSetTitlesResult = new DalroBex.VeldariaSync.ThirdPartyResponse();
+            thisSetTitlesResult = new AppBase.VeldariaSync.ThirdPartyResponse();
             thisGetPmsTitlesResponse = new clsGetPmsTitlesResponse();
 
             thisError = new clsError();
@@ -26,7 +26,7 @@ namespace DalroBex
         /// <summary>
         /// Starts empty rather than null, so reading it never needs a null check.
         /// </summary>
-        public DalroBex.VeldariaSync.ThirdPartyResponse thisSetTitlesResult { get; set; }
+        public AppBase.VeldariaSync.ThirdPartyResponse thisSetTitlesResult { get; set; }
         public clsGetPmsTitlesResponse thisGetPmsTitlesResponse { get; set; }
         public clsError thisError { get; set; }
     }

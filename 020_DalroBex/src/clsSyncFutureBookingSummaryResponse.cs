@@ -14,11 +14,11 @@ namespace DalroBex
         /// </summary>
         public clsSyncFutureBookingSummaryResponse()
         {
-            thisFutureBookingsSummaryResult = new DalroBex.VeldariaSync.ThirdPartyResponse();
+            thisFutureBookingsSummaryResult = new AppBase.VeldariaSync.ThirdPartyResponse();
             thisError = new clsError();
         }
 
-        public DalroBex.VeldariaSync.ThirdPartyResponse thisFutureBookingsSummaryResult { get; set; }
+        public AppBase.VeldariaSync.ThirdPartyResponse thisFutureBookingsSummaryResult { get; set; }
         public clsError thisError { get; set; }
         /// <summary>
         /// These counts are logged by PerformJITSync under FutureBookingSummary parameter names.

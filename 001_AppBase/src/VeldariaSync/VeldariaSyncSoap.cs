@@ -3,147 +3,157 @@ namespace AppBase.VeldariaSync {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.ServiceContractAttribute(Namespace="https://comms.hotelsync.example/VeldaRiaService/VeldariaSync.asmx", ConfigurationName="VeldariaSync.VeldariaSyncSoap")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="https://Comms.VeldaRia.co.nz/VeldaRiaService/VeldariaSync.asmx", ConfigurationName="VeldariaSync.VeldariaSyncSoap")]
     public interface VeldariaSyncSoap {
         
         // CODEGEN: Generating message contract since the wrapper name (SetAddressTypesRequest) of message SetAddressTypesRequest does not match the default value (SetAddressTypes)
-        [System.ServiceModel.OperationContractAttribute(Action="https://comms.hotelsync.example/VeldaRiaService/VeldariaSync.asmx/SetAddressTypes", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="https://Comms.VeldaRia.co.nz/VeldaRiaService/VeldariaSync.asmx/SetAddressTypes", ReplyAction="*")]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(clsPmsBase))]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         SetAddressTypesResponse SetAddressTypes(SetAddressTypesRequest request);
         
         // CODEGEN: Generating message contract since the wrapper name (SetAddressTypesRequest) of message SetAddressTypesRequest does not match the default value (SetAddressTypes)
-        [System.ServiceModel.OperationContractAttribute(Action="https://comms.hotelsync.example/VeldaRiaService/VeldariaSync.asmx/SetAddressTypes", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="https://Comms.VeldaRia.co.nz/VeldaRiaService/VeldariaSync.asmx/SetAddressTypes", ReplyAction="*")]
         System.Threading.Tasks.Task<SetAddressTypesResponse> SetAddressTypesAsync(SetAddressTypesRequest request);
         
         // CODEGEN: Generating message contract since the wrapper name (SetBookingsRequest) of message SetBookingsRequest1 does not match the default value (SetBookings)
-        [System.ServiceModel.OperationContractAttribute(Action="https://comms.hotelsync.example/VeldaRiaService/VeldariaSync.asmx/SetBookings", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="https://Comms.VeldaRia.co.nz/VeldaRiaService/VeldariaSync.asmx/SetBookings", ReplyAction="*")]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(clsPmsBase))]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         SetBookingsResponse SetBookings(SetBookingsRequest1 request);
         
         // CODEGEN: Generating message contract since the wrapper name (SetBookingsRequest) of message SetBookingsRequest1 does not match the default value (SetBookings)
-        [System.ServiceModel.OperationContractAttribute(Action="https://comms.hotelsync.example/VeldaRiaService/VeldariaSync.asmx/SetBookings", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="https://Comms.VeldaRia.co.nz/VeldaRiaService/VeldariaSync.asmx/SetBookings", ReplyAction="*")]
         System.Threading.Tasks.Task<SetBookingsResponse> SetBookingsAsync(SetBookingsRequest1 request);
         
         // CODEGEN: Generating message contract since the wrapper name (SetBookingStubsRequest) of message SetBookingStubsRequest1 does not match the default value (SetBookingStubs)
-        [System.ServiceModel.OperationContractAttribute(Action="https://comms.hotelsync.example/VeldaRiaService/VeldariaSync.asmx/SetBookingStubs", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="https://Comms.VeldaRia.co.nz/VeldaRiaService/VeldariaSync.asmx/SetBookingStubs", ReplyAction="*")]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(clsPmsBase))]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         SetBookingStubsResponse SetBookingStubs(SetBookingStubsRequest1 request);
         
         // CODEGEN: Generating message contract since the wrapper name (SetBookingStubsRequest) of message SetBookingStubsRequest1 does not match the default value (SetBookingStubs)
-        [System.ServiceModel.OperationContractAttribute(Action="https://comms.hotelsync.example/VeldaRiaService/VeldariaSync.asmx/SetBookingStubs", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="https://Comms.VeldaRia.co.nz/VeldaRiaService/VeldariaSync.asmx/SetBookingStubs", ReplyAction="*")]
         System.Threading.Tasks.Task<SetBookingStubsResponse> SetBookingStubsAsync(SetBookingStubsRequest1 request);
         
         // CODEGEN: Generating message contract since the wrapper name (SetCountryCodesRequest) of message SetCountryCodesRequest does not match the default value (SetCountryCodes)
-        [System.ServiceModel.OperationContractAttribute(Action="https://comms.hotelsync.example/VeldaRiaService/VeldariaSync.asmx/SetCountryCodes", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="https://Comms.VeldaRia.co.nz/VeldaRiaService/VeldariaSync.asmx/SetCountryCodes", ReplyAction="*")]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(clsPmsBase))]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         SetCountryCodesResponse SetCountryCodes(SetCountryCodesRequest request);
         
         // CODEGEN: Generating message contract since the wrapper name (SetCountryCodesRequest) of message SetCountryCodesRequest does not match the default value (SetCountryCodes)
-        [System.ServiceModel.OperationContractAttribute(Action="https://comms.hotelsync.example/VeldaRiaService/VeldariaSync.asmx/SetCountryCodes", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="https://Comms.VeldaRia.co.nz/VeldaRiaService/VeldariaSync.asmx/SetCountryCodes", ReplyAction="*")]
         System.Threading.Tasks.Task<SetCountryCodesResponse> SetCountryCodesAsync(SetCountryCodesRequest request);
         
         // CODEGEN: Generating message contract since the wrapper name (SetCreditCardTypesRequest) of message SetCreditCardTypesRequest does not match the default value (SetCreditCardTypes)
-        [System.ServiceModel.OperationContractAttribute(Action="https://comms.hotelsync.example/VeldaRiaService/VeldariaSync.asmx/SetCreditCardTypes", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="https://Comms.VeldaRia.co.nz/VeldaRiaService/VeldariaSync.asmx/SetCreditCardTypes", ReplyAction="*")]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(clsPmsBase))]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         SetCreditCardTypesResponse SetCreditCardTypes(SetCreditCardTypesRequest request);
         
         // CODEGEN: Generating message contract since the wrapper name (SetCreditCardTypesRequest) of message SetCreditCardTypesRequest does not match the default value (SetCreditCardTypes)
-        [System.ServiceModel.OperationContractAttribute(Action="https://comms.hotelsync.example/VeldaRiaService/VeldariaSync.asmx/SetCreditCardTypes", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="https://Comms.VeldaRia.co.nz/VeldaRiaService/VeldariaSync.asmx/SetCreditCardTypes", ReplyAction="*")]
         System.Threading.Tasks.Task<SetCreditCardTypesResponse> SetCreditCardTypesAsync(SetCreditCardTypesRequest request);
         
+        // CODEGEN: Generating message contract since the wrapper name (SetAvailabilityDataRequest) of message SetAvailabilityDataRequest1 does not match the default value (SetAvailabilityData)
+        [System.ServiceModel.OperationContractAttribute(Action="https://Comms.VeldaRia.co.nz/VeldaRiaService/VeldariaSync.asmx/SetAvailabilityData", ReplyAction="*")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(clsPmsBase))]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        SetAvailabilityDataResponse SetAvailabilityData(SetAvailabilityDataRequest1 request);
+        
+        // CODEGEN: Generating message contract since the wrapper name (SetAvailabilityDataRequest) of message SetAvailabilityDataRequest1 does not match the default value (SetAvailabilityData)
+        [System.ServiceModel.OperationContractAttribute(Action="https://Comms.VeldaRia.co.nz/VeldaRiaService/VeldariaSync.asmx/SetAvailabilityData", ReplyAction="*")]
+        System.Threading.Tasks.Task<SetAvailabilityDataResponse> SetAvailabilityDataAsync(SetAvailabilityDataRequest1 request);
+        
         // CODEGEN: Generating message contract since the wrapper name (SetDocumentTypesRequest) of message SetDocumentTypesRequest does not match the default value (SetDocumentTypes)
-        [System.ServiceModel.OperationContractAttribute(Action="https://comms.hotelsync.example/VeldaRiaService/VeldariaSync.asmx/SetDocumentTypes", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="https://Comms.VeldaRia.co.nz/VeldaRiaService/VeldariaSync.asmx/SetDocumentTypes", ReplyAction="*")]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(clsPmsBase))]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         SetDocumentTypesResponse SetDocumentTypes(SetDocumentTypesRequest request);
         
         // CODEGEN: Generating message contract since the wrapper name (SetDocumentTypesRequest) of message SetDocumentTypesRequest does not match the default value (SetDocumentTypes)
-        [System.ServiceModel.OperationContractAttribute(Action="https://comms.hotelsync.example/VeldaRiaService/VeldariaSync.asmx/SetDocumentTypes", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="https://Comms.VeldaRia.co.nz/VeldaRiaService/VeldariaSync.asmx/SetDocumentTypes", ReplyAction="*")]
         System.Threading.Tasks.Task<SetDocumentTypesResponse> SetDocumentTypesAsync(SetDocumentTypesRequest request);
         
         // CODEGEN: Generating message contract since the wrapper name (SetMembershipTypesRequest) of message SetMembershipTypesRequest does not match the default value (SetMembershipTypes)
-        [System.ServiceModel.OperationContractAttribute(Action="https://comms.hotelsync.example/VeldaRiaService/VeldariaSync.asmx/SetMembershipTypes", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="https://Comms.VeldaRia.co.nz/VeldaRiaService/VeldariaSync.asmx/SetMembershipTypes", ReplyAction="*")]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(clsPmsBase))]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         SetMembershipTypesResponse SetMembershipTypes(SetMembershipTypesRequest request);
         
         // CODEGEN: Generating message contract since the wrapper name (SetMembershipTypesRequest) of message SetMembershipTypesRequest does not match the default value (SetMembershipTypes)
-        [System.ServiceModel.OperationContractAttribute(Action="https://comms.hotelsync.example/VeldaRiaService/VeldariaSync.asmx/SetMembershipTypes", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="https://Comms.VeldaRia.co.nz/VeldaRiaService/VeldariaSync.asmx/SetMembershipTypes", ReplyAction="*")]
         System.Threading.Tasks.Task<SetMembershipTypesResponse> SetMembershipTypesAsync(SetMembershipTypesRequest request);
         
         // CODEGEN: Generating message contract since the wrapper name (SetNationalitiesRequest) of message SetNationalitiesRequest does not match the default value (SetNationalities)
-        [System.ServiceModel.OperationContractAttribute(Action="https://comms.hotelsync.example/VeldaRiaService/VeldariaSync.asmx/SetNationalities", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="https://Comms.VeldaRia.co.nz/VeldaRiaService/VeldariaSync.asmx/SetNationalities", ReplyAction="*")]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(clsPmsBase))]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         SetNationalitiesResponse SetNationalities(SetNationalitiesRequest request);
         
         // CODEGEN: Generating message contract since the wrapper name (SetNationalitiesRequest) of message SetNationalitiesRequest does not match the default value (SetNationalities)
-        [System.ServiceModel.OperationContractAttribute(Action="https://comms.hotelsync.example/VeldaRiaService/VeldariaSync.asmx/SetNationalities", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="https://Comms.VeldaRia.co.nz/VeldaRiaService/VeldariaSync.asmx/SetNationalities", ReplyAction="*")]
         System.Threading.Tasks.Task<SetNationalitiesResponse> SetNationalitiesAsync(SetNationalitiesRequest request);
         
         // CODEGEN: Generating message contract since the wrapper name (SetPreferenceTypesRequest) of message SetPreferenceTypesRequest does not match the default value (SetPreferenceTypes)
-        [System.ServiceModel.OperationContractAttribute(Action="https://comms.hotelsync.example/VeldaRiaService/VeldariaSync.asmx/SetPreferenceTypes", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="https://Comms.VeldaRia.co.nz/VeldaRiaService/VeldariaSync.asmx/SetPreferenceTypes", ReplyAction="*")]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(clsPmsBase))]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         SetPreferenceTypesResponse SetPreferenceTypes(SetPreferenceTypesRequest request);
         
         // CODEGEN: Generating message contract since the wrapper name (SetPreferenceTypesRequest) of message SetPreferenceTypesRequest does not match the default value (SetPreferenceTypes)
-        [System.ServiceModel.OperationContractAttribute(Action="https://comms.hotelsync.example/VeldaRiaService/VeldariaSync.asmx/SetPreferenceTypes", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="https://Comms.VeldaRia.co.nz/VeldaRiaService/VeldariaSync.asmx/SetPreferenceTypes", ReplyAction="*")]
         System.Threading.Tasks.Task<SetPreferenceTypesResponse> SetPreferenceTypesAsync(SetPreferenceTypesRequest request);
         
         // CODEGEN: Generating message contract since the wrapper name (SetPreferenceValuesRequest) of message SetPreferenceValuesRequest does not match the default value (SetPreferenceValues)
-        [System.ServiceModel.OperationContractAttribute(Action="https://comms.hotelsync.example/VeldaRiaService/VeldariaSync.asmx/SetPreferenceValues", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="https://Comms.VeldaRia.co.nz/VeldaRiaService/VeldariaSync.asmx/SetPreferenceValues", ReplyAction="*")]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(clsPmsBase))]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         SetPreferenceValuesResponse SetPreferenceValues(SetPreferenceValuesRequest request);
         
         // CODEGEN: Generating message contract since the wrapper name (SetPreferenceValuesRequest) of message SetPreferenceValuesRequest does not match the default value (SetPreferenceValues)
-        [System.ServiceModel.OperationContractAttribute(Action="https://comms.hotelsync.example/VeldaRiaService/VeldariaSync.asmx/SetPreferenceValues", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="https://Comms.VeldaRia.co.nz/VeldaRiaService/VeldariaSync.asmx/SetPreferenceValues", ReplyAction="*")]
         System.Threading.Tasks.Task<SetPreferenceValuesResponse> SetPreferenceValuesAsync(SetPreferenceValuesRequest request);
         
         // CODEGEN: Generating message contract since the wrapper name (SetRoomsRequest) of message SetRoomsRequest does not match the default value (SetRooms)
-        [System.ServiceModel.OperationContractAttribute(Action="https://comms.hotelsync.example/VeldaRiaService/VeldariaSync.asmx/SetRooms", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="https://Comms.VeldaRia.co.nz/VeldaRiaService/VeldariaSync.asmx/SetRooms", ReplyAction="*")]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(clsPmsBase))]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         SetRoomsResponse SetRooms(SetRoomsRequest request);
         
         // CODEGEN: Generating message contract since the wrapper name (SetRoomsRequest) of message SetRoomsRequest does not match the default value (SetRooms)
-        [System.ServiceModel.OperationContractAttribute(Action="https://comms.hotelsync.example/VeldaRiaService/VeldariaSync.asmx/SetRooms", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="https://Comms.VeldaRia.co.nz/VeldaRiaService/VeldariaSync.asmx/SetRooms", ReplyAction="*")]
         System.Threading.Tasks.Task<SetRoomsResponse> SetRoomsAsync(SetRoomsRequest request);
         
         // CODEGEN: Generating message contract since the wrapper name (SetRoomTypesRequest) of message SetRoomTypesRequest does not match the default value (SetRoomTypes)
-        [System.ServiceModel.OperationContractAttribute(Action="https://comms.hotelsync.example/VeldaRiaService/VeldariaSync.asmx/SetRoomTypes", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="https://Comms.VeldaRia.co.nz/VeldaRiaService/VeldariaSync.asmx/SetRoomTypes", ReplyAction="*")]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(clsPmsBase))]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         SetRoomTypesResponse SetRoomTypes(SetRoomTypesRequest request);
         
         // CODEGEN: Generating message contract since the wrapper name (SetRoomTypesRequest) of message SetRoomTypesRequest does not match the default value (SetRoomTypes)
-        [System.ServiceModel.OperationContractAttribute(Action="https://comms.hotelsync.example/VeldaRiaService/VeldariaSync.asmx/SetRoomTypes", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="https://Comms.VeldaRia.co.nz/VeldaRiaService/VeldariaSync.asmx/SetRoomTypes", ReplyAction="*")]
         System.Threading.Tasks.Task<SetRoomTypesResponse> SetRoomTypesAsync(SetRoomTypesRequest request);
         
         // CODEGEN: Generating message contract since the wrapper name (SetTitlesRequest) of message SetTitlesRequest does not match the default value (SetTitles)
-        [System.ServiceModel.OperationContractAttribute(Action="https://comms.hotelsync.example/VeldaRiaService/VeldariaSync.asmx/SetTitles", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="https://Comms.VeldaRia.co.nz/VeldaRiaService/VeldariaSync.asmx/SetTitles", ReplyAction="*")]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(clsPmsBase))]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         SetTitlesResponse SetTitles(SetTitlesRequest request);
         
         // CODEGEN: Generating message contract since the wrapper name (SetTitlesRequest) of message SetTitlesRequest does not match the default value (SetTitles)
-        [System.ServiceModel.OperationContractAttribute(Action="https://comms.hotelsync.example/VeldaRiaService/VeldariaSync.asmx/SetTitles", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="https://Comms.VeldaRia.co.nz/VeldaRiaService/VeldariaSync.asmx/SetTitles", ReplyAction="*")]
         System.Threading.Tasks.Task<SetTitlesResponse> SetTitlesAsync(SetTitlesRequest request);
         
         // CODEGEN: Generating message contract since the wrapper name (VeldariaPollRequest) of message VeldariaPollRequest does not match the default value (VeldariaPoll)
-        [System.ServiceModel.OperationContractAttribute(Action="https://comms.hotelsync.example/VeldaRiaService/VeldariaSync.asmx/VeldariaPoll", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="https://Comms.VeldaRia.co.nz/VeldaRiaService/VeldariaSync.asmx/VeldariaPoll", ReplyAction="*")]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(clsPmsBase))]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         VeldariaPollResponse VeldariaPoll(VeldariaPollRequest request);
         
         // CODEGEN: Generating message contract since the wrapper name (VeldariaPollRequest) of message VeldariaPollRequest does not match the default value (VeldariaPoll)
-        [System.ServiceModel.OperationContractAttribute(Action="https://comms.hotelsync.example/VeldaRiaService/VeldariaSync.asmx/VeldariaPoll", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="https://Comms.VeldaRia.co.nz/VeldaRiaService/VeldariaSync.asmx/VeldariaPoll", ReplyAction="*")]
         System.Threading.Tasks.Task<VeldariaPollResponse> VeldariaPollAsync(VeldariaPollRequest request);
     }
     
@@ -283,6 +293,29 @@ namespace AppBase.VeldariaSync {
             SetCreditCardTypesRequest inValue = new SetCreditCardTypesRequest();
             inValue.thisSetCreditCardTypesRequest = thisSetCreditCardTypesRequest;
             return ((VeldariaSyncSoap)(this)).SetCreditCardTypesAsync(inValue);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        SetAvailabilityDataResponse VeldariaSyncSoap.SetAvailabilityData(SetAvailabilityDataRequest1 request) {
+            return base.Channel.SetAvailabilityData(request);
+        }
+        
+        public ThirdPartyResponse SetAvailabilityData(SetAvailabilityDataRequest AvailabilityDataRequest) {
+            SetAvailabilityDataRequest1 inValue = new SetAvailabilityDataRequest1();
+            inValue.AvailabilityDataRequest = AvailabilityDataRequest;
+            SetAvailabilityDataResponse retVal = ((VeldariaSyncSoap)(this)).SetAvailabilityData(inValue);
+            return retVal.SetAvailabilityDataResult;
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.Threading.Tasks.Task<SetAvailabilityDataResponse> VeldariaSyncSoap.SetAvailabilityDataAsync(SetAvailabilityDataRequest1 request) {
+            return base.Channel.SetAvailabilityDataAsync(request);
+        }
+        
+        public System.Threading.Tasks.Task<SetAvailabilityDataResponse> SetAvailabilityDataAsync(SetAvailabilityDataRequest AvailabilityDataRequest) {
+            SetAvailabilityDataRequest1 inValue = new SetAvailabilityDataRequest1();
+            inValue.AvailabilityDataRequest = AvailabilityDataRequest;
+            return ((VeldariaSyncSoap)(this)).SetAvailabilityDataAsync(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
