@@ -10,6 +10,9 @@ namespace AppBase
     [Guid("11C6C560-AE3B-4564-98EA-3D4E71A5A8BC")]
     public class clsError
     {
+        /// <summary>The values of Success.</summary>
+        public enum PmsMethodResult { Failure = 0, Success = 1 }
+
         public int Success { get; set; }
         public string ErrorMessage { get; set; }
         public string Url { get; set; }

@@ -14,6 +14,9 @@ namespace AppBase
     [Guid("9502B2B9-D539-4D5C-B7D1-0FE30D402167")]
     public class clsInitiatedComms : clsAppBase
     {
+        /// <summary>The values of RaisedError.</summary>
+        public enum wsErrorValues { Success = 0 }
+
         private const string crLf = "\r\n";
         public HttpWebRequest request;
         public UTF8Encoding encoding = new UTF8Encoding();

@@ -32,13 +32,13 @@ namespace CMSInterface
             string cmsAgeQualifyCode = "";
             switch (pmsAgeQualifyCode)
             {
-                case clsPmsBase.pmsAgeQualifyingCodeType.Child:
+                case clsPmsBase.pmsAgeQualifyingCodeType.child:
                     cmsAgeQualifyCode = "10";   //CMS specific
                     break;
-                case clsPmsBase.pmsAgeQualifyingCodeType.Infant:
+                case clsPmsBase.pmsAgeQualifyingCodeType.infant:
                     cmsAgeQualifyCode = "8";     //CMS specific
                     break;
-                case clsPmsBase.pmsAgeQualifyingCodeType.Unknown:
+                case clsPmsBase.pmsAgeQualifyingCodeType.unknown:
                 default:
                     // Adults and every unlisted age group give the text "unknown" rather than a
                     // numeric code, so callers must not parse the result as a number.
@@ -58,19 +58,19 @@ namespace CMSInterface
             string cmsCompanyCode = "";
             switch (pmsCompanyTypeCode)
             {
-                case clsPmsBase.pmsCompanyType.TravelAgent:
+                case clsPmsBase.pmsCompanyType.travelAgent:
                     cmsCompanyCode = "4";   //CMS specific
                     break;
-                case clsPmsBase.pmsCompanyType.Company:
+                case clsPmsBase.pmsCompanyType.company:
                     cmsCompanyCode = "3";     //CMS specific
                     break;
-                case clsPmsBase.pmsCompanyType.CrsCompany:
+                case clsPmsBase.pmsCompanyType.source:
                     cmsCompanyCode = "5";   //CMS specific
                     break;
-                case clsPmsBase.pmsCompanyType.ClientCompany:
+                case clsPmsBase.pmsCompanyType.clientCompany:
                     cmsCompanyCode = "1";     //CMS specific
                     break;
-                case clsPmsBase.pmsCompanyType.Unknown:
+                case clsPmsBase.pmsCompanyType.unknown:
                 default:
                     // Unknown and any unlisted company type fall back to "4", the same code as
                     // TravelAgent, so a profile with no type goes out as a travel agent.
@@ -115,13 +115,13 @@ namespace CMSInterface
 
             switch (thisType)
             {
-                case clsPmsBase.pmsGenderType.Male:
+                case clsPmsBase.pmsGenderType.male:
                     cmsGenderCode = DocumentTypeGender.Male;
                     break;
-                case clsPmsBase.pmsGenderType.Female:
+                case clsPmsBase.pmsGenderType.female:
                     cmsGenderCode = DocumentTypeGender.Female;
                     break;
-                case clsPmsBase.pmsGenderType.Unknown:
+                case clsPmsBase.pmsGenderType.unknown:
                 default:
                     cmsGenderCode = DocumentTypeGender.Unknown;
                     break;
@@ -139,15 +139,15 @@ namespace CMSInterface
             Int32 cmsCode = 0;
             switch (thisType)
             {
-                case clsPmsBase.yesUnknownNoType.Unknown:
+                case clsPmsBase.yesUnknownNoType.unknown:
                     // Unknown is sent as -1 so it stays apart from No (0) and Yes (1); the default
                     // branch also gives -1.
                     cmsCode = -1;
                     break;
-                case clsPmsBase.yesUnknownNoType.No:
+                case clsPmsBase.yesUnknownNoType.no:
                     cmsCode = 0;
                     break;
-                case clsPmsBase.yesUnknownNoType.Yes:
+                case clsPmsBase.yesUnknownNoType.yes:
                     cmsCode = 1;
                     break;
                 default:
@@ -166,13 +166,13 @@ namespace CMSInterface
             Boolean theCmsCode = false;
             switch (thisType)
             {
-                case clsPmsBase.yesUnknownNoType.Yes:
+                case clsPmsBase.yesUnknownNoType.yes:
                     theCmsCode = true;
                     break;
-                case clsPmsBase.yesUnknownNoType.No:
+                case clsPmsBase.yesUnknownNoType.no:
                     theCmsCode = false;
                     break;
-                case clsPmsBase.yesUnknownNoType.Unknown:
+                case clsPmsBase.yesUnknownNoType.unknown:
                 default:
                     // Unknown and any unlisted value give true, the same as Yes, so only an
                     // explicit No yields false.
@@ -190,18 +190,18 @@ namespace CMSInterface
             string cmsCode = "1";
             switch (thisType)
             {
-                case clsPmsBase.pmsGuestCodeType.LeadGuest:
+                case clsPmsBase.pmsGuestCodeType.guest:
                     cmsCode = "1";
                     break;
-                case clsPmsBase.pmsGuestCodeType.Child:
-                    // A child maps to "10", the same code GetCmsTypeQualifyAgeCode uses for Child,
-                    // so both paths describe a child the same way.
+                case clsPmsBase.pmsGuestCodeType.folio:
+                    // A folio id is type "10", the type ModifyReservationJustInTime sends with a
+                    // folio id.
                     cmsCode = "10";
                     break;
-                case clsPmsBase.pmsGuestCodeType.Baby:
+                case clsPmsBase.pmsGuestCodeType.travel_agent:
                     cmsCode = "5";
                     break;
-                case clsPmsBase.pmsGuestCodeType.Student:
+                case clsPmsBase.pmsGuestCodeType.crs_confirmation_number:
                     cmsCode = "14";
                     break;
             }
@@ -216,13 +216,13 @@ namespace CMSInterface
             string cmsGroupCode = "";
             switch (thisType)
             {
-                case clsPmsBase.pmsGroupCodeTourPackageExtras.Standard:
+                case clsPmsBase.pmsGroupCodeTourPackageExtras.sell_item:
                     cmsGroupCode = "S";
                     break;
-                case clsPmsBase.pmsGroupCodeTourPackageExtras.Fit:
+                case clsPmsBase.pmsGroupCodeTourPackageExtras.facility:
                     cmsGroupCode = "F";
                     break;
-                case clsPmsBase.pmsGroupCodeTourPackageExtras.Tour:
+                case clsPmsBase.pmsGroupCodeTourPackageExtras.tour_item:
                     cmsGroupCode = "T";
                     break;
                 default:
@@ -326,13 +326,13 @@ namespace CMSInterface
             string cmsCode = "";
             switch (pmsPhoneTechType)
             {
-                case clsPmsBase.pmsPhoneTechType.Voice:
+                case clsPmsBase.pmsPhoneTechType.phone:
                     cmsCode = "1";
                     break;
-                case clsPmsBase.pmsPhoneTechType.Fax:
+                case clsPmsBase.pmsPhoneTechType.fax:
                     cmsCode = "3";
                     break;
-                case clsPmsBase.pmsPhoneTechType.Mobile:
+                case clsPmsBase.pmsPhoneTechType.mobilepone:
                     cmsCode = "5";
                     break;
                 default:

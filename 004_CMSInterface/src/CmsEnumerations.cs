@@ -8,7 +8,7 @@ namespace CMSInterface
         /// <summary>
         /// All starts at 1, so Reservation is 2 and History is 14. Zero is not a defined member.
         /// </summary>
-        public enum OtaCmsReservationTypeStatus { All=1, Reservation, Cancellation, DidNotArrive, Waitlisted, Enquiry, InTransit, CheckedIn, CheckedOut, CityLedger, ARLedger, PermanentFolio, Allotment, History };
+        public enum OtaCmsReservationTypeStatus { All=1, Reservation, Cancellation, DidNotArrive, Waitlisted, Enquiry, InTransit, CheckedIn, CheckedOut, CityLedger, ARLedger, PermanentFolio, Allotment, History, MODIFIED };
 
         /// <summary>
         /// Each accessor returns a member's numeric value, for example 1 for All and 14 for

@@ -23,9 +23,9 @@ namespace CMSInterface {
         public List<clsPmsProfile> ConvertGuestSearchResponse(OTA_ProfileReadRS ProfileReadRS) {
             List<clsPmsProfile> pmsProfileLists = new List<clsPmsProfile>();
             try {
-                // Items must have at least two entries. ProfilesTypeProfileInfo is compared
-                // against the element's exact runtime type.
-                if (ProfileReadRS != null && ProfileReadRS.Items[1].GetType() == typeof(ProfilesTypeProfileInfo)) {
+                // Items must have at least two entries. The ProfilesTypeProfileInfo array type is
+                // compared against the element's exact runtime type.
+                if (ProfileReadRS != null && ProfileReadRS.Items[1].GetType() == typeof(ProfilesTypeProfileInfo[])) {
                     ProfilesTypeProfileInfo[] profileInfo = (ProfilesTypeProfileInfo[]) ProfileReadRS.Items[1];
                     if (profileInfo != null && profileInfo.Length > 0) {
                         foreach (ProfilesTypeProfileInfo ProfileInfo in profileInfo) {
@@ -282,6 +282,7 @@ namespace CMSInterface {
 
                             bookingRooNightList.Add(clsPmsResponseRoom);
                         }
+                        clsPmsHotelAvailabilityAndRates.Stays = bookingRooNightList;
 
                         // Services are read from Items[2] by a direct cast. The response needs a
                         // third item of that array type, or the whole result becomes null.
@@ -569,7 +570,7 @@ namespace CMSInterface {
                             clsPmsBookingRoomRateRate pmsRateType = new clsPmsBookingRoomRateRate();
                             try {
                                 pmsRateType.MinLOS = Convert.ToInt32(roomRateRate.MinLOS);
-                                pmsRateType.MinLOS = Convert.ToInt32(roomRateRate.MaxLOS);
+                                pmsRateType.MaxLOS = Convert.ToInt32(roomRateRate.MaxLOS);
                             }
                             catch (Exception e) {
                                 Console.WriteLine("Exception while converting string MIN,MAXLOS to int " + e.Message);
@@ -654,13 +655,13 @@ namespace CMSInterface {
             clsPmsBase.pmsAvailabilityStatusType piAvailabilityStatusType;
             switch (availabilityStatus) {
                 case RateIndicatorType.AvailableForSale:
-                    piAvailabilityStatusType = clsPmsBase.pmsAvailabilityStatusType.available;
+                    piAvailabilityStatusType = clsPmsBase.pmsAvailabilityStatusType.availableForSale;
                     break;
                 case RateIndicatorType.NoAvailability:
                     piAvailabilityStatusType = clsPmsBase.pmsAvailabilityStatusType.noAvailability;
                     break;
                 case RateIndicatorType.LimitedAvailability:
-                    piAvailabilityStatusType = clsPmsBase.pmsAvailabilityStatusType.limited;
+                    piAvailabilityStatusType = clsPmsBase.pmsAvailabilityStatusType.limitedAvailability;
                     break;
                 default:
                     piAvailabilityStatusType = clsPmsBase.pmsAvailabilityStatusType.unknown;
@@ -941,8 +942,8 @@ namespace CMSInterface {
                                     clsPmsResGlobal.HotelReservationID = pmsHotelReservationId;
                                     
                                     ProfilesTypeProfileInfo[] guestProfiles = resGlobal.Profiles;
-                                    List<clsPmsProfile> pmsProfileList = ParseProfile(guestProfiles);
-                                    clsPmsResGlobal.Profiles = pmsProfileList;
+                                    List<clsPmsProfile> globalProfileList = ParseProfile(guestProfiles);
+                                    clsPmsResGlobal.Profiles = globalProfileList;
 
                                     pmsBookinng.ResGlobalInfo = clsPmsResGlobal;
                                     pmsBookinglst.Add(pmsBookinng);
@@ -1474,11 +1475,11 @@ namespace CMSInterface {
                             // Gender values other than Male, Female and Unknown leave the PMS
                             // gender at its default.
                             if(gender == DocumentTypeGender.Male)
-                                pms_Profile.Gender = clsPmsBase.pmsGenderType.Male;
+                                pms_Profile.Gender = clsPmsBase.pmsGenderType.male;
                             else if(gender == DocumentTypeGender.Female)
-                                pms_Profile.Gender = clsPmsBase.pmsGenderType.Female;
+                                pms_Profile.Gender = clsPmsBase.pmsGenderType.female;
                             else if (gender == DocumentTypeGender.Unknown)
-                                pms_Profile.Gender = clsPmsBase.pmsGenderType.Unknown;
+                                pms_Profile.Gender = clsPmsBase.pmsGenderType.unknown;
                             // BirthDate is a value type in the proxy, so the Specified flag is the
                             // only way to tell "absent" from a default date. Copying it without
                             // the check would store that default date as a real birth date.

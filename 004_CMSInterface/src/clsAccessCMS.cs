@@ -1353,7 +1353,7 @@ namespace CMSInterface
                                         hotelReservationType[0].ResGuests[k].ResGuestRPH = resGuest.ResGuestRPH.ToString() ?? "";
                                         hotelReservationType[0].ResGuests[k].PrimaryIndicatorSpecified = true;
                                         if (resGuest != null)
-                                            hotelReservationType[0].ResGuests[k].PrimaryIndicator = resGuest.PrimaryIndicator == clsPmsBase.yesUnknownNoType.yutYes;
+                                            hotelReservationType[0].ResGuests[k].PrimaryIndicator = resGuest.PrimaryIndicator == clsPmsBase.yesUnknownNoType.yes;
 
                                         // Arrival and departure keep the time of day, as
                                         // year-month-day T hours:minutes:seconds.
@@ -1867,7 +1867,7 @@ namespace CMSInterface
                                         roomStayArray[i].ResGuestRPHs[j] = new ResGuestRPHsTypeResGuestRPH();
                                         // Every slot takes element 0's text, so all RPH entries
                                         // carry the first RPH value.
-                                        roomStayArray[i].ResGuestRPHs[j].RPH = pmsRoomStay.ResGuestRPHs[0]?.ToString() ?? "";
+                                        roomStayArray[i].ResGuestRPHs[j].RPH = pmsRoomStay.ResGuestRPHs[0]?.RPH.ToString() ?? "";
                                     }
                                 }
 
@@ -3313,9 +3313,9 @@ namespace CMSInterface
                     roomDetail.Exposure = pmsRoomDetails.Exposure;
                     roomDetail.Beds = pmsRoomDetails.Beds;
                     roomDetail.MaxPax = pmsRoomDetails.MaxPax;
-                    // NonSmoking is true only for yutYes; Unknown and No both send false. The
+                    // NonSmoking is true only for yes; unknown and no both send false. The
                     // Specified flag is always set, so the value is always written.
-                    roomDetail.NonSmoking = pmsRoomDetails.NonSmoking == clsPmsBase.yesUnknownNoType.yutYes;
+                    roomDetail.NonSmoking = pmsRoomDetails.NonSmoking == clsPmsBase.yesUnknownNoType.yes;
                     roomDetail.NonSmokingSpecified = true;
                     roomDetail.SortKey = pmsRoomDetails.SortKey;
                     roomDetail.LocationId = pmsRoomDetails.LocationId;

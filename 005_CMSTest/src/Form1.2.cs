@@ -49,15 +49,15 @@ namespace CMSTest
             clsPmsGuestCount guestCount = new clsPmsGuestCount();
             // Index 0 maps to Adult. Any other index, including -1 when nothing is selected, maps
             // to Children.
-            guestCount.AgeQualifyingCode = cbAgeOneResv.SelectedIndex == 0 ? clsPmsBase.pmsAgeQualifyingCodeType.Adult : clsPmsBase.pmsAgeQualifyingCodeType.Children;
+            guestCount.AgeQualifyingCode = cbAgeOneResv.SelectedIndex == 0 ? clsPmsBase.pmsAgeQualifyingCodeType.adult : clsPmsBase.pmsAgeQualifyingCodeType.child;
             // The combo index is zero-based, so index 0 means one guest. With no selection, -1
             // gives a count of 0.
             guestCount.Count = cbGuestCountResv.SelectedIndex + 1;
 
             clsPmsGuestCount guestCount2 = new clsPmsGuestCount();
             guestCount2.AgeQualifyingCode = cbAgeTwoResv.SelectedIndex == 0 ? 
-                clsPmsBase.pmsAgeQualifyingCodeType.Adult : 
-                clsPmsBase.pmsAgeQualifyingCodeType.Children;
+                clsPmsBase.pmsAgeQualifyingCodeType.adult : 
+                clsPmsBase.pmsAgeQualifyingCodeType.child;
             guestCount2.Count = cbGuestCountTwoResv.SelectedIndex + 1;
 
 
@@ -73,11 +73,11 @@ namespace CMSTest
 
             List<clsPmsComment> comments = new List<clsPmsComment>();
             clsPmsComment comment = new clsPmsComment();
-            comment.GuestViewable = cbIsViewOne.SelectedIndex == 0 ? clsPmsBase.yesUnknownNoType.Yes : clsPmsBase.yesUnknownNoType.No;
+            comment.GuestViewable = cbIsViewOne.SelectedIndex == 0 ? clsPmsBase.yesUnknownNoType.yes : clsPmsBase.yesUnknownNoType.no;
             comment.CommentTitle = txtCommentOne.Text;
 
             clsPmsComment comment2 = new clsPmsComment();
-            comment2.GuestViewable = cbViewTwo.SelectedIndex == 0 ? clsPmsBase.yesUnknownNoType.Yes : clsPmsBase.yesUnknownNoType.No;
+            comment2.GuestViewable = cbViewTwo.SelectedIndex == 0 ? clsPmsBase.yesUnknownNoType.yes : clsPmsBase.yesUnknownNoType.no;
             comment2.CommentTitle = txtCommentTwo.Text;
 
             comments.Add(comment);
@@ -119,22 +119,22 @@ namespace CMSTest
             if (cbProfileTypeProfileResv.SelectedIndex == 0)
             {
                 profile.PmsIdType = "1";
-                industry = clsPmsBase.pmsCompanyType.Individual;
+                industry = clsPmsBase.pmsCompanyType.contact;
             }
             else if (cbProfileTypeProfileResv.SelectedIndex == 1)
             {
                 profile.PmsIdType = "3";
-                industry = clsPmsBase.pmsCompanyType.Travel;
+                industry = clsPmsBase.pmsCompanyType.travelAgent;
             }
             else if (cbProfileTypeProfileResv.SelectedIndex == 2)
             {
                 profile.PmsIdType = "4";
-                industry = clsPmsBase.pmsCompanyType.Corporate;
+                industry = clsPmsBase.pmsCompanyType.company;
             }
             else if (cbProfileTypeProfileResv.SelectedIndex == 3)
             {
                 profile.PmsIdType = "5";
-                industry = clsPmsBase.pmsCompanyType.Community;
+                industry = clsPmsBase.pmsCompanyType.group;
             }
 
             profile.ProfileType = "1";
@@ -151,11 +151,11 @@ namespace CMSTest
             // With no gender selected (index -1), none of the branches run and Gender keeps its
             // default value.
             if (cbGenderResv.SelectedIndex == 0)
-                profile.Gender = clsPmsBase.pmsGenderType.Male;
+                profile.Gender = clsPmsBase.pmsGenderType.male;
             else if (cbGenderResv.SelectedIndex == 1)
-                profile.Gender = clsPmsBase.pmsGenderType.Female;
+                profile.Gender = clsPmsBase.pmsGenderType.female;
             if (cbGenderResv.SelectedIndex == 2)
-                profile.Gender = clsPmsBase.pmsGenderType.Notspecified;
+                profile.Gender = clsPmsBase.pmsGenderType.unknown;
 
 
 
@@ -210,13 +210,13 @@ namespace CMSTest
 
             pmscompprofile.ProfileIds = new List<clsPmsUniqueId>();
 
-            profileID.UniqueIdType = clsPmsBase.pmsUniqueIDType.General;
+            profileID.UniqueIdType = clsPmsBase.pmsUniqueIDType.unknown;
 
             profileID.Value = txtProfileIdProfileResv.Text;
 
             pmscompprofile.ProfileType = "5";
             pmscompprofile.CompanyName = "Example Marine Ltd";
-            pmscompprofile.CompanyType = clsPmsBase.pmsCompanyType.Corporate;
+            pmscompprofile.CompanyType = clsPmsBase.pmsCompanyType.company;
             pmscompprofile.CompanyCommissionCode = "1000004";
 
             clsPmsAddress companyaddress = new clsPmsAddress();
@@ -295,7 +295,7 @@ namespace CMSTest
             roomstay.RoomRates[0].RoomRateRates = roomRateList;
 
             clsPmsAdditionalCharge additionalCharge = new clsPmsAdditionalCharge();
-            additionalCharge.RoomAmenityCode = clsPmsBase.pmsAmenityType.CarpetCleaning;
+            additionalCharge.RoomAmenityCode = clsPmsBase.pmsAmenityType.other;
             additionalCharge.Quantity = txtQuantityResv.Text;
             // decimal.Parse throws on empty or non-numeric text, which stops the handler before
             // the request is built and sent.
@@ -303,7 +303,7 @@ namespace CMSTest
             additionalCharge.AmountAfterTax = examount;
 
             clsPmsAdditionalCharge additionalCharge2 = new clsPmsAdditionalCharge();
-            additionalCharge2.RoomAmenityCode = clsPmsBase.pmsAmenityType.RoomService;
+            additionalCharge2.RoomAmenityCode = clsPmsBase.pmsAmenityType.roomService;
             additionalCharge2.Quantity = txtQuantityResv.Text;
             additionalCharge2.AmountAfterTax = examount;
 
@@ -388,8 +388,8 @@ namespace CMSTest
             string txtIdentity = txtArrivalDateId.Text;
             // The cast gives null when no search type is selected in the combo box.
             string searchType = (string)comboBoxSearchType.SelectedItem;
-            // The search asks only for reservations whose status is InHouse.
-            CmsEnumerations.OtaCmsReservationTypeStatus[] requestReservationStatus = new CmsEnumerations.OtaCmsReservationTypeStatus[] { CmsEnumerations.OtaCmsReservationTypeStatus.InHouse };
+            // The search asks only for reservations that are checked in (in house).
+            CmsEnumerations.OtaCmsReservationTypeStatus[] requestReservationStatus = new CmsEnumerations.OtaCmsReservationTypeStatus[] { CmsEnumerations.OtaCmsReservationTypeStatus.CheckedIn };
 
             clsGetFutureBookingsSummaryResponse thisResponse = accessCMS.SearchForReservation(GetPmsProviderSettingsFromUI(), txtIdentity, searchType, "Y", "Y", "Y", strStartdate, strEndDate,
                 requestReservationStatus, "201");

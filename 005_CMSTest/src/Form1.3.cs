@@ -161,15 +161,15 @@ public partial class Form1 : Form
                             // Combo order is Female, Male, Other at indexes 0, 1 and 2. Any other
                             // gender leaves the selection unchanged. modifyReservationProfileData
                             // relies on the same order.
-                            if (profile.Gender == clsPmsBase.pmsGenderType.Female)
+                            if (profile.Gender == clsPmsBase.pmsGenderType.female)
                             {
                                 mComboGender.SelectedIndex = 0;
                             }
-                            else if (profile.Gender == clsPmsBase.pmsGenderType.Male)
+                            else if (profile.Gender == clsPmsBase.pmsGenderType.male)
                             {
                                 mComboGender.SelectedIndex = 1;
                             }
-                            else if (profile.Gender == clsPmsBase.pmsGenderType.Other)
+                            else if (profile.Gender == clsPmsBase.pmsGenderType.unknown)
                             {
                                 mComboGender.SelectedIndex = 2;
                             }
@@ -247,11 +247,11 @@ public partial class Form1 : Form
 
         //set the gender
         if (mComboGender.SelectedIndex == 0)
-            profile.Gender = clsPmsBase.pmsGenderType.Female;
+            profile.Gender = clsPmsBase.pmsGenderType.female;
         else if (mComboGender.SelectedIndex == 1)
-            profile.Gender = clsPmsBase.pmsGenderType.Male;
+            profile.Gender = clsPmsBase.pmsGenderType.male;
         else if (mComboGender.SelectedIndex == 2)
-            profile.Gender = clsPmsBase.pmsGenderType.Other;
+            profile.Gender = clsPmsBase.pmsGenderType.unknown;
 
 
         //modify the address

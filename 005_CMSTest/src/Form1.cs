@@ -12,6 +12,29 @@ namespace CMSTest
 {
     public partial class Form1 : Form
     {
+        List<clsPmsBooking> travelItineraryRs;
+        clsPmsBooking selectedPmsBooking;
+
+        public Form1()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// The provider settings every call is sent with, read from the fields at the top of the window.
+        /// </summary>
+        clsPmsProviderSettings GetPmsProviderSettingsFromUI()
+        {
+            clsPmsProviderSettings settings = new clsPmsProviderSettings();
+            settings.PmsServerAddress = txtServerAddress.Text;
+            settings.PmsHotelCode = txtHotelCode.Text;
+            settings.PmsOgUsername = txtOgUsername.Text;
+            settings.PmsProviderType = (int)numProviderType.Value;
+            settings.PmsUsername = txtUsername.Text;
+            settings.PmsPassword = txtPassword.Text;
+            return settings;
+        }
+
         private void comboBoxProfileType_SelectedIndexChanged(object sender, EventArgs e)
         {
 
@@ -23,30 +46,30 @@ namespace CMSTest
             string end = dateTimePickerEndDate.Value.ToString("yyyy-MM-dd");
             // Index 0 asks for rooms; any other index, including no selection, asks for "nonRoom".
             string roomType = (comboBoxRoomType.SelectedIndex == 0) ? "room" : "nonRoom";
-            clsPmsBase.pmsAgeQualifyingCodeType ageQualifyCode = (comboBoxAgeQualifyCode.SelectedIndex == 0) ? clsPmsBase.pmsAgeQualifyingCodeType.pmsAdult : clsPmsBase.pmsAgeQualifyingCodeType.pmsChild;
+            clsPmsBase.pmsAgeQualifyingCodeType ageQualifyCode = (comboBoxAgeQualifyCode.SelectedIndex == 0) ? clsPmsBase.pmsAgeQualifyingCodeType.adult : clsPmsBase.pmsAgeQualifyingCodeType.child;
             // Starts as corporate so an index outside 0..3, including -1, still sends a valid
             // company type.
-            clsPmsBase.pmsCompanyType profileType = clsPmsBase.pmsCompanyType.pmsCorporate;
+            clsPmsBase.pmsCompanyType profileType = clsPmsBase.pmsCompanyType.company;
 
             if (comboBoxProfileType.SelectedIndex == 0)
             {
-                profileType = clsPmsBase.pmsCompanyType.pmsCorporate;
+                profileType = clsPmsBase.pmsCompanyType.company;
 
             }
             else if (comboBoxProfileType.SelectedIndex == 1)
             {
-                profileType = clsPmsBase.pmsCompanyType.pmsBilling;
+                profileType = clsPmsBase.pmsCompanyType.clientCompany;
             }
 
             else if (comboBoxProfileType.SelectedIndex == 2)
             {
-                profileType = clsPmsBase.pmsCompanyType.pmsTravelAgent;
+                profileType = clsPmsBase.pmsCompanyType.travelAgent;
             }
             else if (comboBoxProfileType.SelectedIndex == 3)
             {
-                profileType = clsPmsBase.pmsCompanyType.pmsTourOperator;
+                profileType = clsPmsBase.pmsCompanyType.wholesaler;
             }
-            clsPmsBase.pmsGuestCodeType guestType = clsPmsBase.pmsGuestCodeType.pmsPrimary;
+            clsPmsBase.pmsGuestCodeType guestType = clsPmsBase.pmsGuestCodeType.guest;
             // The selected item is turned into text and parsed, so every entry in the guest-count
             // combo must be an integer string; with nothing selected the count is 0.
             int noOfAdults = (comboBoxNumberoFGuests.SelectedItem != null) ? int.Parse($"{comboBoxNumberoFGuests.SelectedItem}") : 0;
@@ -161,15 +184,15 @@ namespace CMSTest
             // With no gender chosen (index -1) Gender keeps the default from clsPmsBase.
             if (comboBoxGender.SelectedIndex == 0)
             {
-                profileOne.Gender = clsPmsBase.pmsGenderType.pmsFemale;
+                profileOne.Gender = clsPmsBase.pmsGenderType.female;
             }
             else if (comboBoxGender.SelectedIndex == 1)
             {
-                profileOne.Gender = clsPmsBase.pmsGenderType.pmsMale;
+                profileOne.Gender = clsPmsBase.pmsGenderType.male;
             }
             if (comboBoxGender.SelectedIndex == 2)
             {
-                profileOne.Gender = clsPmsBase.pmsGenderType.pmsUnknown;
+                profileOne.Gender = clsPmsBase.pmsGenderType.unknown;
             }
 
             //email address
@@ -212,7 +235,7 @@ namespace CMSTest
             profileOne.PmsAddresses = addressList;
 
             //isprotected
-            clsPmsBase.yesUnknownNoType privacy = (isProtected == 0) ? clsPmsBase.yesUnknownNoType.YES : clsPmsBase.yesUnknownNoType.NO;
+            clsPmsBase.yesUnknownNoType privacy = (isProtected == 0) ? clsPmsBase.yesUnknownNoType.yes : clsPmsBase.yesUnknownNoType.no;
             profileOne.IsProtected = privacy;
 
 
@@ -296,12 +319,12 @@ namespace CMSTest
         {
             var thisReq = new CMSInterface.clsAccessCMS();
             string profileID= textBoxBookTourProfileId.Text;
-            clsPmsBase.pmsGuestCodeType guestType = (comboBoxTourGuestType.SelectedIndex == 0) ? clsPmsBase.pmsGuestCodeType.pmsPrimary : clsPmsBase.pmsGuestCodeType.pmsSecondary;
+            clsPmsBase.pmsGuestCodeType guestType = (comboBoxTourGuestType.SelectedIndex == 0) ? clsPmsBase.pmsGuestCodeType.guest : clsPmsBase.pmsGuestCodeType.folio;
 
             string start = dateTimePickerTourStartDate.Value.ToString("yyyy-MM-dd");
             string end = dateTimePickerTourEndDate.Value.ToString("yyyy-MM-dd");
 
-            clsPmsBase.pmsAgeQualifyingCodeType ageQualifyCode = (comboBoxTourAgeCode.SelectedIndex == 0) ? clsPmsBase.pmsAgeQualifyingCodeType.pmsAdult : clsPmsBase.pmsAgeQualifyingCodeType.pmsChild;
+            clsPmsBase.pmsAgeQualifyingCodeType ageQualifyCode = (comboBoxTourAgeCode.SelectedIndex == 0) ? clsPmsBase.pmsAgeQualifyingCodeType.adult : clsPmsBase.pmsAgeQualifyingCodeType.child;
             string guestCount = comboBoxTourGuestCount.Text;
 
 
@@ -314,18 +337,18 @@ namespace CMSTest
 
             int gGroupCodeExOne = comboBoxExtraGroupCodeOne.SelectedIndex;
             //give a default if user doesnt select.
-            clsPmsBase.pmsGroupCodeTourPackageExtras extGroupTypeOne = clsPmsBase.pmsGroupCodeTourPackageExtras.TourPackages;
+            clsPmsBase.pmsGroupCodeTourPackageExtras extGroupTypeOne = clsPmsBase.pmsGroupCodeTourPackageExtras.tour_item;
             if (gGroupCodeExOne == 0)
             {
-                extGroupTypeOne = clsPmsBase.pmsGroupCodeTourPackageExtras.TourPackages;
+                extGroupTypeOne = clsPmsBase.pmsGroupCodeTourPackageExtras.tour_item;
             }
             else if (gGroupCodeExOne == 1)
             {
-                extGroupTypeOne = clsPmsBase.pmsGroupCodeTourPackageExtras.Activities;
+                extGroupTypeOne = clsPmsBase.pmsGroupCodeTourPackageExtras.facility;
             }
             else if (gGroupCodeExOne == 2)
             {
-                extGroupTypeOne = clsPmsBase.pmsGroupCodeTourPackageExtras.ActivitiesSession;
+                extGroupTypeOne = clsPmsBase.pmsGroupCodeTourPackageExtras.sell_item;
             }
 
             string extrasCodeOne = textExtraCodeOne.Text;
@@ -338,25 +361,25 @@ namespace CMSTest
             DateTime endDateExtOne = dateTimePickerExtraEndOne.Value;
             // Index 0 is adult; any other index, including none, is child. The same mapping is
             // used for extra two.
-            clsPmsBase.pmsAgeQualifyingCodeType extCustomerCodeOne = (comboBoxExtraCustCodeOne.SelectedIndex == 0) ? clsPmsBase.pmsAgeQualifyingCodeType.pmsAdult : clsPmsBase.pmsAgeQualifyingCodeType.pmsChild;
+            clsPmsBase.pmsAgeQualifyingCodeType extCustomerCodeOne = (comboBoxExtraCustCodeOne.SelectedIndex == 0) ? clsPmsBase.pmsAgeQualifyingCodeType.adult : clsPmsBase.pmsAgeQualifyingCodeType.child;
 
             //options are 1,2,3
             int extBookPackageQuantity = comboBoxCQuantityExtraOne.SelectedIndex + 1;
 
             int gGroupCodeExTwo = comboBoxGroupCodeExtraTwo.SelectedIndex;
             //give a default if user doesnt select.
-            clsPmsBase.pmsGroupCodeTourPackageExtras extGroupTypeTwo= clsPmsBase.pmsGroupCodeTourPackageExtras.TourPackages;
+            clsPmsBase.pmsGroupCodeTourPackageExtras extGroupTypeTwo= clsPmsBase.pmsGroupCodeTourPackageExtras.tour_item;
             if (gGroupCodeExTwo == 0)
             {
-                extGroupTypeTwo = clsPmsBase.pmsGroupCodeTourPackageExtras.TourPackages;
+                extGroupTypeTwo = clsPmsBase.pmsGroupCodeTourPackageExtras.tour_item;
             }
             else if (gGroupCodeExTwo == 1)
             {
-                extGroupTypeTwo = clsPmsBase.pmsGroupCodeTourPackageExtras.Activities;
+                extGroupTypeTwo = clsPmsBase.pmsGroupCodeTourPackageExtras.facility;
             }
             else if (gGroupCodeExTwo == 2)
             {
-                extGroupTypeTwo = clsPmsBase.pmsGroupCodeTourPackageExtras.ActivitiesSession;
+                extGroupTypeTwo = clsPmsBase.pmsGroupCodeTourPackageExtras.sell_item;
             }
 
             var bookPackageExtrasOne = new clsPmsBookingPackageExtras();
@@ -383,7 +406,7 @@ namespace CMSTest
             DateTime startDateExtTwo = dateTimePickerStartTwo.Value;
             DateTime endDateExtTwo = dateTimePickerEndTwo.Value;
 
-            clsPmsBase.pmsAgeQualifyingCodeType extCustomerCodeTwo= (comboBoxCCodeExtraTwo.SelectedIndex == 0) ? clsPmsBase.pmsAgeQualifyingCodeType.pmsAdult : clsPmsBase.pmsAgeQualifyingCodeType.pmsChild;
+            clsPmsBase.pmsAgeQualifyingCodeType extCustomerCodeTwo= (comboBoxCCodeExtraTwo.SelectedIndex == 0) ? clsPmsBase.pmsAgeQualifyingCodeType.adult : clsPmsBase.pmsAgeQualifyingCodeType.child;
             //options are 1,2,3
             int extBookPackageQuantityTwo = comboBoxCQuantityExtraOne.SelectedIndex + 1;
 
@@ -476,18 +499,18 @@ namespace CMSTest
 
             int gGroupCode = comboBoxTourListGroup.SelectedIndex;
             //give a default if user doesnt select.
-            clsPmsBase.pmsGroupCodeTourPackageExtras pkgGroupType = clsPmsBase.pmsGroupCodeTourPackageExtras.TourPackages;
+            clsPmsBase.pmsGroupCodeTourPackageExtras pkgGroupType = clsPmsBase.pmsGroupCodeTourPackageExtras.tour_item;
             if (gGroupCode == 0)
             {
-                pkgGroupType = clsPmsBase.pmsGroupCodeTourPackageExtras.TourPackages;
+                pkgGroupType = clsPmsBase.pmsGroupCodeTourPackageExtras.tour_item;
             }
             else if (gGroupCode == 1)
             {
-                pkgGroupType = clsPmsBase.pmsGroupCodeTourPackageExtras.Activities;
+                pkgGroupType = clsPmsBase.pmsGroupCodeTourPackageExtras.facility;
             }
             else if (gGroupCode == 2)
             {
-                pkgGroupType = clsPmsBase.pmsGroupCodeTourPackageExtras.ActivitiesSession;
+                pkgGroupType = clsPmsBase.pmsGroupCodeTourPackageExtras.sell_item;
             }
             string subCategoryCode= txtSuhCategoryCode.Text;
 
@@ -514,7 +537,7 @@ namespace CMSTest
             var passengerCountList = new List<clsPmsPassenger>();
             var passenger = new clsPmsPassenger();
             passenger.Quantity = "1";
-            passenger.Code = clsPmsBase.pmsAgeQualifyingCodeType.pmsAdult;
+            passenger.Code = clsPmsBase.pmsAgeQualifyingCodeType.adult;
 
             passengerCountList.Add(passenger);
             bookPackage.PassengerCountList = passengerCountList;
@@ -539,7 +562,7 @@ namespace CMSTest
             // separators.
             decimal amount = decimal.Parse(txtAmountForPurchase.Text);
             string approvalCode = txtApprovalCodeForPurcahse.Text;
-            clsPmsBase.pmsGuestCodeType guestcodeType = (comboBoxGuestTypeForPurcahse.SelectedIndex == 0) ? clsPmsBase.pmsGuestCodeType.pmsPrimary : clsPmsBase.pmsGuestCodeType.pmsSecondary;
+            clsPmsBase.pmsGuestCodeType guestcodeType = (comboBoxGuestTypeForPurcahse.SelectedIndex == 0) ? clsPmsBase.pmsGuestCodeType.guest : clsPmsBase.pmsGuestCodeType.folio;
 
             var thisReq = new clsAccessCMS();
             var result = thisReq.PurchaseItem(GetPmsProviderSettingsFromUI(), guestcodeType,emailDoc, profileID,amount,approvalCode,orderID,email);
@@ -557,7 +580,7 @@ namespace CMSTest
             string profileID = txtProfileIdForEmailDocs.Text;
             string orderID = txtOrderIdForEmailDocs.Text;
             string email = txtEmaildForEmailDocs.Text;
-            clsPmsBase.pmsGuestCodeType guestcodeType = (comboBoxGuestTypeForEmailDocs.SelectedIndex == 0) ? clsPmsBase.pmsGuestCodeType.pmsPrimary : clsPmsBase.pmsGuestCodeType.pmsSecondary;
+            clsPmsBase.pmsGuestCodeType guestcodeType = (comboBoxGuestTypeForEmailDocs.SelectedIndex == 0) ? clsPmsBase.pmsGuestCodeType.guest : clsPmsBase.pmsGuestCodeType.folio;
 
             var thisReq = new clsAccessCMS();
             var result = thisReq.PurchaseItemEmailDocumentRequest(GetPmsProviderSettingsFromUI(), guestcodeType, profileID, orderID, email);
@@ -573,12 +596,12 @@ namespace CMSTest
         {
             var comments=new List<clsPmsComment>();
             var commentOne = new clsPmsComment();
-            commentOne.GuestViewable = (cbIsViewOne.SelectedIndex == 0) ? clsPmsBase.yesUnknownNoType.YES : clsPmsBase.yesUnknownNoType.NO;
+            commentOne.GuestViewable = (cbIsViewOne.SelectedIndex == 0) ? clsPmsBase.yesUnknownNoType.yes : clsPmsBase.yesUnknownNoType.no;
             commentOne.CommentTitle = txtCommentOne.Text;
             comments.Add(commentOne);
 
             var commentTwo = new clsPmsComment();
-            commentTwo.GuestViewable = (cbViewTwo.SelectedIndex == 0) ? clsPmsBase.yesUnknownNoType.YES : clsPmsBase.yesUnknownNoType.NO;
+            commentTwo.GuestViewable = (cbViewTwo.SelectedIndex == 0) ? clsPmsBase.yesUnknownNoType.yes : clsPmsBase.yesUnknownNoType.no;
             commentTwo.CommentTitle = txtCommentTwo.Text;
             comments.Add(commentTwo);
 

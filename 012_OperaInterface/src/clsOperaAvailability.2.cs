@@ -45,59 +45,59 @@ namespace OperaInterface
             // Each optional flag maps to three states: Unknown_NoType when the Specified flag is
             // false, otherwise Yes or No. Reading the bool alone would turn an absent flag into
             // No, because an unset bool is false.
-            clsPmsBase.yesUnknownNoType thisPmsHold = clsPmsBase.yesUnknownNoType.Unknown_NoType;
+            clsPmsBase.yesUnknownNoType thisPmsHold = clsPmsBase.yesUnknownNoType.unknown;
             if (thisRatePlan.holdSpecified == true)
             {
-                if (thisRatePlan.hold == true) thisPmsHold = clsPmsBase.yesUnknownNoType.Yes; else thisPmsHold = clsPmsBase.yesUnknownNoType.No;
+                if (thisRatePlan.hold == true) thisPmsHold = clsPmsBase.yesUnknownNoType.yes; else thisPmsHold = clsPmsBase.yesUnknownNoType.no;
             }
-            clsPmsBase.yesUnknownNoType thisPmsCommissionYn = clsPmsBase.yesUnknownNoType.Unknown_NoType;
+            clsPmsBase.yesUnknownNoType thisPmsCommissionYn = clsPmsBase.yesUnknownNoType.unknown;
             if (thisRatePlan.commissionYnSpecified == true)
             {
-                if (thisRatePlan.commissionYn == true) thisPmsCommissionYn = clsPmsBase.yesUnknownNoType.Yes; else thisPmsCommissionYn = clsPmsBase.yesUnknownNoType.No;
+                if (thisRatePlan.commissionYn == true) thisPmsCommissionYn = clsPmsBase.yesUnknownNoType.yes; else thisPmsCommissionYn = clsPmsBase.yesUnknownNoType.no;
             }
-            clsPmsBase.yesUnknownNoType thisPmsMandatoryDeposit = clsPmsBase.yesUnknownNoType.Unknown_NoType;
+            clsPmsBase.yesUnknownNoType thisPmsMandatoryDeposit = clsPmsBase.yesUnknownNoType.unknown;
             if (thisRatePlan.mandatoryDepositSpecified == true)
             {
-                if (thisRatePlan.mandatoryDeposit == true) thisPmsMandatoryDeposit = clsPmsBase.yesUnknownNoType.Yes; else thisPmsMandatoryDeposit = clsPmsBase.yesUnknownNoType.No;
+                if (thisRatePlan.mandatoryDeposit == true) thisPmsMandatoryDeposit = clsPmsBase.yesUnknownNoType.yes; else thisPmsMandatoryDeposit = clsPmsBase.yesUnknownNoType.no;
             }
-            clsPmsBase.yesUnknownNoType thisPmsSuppressRate = clsPmsBase.yesUnknownNoType.Unknown_NoType;
+            clsPmsBase.yesUnknownNoType thisPmsSuppressRate = clsPmsBase.yesUnknownNoType.unknown;
             if (thisRatePlan.suppressRateSpecified == true)
             {
-                if (thisRatePlan.suppressRate == true) thisPmsSuppressRate = clsPmsBase.yesUnknownNoType.Yes; else thisPmsSuppressRate = clsPmsBase.yesUnknownNoType.No;
+                if (thisRatePlan.suppressRate == true) thisPmsSuppressRate = clsPmsBase.yesUnknownNoType.yes; else thisPmsSuppressRate = clsPmsBase.yesUnknownNoType.no;
             }
-            clsPmsBase.yesUnknownNoType thisPmsRedemRate = clsPmsBase.yesUnknownNoType.Unknown_NoType;
+            clsPmsBase.yesUnknownNoType thisPmsRedemRate = clsPmsBase.yesUnknownNoType.unknown;
             if (thisRatePlan.redemRateSpecified == true)
             {
-                if (thisRatePlan.redemRate == true) thisPmsRedemRate = clsPmsBase.yesUnknownNoType.Yes; else thisPmsRedemRate = clsPmsBase.yesUnknownNoType.No;
+                if (thisRatePlan.redemRate == true) thisPmsRedemRate = clsPmsBase.yesUnknownNoType.yes; else thisPmsRedemRate = clsPmsBase.yesUnknownNoType.no;
             }
-            clsPmsBase.yesUnknownNoType thisPmsHasPackage = clsPmsBase.yesUnknownNoType.Unknown_NoType;
+            clsPmsBase.yesUnknownNoType thisPmsHasPackage = clsPmsBase.yesUnknownNoType.unknown;
             if (thisRatePlan.hasPackageSpecified == true)
             {
-                if (thisRatePlan.hasPackage == true) thisPmsHasPackage = clsPmsBase.yesUnknownNoType.Yes; else thisPmsHasPackage = clsPmsBase.yesUnknownNoType.No;
+                if (thisRatePlan.hasPackage == true) thisPmsHasPackage = clsPmsBase.yesUnknownNoType.yes; else thisPmsHasPackage = clsPmsBase.yesUnknownNoType.no;
             }
-            clsPmsBase.yesUnknownNoType thisPmsTaxInclusive = clsPmsBase.yesUnknownNoType.Unknown_NoType;
+            clsPmsBase.yesUnknownNoType thisPmsTaxInclusive = clsPmsBase.yesUnknownNoType.unknown;
             if (thisRatePlan.taxInclusiveSpecified == true)
             {
-                if (thisRatePlan.taxInclusive == true) thisPmsTaxInclusive = clsPmsBase.yesUnknownNoType.Yes; else thisPmsTaxInclusive = clsPmsBase.yesUnknownNoType.No;
+                if (thisRatePlan.taxInclusive == true) thisPmsTaxInclusive = clsPmsBase.yesUnknownNoType.yes; else thisPmsTaxInclusive = clsPmsBase.yesUnknownNoType.no;
             }
-            clsPmsBase.yesUnknownNoType thisPmsRankRate = clsPmsBase.yesUnknownNoType.Unknown_NoType;
+            clsPmsBase.yesUnknownNoType thisPmsRankRate = clsPmsBase.yesUnknownNoType.unknown;
             if (thisRatePlan.rankRateSpecified == true)
             {
-                if (thisRatePlan.rankRate == true) thisPmsRankRate = clsPmsBase.yesUnknownNoType.Yes; else thisPmsRankRate = clsPmsBase.yesUnknownNoType.No;
+                if (thisRatePlan.rankRate == true) thisPmsRankRate = clsPmsBase.yesUnknownNoType.yes; else thisPmsRankRate = clsPmsBase.yesUnknownNoType.no;
             }
-            clsPmsBase.yesUnknownNoType thisPmsRepeatPostingRhythm = clsPmsBase.yesUnknownNoType.Unknown_NoType;
+            clsPmsBase.yesUnknownNoType thisPmsRepeatPostingRhythm = clsPmsBase.yesUnknownNoType.unknown;
             if (thisRatePlan.repeatPostingRhythmSpecified == true)
             {
-                if (thisRatePlan.repeatPostingRhythm == true) thisPmsRepeatPostingRhythm = clsPmsBase.yesUnknownNoType.Yes; else thisPmsRepeatPostingRhythm = clsPmsBase.yesUnknownNoType.No;
+                if (thisRatePlan.repeatPostingRhythm == true) thisPmsRepeatPostingRhythm = clsPmsBase.yesUnknownNoType.yes; else thisPmsRepeatPostingRhythm = clsPmsBase.yesUnknownNoType.no;
             }
             DateTime thisPmsEffectiveDate = thisCompareDate;
             if (thisRatePlan.effectiveDateSpecified == true) thisPmsEffectiveDate = thisRatePlan.effectiveDate;
             DateTime thisPmsExpirationDate = thisCompareDate;
             if (thisRatePlan.expirationDateSpecified == true) thisPmsExpirationDate = thisRatePlan.expirationDate;
-            clsPmsBase.yesUnknownNoType thisPmsDiscountRatePercent = clsPmsBase.yesUnknownNoType.Unknown_NoType;
+            clsPmsBase.yesUnknownNoType thisPmsDiscountRatePercent = clsPmsBase.yesUnknownNoType.unknown;
             if (thisRatePlan.discountRatePercentSpecified == true)
             {
-                if (thisRatePlan.discountRatePercent == true) thisPmsDiscountRatePercent = clsPmsBase.yesUnknownNoType.Yes; else thisPmsDiscountRatePercent = clsPmsBase.yesUnknownNoType.No;
+                if (thisRatePlan.discountRatePercent == true) thisPmsDiscountRatePercent = clsPmsBase.yesUnknownNoType.yes; else thisPmsDiscountRatePercent = clsPmsBase.yesUnknownNoType.no;
             }
             // An absent discount amount and an explicit 0 both come out as 0 here, so the two
             // cannot be told apart after conversion.
@@ -111,7 +111,7 @@ namespace OperaInterface
             // The constructor takes arguments by position, and many of them share a type (several
             // yesUnknownNoType, doubles and strings), so reordering them compiles and silently
             // swaps values.
-            clsPmsBookingRatePlan thisBookingRatePlan = new clsPmsBookingRatePlan(thisPmsCommission, thisPmsDiscount, thisPmsGdsFlags, thisPmsCommissionYn, thisPmsHasPackage, thisPmsHold, thisPmsMandatoryDeposit, thisPmsRankRate, thisPmsRedemRate, thisPmsRepeatPostingRhythm, thisPmsSuppressRate, thisPmsTaxInclusive, thisPmsDiscountRatePercent, thisPmsDiscountRateAmount, thisPmsPostingRhythmNights, thisPmsEffectiveDate, thisPmsExpirationDate, thisPmsCancellationDateTime, thisPmsDepositAmount, thisPmsDepositDueAmount, thisPmsDepositDueDate, thisPmsRatePlanDescription, thisPmsRatePlanShortDescription, thisRatePlan.awardType, thisRatePlan.ratePlanCategory, thisRatePlan.ratePlanCode, thisRatePlan.ratePlanName, thisRatePlan.promotionCode, thisRatePlan.qualifyingIdType, thisRatePlan.qualifyingIdValue, thisRatePlan.commissionCode, thisRatePlan.asbRateCycle, thisRatePlan.blockName, thisRatePlan.rateTypeIndicator, thisRatePlan.postingRhythm);
+            clsPmsBookingRatePlan thisBookingRatePlan = new clsPmsBookingRatePlan(thisPmsCommission, thisPmsDiscount, thisPmsGdsFlags, thisPmsCommissionYn, thisPmsHasPackage, thisPmsHold, thisPmsMandatoryDeposit, thisPmsRankRate, thisPmsRedemRate, thisPmsRepeatPostingRhythm, thisPmsSuppressRate, thisPmsTaxInclusive, thisPmsDiscountRatePercent, thisPmsDiscountRateAmount, thisPmsPostingRhythmNights, thisPmsEffectiveDate, thisPmsExpirationDate, thisPmsCancellationDateTime, thisPmsDepositAmount, thisPmsDepositDueAmount, thisPmsDepositDueDate, thisPmsRatePlanDescription, thisPmsRatePlanShortDescription, thisRatePlan.awardType, thisRatePlan.ratePlanCategory, thisRatePlan.ratePlanCode, thisRatePlan.ratePlanName, thisRatePlan.promotionCode, thisRatePlan.qualifyingIdType, thisRatePlan.qualifyingIdValue, thisRatePlan.commissionCode, thisRatePlan.asbRateCycle, thisRatePlan.blockName, thisRatePlan.rateTypeIndicator, thisRatePlan.postingRhythm.ToString());
             // AdditionalDetails is set only when at least one detail arrives, so it stays as the
             // constructor left it for both a missing and an empty array.
             if (thisRatePlan.AdditionalDetails != null)

@@ -23,13 +23,13 @@ namespace OperaInterface
             // The generated proxy pairs each optional bool with a Specified flag; a false
             // isAlternate is meaningful only when isAlternateSpecified is true, so an unset value
             // maps to UNKNOWN rather than NO.
-            clsPmsBase.yesUnknownNoType isAlternate = clsPmsBase.yesUnknownNoType.UNKNOWN;
+            clsPmsBase.yesUnknownNoType isAlternate = clsPmsBase.yesUnknownNoType.unknown;
             if (thisRoomStay.isAlternateSpecified)
             {
                 if (thisRoomStay.isAlternate)
-                    isAlternate = clsPmsBase.yesUnknownNoType.YES;
+                    isAlternate = clsPmsBase.yesUnknownNoType.yes;
                 else
-                    isAlternate = clsPmsBase.yesUnknownNoType.NO;
+                    isAlternate = clsPmsBase.yesUnknownNoType.no;
             }
             clsPmsDailyChargeList thisDailyChargeList = null;
             if (thisRoomStay.ExpectedCharges != null)
@@ -85,7 +85,7 @@ namespace OperaInterface
                 thisHotelReference = GetPmsHotelReferenceFromHotelReference(thisRoomStay.HotelReference);
             // The second tri-state argument is always passed as UNKNOWN because the room stay
             // offers no source value for it in this mapping.
-            clsPmsBookingRoomNight thisPmsBookingRoomNight = new clsPmsBookingRoomNight(thisStartDate, thisEndDate, thisDailyChargeList, thisGuarantee, thisHotelContact, thisExtendedHotelInformation, thisHotelReference, thisCancelTerm, thisMemberAwardInfo, thisPayment, isAlternate, clsPmsBase.yesUnknownNoType.UNKNOWN, currentBalanceAmount, currentBalanceCurencyCode, totalAmount, totalAmountCurrencyCode, thisGdsTotalPricing);
+            clsPmsBookingRoomNight thisPmsBookingRoomNight = new clsPmsBookingRoomNight(thisStartDate, thisEndDate, thisDailyChargeList, thisGuarantee, thisHotelContact, thisExtendedHotelInformation, thisHotelReference, thisCancelTerm, thisMemberAwardInfo, thisPayment, isAlternate, clsPmsBase.yesUnknownNoType.unknown, currentBalanceAmount, currentBalanceCurencyCode, totalAmount, totalAmountCurrencyCode, thisGdsTotalPricing);
             // CancelPenalties
             if (thisRoomStay.CancelPenalties != null)
             {
@@ -248,13 +248,13 @@ namespace OperaInterface
             {
                 // isPerRoom follows the same Specified-flag pattern as isAlternate: unset maps to
                 // UNKNOWN, and only a specified value maps to YES or NO.
-                thisPmsBookingRoomNight.GuestCountsIsPerRoom = clsPmsBase.yesUnknownNoType.UNKNOWN;
+                thisPmsBookingRoomNight.GuestCountsIsPerRoom = clsPmsBase.yesUnknownNoType.unknown;
                 if (thisRoomStay.GuestCounts.isPerRoomSpecified)
                 {
                     if (thisRoomStay.GuestCounts.isPerRoom)
-                        thisPmsBookingRoomNight.GuestCountsIsPerRoom = clsPmsBase.yesUnknownNoType.YES;
+                        thisPmsBookingRoomNight.GuestCountsIsPerRoom = clsPmsBase.yesUnknownNoType.yes;
                     else
-                        thisPmsBookingRoomNight.GuestCountsIsPerRoom = clsPmsBase.yesUnknownNoType.NO;
+                        thisPmsBookingRoomNight.GuestCountsIsPerRoom = clsPmsBase.yesUnknownNoType.no;
                 }
                 thisPmsBookingRoomNight.GuestCounts = new List<clsPmsGuestCount>();
                 int thisCount = thisRoomStay.GuestCounts.GuestCount.Count();

@@ -5,7 +5,6 @@ using System.ServiceModel;
 using System.Xml.Schema;
 using System.Security.Cryptography.X509Certificates;
 
-using AppLogFile;
 using PmsAbstract;
 using OperaInterface.OperaAvailability;
 
@@ -22,11 +21,11 @@ namespace OperaInterface
             if (thisCard.operaIdSpecified) { thisOperaID = thisCard.operaId; };
             // A tri-state is used so that an absent flag stays distinguishable from an explicit
             // false.
-            clsPmsBase.yesUnknownNoType thisPrimary = clsPmsBase.yesUnknownNoType.Unknown;
+            clsPmsBase.yesUnknownNoType thisPrimary = clsPmsBase.yesUnknownNoType.unknown;
             if (thisCard.primarySpecified) 
             {
-                if (thisCard.primary) { thisPrimary = clsPmsBase.yesUnknownNoType.Yes; }
-                else { thisPrimary = clsPmsBase.yesUnknownNoType.No; }
+                if (thisCard.primary) { thisPrimary = clsPmsBase.yesUnknownNoType.yes; }
+                else { thisPrimary = clsPmsBase.yesUnknownNoType.no; }
             };
             // -1 marks an absent display sequence, because 0 could be a real position.
             int thisDisplaySequence = -1;
@@ -117,7 +116,7 @@ namespace OperaInterface
             string thisDescription = thisCharge.Description;
             DateTime thisEndDate = thisCompareDate;
             // Room rate and package charges are treated as daily by default.
-            clsPmsBase.pmsFrequency thisFrequency = clsPmsBase.pmsFrequency.Daily;
+            clsPmsBase.pmsFrequency thisFrequency = clsPmsBase.pmsFrequency.daily;
             double thisId = -1;
             double thisRoomNights = -1;
             double thisArrangementId = -1;
@@ -197,7 +196,7 @@ namespace OperaInterface
             if (thisFixedCharge.endDateSpecified) { thisEndDate = thisFixedCharge.endDate; };
             // Annual is used only when the fixed charge omits its frequency. A supplied value is
             // mapped through GetPmsFrequency.
-            clsPmsBase.pmsFrequency thisFrequency = clsPmsBase.pmsFrequency.Annual;
+            clsPmsBase.pmsFrequency thisFrequency = clsPmsBase.pmsFrequency.yearly;
             if (thisFixedCharge.frequencySpecified)
             {
                 thisFrequency = GetPmsFrequency(thisFixedCharge.frequency);
@@ -476,19 +475,19 @@ namespace OperaInterface
             if (thisComment.CommentIdSpecified) { thisId = thisComment.CommentId; };
             string thisCommentOriginatorCode = thisComment.commentOriginatorCode;
             string thisCommentType = thisComment.CommentType;
-            clsPmsBase.yesUnknownNoType thisGuestViewable = clsPmsBase.yesUnknownNoType.Unknown;
+            clsPmsBase.yesUnknownNoType thisGuestViewable = clsPmsBase.yesUnknownNoType.unknown;
             if (thisComment.guestViewableSpecified)
             {
-                if (thisComment.guestViewable) { thisGuestViewable = clsPmsBase.yesUnknownNoType.Yes; }
-                else { thisGuestViewable = clsPmsBase.yesUnknownNoType.No; }
+                if (thisComment.guestViewable) { thisGuestViewable = clsPmsBase.yesUnknownNoType.yes; }
+                else { thisGuestViewable = clsPmsBase.yesUnknownNoType.no; }
             };
-            clsPmsBase.yesUnknownNoType thisInternal = clsPmsBase.yesUnknownNoType.Unknown;
+            clsPmsBase.yesUnknownNoType thisInternal = clsPmsBase.yesUnknownNoType.unknown;
             if (thisComment.InternalYnSpecified)
             {
-                if (thisComment.InternalYn) { thisInternal = clsPmsBase.yesUnknownNoType.Yes; }
-                else { thisInternal = clsPmsBase.yesUnknownNoType.No; }
+                if (thisComment.InternalYn) { thisInternal = clsPmsBase.yesUnknownNoType.yes; }
+                else { thisInternal = clsPmsBase.yesUnknownNoType.no; }
             };
-            clsPmsBase.yesUnknownNoType thisGlobal = clsPmsBase.yesUnknownNoType.Unknown;
+            clsPmsBase.yesUnknownNoType thisGlobal = clsPmsBase.yesUnknownNoType.unknown;
             string thisDescription = "";
             if (thisComment.Items != null)
             {
@@ -542,7 +541,7 @@ namespace OperaInterface
             if (thisComment.inactiveDateSpecified) { thisInactiveDate = thisComment.inactiveDate; };
             DateTime thisUpdateDate = thisCompareDate;
             if (thisComment.updateDateSpecified) { thisUpdateDate = thisComment.updateDate; };
-            clsPmsBase.yesUnknownNoType thisGlobal = clsPmsBase.yesUnknownNoType.Unknown;
+            clsPmsBase.yesUnknownNoType thisGlobal = clsPmsBase.yesUnknownNoType.unknown;
             // Only Y, YES, N and NO are recognised, ignoring case and surrounding spaces. Any
             // other non-blank value becomes Unknown, just like a blank one.
             if (thisComment.globalYn.Trim() != "")
@@ -551,36 +550,36 @@ namespace OperaInterface
                 {
                     case ("Y"):
                     case ("YES"):
-                        thisGlobal = clsPmsBase.yesUnknownNoType.Yes;
+                        thisGlobal = clsPmsBase.yesUnknownNoType.yes;
                         break;
                     case ("N"):
                     case ("NO"):
-                        thisGlobal = clsPmsBase.yesUnknownNoType.No;
+                        thisGlobal = clsPmsBase.yesUnknownNoType.no;
                         break;
                     default:
-                        thisGlobal = clsPmsBase.yesUnknownNoType.Unknown;
+                        thisGlobal = clsPmsBase.yesUnknownNoType.unknown;
                         break;
                 }
             }
-            clsPmsBase.yesUnknownNoType thisInternal = clsPmsBase.yesUnknownNoType.Unknown;
+            clsPmsBase.yesUnknownNoType thisInternal = clsPmsBase.yesUnknownNoType.unknown;
             if (thisComment.internalYn.Trim() != "")
             {
                 switch (thisComment.internalYn.Trim().ToUpper())
                 {
                     case ("Y"):
                     case ("YES"):
-                        thisInternal = clsPmsBase.yesUnknownNoType.Yes;
+                        thisInternal = clsPmsBase.yesUnknownNoType.yes;
                         break;
                     case ("N"):
                     case ("NO"):
-                        thisInternal = clsPmsBase.yesUnknownNoType.No;
+                        thisInternal = clsPmsBase.yesUnknownNoType.no;
                         break;
                     default:
-                        thisInternal = clsPmsBase.yesUnknownNoType.Unknown;
+                        thisInternal = clsPmsBase.yesUnknownNoType.unknown;
                         break;
                 }
             }
-            clsPmsBase.yesUnknownNoType thisGuestViewable = clsPmsBase.yesUnknownNoType.Unknown;
+            clsPmsBase.yesUnknownNoType thisGuestViewable = clsPmsBase.yesUnknownNoType.unknown;
             // The guest-viewable state is taken from globalYn, so it always matches the Global
             // value for this comment type.
             if (thisComment.globalYn.Trim() != "")
@@ -589,14 +588,14 @@ namespace OperaInterface
                 {
                     case ("Y"):
                     case ("YES"):
-                        thisGuestViewable = clsPmsBase.yesUnknownNoType.Yes;
+                        thisGuestViewable = clsPmsBase.yesUnknownNoType.yes;
                         break;
                     case ("N"):
                     case ("NO"):
-                        thisGuestViewable = clsPmsBase.yesUnknownNoType.No;
+                        thisGuestViewable = clsPmsBase.yesUnknownNoType.no;
                         break;
                     default:
-                        thisGuestViewable = clsPmsBase.yesUnknownNoType.Unknown;
+                        thisGuestViewable = clsPmsBase.yesUnknownNoType.unknown;
                         break;
                 }
             }
@@ -680,12 +679,12 @@ namespace OperaInterface
         public clsPmsDailyChargeList GetPmsDailyChargeListFromDailyChargeList(DailyChargeList thisDailyChargeList)
         {
             // default
-            clsPmsBase.yesUnknownNoType thisTaxInclusive = clsPmsBase.yesUnknownNoType.Unknown;
+            clsPmsBase.yesUnknownNoType thisTaxInclusive = clsPmsBase.yesUnknownNoType.unknown;
             // Tax inclusion stays Unknown unless the flag was sent.
             if (thisDailyChargeList.TaxInclusiveSpecified)
             {
-                if (thisDailyChargeList.TaxInclusive) { thisTaxInclusive = clsPmsBase.yesUnknownNoType.Yes; }
-                else { thisTaxInclusive = clsPmsBase.yesUnknownNoType.No; }
+                if (thisDailyChargeList.TaxInclusive) { thisTaxInclusive = clsPmsBase.yesUnknownNoType.yes; }
+                else { thisTaxInclusive = clsPmsBase.yesUnknownNoType.no; }
             };
             // Each total uses -1 when not supplied, so a genuine zero total remains
             // distinguishable.

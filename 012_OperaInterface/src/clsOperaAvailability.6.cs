@@ -248,11 +248,11 @@ namespace OperaInterface
             // The optional boolean maps to three states. Unknown means the flag was not sent, and
             // Yes or No reflects the value that was sent. Defaulting to No instead would hide an
             // absent flag.
-            PmsAbstract.clsPmsBase.yesUnknownNoType thisAttachPreferenceToProfile = PmsAbstract.clsPmsBase.yesUnknownNoType.Unknown;
+            PmsAbstract.clsPmsBase.yesUnknownNoType thisAttachPreferenceToProfile = PmsAbstract.clsPmsBase.yesUnknownNoType.unknown;
             if (thisFeature.AttachPreferenceToProfileSpecified == true)
             {
-                if (thisFeature.AttachPreferenceToProfile == true) thisAttachPreferenceToProfile = PmsAbstract.clsPmsBase.yesUnknownNoType.Yes;
-                else thisAttachPreferenceToProfile = PmsAbstract.clsPmsBase.yesUnknownNoType.No;
+                if (thisFeature.AttachPreferenceToProfile == true) thisAttachPreferenceToProfile = PmsAbstract.clsPmsBase.yesUnknownNoType.yes;
+                else thisAttachPreferenceToProfile = PmsAbstract.clsPmsBase.yesUnknownNoType.no;
             }
             // The last argument is the fixed string "1" for every feature built here.
             PmsAbstract.clsPmsFeature pmsFeature = new PmsAbstract.clsPmsFeature(thisFeatureID, thisFeatureString, thisDescription, thisAttachPreferenceToProfile, "1");
@@ -293,23 +293,23 @@ namespace OperaInterface
             if (thisGuarantee.DeadlineSpecified == true) thisDeadLine = thisGuarantee.Deadline;
             // The three guarantee flags use the same mapping: Unknown when not specified,
             // otherwise Yes or No from the sent value.
-            PmsAbstract.clsPmsBase.yesUnknownNoType mandatoryDeposit = PmsAbstract.clsPmsBase.yesUnknownNoType.Unknown;
+            PmsAbstract.clsPmsBase.yesUnknownNoType mandatoryDeposit = PmsAbstract.clsPmsBase.yesUnknownNoType.unknown;
             if (thisGuarantee.mandatoryDepositSpecified == true)
             {
-                if (thisGuarantee.mandatoryDeposit == true) mandatoryDeposit = PmsAbstract.clsPmsBase.yesUnknownNoType.Yes;
-                else mandatoryDeposit = PmsAbstract.clsPmsBase.yesUnknownNoType.No;
+                if (thisGuarantee.mandatoryDeposit == true) mandatoryDeposit = PmsAbstract.clsPmsBase.yesUnknownNoType.yes;
+                else mandatoryDeposit = PmsAbstract.clsPmsBase.yesUnknownNoType.no;
             }
-            PmsAbstract.clsPmsBase.yesUnknownNoType cancellationRequired = PmsAbstract.clsPmsBase.yesUnknownNoType.Unknown;
+            PmsAbstract.clsPmsBase.yesUnknownNoType cancellationRequired = PmsAbstract.clsPmsBase.yesUnknownNoType.unknown;
             if (thisGuarantee.cancellationRequiredSpecified == true)
             {
-                if (thisGuarantee.cancellationRequired == true) cancellationRequired = PmsAbstract.clsPmsBase.yesUnknownNoType.Yes;
-                else cancellationRequired = PmsAbstract.clsPmsBase.yesUnknownNoType.No;
+                if (thisGuarantee.cancellationRequired == true) cancellationRequired = PmsAbstract.clsPmsBase.yesUnknownNoType.yes;
+                else cancellationRequired = PmsAbstract.clsPmsBase.yesUnknownNoType.no;
             }
-            PmsAbstract.clsPmsBase.yesUnknownNoType creditCardRequired = PmsAbstract.clsPmsBase.yesUnknownNoType.Unknown;
+            PmsAbstract.clsPmsBase.yesUnknownNoType creditCardRequired = PmsAbstract.clsPmsBase.yesUnknownNoType.unknown;
             if (thisGuarantee.creditCardRequiredSpecified == true)
             {
-                if (thisGuarantee.creditCardRequired == true) creditCardRequired = PmsAbstract.clsPmsBase.yesUnknownNoType.Yes;
-                else creditCardRequired = PmsAbstract.clsPmsBase.yesUnknownNoType.No;
+                if (thisGuarantee.creditCardRequired == true) creditCardRequired = PmsAbstract.clsPmsBase.yesUnknownNoType.yes;
+                else creditCardRequired = PmsAbstract.clsPmsBase.yesUnknownNoType.no;
             }
             // The service response gives no value for the covered no-show indicator here, so it is
             // always passed as an empty string.

@@ -152,7 +152,7 @@ namespace OperaInterface
 	    /*Abstract Paragraph*/
 	    tmpDescription = GetStringFromParagraph(thisMeetingRoomsTypeMeetingRoom.Description.ItemsElementName, thisMeetingRoomsTypeMeetingRoom.Description.Items);
 	/*Pms YesUnknownNoType*/
-	clsPmsBase.yesUnknownNoType tmpIrregular = clsPmsBase.yesUnknownNoType.notYetDetermined;
+	clsPmsBase.yesUnknownNoType tmpIrregular = clsPmsBase.yesUnknownNoType.unknown;
 	if (thisMeetingRoomsTypeMeetingRoom.IrregularSpecified)
 	{
 	    /*Indicator if the room's sizing is irregular*/
@@ -353,9 +353,9 @@ namespace OperaInterface
 	/*The Phone structure provides the information for a phone or fax number.*/
 	long tmpOperaId = 0;
 	if (thisPhone.operaIdSpecified) tmpOperaId = thisPhone.operaId;
-	// notYetDetermined is kept when the primary flag was absent, so that an absent flag is not
+	// unknown is kept when the primary flag was absent, so that an absent flag is not
 	// reported as "no".
-	clsPmsBase.yesUnknownNoType tmpIsPrimary = clsPmsBase.yesUnknownNoType.notYetDetermined;
+	clsPmsBase.yesUnknownNoType tmpIsPrimary = clsPmsBase.yesUnknownNoType.unknown;
 	if (thisPhone.primarySpecified)
 	{
 	    if (thisPhone.primary)
@@ -420,7 +420,7 @@ namespace OperaInterface
 	string tmpPhoneRole = thisPhone.phoneRole;
 	// The result depends only on whether primaryPhoneSpecified is set, not on the value of the
 	// phone's primary flag.
-	clsPmsBase.yesUnknownNoType tmpPrimaryPhone = clsPmsBase.yesUnknownNoType.notYetDetermined;
+	clsPmsBase.yesUnknownNoType tmpPrimaryPhone = clsPmsBase.yesUnknownNoType.unknown;
 	if (thisPhone.primaryPhoneSpecified)
 	    /*Pms YesUnknownNoType*/
 	    tmpPrimaryPhone = clsPmsBase.yesUnknownNoType.yes;
@@ -508,9 +508,9 @@ namespace OperaInterface
 	string tmpRestaurantName = thisRestaurantsTypeRestaurant.RestaurantName;
 	string tmpMaxSeatingCapacity = thisRestaurantsTypeRestaurant.MaxSeatingCapacity;
 	string tmpMaxSingleParty = thisRestaurantsTypeRestaurant.MaxSingleParty;
-	// Each meal flag is tri-state. An unspecified flag stays notYetDetermined instead of
+	// Each meal flag is tri-state. An unspecified flag stays unknown instead of
 	// defaulting to no.
-	clsPmsBase.yesUnknownNoType tmpOfferBreakfast = clsPmsBase.yesUnknownNoType.notYetDetermined;
+	clsPmsBase.yesUnknownNoType tmpOfferBreakfast = clsPmsBase.yesUnknownNoType.unknown;
 	if (thisRestaurantsTypeRestaurant.OfferBreakfastSpecified)
 	{
 	    if (thisRestaurantsTypeRestaurant.OfferBreakfast)
@@ -518,7 +518,7 @@ namespace OperaInterface
 	    else
 	    tmpOfferBreakfast = clsPmsBase.yesUnknownNoType.no;
 	}
-	clsPmsBase.yesUnknownNoType tmpOfferLunch = clsPmsBase.yesUnknownNoType.notYetDetermined;
+	clsPmsBase.yesUnknownNoType tmpOfferLunch = clsPmsBase.yesUnknownNoType.unknown;
 	if (thisRestaurantsTypeRestaurant.OfferLunchSpecified)
 	{
 	    if (thisRestaurantsTypeRestaurant.OfferLunch)
@@ -526,7 +526,7 @@ namespace OperaInterface
 	    else
 	    tmpOfferLunch = clsPmsBase.yesUnknownNoType.no;
 	}
-	clsPmsBase.yesUnknownNoType tmpOfferDinner = clsPmsBase.yesUnknownNoType.notYetDetermined;
+	clsPmsBase.yesUnknownNoType tmpOfferDinner = clsPmsBase.yesUnknownNoType.unknown;
 	if (thisRestaurantsTypeRestaurant.OfferDinnerSpecified)
 	{
 	    if (thisRestaurantsTypeRestaurant.OfferDinner)
@@ -534,7 +534,7 @@ namespace OperaInterface
 	    else
 	    tmpOfferDinner = clsPmsBase.yesUnknownNoType.no;
 	}
-	clsPmsBase.yesUnknownNoType tmpOfferBrunch = clsPmsBase.yesUnknownNoType.notYetDetermined;
+	clsPmsBase.yesUnknownNoType tmpOfferBrunch = clsPmsBase.yesUnknownNoType.unknown;
 	if (thisRestaurantsTypeRestaurant.OfferBrunchSpecified)
 	{
 	    if (thisRestaurantsTypeRestaurant.OfferBrunch)

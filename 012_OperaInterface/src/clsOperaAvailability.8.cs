@@ -13,8 +13,7 @@ using System.ServiceModel;
 
 namespace OperaInterface
 {
-	[GuidAttribute("7FDA06CE-2FD2-4E40-9393-EE6974F4050C")]
-	public class clsOperaAvailability : clsOperaBase
+	public partial class clsOperaAvailability : clsOperaBase
 	{
 		#region Pms Conversions
 
@@ -89,13 +88,13 @@ namespace OperaInterface
 			string resolvedBy = thisTrace.ResolvedBy;
 			// The resolved flag is tri-state. Unknown is kept when the service omitted the flag,
 			// which is distinct from an explicit false.
-			PmsAbstract.clsPmsBase.yesUnknownNoType resolved = PmsAbstract.clsPmsBase.yesUnknownNoType.Unknown;
+			PmsAbstract.clsPmsBase.yesUnknownNoType resolved = PmsAbstract.clsPmsBase.yesUnknownNoType.unknown;
 			if (thisTrace.resolvedSpecified)
 			{
 				if (thisTrace.resolved)
-					resolved = PmsAbstract.clsPmsBase.yesUnknownNoType.Yes;
+					resolved = PmsAbstract.clsPmsBase.yesUnknownNoType.yes;
 				else
-					resolved = PmsAbstract.clsPmsBase.yesUnknownNoType.No;
+					resolved = PmsAbstract.clsPmsBase.yesUnknownNoType.no;
 			}
 
 			// Each date left unspecified falls back to thisCompareDate rather than
@@ -564,10 +563,10 @@ namespace OperaInterface
 				// = 0.
 				switch (thisPmsProviderId)
 				{
-					case AppBase.clsAppBase.pmsProviderIdType.hotSOS:
+					case AppBase.clsAppBase.pmsProviderIdType.Opera:
                         {
-                            // The hotSOS path calls the .asmx endpoint through the generated
-                            // client. The w6winws path posts to the same base URL without the
+                            // The Opera path calls the .asmx endpoint through the generated
+                            // client. The OperaCloud path posts to the same base URL without the
                             // extension.
                             TotalUrl.Append(".asmx");
 
@@ -590,7 +589,7 @@ namespace OperaInterface
                             thisResponse.thisError.RawRequest = GetRequestFromHeaderAndBody(thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody);
 						}
 						break;
-					case AppBase.clsAppBase.pmsProviderIdType.w6winws:
+					case AppBase.clsAppBase.pmsProviderIdType.OperaCloud:
 						{
 							//' Set local Variables
 
@@ -601,7 +600,7 @@ namespace OperaInterface
 
 							thisResponse.thisError.RequestHeader = AvailabilityOGHeaderXml(thisOGHeader);
 
-							// The w6winws path does not use the generated WCF client. It wraps the
+							// The OperaCloud path does not use the generated WCF client. It wraps the
 							// serialized header and body in a hand-built SOAP message and posts
 							// it, so the header and body must be serialized beforehand.
 							thisResponse.thisError.RawRequest = BuildFullXmlMessage(PmsUsername, PmsPassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, NeedFullXmlMessage, FullMessageRequestName, FullMessageResponseName);
@@ -704,7 +703,7 @@ namespace OperaInterface
 			{
 				thisResponse.thisError.Success = 0;
 				// On failure the raw response doubles as the error message. This overwrites any
-				// message set earlier, such as the post error from the w6winws branch.
+				// message set earlier, such as the post error from the OperaCloud branch.
 				thisResponse.thisError.ErrorMessage = thisResponse.thisError.RawResponse;
 				if (thisResponse.thisError.RawResponse == null || thisResponse.thisError.RawResponse == "")
 					thisResponse.thisError.RawResponse = thisResponse.thisError.ErrorMessage;

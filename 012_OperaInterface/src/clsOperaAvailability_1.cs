@@ -7,7 +7,6 @@ using System.Runtime.InteropServices;
 
 namespace OperaInterface
 {
-    [Guid("7FDA06CE-2FD2-4E40-9393-EE6974F4050C")]
     public partial class clsOperaAvailability : clsOperaBase
     {
         #region Construction Methods
@@ -24,30 +23,30 @@ namespace OperaInterface
         /// </summary>
         public clsPmsBase.pmsAgeQualifyingCodeType GetPmsAgeQualifyingCodeType(AgeQualifyingCode thisAgeQualifyingCode)
         {
-            clsPmsBase.pmsAgeQualifyingCodeType thisType = clsPmsBase.pmsAgeQualifyingCodeType.AD;
+            clsPmsBase.pmsAgeQualifyingCodeType thisType = clsPmsBase.pmsAgeQualifyingCodeType.unknown;
 
             switch (thisAgeQualifyingCode)
             {
                 case AgeQualifyingCode.ADULT:
-                    thisType = clsPmsBase.pmsAgeQualifyingCodeType.ADULT;
+                    thisType = clsPmsBase.pmsAgeQualifyingCodeType.adult;
                     break;
                 case AgeQualifyingCode.CHILD:
-                    thisType = clsPmsBase.pmsAgeQualifyingCodeType.CHILD;
+                    thisType = clsPmsBase.pmsAgeQualifyingCodeType.child;
                     break;
                 case AgeQualifyingCode.OTHER:
-                    thisType = clsPmsBase.pmsAgeQualifyingCodeType.OTHER;
+                    thisType = clsPmsBase.pmsAgeQualifyingCodeType.other;
                     break;
                 case AgeQualifyingCode.CHILDBUCKET1:
-                    thisType = clsPmsBase.pmsAgeQualifyingCodeType.CHILDBUCKET1;
+                    thisType = clsPmsBase.pmsAgeQualifyingCodeType.childBucket1;
                     break;
                 case AgeQualifyingCode.CHILDBUCKET2:
-                    thisType = clsPmsBase.pmsAgeQualifyingCodeType.CHILDBUCKET2;
+                    thisType = clsPmsBase.pmsAgeQualifyingCodeType.childBucket2;
                     break;
                 case AgeQualifyingCode.CHILDBUCKET3:
-                    thisType = clsPmsBase.pmsAgeQualifyingCodeType.CHILDBUCKET3;
+                    thisType = clsPmsBase.pmsAgeQualifyingCodeType.childBucket3;
                     break;
                 default:
-                    thisType = clsPmsBase.pmsAgeQualifyingCodeType.AD;
+                    thisType = clsPmsBase.pmsAgeQualifyingCodeType.unknown;
                     break;
             } // switch (thisAgeQualifyingCode)
 
@@ -59,24 +58,24 @@ namespace OperaInterface
         /// </summary>
         public clsPmsBase.pmsAdditionalBedType GetPmsAdditionalBedType(AdditionalBedType thisAdditionalBedType)
         {
-            clsPmsBase.pmsAdditionalBedType thisType = clsPmsBase.pmsAdditionalBedType.AD;
+            clsPmsBase.pmsAdditionalBedType thisType = clsPmsBase.pmsAdditionalBedType.unknown;
 
             switch (thisAdditionalBedType)
             {
                 case AdditionalBedType.ADULT:
-                    thisType = clsPmsBase.pmsAdditionalBedType.ADULT;
+                    thisType = clsPmsBase.pmsAdditionalBedType.adult;
                     break;
                 case AdditionalBedType.CHILD:
-                    thisType = clsPmsBase.pmsAdditionalBedType.CHILD;
+                    thisType = clsPmsBase.pmsAdditionalBedType.child;
                     break;
                 case AdditionalBedType.CRIB:
-                    thisType = clsPmsBase.pmsAdditionalBedType.CRIB;
+                    thisType = clsPmsBase.pmsAdditionalBedType.crib;
                     break;
                 case AdditionalBedType.OTHER:
-                    thisType = clsPmsBase.pmsAdditionalBedType.OTHER;
+                    thisType = clsPmsBase.pmsAdditionalBedType.other;
                     break;
                 default:
-                    thisType = clsPmsBase.pmsAdditionalBedType.AD;
+                    thisType = clsPmsBase.pmsAdditionalBedType.unknown;
                     break;
             } // switch (thisAdditionalBedType)
 
@@ -89,57 +88,57 @@ namespace OperaInterface
         /// </summary>
         public clsPmsBase.pmsAdditionalDetailType GetPmsAdditionalDetailType(AdditionalDetailType thisAdditionalDetailType)
         {
-            clsPmsBase.pmsAdditionalDetailType thisType = clsPmsBase.pmsAdditionalDetailType.AD;
+            clsPmsBase.pmsAdditionalDetailType thisType = clsPmsBase.pmsAdditionalDetailType.unknown;
 
             switch (thisAdditionalDetailType)
             {
                 case OperaAvailability.AdditionalDetailType.RateRules:
-                    thisType = clsPmsBase.pmsAdditionalDetailType.RateRules;
+                    thisType = clsPmsBase.pmsAdditionalDetailType.rateRules;
                     break;
                 case OperaAvailability.AdditionalDetailType.MarketingInformation:
-                    thisType = clsPmsBase.pmsAdditionalDetailType.MarketingInformation;
+                    thisType = clsPmsBase.pmsAdditionalDetailType.marketingInformation;
                     break;
                 case OperaAvailability.AdditionalDetailType.DepositPolicy:
-                    thisType = clsPmsBase.pmsAdditionalDetailType.DepositPolicy;
+                    thisType = clsPmsBase.pmsAdditionalDetailType.depositPolicy;
                     break;
                 case OperaAvailability.AdditionalDetailType.Promotion:
-                    thisType = clsPmsBase.pmsAdditionalDetailType.Promotion;
+                    thisType = clsPmsBase.pmsAdditionalDetailType.promotion;
                     break;
                 case OperaAvailability.AdditionalDetailType.CommissionPolicy:
-                    thisType = clsPmsBase.pmsAdditionalDetailType.CommissionPolicy;
+                    thisType = clsPmsBase.pmsAdditionalDetailType.commissionPolicy;
                     break;
                 case OperaAvailability.AdditionalDetailType.GuaranteePolicy:
-                    thisType = clsPmsBase.pmsAdditionalDetailType.GuaranteePolicy;
+                    thisType = clsPmsBase.pmsAdditionalDetailType.guaranteePolicy;
                     break;
                 case OperaAvailability.AdditionalDetailType.Miscellaneous:
-                    thisType = clsPmsBase.pmsAdditionalDetailType.Miscellaneous;
+                    thisType = clsPmsBase.pmsAdditionalDetailType.miscellaneous;
                     break;
                 case OperaAvailability.AdditionalDetailType.PackageOptions:
-                    thisType = clsPmsBase.pmsAdditionalDetailType.PackageOptions;
+                    thisType = clsPmsBase.pmsAdditionalDetailType.packageOptions;
                     break;
                 case OperaAvailability.AdditionalDetailType.PenaltyPolicy:
-                    thisType = clsPmsBase.pmsAdditionalDetailType.PenaltyPolicy;
+                    thisType = clsPmsBase.pmsAdditionalDetailType.penaltyPolicy;
                     break;
                 case OperaAvailability.AdditionalDetailType.TASpecialRequest:
-                    thisType = clsPmsBase.pmsAdditionalDetailType.TASpecialRequest;
+                    thisType = clsPmsBase.pmsAdditionalDetailType.taSpecialRequest;
                     break;
                 case OperaAvailability.AdditionalDetailType.TaxInformation:
-                    thisType = clsPmsBase.pmsAdditionalDetailType.TaxInformation;
+                    thisType = clsPmsBase.pmsAdditionalDetailType.taxInformation;
                     break;
                 case OperaAvailability.AdditionalDetailType.CancelPolicy:
-                    thisType = clsPmsBase.pmsAdditionalDetailType.CancelPolicy;
+                    thisType = clsPmsBase.pmsAdditionalDetailType.cancelPolicy;
                     break;
                 case OperaAvailability.AdditionalDetailType.PointsPolicy:
-                    thisType = clsPmsBase.pmsAdditionalDetailType.PointsPolicy;
+                    thisType = clsPmsBase.pmsAdditionalDetailType.pointsPolicy;
                     break;
                 case OperaAvailability.AdditionalDetailType.ProprietaryGDSCode:
-                    thisType = clsPmsBase.pmsAdditionalDetailType.ProprietaryGDSCode;
+                    thisType = clsPmsBase.pmsAdditionalDetailType.proprietaryGdsCode;
                     break;
                 case OperaAvailability.AdditionalDetailType.Other:
-                    thisType = clsPmsBase.pmsAdditionalDetailType.Other;
+                    thisType = clsPmsBase.pmsAdditionalDetailType.other;
                     break;
                 default:
-                    thisType = clsPmsBase.pmsAdditionalDetailType.AD;
+                    thisType = clsPmsBase.pmsAdditionalDetailType.unknown;
                     break;
             } // switch (thisAdditionalDetailType)
 
@@ -152,60 +151,60 @@ namespace OperaInterface
         /// </summary>
         public clsPmsBase.pmsAmenityType GetPmsAmenityType(AmenityAmenityType thisAmenityType)
         {
-            clsPmsBase.pmsAmenityType thisType = clsPmsBase.pmsAmenityType.AD;
+            clsPmsBase.pmsAmenityType thisType = clsPmsBase.pmsAmenityType.unknown;
 
             switch (thisAmenityType)
             {
                 case OperaAvailability.AmenityAmenityType.Property:
-                    thisType = clsPmsBase.pmsAmenityType.Property;
+                    thisType = clsPmsBase.pmsAmenityType.property;
                     break;
                 case OperaAvailability.AmenityAmenityType.Room:
-                    thisType = clsPmsBase.pmsAmenityType.Room;
+                    thisType = clsPmsBase.pmsAmenityType.room;
                     break;
                 case OperaAvailability.AmenityAmenityType.Both:
-                    thisType = clsPmsBase.pmsAmenityType.Both;
+                    thisType = clsPmsBase.pmsAmenityType.bothPropertyAndRoom;
                     break;
                 case OperaAvailability.AmenityAmenityType.Nearby:
-                    thisType = clsPmsBase.pmsAmenityType.Nearby;
+                    thisType = clsPmsBase.pmsAmenityType.nearby;
                     break;
                 case OperaAvailability.AmenityAmenityType.Exists:
-                    thisType = clsPmsBase.pmsAmenityType.Exists;
+                    thisType = clsPmsBase.pmsAmenityType.exists;
                     break;
                 case OperaAvailability.AmenityAmenityType.Other:
-                    thisType = clsPmsBase.pmsAmenityType.Other;
+                    thisType = clsPmsBase.pmsAmenityType.other;
                     break;
                 case OperaAvailability.AmenityAmenityType.Parking:
-                    thisType = clsPmsBase.pmsAmenityType.Parking;
+                    thisType = clsPmsBase.pmsAmenityType.parking;
                     break;
                 case OperaAvailability.AmenityAmenityType.WheelChairAccess:
-                    thisType = clsPmsBase.pmsAmenityType.WheelChairAccess;
+                    thisType = clsPmsBase.pmsAmenityType.wheelChairAccess;
                     break;
                 case OperaAvailability.AmenityAmenityType.Gymnasium:
-                    thisType = clsPmsBase.pmsAmenityType.Gymnasium;
+                    thisType = clsPmsBase.pmsAmenityType.gymnasium;
                     break;
                 case OperaAvailability.AmenityAmenityType.ConferenceRoom:
-                    thisType = clsPmsBase.pmsAmenityType.ConferenceRoom;
+                    thisType = clsPmsBase.pmsAmenityType.conferenceRoom;
                     break;
                 case OperaAvailability.AmenityAmenityType.BusinessCentre:
-                    thisType = clsPmsBase.pmsAmenityType.BusinessCentre;
+                    thisType = clsPmsBase.pmsAmenityType.businessCentre;
                     break;
                 case OperaAvailability.AmenityAmenityType.Pets:
-                    thisType = clsPmsBase.pmsAmenityType.Pets;
+                    thisType = clsPmsBase.pmsAmenityType.pets;
                     break;
                 case OperaAvailability.AmenityAmenityType.RoomService:
-                    thisType = clsPmsBase.pmsAmenityType.RoomService;
+                    thisType = clsPmsBase.pmsAmenityType.roomService;
                     break;
                 case OperaAvailability.AmenityAmenityType.Restaurant:
-                    thisType = clsPmsBase.pmsAmenityType.Restaurant;
+                    thisType = clsPmsBase.pmsAmenityType.restaurant;
                     break;
                 case OperaAvailability.AmenityAmenityType.SwimingPool:
-                    thisType = clsPmsBase.pmsAmenityType.SwimingPool;
+                    thisType = clsPmsBase.pmsAmenityType.swimingPool;
                     break;
                 case OperaAvailability.AmenityAmenityType.Internet:
-                    thisType = clsPmsBase.pmsAmenityType.Internet;
+                    thisType = clsPmsBase.pmsAmenityType.internet;
                     break;
                 default:
-                    thisType = clsPmsBase.pmsAmenityType.AD;
+                    thisType = clsPmsBase.pmsAmenityType.unknown;
                     break;
             } // switch (thisAmenityType)
 
@@ -217,30 +216,30 @@ namespace OperaInterface
         /// </summary>
         public clsPmsBase.pmsAmenityAvailabilityType GetPmsAmenityAvailabilityType(AmenityAvailabilityFlag thisAmenityType)
         {
-            clsPmsBase.pmsAmenityAvailabilityType thisType = clsPmsBase.pmsAmenityAvailabilityType.AD;
+            clsPmsBase.pmsAmenityAvailabilityType thisType = clsPmsBase.pmsAmenityAvailabilityType.unknown;
 
             switch (thisAmenityType)
             {
                 case OperaAvailability.AmenityAvailabilityFlag.ConfirmableComplimentary:
-                    thisType = clsPmsBase.pmsAmenityAvailabilityType.ConfirmableComplimentary;
+                    thisType = clsPmsBase.pmsAmenityAvailabilityType.confirmableComplimentary;
                     break;
                 case OperaAvailability.AmenityAvailabilityFlag.ConfirmableCost:
-                    thisType = clsPmsBase.pmsAmenityAvailabilityType.ConfirmableCost;
+                    thisType = clsPmsBase.pmsAmenityAvailabilityType.confirmableCost;
                     break;
                 case OperaAvailability.AmenityAvailabilityFlag.OnRequestComplimentary:
-                    thisType = clsPmsBase.pmsAmenityAvailabilityType.OnRequestComplimentary;
+                    thisType = clsPmsBase.pmsAmenityAvailabilityType.onRequestComplimentary;
                     break;
                 case OperaAvailability.AmenityAvailabilityFlag.OnRequestCost:
-                    thisType = clsPmsBase.pmsAmenityAvailabilityType.OnRequestCost;
+                    thisType = clsPmsBase.pmsAmenityAvailabilityType.onRequestCost;
                     break;
                 case OperaAvailability.AmenityAvailabilityFlag.Exists:
-                    thisType = clsPmsBase.pmsAmenityAvailabilityType.Exists;
+                    thisType = clsPmsBase.pmsAmenityAvailabilityType.exists;
                     break;
                 case OperaAvailability.AmenityAvailabilityFlag.Other:
-                    thisType = clsPmsBase.pmsAmenityAvailabilityType.Other;
+                    thisType = clsPmsBase.pmsAmenityAvailabilityType.other;
                     break;
                 default:
-                    thisType = clsPmsBase.pmsAmenityAvailabilityType.AD;
+                    thisType = clsPmsBase.pmsAmenityAvailabilityType.unknown;
                     break;
             } // switch (thisAmenityType)
 
@@ -249,18 +248,18 @@ namespace OperaInterface
 
         public clsPmsBase.pmsAttractionInfoType GetPmsAttractionInfoType(AttractionInfoType thisAttractionInfoType)
         {
-            clsPmsBase.pmsAttractionInfoType thisType = clsPmsBase.pmsAttractionInfoType.AD;
+            clsPmsBase.pmsAttractionInfoType thisType = clsPmsBase.pmsAttractionInfoType.unknown;
 
             switch (thisAttractionInfoType)
             {
                 case OperaAvailability.AttractionInfoType.DIRECTIONS:
-                    thisType = clsPmsBase.pmsAttractionInfoType.DIRECTIONS;
+                    thisType = clsPmsBase.pmsAttractionInfoType.directions;
                     break;
                 case OperaAvailability.AttractionInfoType.OTHER:
-                    thisType = clsPmsBase.pmsAttractionInfoType.OTHER;
+                    thisType = clsPmsBase.pmsAttractionInfoType.other;
                     break;
                 default:
-                    thisType = clsPmsBase.pmsAttractionInfoType.AD;
+                    thisType = clsPmsBase.pmsAttractionInfoType.unknown;
                     break;
             } // switch (thisAttractionInfoType)
 
@@ -269,21 +268,21 @@ namespace OperaInterface
 
         public clsPmsBase.pmsCancelTermType GetPmsCancelTermType(CancelTermType thisCancelTermType)
         {
-            clsPmsBase.pmsCancelTermType thisType = clsPmsBase.pmsCancelTermType.AD;
+            clsPmsBase.pmsCancelTermType thisType = clsPmsBase.pmsCancelTermType.unknown;
 
             switch (thisCancelTermType)
             {
                 case OperaAvailability.CancelTermType.Cancel:
-                    thisType = clsPmsBase.pmsCancelTermType.Cancel;
+                    thisType = clsPmsBase.pmsCancelTermType.cancel;
                     break;
                 case OperaAvailability.CancelTermType.NoShow:
-                    thisType = clsPmsBase.pmsCancelTermType.NoShow;
+                    thisType = clsPmsBase.pmsCancelTermType.noShow;
                     break;
                 case OperaAvailability.CancelTermType.Other:
-                    thisType = clsPmsBase.pmsCancelTermType.Other;
+                    thisType = clsPmsBase.pmsCancelTermType.other;
                     break;
                 default:
-                    thisType = clsPmsBase.pmsCancelTermType.AD;
+                    thisType = clsPmsBase.pmsCancelTermType.unknown;
                     break;
             } // switch (thisCancelTermType)
 
@@ -292,18 +291,18 @@ namespace OperaInterface
 
         public clsPmsBase.pmsDiscountType GetPmsDiscountType(DiscountType thisDiscount)
         {
-            clsPmsBase.pmsDiscountType thisDiscountType = clsPmsBase.pmsDiscountType.AD;
+            clsPmsBase.pmsDiscountType thisDiscountType = clsPmsBase.pmsDiscountType.unknown;
 
             switch (thisDiscount)
             {
                 case OperaAvailability.DiscountType.FLAT:
-                    thisDiscountType = clsPmsBase.pmsDiscountType.FLAT;
+                    thisDiscountType = clsPmsBase.pmsDiscountType.flat;
                     break;
                 case OperaAvailability.DiscountType.PERCENT:
-                    thisDiscountType = clsPmsBase.pmsDiscountType.PERCENT;
+                    thisDiscountType = clsPmsBase.pmsDiscountType.percent;
                     break;
                 default:
-                    thisDiscountType = clsPmsBase.pmsDiscountType.AD;
+                    thisDiscountType = clsPmsBase.pmsDiscountType.unknown;
                     break;
             } // switch (thisDiscount)
 
@@ -316,21 +315,21 @@ namespace OperaInterface
         /// </summary>
         public clsPmsBase.pmsDistanceUnitType GetPmsDistanceUnitType(DistanceUnitType thisDistanceUnit)
         {
-            clsPmsBase.pmsDistanceUnitType thisDistanceUnitType = clsPmsBase.pmsDistanceUnitType.AD;
+            clsPmsBase.pmsDistanceUnitType thisDistanceUnitType = clsPmsBase.pmsDistanceUnitType.unknown;
 
             switch (thisDistanceUnit)
             {
                 case OperaAvailability.DistanceUnitType.Km:
-                    thisDistanceUnitType = clsPmsBase.pmsDistanceUnitType.Km;
+                    thisDistanceUnitType = clsPmsBase.pmsDistanceUnitType.km;
                     break;
                 case OperaAvailability.DistanceUnitType.Mi:
-                    thisDistanceUnitType = clsPmsBase.pmsDistanceUnitType.Mi;
+                    thisDistanceUnitType = clsPmsBase.pmsDistanceUnitType.mi;
                     break;
                 case OperaAvailability.DistanceUnitType.Other:
-                    thisDistanceUnitType = clsPmsBase.pmsDistanceUnitType.Other;
+                    thisDistanceUnitType = clsPmsBase.pmsDistanceUnitType.other;
                     break;
                 default:
-                    thisDistanceUnitType = clsPmsBase.pmsDistanceUnitType.AD;
+                    thisDistanceUnitType = clsPmsBase.pmsDistanceUnitType.unknown;
                     break;
             } // switch (thisDistanceUnit)
 
@@ -342,30 +341,30 @@ namespace OperaInterface
         /// </summary>
         public clsPmsBase.pmsFrequency GetPmsFrequency(Frequency thisFrequency)
         {
-            clsPmsBase.pmsFrequency thisPmsFrequency = clsPmsBase.pmsFrequency.AD;
+            clsPmsBase.pmsFrequency thisPmsFrequency = clsPmsBase.pmsFrequency.unknown;
 
             switch (thisFrequency)
             {
                 case OperaAvailability.Frequency.ONCE:
-                    thisPmsFrequency = clsPmsBase.pmsFrequency.ONCE;
+                    thisPmsFrequency = clsPmsBase.pmsFrequency.once;
                     break;
                 case OperaAvailability.Frequency.DAILY:
-                    thisPmsFrequency = clsPmsBase.pmsFrequency.DAILY;
+                    thisPmsFrequency = clsPmsBase.pmsFrequency.daily;
                     break;
                 case OperaAvailability.Frequency.WEEKLY:
-                    thisPmsFrequency = clsPmsBase.pmsFrequency.WEEKLY;
+                    thisPmsFrequency = clsPmsBase.pmsFrequency.weekly;
                     break;
                 case OperaAvailability.Frequency.MONTHLY:
-                    thisPmsFrequency = clsPmsBase.pmsFrequency.MONTHLY;
+                    thisPmsFrequency = clsPmsBase.pmsFrequency.monthly;
                     break;
                 case OperaAvailability.Frequency.QUARTERLY:
-                    thisPmsFrequency = clsPmsBase.pmsFrequency.QUARTERLY;
+                    thisPmsFrequency = clsPmsBase.pmsFrequency.quarterly;
                     break;
                 case OperaAvailability.Frequency.YEARLY:
-                    thisPmsFrequency = clsPmsBase.pmsFrequency.YEARLY;
+                    thisPmsFrequency = clsPmsBase.pmsFrequency.yearly;
                     break;
                 default:
-                    thisPmsFrequency = clsPmsBase.pmsFrequency.AD;
+                    thisPmsFrequency = clsPmsBase.pmsFrequency.unknown;
                     break;
             } // switch (thisFrequency)
 
@@ -374,24 +373,24 @@ namespace OperaInterface
 
         public clsPmsBase.pmsHotelInfoType GetPmsHotelInfoType(HotelInfoType thisHotelInfo)
         {
-            clsPmsBase.pmsHotelInfoType thisHotelInfoType = clsPmsBase.pmsHotelInfoType.AD;
+            clsPmsBase.pmsHotelInfoType thisHotelInfoType = clsPmsBase.pmsHotelInfoType.unknown;
 
             switch (thisHotelInfo)
             {
                 case OperaAvailability.HotelInfoType.DIRECTIONS:
-                    thisHotelInfoType = clsPmsBase.pmsHotelInfoType.DIRECTIONS;
+                    thisHotelInfoType = clsPmsBase.pmsHotelInfoType.directions;
                     break;
                 case OperaAvailability.HotelInfoType.CHECKININFO:
-                    thisHotelInfoType = clsPmsBase.pmsHotelInfoType.CHECKININFO;
+                    thisHotelInfoType = clsPmsBase.pmsHotelInfoType.checkInInfo;
                     break;
                 case OperaAvailability.HotelInfoType.CHECKOUTINFO:
-                    thisHotelInfoType = clsPmsBase.pmsHotelInfoType.CHECKOUTINFO;
+                    thisHotelInfoType = clsPmsBase.pmsHotelInfoType.checkOutInfo;
                     break;
                 case OperaAvailability.HotelInfoType.OTHER:
-                    thisHotelInfoType = clsPmsBase.pmsHotelInfoType.OTHER;
+                    thisHotelInfoType = clsPmsBase.pmsHotelInfoType.other;
                     break;
                 default:
-                    thisHotelInfoType = clsPmsBase.pmsHotelInfoType.AD;
+                    thisHotelInfoType = clsPmsBase.pmsHotelInfoType.unknown;
                     break;
             } // switch (thisHotelInfo)
 
@@ -400,21 +399,21 @@ namespace OperaInterface
 
         public clsPmsBase.pmsRateOccurrenceType GetPmsRateOccurrenceType(RateOccurrenceType thisRateOccurrenceType)
         {
-            clsPmsBase.pmsRateOccurrenceType thisPmsRateOccurrenceType = clsPmsBase.pmsRateOccurrenceType.AD;
+            clsPmsBase.pmsRateOccurrenceType thisPmsRateOccurrenceType = clsPmsBase.pmsRateOccurrenceType.unknown;
 
             switch (thisRateOccurrenceType)
             {
                 case OperaAvailability.RateOccurrenceType.DAILY:
-                    thisPmsRateOccurrenceType = clsPmsBase.pmsRateOccurrenceType.DAILY;
+                    thisPmsRateOccurrenceType = clsPmsBase.pmsRateOccurrenceType.daily;
                     break;
                 case OperaAvailability.RateOccurrenceType.WEEKLY:
-                    thisPmsRateOccurrenceType = clsPmsBase.pmsRateOccurrenceType.WEEKLY;
+                    thisPmsRateOccurrenceType = clsPmsBase.pmsRateOccurrenceType.weekly;
                     break;
                 case OperaAvailability.RateOccurrenceType.OTHER:
-                    thisPmsRateOccurrenceType = clsPmsBase.pmsRateOccurrenceType.OTHER;
+                    thisPmsRateOccurrenceType = clsPmsBase.pmsRateOccurrenceType.other;
                     break;
                 default:
-                    thisPmsRateOccurrenceType = clsPmsBase.pmsRateOccurrenceType.AD;
+                    thisPmsRateOccurrenceType = clsPmsBase.pmsRateOccurrenceType.unknown;
                     break;
             } // switch (thisRateOccurrenceType)
 
@@ -426,25 +425,25 @@ namespace OperaInterface
         /// </summary>
         public clsPmsBase.pmsUniqueIDType GetPmsUniqueID(UniqueIDType thisUniqueIDType)
         {
-            clsPmsBase.pmsUniqueIDType thisPmsUniqueIDType = clsPmsBase.pmsUniqueIDType.AD;
+            clsPmsBase.pmsUniqueIDType thisPmsUniqueIDType = clsPmsBase.pmsUniqueIDType.unknown;
 
             switch (thisUniqueIDType)
             {
                 case OperaAvailability.UniqueIDType.EXTERNAL:
-                    thisPmsUniqueIDType = clsPmsBase.pmsUniqueIDType.EXTERNAL;
+                    thisPmsUniqueIDType = clsPmsBase.pmsUniqueIDType.external;
                     break;
                 case OperaAvailability.UniqueIDType.INTERNAL:
-                    thisPmsUniqueIDType = clsPmsBase.pmsUniqueIDType.INTERNAL;
+                    thisPmsUniqueIDType = clsPmsBase.pmsUniqueIDType.internalType;
                     break;
                 case OperaAvailability.UniqueIDType.CANCELLATIONEXTERNAL:
-                    thisPmsUniqueIDType = clsPmsBase.pmsUniqueIDType.CANCELLATIONEXTERNAL;
+                    thisPmsUniqueIDType = clsPmsBase.pmsUniqueIDType.cancellationExternal;
                     break;
                 case OperaAvailability.UniqueIDType.CANCELLATIONINTERNAL:
-                    thisPmsUniqueIDType = clsPmsBase.pmsUniqueIDType.CANCELLATIONINTERNAL;
+                    thisPmsUniqueIDType = clsPmsBase.pmsUniqueIDType.cancellationInternal;
                     break;
 
                 default:
-                    thisPmsUniqueIDType = clsPmsBase.pmsUniqueIDType.AD;
+                    thisPmsUniqueIDType = clsPmsBase.pmsUniqueIDType.unknown;
                     break;
             } // switch (thisUniqueIDType)
 
@@ -456,39 +455,39 @@ namespace OperaInterface
         /// </summary>
         public clsPmsBase.pmsVectorDirectionType GetPmsVectorDirectionType(VectorDirectionType thisVectorDirection)
         {
-            clsPmsBase.pmsVectorDirectionType thisVectorDirectionType = clsPmsBase.pmsVectorDirectionType.AD;
+            clsPmsBase.pmsVectorDirectionType thisVectorDirectionType = clsPmsBase.pmsVectorDirectionType.unknown;
 
             switch (thisVectorDirection)
             {
                 case OperaAvailability.VectorDirectionType.North:
-                    thisVectorDirectionType = clsPmsBase.pmsVectorDirectionType.North;
+                    thisVectorDirectionType = clsPmsBase.pmsVectorDirectionType.north;
                     break;
                 case OperaAvailability.VectorDirectionType.NorthEast:
-                    thisVectorDirectionType = clsPmsBase.pmsVectorDirectionType.NorthEast;
+                    thisVectorDirectionType = clsPmsBase.pmsVectorDirectionType.northEast;
                     break;
                 case OperaAvailability.VectorDirectionType.East:
-                    thisVectorDirectionType = clsPmsBase.pmsVectorDirectionType.East;
+                    thisVectorDirectionType = clsPmsBase.pmsVectorDirectionType.east;
                     break;
                 case OperaAvailability.VectorDirectionType.SouthEast:
-                    thisVectorDirectionType = clsPmsBase.pmsVectorDirectionType.SouthEast;
+                    thisVectorDirectionType = clsPmsBase.pmsVectorDirectionType.southEast;
                     break;
                 case OperaAvailability.VectorDirectionType.South:
-                    thisVectorDirectionType = clsPmsBase.pmsVectorDirectionType.South;
+                    thisVectorDirectionType = clsPmsBase.pmsVectorDirectionType.south;
                     break;
                 case OperaAvailability.VectorDirectionType.SouthWest:
-                    thisVectorDirectionType = clsPmsBase.pmsVectorDirectionType.SouthWest;
+                    thisVectorDirectionType = clsPmsBase.pmsVectorDirectionType.southWest;
                     break;
                 case OperaAvailability.VectorDirectionType.West:
-                    thisVectorDirectionType = clsPmsBase.pmsVectorDirectionType.West;
+                    thisVectorDirectionType = clsPmsBase.pmsVectorDirectionType.west;
                     break;
                 case OperaAvailability.VectorDirectionType.NorthWest:
-                    thisVectorDirectionType = clsPmsBase.pmsVectorDirectionType.NorthWest;
+                    thisVectorDirectionType = clsPmsBase.pmsVectorDirectionType.northWest;
                     break;
                 case OperaAvailability.VectorDirectionType.Other:
-                    thisVectorDirectionType = clsPmsBase.pmsVectorDirectionType.Other;
+                    thisVectorDirectionType = clsPmsBase.pmsVectorDirectionType.other;
                     break;
                 default:
-                    thisVectorDirectionType = clsPmsBase.pmsVectorDirectionType.AD;
+                    thisVectorDirectionType = clsPmsBase.pmsVectorDirectionType.unknown;
                     break;
             } // switch (thisVectorDirection)
 
@@ -561,6 +560,19 @@ namespace OperaInterface
 
             return (thisString);
         } // public string GetDescriptionFromParagraph(Paragraph thisParagraph)
+
+        /// <summary>
+        /// Flattens a list of paragraphs, such as a rate plan description, one paragraph per line.
+        /// </summary>
+        public string GetDescriptionFromParagraph(Paragraph[] theseParagraphs)
+        {
+            string thisString = "";
+            if (theseParagraphs != null)
+            {
+                foreach (Paragraph thisParagraph in theseParagraphs) thisString += GetDescriptionFromParagraph(thisParagraph) + "\r\n";
+            }
+            return thisString.Trim();
+        }
 
         /// <summary>
         /// Gives only the duration text of a TimeSpan. The end-date form is read by
@@ -659,11 +671,11 @@ namespace OperaInterface
 
             // AD is kept when primary was not sent. Y and N are used only when the flag is
             // present.
-            clsPmsBase.yesUnknownNoType thisPrimary = clsPmsBase.yesUnknownNoType.AD;
+            clsPmsBase.yesUnknownNoType thisPrimary = clsPmsBase.yesUnknownNoType.unknown;
             if (thisAddress.primarySpecified)
             {
-                if (thisAddress.primary) thisPrimary = clsPmsBase.yesUnknownNoType.Y;
-                else thisPrimary = clsPmsBase.yesUnknownNoType.N;
+                if (thisAddress.primary) thisPrimary = clsPmsBase.yesUnknownNoType.yes;
+                else thisPrimary = clsPmsBase.yesUnknownNoType.no;
             }
 
             // -1 marks "no display sequence", so a real sequence of 0 stays distinct from a

@@ -40,8 +40,8 @@ namespace OperaInterface
 		/// Builds the header for the OperaInformation proxy. The nested Authentication,
 		/// UserCredentials, Origin and Destination objects are created first because the
 		/// assignments below go through them and would throw NullReferenceException otherwise. The
-		/// caller chooses the credentials: the OperaWeb path passes PmsUsername and PmsPassword,
-		/// the Opera path passes the Og pair.
+		/// caller chooses the credentials: the Opera path passes PmsUsername and PmsPassword,
+		/// the OperaCloud path passes the Og pair.
 		/// </summary>
 		public OperaInformation.OGHeader BuildInformationHeader(
 			string UserName, string UserPassword, string Domain)
@@ -231,7 +231,7 @@ namespace OperaInterface
 		}
 
 		/// <summary>
-		/// Produces the text stored in RequestBody. The Opera path passes that text to
+		/// Produces the text stored in RequestBody. The OperaCloud path passes that text to
 		/// BuildFullXmlMessage, so an empty string here means the request body could not be
 		/// serialized.
 		/// </summary>
@@ -290,7 +290,7 @@ namespace OperaInterface
 		{
 			try
 			{
-				// The Opera path calls this overload with "" as the error file argument, after
+				// The OperaCloud path calls this overload with "" as the error file argument, after
 				// SortXmlResponse has prepared the text.
 				XmlTextReader thisReader = new XmlTextReader(new StringReader(thisString));
 				thisReader.DtdProcessing = DtdProcessing.Prohibit;
@@ -306,7 +306,7 @@ namespace OperaInterface
 		}
 
 		/// <summary>
-		/// Used on the OperaWeb path to fill RawResponse from the proxy's reply object. Returns
+		/// Used on the Opera path to fill RawResponse from the proxy's reply object. Returns
 		/// string.Empty on failure, the same as the other serializers.
 		/// </summary>
 		public string LovResponseXml(LovResponse LovResponse)
@@ -419,8 +419,8 @@ namespace OperaInterface
 		public clsGetPmsRoomTypesResponse QueryHotelInformation(
 			clsPmsProviderSettings thesePmsProviderSettings)
 		{
-			// The int setting is cast to the enum without a range check, and only OperaWeb and
-			// Opera have cases in the switch. Any other value sends nothing: thisOperaResponse
+			// The int setting is cast to the enum without a range check, and only Opera and
+			// OperaCloud have cases in the switch. Any other value sends nothing: thisOperaResponse
 			// keeps a null Result, so the method returns Success 0 with ErrorMessage copied from
 			// the unset RawResponse.
 			clsAppBase.pmsProviderIdType pmsProvider = (AppBase.clsAppBase.pmsProviderIdType)thesePmsProviderSettings.PmsProviderType;
@@ -434,7 +434,7 @@ namespace OperaInterface
 			string PmsChainCode = thesePmsProviderSettings.PmsChainCode;
 			string PmsHotelCode = thesePmsProviderSettings.PmsHotelCode;
 			// These strings name the QueryLov operation and its request and response elements.
-			// They are used only on the Opera path, by BuildFullXmlMessage, SortXmlResponse and
+			// They are used only on the OperaCloud path, by BuildFullXmlMessage, SortXmlResponse and
 			// the SOAP action, and they are the same for every list query in this class.
 			string applicationRequest = "QueryLov";
 			bool useWSA = true;
@@ -442,7 +442,7 @@ namespace OperaInterface
 			string thirdNS = "LovQuery2";
 			string fourthNS = "LovResponse";
 			string fifthNS = "LovQueryResult";
-			// Base endpoint path. OperaWeb appends ".asmx", while the Opera path posts to it bare.
+			// Base endpoint path. Opera appends ".asmx", while the OperaCloud path posts to it bare.
 			// If thisClassName is "Information", the two targets end in "/Information.asmx" and
 			// "/Information".
 			StringBuilder thisServerBuilder = new StringBuilder(serverAddress + OWSWebServiceSubFolder + thisClassName);
@@ -480,7 +480,7 @@ namespace OperaInterface
 				{
 					// WCF proxy path. The OGHeader carries PmsUsername and PmsPassword, and the
 					// reply comes back as a typed LovResponse with no text parsing.
-					case (clsAppBase.pmsProviderIdType.OperaWeb):
+					case (clsAppBase.pmsProviderIdType.Opera):
 						thisServerBuilder.Append(".asmx");
 						EndpointAddress thisEndpointAddress = new EndpointAddress(thisServerBuilder.ToString());
 						OperaInterface.OperaInformation.InformationSoapClient ows = new OperaInterface.OperaInformation.InformationSoapClient(GetBinding(thisServerBuilder.ToString()), thisEndpointAddress);
@@ -503,11 +503,11 @@ namespace OperaInterface
 						// already recorded.
 						thisResponse.thisError.RawRequest = GetRequestFromHeaderAndBody(thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody);
 						break;
-					case (clsAppBase.pmsProviderIdType.Opera):
+					case (clsAppBase.pmsProviderIdType.OperaCloud):
 						string securityHeader = SecurityHeader(PmsUsername, PmsPassword);
 						// The credentials are split on this path. The OGHeader inside the message
 						// carries PmsOgUsername and PmsOgPassword, while PmsUsername and
-						// PmsPassword go to BuildFullXmlMessage below. The OperaWeb path puts
+						// PmsPassword go to BuildFullXmlMessage below. The Opera path puts
 						// PmsUsername and PmsPassword in the OGHeader instead, so swapping the
 						// pairs here changes which account each layer of the message presents.
 						thisOGHeader = BuildInformationHeader(PmsOgUsername, PmsOgPassword, PmsDomain);
@@ -704,7 +704,7 @@ namespace OperaInterface
 				OperaInterface.OperaInformation.OGHeader thisOGHeader = new OperaInterface.OperaInformation.OGHeader();
 				switch (pmsProvider)
 				{
-					case (clsAppBase.pmsProviderIdType.OperaWeb):
+					case (clsAppBase.pmsProviderIdType.Opera):
 						thisServerBuilder.Append(".asmx");
 						EndpointAddress thisEndpointAddress = new EndpointAddress(thisServerBuilder.ToString());
 						OperaInterface.OperaInformation.InformationSoapClient ows = new OperaInterface.OperaInformation.InformationSoapClient(GetBinding(thisServerBuilder.ToString()), thisEndpointAddress);
@@ -714,7 +714,7 @@ namespace OperaInterface
 						thisResponse.thisError.RawResponse = LovResponseXml(thisOperaResponse);
 						thisResponse.thisError.RawRequest = GetRequestFromHeaderAndBody(thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody);
 						break;
-					case (clsAppBase.pmsProviderIdType.Opera):
+					case (clsAppBase.pmsProviderIdType.OperaCloud):
 						string securityHeader = SecurityHeader(PmsUsername, PmsPassword);
 						// The Og credentials go in the header and the Pms credentials go to the
 						// envelope builder, as in QueryHotelInformation.
@@ -861,7 +861,7 @@ namespace OperaInterface
 				OperaInterface.OperaInformation.OGHeader thisOGHeader = new OperaInterface.OperaInformation.OGHeader();
 				switch (pmsProvider)
 				{
-					case (clsAppBase.pmsProviderIdType.OperaWeb):
+					case (clsAppBase.pmsProviderIdType.Opera):
 						thisServerBuilder.Append(".asmx");
 						EndpointAddress thisEndpointAddress = new EndpointAddress(thisServerBuilder.ToString());
 						OperaInterface.OperaInformation.InformationSoapClient ows = new OperaInterface.OperaInformation.InformationSoapClient(GetBinding(thisServerBuilder.ToString()), thisEndpointAddress);
@@ -871,7 +871,7 @@ namespace OperaInterface
 						thisResponse.thisError.RawResponse = LovResponseXml(thisOperaResponse);
 						thisResponse.thisError.RawRequest = GetRequestFromHeaderAndBody(thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody);
 						break;
-					case (clsAppBase.pmsProviderIdType.Opera):
+					case (clsAppBase.pmsProviderIdType.OperaCloud):
 						string securityHeader = SecurityHeader(PmsUsername, PmsPassword);
 						// Og credentials in the header, Pms credentials to the envelope, as in the
 						// other queries.
@@ -1017,7 +1017,7 @@ namespace OperaInterface
 				OperaInterface.OperaInformation.OGHeader thisOGHeader = new OperaInterface.OperaInformation.OGHeader();
 				switch (pmsProvider)
 				{
-					case (clsAppBase.pmsProviderIdType.OperaWeb):
+					case (clsAppBase.pmsProviderIdType.Opera):
 						thisServerBuilder.Append(".asmx");
 						EndpointAddress thisEndpointAddress = new EndpointAddress(thisServerBuilder.ToString());
 						OperaInterface.OperaInformation.InformationSoapClient ows = new OperaInterface.OperaInformation.InformationSoapClient(GetBinding(thisServerBuilder.ToString()), thisEndpointAddress);
@@ -1027,7 +1027,7 @@ namespace OperaInterface
 						thisResponse.thisError.RawResponse = LovResponseXml(thisOperaResponse);
 						thisResponse.thisError.RawRequest = GetRequestFromHeaderAndBody(thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody);
 						break;
-					case (clsAppBase.pmsProviderIdType.Opera):
+					case (clsAppBase.pmsProviderIdType.OperaCloud):
 						string securityHeader = SecurityHeader(PmsUsername, PmsPassword);
 						// Og credentials in the header, Pms credentials to the envelope, as in the
 						// other queries.
@@ -1171,7 +1171,7 @@ namespace OperaInterface
 				OperaInterface.OperaInformation.OGHeader thisOGHeader = new OperaInterface.OperaInformation.OGHeader();
 				switch (pmsProvider)
 				{
-					case (clsAppBase.pmsProviderIdType.OperaWeb):
+					case (clsAppBase.pmsProviderIdType.Opera):
 						thisServerBuilder.Append(".asmx");
 						EndpointAddress thisEndpointAddress = new EndpointAddress(thisServerBuilder.ToString());
 						OperaInterface.OperaInformation.InformationSoapClient ows = new OperaInterface.OperaInformation.InformationSoapClient(GetBinding(thisServerBuilder.ToString()), thisEndpointAddress);
@@ -1181,7 +1181,7 @@ namespace OperaInterface
 						thisResponse.thisError.RawResponse = LovResponseXml(thisOperaResponse);
 						thisResponse.thisError.RawRequest = GetRequestFromHeaderAndBody(thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody);
 						break;
-					case (clsAppBase.pmsProviderIdType.Opera):
+					case (clsAppBase.pmsProviderIdType.OperaCloud):
 						string securityHeader = SecurityHeader(PmsUsername, PmsPassword);
 						// Og credentials in the header, Pms credentials to the envelope, as in the
 						// other queries.
@@ -1325,7 +1325,7 @@ namespace OperaInterface
 				OperaInterface.OperaInformation.OGHeader thisOGHeader = new OperaInterface.OperaInformation.OGHeader();
 				switch (pmsProvider)
 				{
-					case (clsAppBase.pmsProviderIdType.OperaWeb):
+					case (clsAppBase.pmsProviderIdType.Opera):
 						thisServerBuilder.Append(".asmx");
 						EndpointAddress thisEndpointAddress = new EndpointAddress(thisServerBuilder.ToString());
 						OperaInterface.OperaInformation.InformationSoapClient ows = new OperaInterface.OperaInformation.InformationSoapClient(GetBinding(thisServerBuilder.ToString()), thisEndpointAddress);
@@ -1335,7 +1335,7 @@ namespace OperaInterface
 						thisResponse.thisError.RawResponse = LovResponseXml(thisOperaResponse);
 						thisResponse.thisError.RawRequest = GetRequestFromHeaderAndBody(thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody);
 						break;
-					case (clsAppBase.pmsProviderIdType.Opera):
+					case (clsAppBase.pmsProviderIdType.OperaCloud):
 						string securityHeader = SecurityHeader(PmsUsername, PmsPassword);
 						// Og credentials in the header, Pms credentials to the envelope, as in the
 						// other queries.
@@ -1479,7 +1479,7 @@ namespace OperaInterface
 				OperaInterface.OperaInformation.OGHeader thisOGHeader = new OperaInterface.OperaInformation.OGHeader();
 				switch (pmsProvider)
 				{
-					case (clsAppBase.pmsProviderIdType.OperaWeb):
+					case (clsAppBase.pmsProviderIdType.Opera):
 						thisServerBuilder.Append(".asmx");
 						EndpointAddress thisEndpointAddress = new EndpointAddress(thisServerBuilder.ToString());
 						OperaInterface.OperaInformation.InformationSoapClient ows = new OperaInterface.OperaInformation.InformationSoapClient(GetBinding(thisServerBuilder.ToString()), thisEndpointAddress);
@@ -1489,7 +1489,7 @@ namespace OperaInterface
 						thisResponse.thisError.RawResponse = LovResponseXml(thisOperaResponse);
 						thisResponse.thisError.RawRequest = GetRequestFromHeaderAndBody(thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody);
 						break;
-					case (clsAppBase.pmsProviderIdType.Opera):
+					case (clsAppBase.pmsProviderIdType.OperaCloud):
 						string securityHeader = SecurityHeader(PmsUsername, PmsPassword);
 						// Og credentials in the header, Pms credentials to the envelope, as in the
 						// other queries.
@@ -1636,7 +1636,7 @@ namespace OperaInterface
 				OperaInterface.OperaInformation.OGHeader thisOGHeader = new OperaInterface.OperaInformation.OGHeader();
 				switch (pmsProvider)
 				{
-					case (clsAppBase.pmsProviderIdType.OperaWeb):
+					case (clsAppBase.pmsProviderIdType.Opera):
 						thisServerBuilder.Append(".asmx");
 						EndpointAddress thisEndpointAddress = new EndpointAddress(thisServerBuilder.ToString());
 						OperaInterface.OperaInformation.InformationSoapClient ows = new OperaInterface.OperaInformation.InformationSoapClient(GetBinding(thisServerBuilder.ToString()), thisEndpointAddress);
@@ -1646,7 +1646,7 @@ namespace OperaInterface
 						thisResponse.thisError.RawResponse = LovResponseXml(thisOperaResponse);
 						thisResponse.thisError.RawRequest = GetRequestFromHeaderAndBody(thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody);
 						break;
-					case (clsAppBase.pmsProviderIdType.Opera):
+					case (clsAppBase.pmsProviderIdType.OperaCloud):
 						string securityHeader = SecurityHeader(PmsUsername, PmsPassword);
 						// Og credentials in the header, Pms credentials to the envelope, as in the
 						// other queries.
@@ -1792,7 +1792,7 @@ namespace OperaInterface
 				OperaInterface.OperaInformation.OGHeader thisOGHeader = new OperaInterface.OperaInformation.OGHeader();
 				switch (pmsProvider)
 				{
-					case (clsAppBase.pmsProviderIdType.OperaWeb):
+					case (clsAppBase.pmsProviderIdType.Opera):
 						thisServerBuilder.Append(".asmx");
 						EndpointAddress thisEndpointAddress = new EndpointAddress(thisServerBuilder.ToString());
 						OperaInterface.OperaInformation.InformationSoapClient ows = new OperaInterface.OperaInformation.InformationSoapClient(GetBinding(thisServerBuilder.ToString()), thisEndpointAddress);
@@ -1802,7 +1802,7 @@ namespace OperaInterface
 						thisResponse.thisError.RawResponse = LovResponseXml(thisOperaResponse);
 						thisResponse.thisError.RawRequest = GetRequestFromHeaderAndBody(thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody);
 						break;
-					case (clsAppBase.pmsProviderIdType.Opera):
+					case (clsAppBase.pmsProviderIdType.OperaCloud):
 						string securityHeader = SecurityHeader(PmsUsername, PmsPassword);
 						// Og credentials in the header, Pms credentials to the envelope, as in the
 						// other queries.
@@ -1942,7 +1942,7 @@ namespace OperaInterface
 				OperaInterface.OperaInformation.OGHeader thisOGHeader = new OperaInterface.OperaInformation.OGHeader();
 				switch (pmsProvider)
 				{
-					case (clsAppBase.pmsProviderIdType.OperaWeb):
+					case (clsAppBase.pmsProviderIdType.Opera):
 						thisServerBuilder.Append(".asmx");
 						EndpointAddress thisEndpointAddress = new EndpointAddress(thisServerBuilder.ToString());
 						OperaInterface.OperaInformation.InformationSoapClient ows = new OperaInterface.OperaInformation.InformationSoapClient(GetBinding(thisServerBuilder.ToString()), thisEndpointAddress);
@@ -1952,7 +1952,7 @@ namespace OperaInterface
 						thisResponse.thisError.RawResponse = LovResponseXml(thisOperaResponse);
 						thisResponse.thisError.RawRequest = GetRequestFromHeaderAndBody(thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody);
 						break;
-					case (clsAppBase.pmsProviderIdType.Opera):
+					case (clsAppBase.pmsProviderIdType.OperaCloud):
 						string securityHeader = SecurityHeader(PmsUsername, PmsPassword);
 						// Og credentials in the header, Pms credentials to the envelope, as in the
 						// other queries.
@@ -2091,7 +2091,7 @@ namespace OperaInterface
 				OperaInterface.OperaInformation.OGHeader thisOGHeader = new OperaInterface.OperaInformation.OGHeader();
 				switch (pmsProvider)
 				{
-					case (clsAppBase.pmsProviderIdType.OperaWeb):
+					case (clsAppBase.pmsProviderIdType.Opera):
 						thisServerBuilder.Append(".asmx");
 						EndpointAddress thisEndpointAddress = new EndpointAddress(thisServerBuilder.ToString());
 						OperaInterface.OperaInformation.InformationSoapClient ows = new OperaInterface.OperaInformation.InformationSoapClient(GetBinding(thisServerBuilder.ToString()), thisEndpointAddress);
@@ -2101,7 +2101,7 @@ namespace OperaInterface
 						thisResponse.thisError.RawResponse = LovResponseXml(thisOperaResponse);
 						thisResponse.thisError.RawRequest = GetRequestFromHeaderAndBody(thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody);
 						break;
-					case (clsAppBase.pmsProviderIdType.Opera):
+					case (clsAppBase.pmsProviderIdType.OperaCloud):
 						string securityHeader = SecurityHeader(PmsUsername, PmsPassword);
 						// Og credentials in the header, Pms credentials to the envelope, as in the
 						// other queries.

@@ -39,12 +39,12 @@ namespace OperaInterface
             string thisChainCode = thesePmsProviderSettings.PmsChainCode;
             string thisHotelCode = thesePmsProviderSettings.PmsHotelCode;
             // The method name is joined onto the WSDL namespace further down to form the SOAP
-            // action for the OPERA_5 post.
+            // action for the OperaCloud post.
             string thisOwsMethod = "DeleteDocument";
 
             bool thisSilent = false;
 
-            // These tags go to BuildFullXmlMessage and SortXmlResponse on the OPERA_5 path only.
+            // These tags go to BuildFullXmlMessage and SortXmlResponse on the OperaCloud path only.
             // The OWS path builds its envelope through the generated client.
             string thisRequestPayloadTag = "DeleteDocumentRequest";
             string thisXmlPrimaryNodeTag = "DocumentID";
@@ -95,7 +95,7 @@ namespace OperaInterface
                 {
                     // For OWS the call is made in this first switch, so the request text is stored
                     // before the call. If the call throws, the log still holds what was sent.
-                    case clsAppBase.pmsProviderIdType.OPERA_OWS:
+                    case clsAppBase.pmsProviderIdType.Opera:
 
                         // define URL for call
                         thisServerUrl.Append(".asmx");
@@ -122,9 +122,9 @@ namespace OperaInterface
 
                         break;
 
-                    // OPERA_5 only builds the full message here. It is posted in step 4 because it
+                    // OperaCloud only builds the full message here. It is posted in step 4 because it
                     // is sent as a raw XML string rather than through the generated client.
-                    case clsAppBase.pmsProviderIdType.OPERA_5:
+                    case clsAppBase.pmsProviderIdType.OperaCloud:
 
                         // define message security header - this is different to the OWS header
                         string messageSecurityHeader = this.SecurityHeader(thisUsername, thisPassword);
@@ -148,13 +148,13 @@ namespace OperaInterface
 
                 switch (thisPmsProviderType)
                 {
-                    case clsAppBase.pmsProviderIdType.OPERA_OWS:
+                    case clsAppBase.pmsProviderIdType.Opera:
 
                         // do nothing - call made in above section
 
                         break;
 
-                    case clsAppBase.pmsProviderIdType.OPERA_5:
+                    case clsAppBase.pmsProviderIdType.OperaCloud:
 
                         // define full webservice method
                         string fullThisOwsMethod = "http://webservices.micros.com/ows/5.1/" + thisClassName + ".wsdl#" + thisOwsMethod;
@@ -522,7 +522,7 @@ namespace OperaInterface
         {
             try
             {
-                // This is the string form used on the OPERA_5 path after SortXmlResponse has cut
+                // This is the string form used on the OperaCloud path after SortXmlResponse has cut
                 // down the raw response.
                 XmlReader thisReader = new XmlTextReader(new StringReader(thisString)) { DtdProcessing = DtdProcessing.Prohibit };
                 XmlSerializer s = new XmlSerializer(typeof(FetchPrivacyOptionResponse));
@@ -674,7 +674,7 @@ namespace OperaInterface
                 switch (thisPmsProviderType)
                 {
                     // As in DeleteDocument, the OWS call is made inside this first switch.
-                    case clsAppBase.pmsProviderIdType.OPERA_OWS:
+                    case clsAppBase.pmsProviderIdType.Opera:
 
                         // define URL for call
                         thisServerUrl.Append(".asmx");
@@ -699,8 +699,8 @@ namespace OperaInterface
 
                         break;
 
-                    // OPERA_5 builds the message here and posts it in step 4.
-                    case clsAppBase.pmsProviderIdType.OPERA_5:
+                    // OperaCloud builds the message here and posts it in step 4.
+                    case clsAppBase.pmsProviderIdType.OperaCloud:
 
                         // define message security header - this is different to the OWS header
                         string messageSecurityHeader = SecurityHeader(thisUsername, thisPassword);
@@ -722,13 +722,13 @@ namespace OperaInterface
 
                 switch (thisPmsProviderType)
                 {
-                    case clsAppBase.pmsProviderIdType.OPERA_OWS:
+                    case clsAppBase.pmsProviderIdType.Opera:
 
                         // do nothing - call made in above section
 
                         break;
 
-                    case clsAppBase.pmsProviderIdType.OPERA_5:
+                    case clsAppBase.pmsProviderIdType.OperaCloud:
 
                         // define full webservice method
                         string fullThisOwsMethod = "http://webservices.micros.com/ows/5.1/" + thisClassName + ".wsdl#" + thisOwsMethod;

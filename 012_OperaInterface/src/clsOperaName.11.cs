@@ -16,7 +16,7 @@ namespace OperaInterface
     {
         /// <summary>
         /// Sets or clears a guest's privacy options through the Name service. Success is reported
-        /// in thisError.Success (1 or 0). Only the ngHotels and ngHotelsV2 provider types send
+        /// in thisError.Success (1 or 0). Only the Opera and OperaCloud provider types send
         /// anything. Any other type falls through the switch with a response whose Result is null,
         /// so it ends up reported as a failure.
         /// </summary>
@@ -90,8 +90,8 @@ namespace OperaInterface
 
                 switch (thisPmsProviderIdType)
                 {
-                    case clsAppBase.pmsProviderIdType.ngHotels:
-                        // The ngHotels path adds ".asmx" to the service address. The V2 branch
+                    case clsAppBase.pmsProviderIdType.Opera:
+                        // The Opera path adds ".asmx" to the service address. The V2 branch
                         // posts to the address without it.
                         sWebServicePath.Append(".asmx");
                         EndpointAddress thisEndPointF = new EndpointAddress(sWebServicePath.ToString());
@@ -111,7 +111,7 @@ namespace OperaInterface
                         thisGeneralResponse.thisError.RawResponse = InsertUpdatePrivacyOptionResponseXml(thisResponse);
                         break;
 
-                    case clsAppBase.pmsProviderIdType.ngHotelsV2:
+                    case clsAppBase.pmsProviderIdType.OperaCloud:
                         // soapSecurityHeader is built here, but the full message below builds its
                         // own credentials from the same user and password.
                         string soapSecurityHeader = SecurityHeader(thisMicrosLogonUser, thisMicrosLogonPw);
@@ -374,7 +374,7 @@ namespace OperaInterface
 
 
         /// <summary>
-        /// Produces the text stored as RawResponse on the ngHotels path. An empty string means
+        /// Produces the text stored as RawResponse on the Opera path. An empty string means
         /// serialization failed, not that the reply was empty.
         /// </summary>
         public string DeletePrivacyOptionResponseXml(DeletePrivacyOptionResponse thisAccessOperaResponse)
@@ -458,7 +458,7 @@ namespace OperaInterface
 
                 switch (thisPmsProviderIdType)
                 {
-                    case clsAppBase.pmsProviderIdType.ngHotels:
+                    case clsAppBase.pmsProviderIdType.Opera:
                         sWebServicePath.Append(".asmx");
                         EndpointAddress thisEndPointF = new EndpointAddress(sWebServicePath.ToString());
 
@@ -473,7 +473,7 @@ namespace OperaInterface
                         thisGeneralResponse.thisError.RawResponse = DeletePrivacyOptionResponseXml(thisResponse);
                         break;
 
-                    case clsAppBase.pmsProviderIdType.ngHotelsV2:
+                    case clsAppBase.pmsProviderIdType.OperaCloud:
                         string soapSecurityHeader = SecurityHeader(thisMicrosLogonUser, thisMicrosLogonPw);
 
                         thisOGHeader = BuildNameHeader(thisMicrosNameLogonUser, thisMicrosNameLogonPw, thisMicrosName);
@@ -704,7 +704,7 @@ namespace OperaInterface
 
 
         /// <summary>
-        /// Serializes a reply for RawResponse on the ngHotels path. It returns an empty string on
+        /// Serializes a reply for RawResponse on the Opera path. It returns an empty string on
         /// failure.
         /// </summary>
         public string GetPassportResponseXml(GetPassportResponse thisAccessOperaResponse)
@@ -819,7 +819,7 @@ namespace OperaInterface
 
                 switch (thisPmsProviderIdType)
                 {
-                    case clsAppBase.pmsProviderIdType.ngHotels:
+                    case clsAppBase.pmsProviderIdType.Opera:
                         sWebServicePath.Append(".asmx");
                         EndpointAddress thisEndPointF = new EndpointAddress(sWebServicePath.ToString());
 
@@ -833,7 +833,7 @@ namespace OperaInterface
                         thisGeneralResponse.thisError.RawResponse = GetPassportResponseXml(thisResponse);
                         break;
 
-                    case clsAppBase.pmsProviderIdType.ngHotelsV2:
+                    case clsAppBase.pmsProviderIdType.OperaCloud:
                         string soapSecurityHeader = SecurityHeader(thisMicrosLogonUser, thisMicrosLogonPw);
 
                         thisOGHeader = BuildNameHeader(thisMicrosNameLogonUser, thisMicrosNameLogonPw, thisMicrosName);

@@ -219,7 +219,7 @@ namespace OperaInterface
             string responseTagName = "UpdatePassportResponse";
             string responseMessage = "";
             // The URL is the server address, then the service subfolder, then the class name. The
-            // OWSv5POST path adds ".asmx" to it, and the OPERA path posts to it unchanged.
+            // Opera path adds ".asmx" to it, and the OperaCloud path posts to it unchanged.
             StringBuilder serverUrl = new StringBuilder(serverAddress + OWSWebServiceSubFolder + thisClassName);
 
             clsGeneralResponse returnValue = new clsGeneralResponse();
@@ -252,13 +252,13 @@ namespace OperaInterface
                 // is omitted rather than sent as false.
                 switch (Primary)
                 {
-                    case PmsAbstract.clsPmsBase.yesUnknownNoType.ytUnknown:
+                    case PmsAbstract.clsPmsBase.yesUnknownNoType.unknown:
                         break;
-                    case PmsAbstract.clsPmsBase.yesUnknownNoType.ytNo:
+                    case PmsAbstract.clsPmsBase.yesUnknownNoType.no:
                         request.Passport.primarySpecified = true;
                         request.Passport.primary = false;
                         break;
-                    case PmsAbstract.clsPmsBase.yesUnknownNoType.ytYes:
+                    case PmsAbstract.clsPmsBase.yesUnknownNoType.yes:
                         request.Passport.primarySpecified = true;
                         request.Passport.primary = true;
                         break;
@@ -280,7 +280,7 @@ namespace OperaInterface
                 // a null Result, so the final check reports failure with no raw response.
                 switch (pmsProviderType)
                 {
-                    case clsAppBase.pmsProviderIdType.OWSv5POST:
+                    case clsAppBase.pmsProviderIdType.Opera:
 
                         serverUrl.Append(".asmx");
 
@@ -306,7 +306,7 @@ namespace OperaInterface
                         returnValue.thisError.RawResponse = UpdatePassportResponseXml(response);
 
                         break;
-                    case clsAppBase.pmsProviderIdType.OPERA:
+                    case clsAppBase.pmsProviderIdType.OperaCloud:
 
                         string strSecurity = SecurityHeader(username, password);
                         // This path puts the Og credentials in the OGHeader. The main username and
@@ -598,7 +598,7 @@ namespace OperaInterface
             bool createNamespaceTag = false;
             string messageTagName = "DeletePassportRequest";
             // This child tag name is passed to BuildFullXmlMessage together with the message tag
-            // name when the OPERA envelope is built.
+            // name when the OperaCloud envelope is built.
             string childTagName = "DocumentId";
             string responseTagName = "DeletePassportResponse";
             string responseMessage = "";
@@ -626,9 +626,9 @@ namespace OperaInterface
 
                 switch (pmsProviderType)
                 {
-                    case clsAppBase.pmsProviderIdType.OWSv5POST:
+                    case clsAppBase.pmsProviderIdType.Opera:
 
-                        // The SOAP client path addresses the .asmx endpoint, while the OPERA POST
+                        // The SOAP client path addresses the .asmx endpoint, while the OperaCloud POST
                         // path uses the bare URL.
                         serverUrl.Append(".asmx");
 
@@ -650,10 +650,10 @@ namespace OperaInterface
                         returnValue.thisError.RawResponse = DeletePassportResponseXml(response);
 
                         break;
-                    case clsAppBase.pmsProviderIdType.OPERA:
+                    case clsAppBase.pmsProviderIdType.OperaCloud:
 
                         string strSecurity = SecurityHeader(username, password);
-                        // On the OPERA path, the Og credentials go in the header and the main
+                        // On the OperaCloud path, the Og credentials go in the header and the main
                         // credentials go in the envelope.
                         ogHeader = BuildNameHeader(ogUsername, ogPassword, pmsDomain);
                         returnValue.thisError.RequestHeader = NameOGHeaderXml(ogHeader);

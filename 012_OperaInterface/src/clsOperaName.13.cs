@@ -76,7 +76,7 @@ namespace OperaInterface
                 // has no Result, and the status check after the try block reports failure.
                 switch (thisPmsProviderType)
                 {
-                    case clsAppBase.pmsProviderIdType.OPERA_GENERIC_OGI_ASMX:
+                    case clsAppBase.pmsProviderIdType.Opera:
                         // Only the SOAP client path adds the .asmx suffix. The posted-XML path
                         // below sends to the bare service URL.
                         thisWebServiceUrl.Append(".asmx");
@@ -92,7 +92,7 @@ namespace OperaInterface
                         thisOperaResponse = tmpNameService.FetchPhoneList(ref thisOGHeader, thisOperaRequest);
                         thisGetFetchPhoneListResponse.thisError.RawResponse = FetchPhoneListResponseXml(thisOperaResponse);
                         break;
-                    case clsAppBase.pmsProviderIdType.OPERA_GENERIC_OWSWEBSERVICE:
+                    case clsAppBase.pmsProviderIdType.OperaCloud:
                         string securityHeader = SecurityHeader(ThisSecurityUsername, ThisSecurityPassword);
                         // Here the header carries the Og credentials. The security credentials go
                         // to BuildFullXmlMessage, which wraps the header and body into the full
@@ -401,15 +401,15 @@ namespace OperaInterface
                 // value. Yes and No always set both primary and primaryPhone together.
                 switch (yesUnknownNoPrimaryPhone)
 				{
-					case clsPmsBase.yesUnknownNoType.Unknown:
+					case clsPmsBase.yesUnknownNoType.unknown:
 						break;
-					case clsPmsBase.yesUnknownNoType.No:
+					case clsPmsBase.yesUnknownNoType.no:
                         thisOperaRequest.NamePhone.primarySpecified = true;
                         thisOperaRequest.NamePhone.primary = false;
                         thisOperaRequest.NamePhone.primaryPhoneSpecified = true;
                         thisOperaRequest.NamePhone.primaryPhone = false;
                         break;
-					case clsPmsBase.yesUnknownNoType.Yes:
+					case clsPmsBase.yesUnknownNoType.yes:
                         thisOperaRequest.NamePhone.primarySpecified = true;
                         thisOperaRequest.NamePhone.primary = true;
                         thisOperaRequest.NamePhone.primaryPhoneSpecified = true;
@@ -424,7 +424,7 @@ namespace OperaInterface
                 OGHeader thisOGHeader = new OGHeader();
                 switch (thisPmsProviderType)
                 {
-                    case clsAppBase.pmsProviderIdType.OPERA_GENERIC_OGI_ASMX:
+                    case clsAppBase.pmsProviderIdType.Opera:
                         thisWebServiceUrl.Append(".asmx");
                         System.ServiceModel.EndpointAddress Endpoint = new System.ServiceModel.EndpointAddress(thisWebServiceUrl.ToString());
                         thisOGHeader = BuildNameHeader(ThisSecurityUsername, ThisSecurityPassword, ThisDomain);
@@ -439,7 +439,7 @@ namespace OperaInterface
                         thisOperaResponse = tmpNameService.UpdatePhone(ref thisOGHeader, thisOperaRequest);
                         thisUpdatePhoneResponse.thisError.RawResponse = UpdatePhoneResponseXml(thisOperaResponse);
                         break;
-                    case clsAppBase.pmsProviderIdType.OPERA_GENERIC_OWSWEBSERVICE:
+                    case clsAppBase.pmsProviderIdType.OperaCloud:
                         string securityHeader = SecurityHeader(ThisSecurityUsername, ThisSecurityPassword);
                         // The header holds the Og credentials, while the security credentials go
                         // into the full message envelope.

@@ -40,7 +40,7 @@ namespace OperaInterface
             string requestSubClassName = "NamePhone";
             string responseClassName = "InsertPhoneResponse";
             string responseSubClassName = "";
-            StringBuilder webServiceUrl = new StringBuilder(theUrl + this.OWSWebServiceSubFolder + this.thisClassName);
+            StringBuilder webServiceUrl = new StringBuilder(theUrl + OWSWebServiceSubFolder + this.thisClassName);
             PmsAbstract.clsGeneralResponse thisResponse = new PmsAbstract.clsGeneralResponse();
             thisResponse.thisError = new AppBase.clsError();
             thisResponse.thisError.ErrorMessage = "";
@@ -65,7 +65,7 @@ namespace OperaInterface
                 // unspecified and are left out of the XML, so the server applies its own default.
                 switch (thePrimary)
                 {
-                    case PmsAbstract.clsPmsBase.yesUnknownNoType.No:
+                    case PmsAbstract.clsPmsBase.yesUnknownNoType.no:
                         // Both the primary and primaryPhone attributes are set together. The two
                         // server-side schemas may read either name, so keep them in step.
                         request.NamePhone.primarySpecified = true;
@@ -74,7 +74,7 @@ namespace OperaInterface
                         request.NamePhone.primaryPhone = false;
                         break;
 
-                    case PmsAbstract.clsPmsBase.yesUnknownNoType.Yes:
+                    case PmsAbstract.clsPmsBase.yesUnknownNoType.yes:
                         request.NamePhone.primarySpecified = true;
                         request.NamePhone.primary = true;
                         request.NamePhone.primaryPhoneSpecified = true;
@@ -90,7 +90,7 @@ namespace OperaInterface
                 // reported as a failure.
                 switch (proVersion)
                 {
-                    case AppBase.clsAppBase.pmsProviderIdType.eProviderOperaV5XMLName:
+                    case AppBase.clsAppBase.pmsProviderIdType.Opera:
                         // The first type uses the generated WCF client, whose endpoint needs the
                         // .asmx suffix. The second type posts raw XML to the bare service path and
                         // never appends it.
@@ -112,7 +112,7 @@ namespace OperaInterface
                         thisResponse.thisError.RawResponse = this.InsertPhoneResponseXml(response);
                         break;
 
-                    case AppBase.clsAppBase.pmsProviderIdType.eProviderOperaSfaSoapOWsV5_5JavaName:
+                    case AppBase.clsAppBase.pmsProviderIdType.OperaCloud:
                     {
                         string theAuthHeader = this.SecurityHeader(theUsername, thePassword);
                         header = this.BuildNameHeader(theOgUsername, theOgPassword, theOgDomain);
@@ -222,7 +222,7 @@ namespace OperaInterface
                     for (int i = 0; i < authCount; i++)
                     {
                         OperaName.IDPair thisPair = response.Result.IDs[i];
-                        PmsAbstract.clsPmsId newId = base.GetPmsIdFromIDPair(thisPair);
+                        PmsAbstract.clsPmsId newId = GetPmsIdFromIDPair(thisPair);
                         thisResponse.IdList.Add(newId);
                     }
                 }
@@ -440,7 +440,7 @@ namespace OperaInterface
             string requestSubClassName = "PhoneID";
             string responseClassName = "DeletePhoneResponse";
             string responseSubClassName = "";
-            StringBuilder webServiceUrl = new StringBuilder(theUrl + this.OWSWebServiceSubFolder + this.thisClassName);
+            StringBuilder webServiceUrl = new StringBuilder(theUrl + OWSWebServiceSubFolder + this.thisClassName);
             PmsAbstract.clsGeneralResponse thisResponse = new PmsAbstract.clsGeneralResponse();
             thisResponse.thisError = new AppBase.clsError();
             thisResponse.thisError.ErrorMessage = "";
@@ -459,7 +459,7 @@ namespace OperaInterface
                 OperaName.OGHeader header = new OperaName.OGHeader();
                 switch (proVersion)
                 {
-                    case AppBase.clsAppBase.pmsProviderIdType.eProviderOperaV5XMLName:
+                    case AppBase.clsAppBase.pmsProviderIdType.Opera:
                         webServiceUrl.Append(".asmx");
                         EndpointAddress serviceEndpoint = new EndpointAddress(webServiceUrl.ToString());
                         header = this.BuildNameHeader(theUsername, thePassword, theOgDomain);
@@ -471,7 +471,7 @@ namespace OperaInterface
                         thisResponse.thisError.RawResponse = this.DeletePhoneResponseXml(response);
                         break;
 
-                    case AppBase.clsAppBase.pmsProviderIdType.eProviderOperaSfaSoapOWsV5_5JavaName:
+                    case AppBase.clsAppBase.pmsProviderIdType.OperaCloud:
                     {
                         string theAuthHeader = this.SecurityHeader(theUsername, thePassword);
                         header = this.BuildNameHeader(theOgUsername, theOgPassword, theOgDomain);

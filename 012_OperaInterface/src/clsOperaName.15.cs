@@ -88,12 +88,12 @@ namespace OperaInterface
 
                 OperaInterface.OperaName.OGHeader thisHeader = new OperaInterface.OperaName.OGHeader();
 
-                // Only proOpera and proOperaCloud are handled. Any other provider type makes no
+                // Only Opera and OperaCloud are handled. Any other provider type makes no
                 // call, so thisAccessOperaResponse keeps a null Result. The final check then
                 // reports Success 0 with an empty message.
                 switch (pmsProviderType)
                 {
-                    case clsAppBase.pmsProviderIdType.proOpera:
+                    case clsAppBase.pmsProviderIdType.Opera:
                         {
                             // The on-premises service is reached through the .asmx endpoint. The
                             // cloud branch posts to the address without this suffix.
@@ -117,7 +117,7 @@ namespace OperaInterface
                             thisResponse.thisError.RawResponse = FetchGuestCardListResponseXml(thisAccessOperaResponse);
                             break;
                         }
-                    case clsAppBase.pmsProviderIdType.proOperaCloud:
+                    case clsAppBase.pmsProviderIdType.OperaCloud:
                         {
                             string SecurityPasswordDigest = SecurityHeader(pmsUsername, pmsPassword);
                             thisHeader = BuildNameHeader(pmsOgUsername, pmsOgPassword, pmsDomain);
@@ -493,11 +493,11 @@ namespace OperaInterface
                 // usedInReservation.
                 switch (thisPrimary)
                 {
-                    case clsPmsBase.yesUnknownNoType.yesKnown:
+                    case clsPmsBase.yesUnknownNoType.yes:
                         thisRequest.NameMembership.primarySpecified = true;
                         thisRequest.NameMembership.primary = false;
                         break;
-                    case clsPmsBase.yesUnknownNoType.noKnown:
+                    case clsPmsBase.yesUnknownNoType.no:
                         thisRequest.NameMembership.primarySpecified = true;
                         thisRequest.NameMembership.primary = true;
                         break;
@@ -542,11 +542,11 @@ namespace OperaInterface
 
                 switch (thisInactive)
                 {
-                    case clsPmsBase.yesUnknownNoType.yesKnown:
+                    case clsPmsBase.yesUnknownNoType.yes:
                         thisRequest.NameMembership.inactiveSpecified = true;
                         thisRequest.NameMembership.inactive = false;
                         break;
-                    case clsPmsBase.yesUnknownNoType.noKnown:
+                    case clsPmsBase.yesUnknownNoType.no:
                         thisRequest.NameMembership.inactiveSpecified = true;
                         thisRequest.NameMembership.inactive = true;
                         break;
@@ -557,11 +557,11 @@ namespace OperaInterface
 
                 switch (thisCentral)
                 {
-                    case clsPmsBase.yesUnknownNoType.yesKnown:
+                    case clsPmsBase.yesUnknownNoType.yes:
                         thisRequest.NameMembership.centralSpecified = true;
                         thisRequest.NameMembership.central = false;
                         break;
-                    case clsPmsBase.yesUnknownNoType.noKnown:
+                    case clsPmsBase.yesUnknownNoType.no:
                         thisRequest.NameMembership.centralSpecified = true;
                         thisRequest.NameMembership.central = true;
                         break;
@@ -572,11 +572,11 @@ namespace OperaInterface
 
                 switch (thisPreferred)
                 {
-                    case clsPmsBase.yesUnknownNoType.yesKnown:
+                    case clsPmsBase.yesUnknownNoType.yes:
                         thisRequest.NameMembership.preferredSpecified = true;
                         thisRequest.NameMembership.preferred = false;
                         break;
-                    case clsPmsBase.yesUnknownNoType.noKnown:
+                    case clsPmsBase.yesUnknownNoType.no:
                         thisRequest.NameMembership.preferredSpecified = true;
                         thisRequest.NameMembership.preferred = true;
                         break;
@@ -587,11 +587,11 @@ namespace OperaInterface
 
                 switch (thisUsedInReservation)
                 {
-                    case clsPmsBase.yesUnknownNoType.yesKnown:
+                    case clsPmsBase.yesUnknownNoType.yes:
                         thisRequest.NameMembership.usedInReservationSpecified = true;
                         thisRequest.NameMembership.usedInReservation = false;
                         break;
-                    case clsPmsBase.yesUnknownNoType.noKnown:
+                    case clsPmsBase.yesUnknownNoType.no:
                         thisRequest.NameMembership.usedInReservationSpecified = true;
                         thisRequest.NameMembership.usedInReservation = true;
                         break;
@@ -618,7 +618,7 @@ namespace OperaInterface
                     thisRequest.NameMembership.membershipid = new OperaInterface.OperaName.UniqueID();
                     thisRequest.NameMembership.membershipid.source = thisMembershipId.Source;
                     // An invalid id type leaves type at its default, not mapped.
-                    if ((thisMembershipId.UniqueIdType != clsPmsBase.pmsUniqueIDType.invalid))
+                    if ((thisMembershipId.UniqueIdType != clsPmsBase.pmsUniqueIDType.unknown))
                     {
                         thisRequest.NameMembership.membershipid.type = GetUniqueIDType(thisMembershipId.UniqueIdType);
                     }
@@ -628,7 +628,7 @@ namespace OperaInterface
                 OperaInterface.OperaName.OGHeader thisHeader = new OperaInterface.OperaName.OGHeader();
                 switch (pmsProviderType)
                 {
-                    case clsAppBase.pmsProviderIdType.proOpera:
+                    case clsAppBase.pmsProviderIdType.Opera:
                         {
                             thisUri.Append(".asmx");
                             EndpointAddress thisEndPoint = new EndpointAddress(thisUri.ToString());
@@ -646,7 +646,7 @@ namespace OperaInterface
                             thisResponse.thisError.RawResponse = UpdateGuestCardResponseXml(thisAccessOperaResponse);
                             break;
                         }
-                    case clsAppBase.pmsProviderIdType.proOperaCloud:
+                    case clsAppBase.pmsProviderIdType.OperaCloud:
                         {
                             string SecurityPasswordDigest = SecurityHeader(pmsUsername, pmsPassword);
                             thisHeader = BuildNameHeader(pmsOgUsername, pmsOgPassword, pmsDomain);

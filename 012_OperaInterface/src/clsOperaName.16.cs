@@ -125,14 +125,14 @@ namespace OperaInterface
                 // instead of sending false.
                 switch (thisGuestCardPrimary)
                 {
-                    case yesUnknownNoType.isUnknown:
+                    case yesUnknownNoType.unknown:
                         //Nothing to do - suppress
                         break;
-                    case yesUnknownNoType.isNo:
+                    case yesUnknownNoType.no:
                         thisOperaRequest.NameMembership.primarySpecified = true;
                         thisOperaRequest.NameMembership.primary = false;
                         break;
-                    case yesUnknownNoType.isYes:
+                    case yesUnknownNoType.yes:
                         thisOperaRequest.NameMembership.primarySpecified = true;
                         thisOperaRequest.NameMembership.primary = true;
                         break;
@@ -150,14 +150,14 @@ namespace OperaInterface
 
                 switch (thisGuestCardPrimary)
                 {
-                    case yesUnknownNoType.isUnknown:
+                    case yesUnknownNoType.unknown:
                         //Nothing to do - suppress
                         break;
-                    case yesUnknownNoType.isNo:
+                    case yesUnknownNoType.no:
                         thisOperaRequest.NameMembership.primarySpecified = true;
                         thisOperaRequest.NameMembership.primary = false;
                         break;
-                    case yesUnknownNoType.isYes:
+                    case yesUnknownNoType.yes:
                         thisOperaRequest.NameMembership.primarySpecified = true;
                         thisOperaRequest.NameMembership.primary = true;
                         break;
@@ -206,14 +206,14 @@ namespace OperaInterface
                 // primary. Only isYes or isNo put the element on the wire.
                 switch (thisGuestCardInactive)
                 {
-                    case yesUnknownNoType.isUnknown:
+                    case yesUnknownNoType.unknown:
                         //Nothing to do - suppress
                         break;
-                    case yesUnknownNoType.isNo:
+                    case yesUnknownNoType.no:
                         thisOperaRequest.NameMembership.inactiveSpecified = true;
                         thisOperaRequest.NameMembership.inactive = false;
                         break;
-                    case yesUnknownNoType.isYes:
+                    case yesUnknownNoType.yes:
                         thisOperaRequest.NameMembership.inactiveSpecified = true;
                         thisOperaRequest.NameMembership.inactive = true;
                         break;
@@ -223,14 +223,14 @@ namespace OperaInterface
                 }
                 switch (thisGuestCardCentral)
                 {
-                    case yesUnknownNoType.isUnknown:
+                    case yesUnknownNoType.unknown:
                         //Nothing to do - suppress
                         break;
-                    case yesUnknownNoType.isNo:
+                    case yesUnknownNoType.no:
                         thisOperaRequest.NameMembership.centralSpecified = true;
                         thisOperaRequest.NameMembership.central = false;
                         break;
-                    case yesUnknownNoType.isYes:
+                    case yesUnknownNoType.yes:
                         thisOperaRequest.NameMembership.centralSpecified = true;
                         thisOperaRequest.NameMembership.central = true;
                         break;
@@ -240,14 +240,14 @@ namespace OperaInterface
                 }
                 switch (thisGuestCardPreferred)
                 {
-                    case yesUnknownNoType.isUnknown:
+                    case yesUnknownNoType.unknown:
                         //Nothing to do - suppress
                         break;
-                    case yesUnknownNoType.isNo:
+                    case yesUnknownNoType.no:
                         thisOperaRequest.NameMembership.preferredSpecified = true;
                         thisOperaRequest.NameMembership.preferred = false;
                         break;
-                    case yesUnknownNoType.isYes:
+                    case yesUnknownNoType.yes:
                         thisOperaRequest.NameMembership.preferredSpecified = true;
                         thisOperaRequest.NameMembership.preferred = true;
                         break;
@@ -257,14 +257,14 @@ namespace OperaInterface
                 }
                 switch (thisGuestCardUsedInReservation)
                 {
-                    case yesUnknownNoType.isUnknown:
+                    case yesUnknownNoType.unknown:
                         //Nothing to do - suppress
                         break;
-                    case yesUnknownNoType.isNo:
+                    case yesUnknownNoType.no:
                         thisOperaRequest.NameMembership.usedInReservationSpecified = true;
                         thisOperaRequest.NameMembership.usedInReservation = false;
                         break;
-                    case yesUnknownNoType.isYes:
+                    case yesUnknownNoType.yes:
                         thisOperaRequest.NameMembership.usedInReservationSpecified = true;
                         thisOperaRequest.NameMembership.usedInReservation = true;
                         break;
@@ -295,9 +295,9 @@ namespace OperaInterface
                     // without an id sends no membershipid element at all.
                     thisOperaRequest.NameMembership.membershipid = new UniqueID();
                     thisOperaRequest.NameMembership.membershipid.source = thisMembershipId.Source;
-                    // notPopulated leaves the type attribute at its default. Passing it through
+                    // unknown leaves the type attribute at its default. Passing it through
                     // GetUniqueIDType is not needed for that case.
-                    if (thisMembershipId.UniqueIdType != pmsUniqueIDType.notPopulated)
+                    if (thisMembershipId.UniqueIdType != pmsUniqueIDType.unknown)
                     {
                         thisOperaRequest.NameMembership.membershipid.type = GetUniqueIDType(thisMembershipId.UniqueIdType);
                     }
@@ -313,7 +313,7 @@ namespace OperaInterface
                     // Version 5.1 goes through the generated WCF client. The OG header carries the
                     // main username and password, and the raw header and body are serialized
                     // separately only so they can be recorded in thisError.
-                    case clsAppBase.pmsProviderIdType.OPERAOWS51:
+                    case clsAppBase.pmsProviderIdType.Opera:
                                                 //Create the correct endpoint (with removed namespace)
                         thisURL.Append(".asmx");
                         EndpointAddress thisEndpointAddress = new EndpointAddress(thisURL.ToString());
@@ -338,7 +338,7 @@ namespace OperaInterface
                     // Version 5.4 builds and posts the SOAP message by hand. The OG header uses
                     // the OG credentials, while BuildFullXmlMessage is given the main username and
                     // password.
-                    case clsAppBase.pmsProviderIdType.OPERAOWS54:
+                    case clsAppBase.pmsProviderIdType.OperaCloud:
 
                         //Create the correct xml message for this OWS version
                         string thisSecurityHeader = SecurityHeader(thisPmsUsername, thisPmsPassword);
@@ -800,7 +800,7 @@ namespace OperaInterface
                 {
                     // The 5.1 path mirrors InsertGuestCard. It uses the generated client with the
                     // main credentials in the OG header.
-                    case clsAppBase.pmsProviderIdType.OPERAOWS51:
+                    case clsAppBase.pmsProviderIdType.Opera:
                         //Create the correct endpoint (with removed namespace)
                         thisURL.Append(".asmx");
                         EndpointAddress thisEndpointAddress = new EndpointAddress(thisURL.ToString());
@@ -819,7 +819,7 @@ namespace OperaInterface
 
                     // The 5.4 path mirrors InsertGuestCard: a hand-built envelope is posted using
                     // the 5.1 namespace SOAP action.
-                    case clsAppBase.pmsProviderIdType.OPERAOWS54:
+                    case clsAppBase.pmsProviderIdType.OperaCloud:
 
                         //Create the correct xml message for this OWS version
                         string thisSecurityHeader = SecurityHeader(thisPmsUsername, thisPmsPassword);

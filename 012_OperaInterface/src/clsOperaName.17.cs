@@ -115,19 +115,19 @@ namespace OperaInterface
 				ThisGetFetchPreferenceListResponse.thisError.RequestBody=FetchPreferenceListRequestXml(ThisFetchPreferenceListRequest);
 
 				OGHeader ThisOGHeader=new OGHeader();
-				// Only PROTEL and MICROS_HQ make a call. Any other provider type leaves the
+				// Only Opera and OperaCloud make a call. Any other provider type leaves the
 				// response Result null, so the check after the try reports failure with nothing
 				// sent.
 				switch (ThisPmsProviderType) {
-					case (int) clsAppBase.pmsProviderIdType.PROTEL:
+					case (int) clsAppBase.pmsProviderIdType.Opera:
 						// HTNG
 						ThisEndPointAddress.Append(".asmx");
 
 						// Web Service Call
 						EndpointAddress ThisEndPointNameService = new System.ServiceModel.EndpointAddress(ThisEndPointAddress.ToString());
 
-						// PROTEL authenticates in the OGHeader with the main PMS credentials.
-						// MICROS_HQ uses the OG credentials there instead.
+						// Opera authenticates in the OGHeader with the main PMS credentials.
+						// OperaCloud uses the OG credentials there instead.
 						ThisOGHeader=BuildNameHeader(ThisPmsUsername,ThisPmsPassword,ThisPmsDomain);
 						ThisGetFetchPreferenceListResponse.thisError.RequestHeader=NameOGHeaderXml(ThisOGHeader);
 		
@@ -143,7 +143,7 @@ namespace OperaInterface
 						
 						ThisGetFetchPreferenceListResponse.thisError.RawResponse=FetchPreferenceListResponseXml(ThisFetchPreferenceListResponse);
 						break;
-					case (int) clsAppBase.pmsProviderIdType.MICROS_HQ:
+					case (int) clsAppBase.pmsProviderIdType.OperaCloud:
 						// WebServices
 						// SoapHeader (Wrapper). (Within WS Security)
 						string SecurityHeader=this.SecurityHeader(ThisPmsUsername,ThisPmsPassword);
@@ -158,7 +158,7 @@ namespace OperaInterface
 
 						// HTTP POST.
 						string SoapAction="http://webservices.micros.com/ows/5.1/"+thisClassName+".wsdl#"+MethodName;
-						// The MICROS_HQ branch sends a hand-built envelope over HTTP instead of
+						// The OperaCloud branch sends a hand-built envelope over HTTP instead of
 						// using the generated client, so the raw request text is exactly what is
 						// sent.
 						clsInitiatedComms thisPostMessageResponse=PostMessage(ThisEndPointAddress.ToString(), SoapAction, ThisGetFetchPreferenceListResponse.thisError.RawRequest);
@@ -415,7 +415,7 @@ namespace OperaInterface
 
 				OGHeader ThisOGHeader=new OGHeader();
 				switch (ThisPmsProviderType) {
-					case (int) clsAppBase.pmsProviderIdType.PROTEL:
+					case (int) clsAppBase.pmsProviderIdType.Opera:
 						// HTNG
 						ThisEndPointAddress.Append(".asmx");
 
@@ -434,7 +434,7 @@ namespace OperaInterface
 						ThisInsertPreferenceResponse = ThisNameServiceSoapClient.InsertPreference(ref ThisOGHeader, ThisInsertPreferenceRequest);
 						ThisGeneralResponse.thisError.RawResponse=InsertPreferenceResponseXml(ThisInsertPreferenceResponse);
 						break;
-					case (int) clsAppBase.pmsProviderIdType.MICROS_HQ:
+					case (int) clsAppBase.pmsProviderIdType.OperaCloud:
 						// WebServices
 						// SoapHeader (Wrapper). (Within WS Security)
 						string SecurityHeader=this.SecurityHeader(ThisPmsUsername,ThisPmsPassword);

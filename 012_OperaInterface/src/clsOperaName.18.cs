@@ -91,7 +91,7 @@ namespace OperaInterface
                 //so we use webrequest
                 switch (pmsProviderType)
                 {
-                    case clsAppBase.pmsProviderIdType._Opera_OWS:
+                    case clsAppBase.pmsProviderIdType.Opera:
                         
                         {
                             thisWebServiceRequestString.Append(".asmx");
@@ -114,7 +114,7 @@ namespace OperaInterface
                         }
                         break;
 
-                    case clsAppBase.pmsProviderIdType._OXI:
+                    case clsAppBase.pmsProviderIdType.OperaCloud:
                         {
                             string SecurityHeaderPlusCredientials = SecurityHeader(pmsUserName, pmsPassword);
                             // OXI puts the Og credentials in the header, while BuildFullXmlMessage
@@ -443,7 +443,7 @@ namespace OperaInterface
                 //so we use webrequest
                 switch (pmsProviderType)
                 {
-                    case clsAppBase.pmsProviderIdType._Opera_OWS:
+                    case clsAppBase.pmsProviderIdType.Opera:
                         
                         {
                             thisWebServiceRequestString.Append(".asmx");
@@ -460,7 +460,7 @@ namespace OperaInterface
                         }
                         break;
 
-                    case clsAppBase.pmsProviderIdType._OXI:
+                    case clsAppBase.pmsProviderIdType.OperaCloud:
                         {
                             string SecurityHeaderPlusCredientials = SecurityHeader(pmsUserName, pmsPassword);
                             // OXI puts the Og credentials in the header, while BuildFullXmlMessage

@@ -7,6 +7,7 @@ using System.Net;
 using System.ServiceModel;
 using AppBase;
 using PmsAbstract;
+using static PmsAbstract.clsPmsBase;
 using System.Linq;
 using System.Collections.Generic;
 using OperaInterface.OperaName;
@@ -131,7 +132,7 @@ namespace OperaInterface
 				{
 					// The SOAP path puts the main PMS credentials in the OGHeader. The XML path
 					// below puts the Og credentials there instead.
-					case clsAppBase.pmsProviderIdType.OPERA_OWS_SOAP:
+					case clsAppBase.pmsProviderIdType.Opera:
 						#region OPERA_OWS
 						// Build Url
 
@@ -164,7 +165,7 @@ namespace OperaInterface
 
 					// The XML path posts to the service URL without the ".asmx" suffix that the
 					// SOAP path appends.
-					case clsAppBase.pmsProviderIdType.OPERA_OWS_XML:
+					case clsAppBase.pmsProviderIdType.OperaCloud:
 						#region OPERA_OWS_XML
 
 						string thisPmsAuth = SecurityHeader(thisPmsUid, thisPmsPwd);
@@ -526,7 +527,7 @@ namespace OperaInterface
 				{
 					// The credential split matches InsertUpdateNameUDFs: main PMS credentials go
 					// in the SOAP header, and Og credentials go in the XML-path header.
-					case clsAppBase.pmsProviderIdType.OPERA_OWS_SOAP:
+					case clsAppBase.pmsProviderIdType.Opera:
 						#region OPERA_OWS
 						// Build Url
 
@@ -548,7 +549,7 @@ namespace OperaInterface
 						break;
 					#endregion OPERA_OWS
 
-					case clsAppBase.pmsProviderIdType.OPERA_OWS_XML:
+					case clsAppBase.pmsProviderIdType.OperaCloud:
 						#region OPERA_OWS_XML
 
 						string thisPmsAuth = SecurityHeader(thisPmsUid, thisPmsPwd);
@@ -683,20 +684,20 @@ namespace OperaInterface
 
 
 				DateTime thisDob = thisCompareDate;
-				pmsGenderType thisGender = pmsGenderType.UNKNOWN;
+				pmsGenderType thisGender = pmsGenderType.unknown;
 				string thisEmail = "";
 				string thisEmail2 = "";
 				List<clsPmsGovernmentId> thisGovernmentIds = null;
 				string thisCompanyName = "";
 				string thisCompanyId = "";
 				string thisCommissionCode = "";
-				PmsAbstract.clsPmsBase.pmsCompanyType thisCompanyType = pmsCompanyType.UNKNOWN;
+				PmsAbstract.clsPmsBase.pmsCompanyType thisCompanyType = pmsCompanyType.unknown;
 				PmsAbstract.clsPmsBase.yesUnknownNoType thisVip = yesUnknownNoType.unknown;
-				PmsAbstract.clsPmsBase.pmsBlackListFlagType thisBlackList = pmsBlackListFlagType.UNKNOWN;
+				PmsAbstract.clsPmsBase.pmsBlackListFlagType thisBlackList = pmsBlackListFlagType.unknown;
 				PmsAbstract.clsPmsBase.yesUnknownNoType thisDoNotMove = yesUnknownNoType.unknown;
 				PmsAbstract.clsPmsBase.yesUnknownNoType thisDoNotMail = yesUnknownNoType.unknown;
-				// The user group is always sent as CASH, because nothing in this response sets it.
-				PmsAbstract.clsPmsBase.pmsUserGroupType thisUserGroup = pmsUserGroupType.CASH;
+				// The user group is always sent as unknown, because nothing in this response sets it.
+				PmsAbstract.clsPmsBase.pmsUserGroupType thisUserGroup = pmsUserGroupType.unknown;
 				string thisBlackListCode = "";
 				string thisMailingCode = "";
 				string thisVipCode = "";

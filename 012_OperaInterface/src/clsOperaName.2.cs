@@ -714,16 +714,16 @@ namespace OperaInterface
             switch (thisUniqueIDType)
             {
                 case UniqueIDType.EXTERNAL:
-                    pmsUniqueIDType = clsPmsBase.pmsUniqueIDType.EXTERNAL;
+                    pmsUniqueIDType = clsPmsBase.pmsUniqueIDType.external;
                     break;
                 case UniqueIDType.INTERNAL:
-                    pmsUniqueIDType = clsPmsBase.pmsUniqueIDType.INTERNAL;
+                    pmsUniqueIDType = clsPmsBase.pmsUniqueIDType.internalType;
                     break;
                 case UniqueIDType.CANCELLATIONEXTERNAL:
-                    pmsUniqueIDType = clsPmsBase.pmsUniqueIDType.CANCELLATIONEXTERNAL;
+                    pmsUniqueIDType = clsPmsBase.pmsUniqueIDType.cancellationExternal;
                     break;
                 case UniqueIDType.CANCELLATIONINTERNAL:
-                    pmsUniqueIDType = clsPmsBase.pmsUniqueIDType.CANCELLATIONINTERNAL;
+                    pmsUniqueIDType = clsPmsBase.pmsUniqueIDType.cancellationInternal;
                     break;
                 default:
                     pmsUniqueIDType = clsPmsBase.pmsUniqueIDType.unknown;

@@ -72,7 +72,7 @@ namespace OperaInterface {
                 // A provider type that matches neither case sends nothing. myresponse then keeps a
                 // null Result and ends in the failure branch below.
                 switch (pProviderType) {
-                    case (clsAppBase.pmsProviderIdType.Oracle_Hospitality_Opera_on_site):
+                    case (clsAppBase.pmsProviderIdType.Opera):
                         thisUrl.Append(".asmx");
                         EndpointAddress remoteAddress = new EndpointAddress(thisUrl.ToString());
                         // On site, the OG header carries the main PMS credentials.
@@ -83,7 +83,7 @@ namespace OperaInterface {
                         myresponse = thisNameService.FetchProfile(ref header, mymessage);
                         thisResponse.thisError.RawResponse = FetchProfileResponseXml(myresponse);
                         break;
-                    case (clsAppBase.pmsProviderIdType.Oracle_Hospitality_Opera_Cloud):
+                    case (clsAppBase.pmsProviderIdType.OperaCloud):
                         string thisSoapAction;
                         clsInitiatedComms thisPostProperty;
                         thisSoapAction = "http://webservices.micros.com/ows/5.1/" + thisClassName + ".wsdl#" + thisMethod;
@@ -236,7 +236,7 @@ namespace OperaInterface {
                 thisUrl = new StringBuilder(pUrl + OWSWebServiceSubFolder + thisClassName);
                 OperaInterface.OperaName.OGHeader header = new OGHeader();
                 switch (pProviderType) {
-                    case (clsAppBase.pmsProviderIdType.Oracle_Hospitality_Opera_on_site):
+                    case (clsAppBase.pmsProviderIdType.Opera):
                         thisUrl.Append(".asmx");
                         EndpointAddress remoteAddress = new EndpointAddress(thisUrl.ToString());
                         header = this.BuildNameHeader(pUsername, pPassword, pOgDomain);
@@ -246,7 +246,7 @@ namespace OperaInterface {
                         myresponse = thisNameService.FetchProfile(ref header, mymessage);
                         thisResponse.thisError.RawResponse = FetchProfileResponseXml(myresponse);
                         break;
-                    case (clsAppBase.pmsProviderIdType.Oracle_Hospitality_Opera_Cloud):
+                    case (clsAppBase.pmsProviderIdType.OperaCloud):
                         string thisSoapAction;
                         clsInitiatedComms thisPostProperty;
                         thisSoapAction = "http://webservices.micros.com/ows/5.1/" + thisClassName + ".wsdl#" + thisMethod;
@@ -504,13 +504,13 @@ namespace OperaInterface {
                 // Unknown and unlisted genders leave GenderSpecified false, so no gender is sent
                 // and the stored value is not overwritten.
                 switch (thisProfile.Gender) {
-                    case clsPmsBase.pmsGenderType.Unknown:
+                    case clsPmsBase.pmsGenderType.unknown:
                         break;
-                    case clsPmsBase.pmsGenderType.Female:
+                    case clsPmsBase.pmsGenderType.female:
                         mymessage.GenderSpecified = true;
                         mymessage.Gender = OperaInterface.OperaName.Gender.FEMALE;
                         break;
-                    case clsPmsBase.pmsGenderType.Male:
+                    case clsPmsBase.pmsGenderType.male:
                         mymessage.GenderSpecified = true;
                         mymessage.Gender = OperaInterface.OperaName.Gender.MALE;
                         break;
@@ -536,13 +536,13 @@ namespace OperaInterface {
                 // Active is a bool, so it is only serialized when activeSpecified is true. Unknown
                 // leaves it out of the request.
                 switch (thisProfile.NativeActive) {
-                    case clsPmsBase.yesUnknownNoType.Unknown:
+                    case clsPmsBase.yesUnknownNoType.unknown:
                         break;
-                    case clsPmsBase.yesUnknownNoType.No:
+                    case clsPmsBase.yesUnknownNoType.no:
                         mymessage.NativeName.activeSpecified = true;
                         mymessage.NativeName.active = false;
                         break;
-                    case clsPmsBase.yesUnknownNoType.Yes:
+                    case clsPmsBase.yesUnknownNoType.yes:
                         mymessage.NativeName.activeSpecified = true;
                         mymessage.NativeName.active = true;
                         break;
@@ -565,13 +565,13 @@ namespace OperaInterface {
                     mymessage.PersonName.nameOrdered = thisProfile.PersonNameOrdered;
                     mymessage.PersonName.familiarName = thisProfile.PersonFamiliarName;
                     switch (thisProfile.PersonActive) {
-                        case clsPmsBase.yesUnknownNoType.Unknown:
+                        case clsPmsBase.yesUnknownNoType.unknown:
                             break;
-                        case clsPmsBase.yesUnknownNoType.No:
+                        case clsPmsBase.yesUnknownNoType.no:
                             mymessage.PersonName.activeSpecified = true;
                             mymessage.PersonName.active = false;
                             break;
-                        case clsPmsBase.yesUnknownNoType.Yes:
+                        case clsPmsBase.yesUnknownNoType.yes:
                             mymessage.PersonName.activeSpecified = true;
                             mymessage.PersonName.active = true;
                             break;
@@ -584,7 +584,7 @@ namespace OperaInterface {
                 thisUrl = new StringBuilder(pUrl + OWSWebServiceSubFolder + thisClassName);
                 OperaInterface.OperaName.OGHeader header = new OGHeader();
                 switch (pProviderType) {
-                    case (clsAppBase.pmsProviderIdType.Oracle_Hospitality_Opera_on_site):
+                    case (clsAppBase.pmsProviderIdType.Opera):
                         thisUrl.Append(".asmx");
                         EndpointAddress remoteAddress = new EndpointAddress(thisUrl.ToString());
                         header = this.BuildNameHeader(pUsername, pPassword, pOgDomain);
@@ -597,7 +597,7 @@ namespace OperaInterface {
                         myresponse = thisNameService.UpdateName(ref header, mymessage);
                         thisResponse.thisError.RawResponse = UpdateNameResponseXml(myresponse);
                         break;
-                    case (clsAppBase.pmsProviderIdType.Oracle_Hospitality_Opera_Cloud):
+                    case (clsAppBase.pmsProviderIdType.OperaCloud):
                         string thisSoapAction;
                         clsInitiatedComms thisPostProperty;
                         thisSoapAction = "http://webservices.micros.com/ows/5.1/" + thisClassName + ".wsdl#" + thisMethod;

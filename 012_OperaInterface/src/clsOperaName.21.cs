@@ -13,8 +13,7 @@ using System.ServiceModel.Channels;
 
 namespace OperaInterface
 {
-	[GuidAttribute("256F02BD-CF99-4201-A42B-2BEE412F2CDA")]
-	public class clsOperaName : clsOperaBase
+	public partial class clsOperaName : clsOperaBase
 	{
 
 		public PmsAbstract.clsGeneralResponse UpdateNameFromRequest(AppBase.clsPmsProviderSettings thesePmsProviderSettings, OperaName.UpdateNameRequest thisRequest)
@@ -47,7 +46,7 @@ namespace OperaInterface
 				OperaName.OGHeader myOGHeader = new OperaName.OGHeader();
 				switch (thisPmsProviderType)
 				{
-					case AppBase.clsAppBase.pmsProviderIdType.OperaService:
+					case AppBase.clsAppBase.pmsProviderIdType.Opera:
 					{
 						thisLink.Append(".asmx");
 						EndpointAddress ws_endpoint = new EndpointAddress(thisLink.ToString());
@@ -60,7 +59,7 @@ namespace OperaInterface
 						thisResponse.thisError.RawResponse = UpdateNameResponseXml(thisAccessOperaResponse);
 						break;
 					}
-					case AppBase.clsAppBase.pmsProviderIdType.OperaOpera6:
+					case AppBase.clsAppBase.pmsProviderIdType.OperaCloud:
 					{
 						string mySecurityHeader = SecurityHeader(thisPmsUsername, thisPmsPassword);
 						myOGHeader = BuildNameHeader(thisPmsOgUsername, thisPmsOgPassword, thisPmsDomain);
@@ -323,18 +322,18 @@ namespace OperaInterface
 				PmsAbstract.clsPmsBase.pmsGenderType thisGender = thisProfile.Gender;
 				switch (thisGender)
 				{
-					case PmsAbstract.clsPmsBase.pmsGenderType.genderNone:
+					case PmsAbstract.clsPmsBase.pmsGenderType.unknown:
 					{
 						thisRequest.GenderSpecified = false;
 						break;
 					}
-					case PmsAbstract.clsPmsBase.pmsGenderType.genderFemale:
+					case PmsAbstract.clsPmsBase.pmsGenderType.female:
 					{
 						thisRequest.GenderSpecified = true;
 						thisRequest.Gender = OperaName.Gender.FEMALE;
 						break;
 					}
-					case PmsAbstract.clsPmsBase.pmsGenderType.genderMale:
+					case PmsAbstract.clsPmsBase.pmsGenderType.male:
 					{
 						thisRequest.GenderSpecified = true;
 						thisRequest.Gender = OperaName.Gender.MALE;
@@ -365,18 +364,18 @@ namespace OperaInterface
 				PmsAbstract.clsPmsBase.yesUnknownNoType thisNativeActive = thisProfile.NativeActive;
 				switch (thisNativeActive)
 				{
-					case PmsAbstract.clsPmsBase.yesUnknownNoType.typeUnknown:
+					case PmsAbstract.clsPmsBase.yesUnknownNoType.unknown:
 					{
 						thisRequest.NativeName.activeSpecified = false;
 						break;
 					}
-					case PmsAbstract.clsPmsBase.yesUnknownNoType.typeNo:
+					case PmsAbstract.clsPmsBase.yesUnknownNoType.no:
 					{
 						thisRequest.NativeName.activeSpecified = true;
 						thisRequest.NativeName.active = false;
 						break;
 					}
-					case PmsAbstract.clsPmsBase.yesUnknownNoType.typeYes:
+					case PmsAbstract.clsPmsBase.yesUnknownNoType.yes:
 					{
 						thisRequest.NativeName.activeSpecified = true;
 						thisRequest.NativeName.active = true;
@@ -407,18 +406,18 @@ namespace OperaInterface
 					PmsAbstract.clsPmsBase.yesUnknownNoType thisPersonActive = thisProfile.PersonActive;
 					switch (thisPersonActive)
 					{
-						case PmsAbstract.clsPmsBase.yesUnknownNoType.typeUnknown:
+						case PmsAbstract.clsPmsBase.yesUnknownNoType.unknown:
 						{
 							thisRequest.PersonName.activeSpecified = false;
 							break;
 						}
-						case PmsAbstract.clsPmsBase.yesUnknownNoType.typeNo:
+						case PmsAbstract.clsPmsBase.yesUnknownNoType.no:
 						{
 							thisRequest.PersonName.activeSpecified = true;
 							thisRequest.PersonName.active = false;
 							break;
 						}
-						case PmsAbstract.clsPmsBase.yesUnknownNoType.typeYes:
+						case PmsAbstract.clsPmsBase.yesUnknownNoType.yes:
 						{
 							thisRequest.PersonName.activeSpecified = true;
 							thisRequest.PersonName.active = true;
@@ -438,7 +437,7 @@ namespace OperaInterface
 				OperaName.OGHeader myOGHeader = new OperaName.OGHeader();
 				switch (thisPmsProviderType)
 				{
-					case AppBase.clsAppBase.pmsProviderIdType.OperaService:
+					case AppBase.clsAppBase.pmsProviderIdType.Opera:
 					{
 						thisLink.Append(".asmx");
 						EndpointAddress ws_endpoint = new EndpointAddress(thisLink.ToString());
@@ -451,7 +450,7 @@ namespace OperaInterface
 						thisResponse.thisError.RawResponse = RegisterNameResponseXml(thisAccessOperaResponse);
 						break;
 					}
-					case AppBase.clsAppBase.pmsProviderIdType.OperaOpera6:
+					case AppBase.clsAppBase.pmsProviderIdType.OperaCloud:
 					{
 						string mySecurityHeader = SecurityHeader(thisPmsUsername, thisPmsPassword);
 						myOGHeader = BuildNameHeader(thisPmsOgUsername, thisPmsOgPassword, thisPmsDomain);

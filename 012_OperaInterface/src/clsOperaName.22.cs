@@ -111,18 +111,18 @@ namespace OperaInterface
                     }
                     thisUpdateNameRequest.Id.placeOfIssue = PmsProfile.GovernmentId.PlaceOfIssue;
 
-                    // Only YUNT_YES and YUNT_NO set primarySpecified and send a value.
-                    // YUNT_UNKNOWN and any other value leave the flag out.
+                    // Only yes and no set primarySpecified and send a value.
+                    // unknown and any other value leave the flag out.
                     switch (PmsProfile.GovernmentId.Primary)
                     {
-                        case yesUnknownNoType.YUNT_UNKNOWN:
+                        case yesUnknownNoType.unknown:
                             thisUpdateNameRequest.Id.primarySpecified = false;
                             break;
-                        case yesUnknownNoType.YUNT_NO:
+                        case yesUnknownNoType.no:
                             thisUpdateNameRequest.Id.primarySpecified = true;
                             thisUpdateNameRequest.Id.primary = false;
                             break;
-                        case yesUnknownNoType.YUNT_YES:
+                        case yesUnknownNoType.yes:
                             thisUpdateNameRequest.Id.primarySpecified = true;
                             thisUpdateNameRequest.Id.primary = true;
                             break;
@@ -167,18 +167,18 @@ namespace OperaInterface
                     thisUpdateNameRequest.Company.CompanyType = GetCompanyCompanyType(PmsProfile.CompanyType);
                 }
             }
-            // YUNT-style three-way mapping: PGT_UNKNOWN and any unlisted value omit Gender. Only
+            // Three-way mapping: unknown and any unlisted value omit Gender. Only
             // FEMALE and MALE are sent.
             switch (PmsProfile.Gender)
             {
-                case pmsGenderType.PGT_UNKNOWN:
+                case pmsGenderType.unknown:
                     thisUpdateNameRequest.GenderSpecified = false;
                     break;
-                case pmsGenderType.PGT_FEMALE:
+                case pmsGenderType.female:
                     thisUpdateNameRequest.GenderSpecified = true;
                     thisUpdateNameRequest.Gender = OperaInterface.OperaName.Gender.FEMALE;
                     break;
-                case pmsGenderType.PGT_MALE:
+                case pmsGenderType.male:
                     thisUpdateNameRequest.GenderSpecified = true;
                     thisUpdateNameRequest.Gender = OperaInterface.OperaName.Gender.MALE;
                     break;
@@ -206,14 +206,14 @@ namespace OperaInterface
             // anything else omits active.
             switch (PmsProfile.NativeActive)
             {
-                case yesUnknownNoType.YUNT_UNKNOWN:
+                case yesUnknownNoType.unknown:
                     thisUpdateNameRequest.NativeName.activeSpecified = false;
                     break;
-                case yesUnknownNoType.YUNT_NO:
+                case yesUnknownNoType.no:
                     thisUpdateNameRequest.NativeName.activeSpecified = true;
                     thisUpdateNameRequest.NativeName.active = false;
                     break;
-                case yesUnknownNoType.YUNT_YES:
+                case yesUnknownNoType.yes:
                     thisUpdateNameRequest.NativeName.activeSpecified = true;
                     thisUpdateNameRequest.NativeName.active = true;
                     break;
@@ -240,14 +240,14 @@ namespace OperaInterface
                 thisUpdateNameRequest.PersonName.familiarName = PmsProfile.PersonFamiliarName;
                 switch (PmsProfile.PersonActive)
                 {
-                    case yesUnknownNoType.YUNT_UNKNOWN:
+                    case yesUnknownNoType.unknown:
                         thisUpdateNameRequest.PersonName.activeSpecified = false;
                         break;
-                    case yesUnknownNoType.YUNT_NO:
+                    case yesUnknownNoType.no:
                         thisUpdateNameRequest.PersonName.activeSpecified = true;
                         thisUpdateNameRequest.PersonName.active = false;
                         break;
-                    case yesUnknownNoType.YUNT_YES:
+                    case yesUnknownNoType.yes:
                         thisUpdateNameRequest.PersonName.activeSpecified = true;
                         thisUpdateNameRequest.PersonName.active = true;
                         break;

@@ -27,19 +27,19 @@ namespace OperaInterface
 
             switch (thispmsUniqueIDType)
             {
-                case clsPmsBase.pmsUniqueIDType.EXTERNAL:
+                case clsPmsBase.pmsUniqueIDType.external:
                     retVal = OperaName.UniqueIDType.EXTERNAL;
                     break;
 
-                case clsPmsBase.pmsUniqueIDType.INTERNAL:
+                case clsPmsBase.pmsUniqueIDType.internalType:
                     retVal = OperaName.UniqueIDType.INTERNAL;
                     break;
 
-                case clsPmsBase.pmsUniqueIDType.CANCELLATIONEXTERNAL:
+                case clsPmsBase.pmsUniqueIDType.cancellationExternal:
                     retVal = OperaName.UniqueIDType.CANCELLATIONEXTERNAL;
                     break;
 
-                case clsPmsBase.pmsUniqueIDType.CANCELLATIONINTERNAL:
+                case clsPmsBase.pmsUniqueIDType.cancellationInternal:
                     retVal = OperaName.UniqueIDType.CANCELLATIONINTERNAL;
                     break;
 
@@ -456,11 +456,11 @@ namespace OperaInterface
                 // The body is captured before the call so it is logged even when the call fails.
                 thisclsGetNameLookupResponse.thisError.RequestBody = NameLookupRequestXml(thisNameLookupRequest);
                 OperaName.OGHeader thisOGHeader = new OperaName.OGHeader();
-                // Only WCF and OpenWebServices are handled. For any other provider type nothing is
+                // Only Opera and OperaCloud are handled. For any other provider type nothing is
                 // sent, the response stays as created, and the result is not SUCCESS.
                 switch (thisPmsProviderIdType)
                 {
-                    case clsAppBase.pmsProviderIdType.WCF:
+                    case clsAppBase.pmsProviderIdType.Opera:
                         ServiceUrl.Append(".asmx");
                         EndpointAddress ea = new EndpointAddress(ServiceUrl.ToString());
 
@@ -478,7 +478,7 @@ namespace OperaInterface
                         // always returns something
                         thisclsGetNameLookupResponse.thisError.RawResponse = NameLookupResponseXml(thisNameLookupResponse);
                         break;
-                    case clsAppBase.pmsProviderIdType.OpenWebServices:
+                    case clsAppBase.pmsProviderIdType.OperaCloud:
                         // The posted path uses the OG username and password in the OGHeader, while
                         // the main pair goes into BuildFullXmlMessage.
                         string thisSecurityHeader = SecurityHeader(OWSUsername, OWSPassword);
@@ -822,7 +822,7 @@ namespace OperaInterface
 
                 switch (thisPmsProviderIdType)
                 {
-                    case clsAppBase.pmsProviderIdType.WCF:
+                    case clsAppBase.pmsProviderIdType.Opera:
                     ServiceUrl.Append(".asmx");
                     EndpointAddress ea = new EndpointAddress(ServiceUrl.ToString());
 
@@ -840,7 +840,7 @@ namespace OperaInterface
                     // always returns something
                     thisclsGetFetchAddressListResponse.thisError.RawResponse = FetchAddressListResponseXml(thisFetchAddressListResponse);
                     break;
-                    case clsAppBase.pmsProviderIdType.OpenWebServices:
+                    case clsAppBase.pmsProviderIdType.OperaCloud:
                     // The posted path uses the OG pair in the header and the main pair in the
                     // outer message.
                     string thisSecurityHeader = SecurityHeader(OWSUsername, OWSPassword);

@@ -202,11 +202,11 @@ namespace OperaInterface
                 // not written and the service keeps or picks its own value.
                 switch (primary)
                 {
-                    case clsPmsBase.yesUnknownNoType.NO:
+                    case clsPmsBase.yesUnknownNoType.no:
                         myRequest.NameAddress.primarySpecified = true;
                         myRequest.NameAddress.primary = false;
                         break;
-                    case clsPmsBase.yesUnknownNoType.YES:
+                    case clsPmsBase.yesUnknownNoType.yes:
                         myRequest.NameAddress.primarySpecified = true;
                         myRequest.NameAddress.primary = true;
                         break;
@@ -237,7 +237,7 @@ namespace OperaInterface
 
                 switch (thisPmsProviderType)
                 {
-                    case clsAppBase.pmsProviderIdType._OPERAWebServicesName:
+                    case clsAppBase.pmsProviderIdType.Opera:
                         wsUrl.Append(".asmx");
                         EndpointAddress wsSoapAddress = new EndpointAddress(wsUrl.ToString());
 
@@ -259,7 +259,7 @@ namespace OperaInterface
                         // bytes received; it is empty if serialization fails.
                         returnResult.thisError.RawResponse = UpdateAddressResponseXml(myResponse);
                         break;
-                    case clsAppBase.pmsProviderIdType._OPERAOnsiteInterface:
+                    case clsAppBase.pmsProviderIdType.OperaCloud:
                         String XmlUserSecurity = SecurityHeader(ServerUsername, ServerPassword);
                         myHeader = BuildNameHeader(OGUserName, OGPassword, hotelDomain);
                         returnResult.thisError.RequestHeader = NameOGHeaderXml(myHeader);
@@ -556,11 +556,11 @@ namespace OperaInterface
                 // Unknown leaves primarySpecified false so the primary element is not sent at all.
                 switch (primary)
                 {
-                    case clsPmsBase.yesUnknownNoType.NO:
+                    case clsPmsBase.yesUnknownNoType.no:
                         myRequest.NameAddress.primarySpecified = true;
                         myRequest.NameAddress.primary = false;
                         break;
-                    case clsPmsBase.yesUnknownNoType.YES:
+                    case clsPmsBase.yesUnknownNoType.yes:
                         myRequest.NameAddress.primarySpecified = true;
                         myRequest.NameAddress.primary = true;
                         break;
@@ -589,7 +589,7 @@ namespace OperaInterface
 
                 switch (thisPmsProviderType)
                 {
-                    case clsAppBase.pmsProviderIdType._OPERAWebServicesName:
+                    case clsAppBase.pmsProviderIdType.Opera:
                         wsUrl.Append(".asmx");
                         EndpointAddress wsSoapAddress = new EndpointAddress(wsUrl.ToString());
 
@@ -608,7 +608,7 @@ namespace OperaInterface
                         // received bytes.
                         returnResult.thisError.RawResponse = InsertAddressResponseXml(myResponse);
                         break;
-                    case clsAppBase.pmsProviderIdType._OPERAOnsiteInterface:
+                    case clsAppBase.pmsProviderIdType.OperaCloud:
                         String XmlUserSecurity = SecurityHeader(ServerUsername, ServerPassword);
                         myHeader = BuildNameHeader(OGUserName, OGPassword, hotelDomain);
                         returnResult.thisError.RequestHeader = NameOGHeaderXml(myHeader);

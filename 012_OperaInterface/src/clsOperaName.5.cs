@@ -101,8 +101,8 @@ namespace OperaInterface
         /// </summary>
         public clsGeneralResponse DeleteAddress(clsPmsProviderSettings thesePmsProviderSettings, Int64 OperaId)
         {
-            // The provider type selects which transport is used below. Only OPERASERVICE and
-            // OPERASERVICEV5 make a call.
+            // The provider type selects which transport is used below. Only Opera and
+            // OperaCloud make a call.
             clsAppBase.pmsProviderIdType thisProviderType = (clsAppBase.pmsProviderIdType)(thesePmsProviderSettings.PmsProviderType);
             string thisServer = thesePmsProviderSettings.PmsServerAddress;
             string thisDomain = thesePmsProviderSettings.PmsServerDomain;
@@ -151,7 +151,7 @@ namespace OperaInterface
                 OperaInterface.OperaName.OGHeader myHeader = new OperaInterface.OperaName.OGHeader();
                 switch (thisProviderType)
                 {
-                    case clsAppBase.pmsProviderIdType.OPERASERVICE:
+                    case clsAppBase.pmsProviderIdType.Opera:
                         //Form WSDL call
                         thisUri.Append(".asmx");
                         EndpointAddress myEndpoint = new EndpointAddress(thisUri.ToString());
@@ -173,7 +173,7 @@ namespace OperaInterface
                         result.thisError.RawResponse = DeleteAddressResponseXml(myResponse);
                         break;
 
-                    case clsAppBase.pmsProviderIdType.OPERASERVICEV5:
+                    case clsAppBase.pmsProviderIdType.OperaCloud:
                         // This V5 branch sends the OGHeader with the PmsOgUsername and
                         // PmsOgPassword pair, while PmsUsername and PmsPassword go into the full
                         // message built below. The plain service branch puts PmsUsername and
@@ -499,7 +499,7 @@ namespace OperaInterface
                 OperaInterface.OperaName.OGHeader myHeader = new OperaInterface.OperaName.OGHeader();
                 switch (thisProviderType)
                 {
-                    case clsAppBase.pmsProviderIdType.OPERASERVICE:
+                    case clsAppBase.pmsProviderIdType.Opera:
                         //Form WSDL call
                         thisUri.Append(".asmx");
                         EndpointAddress myEndpoint = new EndpointAddress(thisUri.ToString());
@@ -516,7 +516,7 @@ namespace OperaInterface
                         result.thisError.RawResponse = FetchCommentListResponseXml(myResponse);
                         break;
 
-                    case clsAppBase.pmsProviderIdType.OPERASERVICEV5:
+                    case clsAppBase.pmsProviderIdType.OperaCloud:
                         string SecurityXmlHeaderString = SecurityHeader(thisUsername, thisPassword);
 
                         myHeader = BuildNameHeader(thisNUsername, thisNPassword, thisDeviceVendor);

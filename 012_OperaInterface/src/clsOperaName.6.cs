@@ -119,7 +119,7 @@ namespace OperaInterface
                 // response created before the try, which then reports failure below.
                 switch (providerType)
                 {
-                    case clsAppBase.pmsProviderIdType.opera_osi_standard:
+                    case clsAppBase.pmsProviderIdType.Opera:
                         //OWS
                         serviceAddress.Append(".asmx");
                         System.ServiceModel.EndpointAddress service_url_ows = new System.ServiceModel.EndpointAddress(serviceAddress.ToString());
@@ -141,7 +141,7 @@ namespace OperaInterface
                         // not the bytes received over the wire.
                         thisResponse.thisError.RawResponse = UpdateCommentResponseXml(thisUpdateCommentResponse);
                         break;
-                    case clsAppBase.pmsProviderIdType.opera_osi_ows:
+                    case clsAppBase.pmsProviderIdType.OperaCloud:
                         //ows
                         string securityHeader = SecurityHeader(pmsUsername, pmsPassword);
                         thisHeader = BuildNameHeader(pmsOgUsername, pmsOgPassword, pmsDomain);
@@ -498,7 +498,7 @@ namespace OperaInterface
                 OGHeader thisHeader = new OGHeader();
                 switch (providerType)
                 {
-                    case clsAppBase.pmsProviderIdType.opera_osi_standard:
+                    case clsAppBase.pmsProviderIdType.Opera:
                         //OWS
                         serviceAddress.Append(".asmx");
                         System.ServiceModel.EndpointAddress service_url_ows = new System.ServiceModel.EndpointAddress(serviceAddress.ToString());
@@ -511,7 +511,7 @@ namespace OperaInterface
                         thisInsertCommentResponse = operaOdtInsertComment_ows.InsertComment(ref thisHeader, thisInsertCommentRequest);
                         thisResponse.thisError.RawResponse = InsertCommentResponseXml(thisInsertCommentResponse);
                         break;
-                    case clsAppBase.pmsProviderIdType.opera_osi_ows:
+                    case clsAppBase.pmsProviderIdType.OperaCloud:
                         //ows
                         string securityHeader = SecurityHeader(pmsUsername, pmsPassword);
                         thisHeader = BuildNameHeader(pmsOgUsername, pmsOgPassword, pmsDomain);

@@ -17,8 +17,7 @@ namespace OperaInterface
     /// Fixed COM identity for this class. Changing the GUID means any COM registration or client
     /// bound to the old value will no longer find this class.
     /// </summary>
-    [Guid("256F02BD-CF99-4201-A42B-2BEE412F2CDA")]
-    public class clsOperaName : clsOperaBase
+    public partial class clsOperaName : clsOperaBase
     {
 
         //-----------------------------------------------
@@ -39,7 +38,7 @@ namespace OperaInterface
 
             // now fill in class-specific values
             string thisOperaActionName = "DeleteComment";
-            // Passed to BuildFullXmlMessage on the OWS_51 path only.
+            // Passed to BuildFullXmlMessage on the OperaCloud path only.
             bool thisWithVersionNumbers = false; // set to false for opera options
             // These node and attribute names are passed to BuildFullXmlMessage and
             // SortXmlResponse. They must match the element names the service uses for this
@@ -50,9 +49,9 @@ namespace OperaInterface
             // Empty because the delete response carries no payload element to pick out.
             string thisOperaNodeSearchResponseAttribute = "";
 
-            // Base address without an extension. Only the OPERA_OWS path appends ".asmx"; OWS_51
+            // Base address without an extension. Only the Opera path appends ".asmx"; OperaCloud
             // posts to this address as built.
-            string thisWebServiceLocation = thisUrl + this.OWSWebServiceSubFolder + this.thisClassName;
+            string thisWebServiceLocation = thisUrl + OWSWebServiceSubFolder + this.thisClassName;
 
             clsGeneralResponse thisGenResponse = new clsGeneralResponse();
             thisGenResponse.thisError = new clsError();
@@ -78,9 +77,9 @@ namespace OperaInterface
                 OGHeader thisNameHeader = new OGHeader();
                 switch (thisProviderType)
                 {
-                    // The OPERA_OWS variant uses the generated WCF client. The logged XML is
+                    // The Opera variant uses the generated WCF client. The logged XML is
                     // rebuilt from the typed objects rather than captured from the wire.
-                    case clsAppBase.pmsProviderIdType.OPERA_OWS:
+                    case clsAppBase.pmsProviderIdType.Opera:
                         thisWebServiceLocation += ".asmx";
                         EndpointAddress thisEndPoint = new EndpointAddress(thisWebServiceLocation);
                         // This variant puts the main username and password in the OG header.
@@ -98,10 +97,10 @@ namespace OperaInterface
                         thisNameResponse = thisNameWebClient.DeleteComment(ref thisNameHeader, thisNameRequest);
                         thisGenResponse.thisError.RawResponse = DeleteCommentResponseXml(thisNameResponse);
                         break;
-                    // The OWS_51 variant builds the SOAP envelope by hand and posts it. The OG
+                    // The OperaCloud variant builds the SOAP envelope by hand and posts it. The OG
                     // header carries the Og credentials, and the main credentials go into the full
                     // message.
-                    case clsAppBase.pmsProviderIdType.OWS_51:
+                    case clsAppBase.pmsProviderIdType.OperaCloud:
                         string thisSecurityNode = SecurityHeader(thisUsername, thisPassword);
                         thisNameHeader = BuildNameHeader(thisOgUsername, thisOgPassword, thisDomain);
                         thisGenResponse.thisError.RequestHeader = NameOGHeaderXml(thisNameHeader);
@@ -361,7 +360,7 @@ namespace OperaInterface
             string thisOperaNodeSearchResponse = "FetchEmailListResponse";
             string thisOperaNodeSearchResponseAttribute = "NameEmailList";
 
-            string thisWebServiceLocation = thisUrl + this.OWSWebServiceSubFolder + this.thisClassName;
+            string thisWebServiceLocation = thisUrl + OWSWebServiceSubFolder + this.thisClassName;
 
             clsGetFetchEmailListResponse thisGenResponse = new clsGetFetchEmailListResponse();
             thisGenResponse.thisError = new clsError();
@@ -401,7 +400,7 @@ namespace OperaInterface
                 OGHeader thisNameHeader = new OGHeader();
                 switch (thisProviderType)
                 {
-                    case clsAppBase.pmsProviderIdType.OPERA_OWS:
+                    case clsAppBase.pmsProviderIdType.Opera:
                         thisWebServiceLocation += ".asmx";
                         EndpointAddress thisEndPoint = new EndpointAddress(thisWebServiceLocation);
                         // Main credentials in the OG header for the WCF variant.
@@ -414,7 +413,7 @@ namespace OperaInterface
                         thisNameResponse = thisNameWebClient.FetchEmailList(ref thisNameHeader, thisNameRequest);
                         thisGenResponse.thisError.RawResponse = FetchEmailListResponseXml(thisNameResponse);
                         break;
-                    case clsAppBase.pmsProviderIdType.OWS_51:
+                    case clsAppBase.pmsProviderIdType.OperaCloud:
                         string thisSecurityNode = SecurityHeader(thisUsername, thisPassword);
                         // Og credentials in the header for the posted variant; the main
                         // credentials travel in the full message.
@@ -684,7 +683,7 @@ namespace OperaInterface
             string thisOperaNodeSearchResponse = "UpdateEmailResponse";
             string thisOperaNodeSearchResponseAttribute = "";
 
-            string thisWebServiceLocation = thisUrl + this.OWSWebServiceSubFolder + this.thisClassName;
+            string thisWebServiceLocation = thisUrl + OWSWebServiceSubFolder + this.thisClassName;
 
             clsGeneralResponse thisGenResponse = new clsGeneralResponse();
             thisGenResponse.thisError = new clsError();
@@ -719,13 +718,13 @@ namespace OperaInterface
                 // than false.
                 switch (thisPrimary)
                 {
-                    case clsPmsBase.yesUnknownNoType.UnknownType:
+                    case clsPmsBase.yesUnknownNoType.unknown:
                         break;
-                    case clsPmsBase.yesUnknownNoType.NoType:
+                    case clsPmsBase.yesUnknownNoType.no:
                         thisNameRequest.NameEmail.primarySpecified = true;
                         thisNameRequest.NameEmail.primary = false;
                         break;
-                    case clsPmsBase.yesUnknownNoType.YesType:
+                    case clsPmsBase.yesUnknownNoType.yes:
                         thisNameRequest.NameEmail.primarySpecified = true;
                         thisNameRequest.NameEmail.primary = true;
                         break;
@@ -737,7 +736,7 @@ namespace OperaInterface
                 OGHeader thisNameHeader = new OGHeader();
                 switch (thisProviderType)
                 {
-                    case clsAppBase.pmsProviderIdType.OPERA_OWS:
+                    case clsAppBase.pmsProviderIdType.Opera:
                         thisWebServiceLocation += ".asmx";
                         EndpointAddress thisEndPoint = new EndpointAddress(thisWebServiceLocation);
                         // Main credentials in the OG header for the WCF variant.
@@ -752,7 +751,7 @@ namespace OperaInterface
                         thisNameResponse = thisNameWebClient.UpdateEmail(ref thisNameHeader, thisNameRequest);
                         thisGenResponse.thisError.RawResponse = UpdateEmailResponseXml(thisNameResponse);
                         break;
-                    case clsAppBase.pmsProviderIdType.OWS_51:
+                    case clsAppBase.pmsProviderIdType.OperaCloud:
                         string thisSecurityNode = SecurityHeader(thisUsername, thisPassword);
                         // Og credentials in the header; the main credentials go into
                         // BuildFullXmlMessage below.

@@ -242,7 +242,7 @@ namespace OperaInterface
             string responseNode = "";
 
             // The service URL is the server address, then the web service subfolder, then the
-            // class name. The Amadeus path adds .asmx afterwards.
+            // class name. The Opera path adds .asmx afterwards.
             StringBuilder urlName = new StringBuilder(thisServerAddress + OWSWebServiceSubFolder + thisClassName);
             clsGeneralResponse thisResponse = new clsGeneralResponse();
             thisResponse.thisError = new clsError();
@@ -298,13 +298,13 @@ namespace OperaInterface
                 // send the request and allocate the response
                 switch (PmsProviderType)
                 {
-					case AppBase.clsAppBase.pmsProviderIdType.Amadeus:
+					case AppBase.clsAppBase.pmsProviderIdType.Opera:
 
 						// Soap request
 						urlName.Append(".asmx");
 						EndpointAddress endpointAddress = new EndpointAddress(urlName.ToString());
 						// This path builds the header from the main username and password. The
-						// Planet path below uses the OG username and password instead.
+						// OperaCloud path below uses the OG username and password instead.
 						thisHeader = BuildNameHeader(thisUsername, thisPassword, thisOGDomain);
 						// The header, body and combined request are captured before the call. If
 						// the call throws, they stay on the error object for diagnosis.
@@ -320,7 +320,7 @@ namespace OperaInterface
 						thisResponse.thisError.RawResponse = InsertEmailResponseXml(thisInsertEmailResponse);
 						break;
 
-					case AppBase.clsAppBase.pmsProviderIdType.Planet:
+					case AppBase.clsAppBase.pmsProviderIdType.OperaCloud:
 
 						// Soap message
 						string securityHeader = SecurityHeader(thisUsername, thisPassword);
@@ -665,7 +665,7 @@ namespace OperaInterface
             string responseNode = "";
 
             // The service URL is the server address, then the web service subfolder, then the
-            // class name. The Amadeus path adds .asmx afterwards.
+            // class name. The Opera path adds .asmx afterwards.
             StringBuilder urlName = new StringBuilder(thisServerAddress + OWSWebServiceSubFolder + thisClassName);
             clsGeneralResponse thisResponse = new clsGeneralResponse();
             thisResponse.thisError = new clsError();
@@ -695,7 +695,7 @@ namespace OperaInterface
                 // send the request and allocate the response
                 switch (PmsProviderType)
                 {
-                    case AppBase.clsAppBase.pmsProviderIdType.Amadeus:
+                    case AppBase.clsAppBase.pmsProviderIdType.Opera:
 
                         // Soap request
                         urlName.Append(".asmx");
@@ -711,7 +711,7 @@ namespace OperaInterface
                         thisResponse.thisError.RawResponse = DeleteEmailResponseXml(thisDeleteEmailResponse);
 						break;
 
-                    case AppBase.clsAppBase.pmsProviderIdType.Planet:
+                    case AppBase.clsAppBase.pmsProviderIdType.OperaCloud:
 
                         // Soap message
                         string securityHeader = SecurityHeader(thisUsername, thisPassword);

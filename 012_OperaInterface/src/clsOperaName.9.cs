@@ -84,17 +84,17 @@ namespace OperaInterface
                 thisGetFetchDocumentListResponse.thisError.RequestBody = FetchDocumentListRequestXml(thisOperaBookingSearchRequest);
                 OperaName.OGHeader thisHeader = new OperaName.OGHeader();
 
-                // Only the eHotelier and StandardOws provider types are handled. Any other type
+                // Only the Opera and OperaCloud provider types are handled. Any other type
                 // skips the call. The response then keeps its unset Result, so it is reported as a
                 // failure further down.
                 switch (thisProviderIdType)
                 {
-                    case clsAppBase.pmsProviderIdType.eHotelier:
-                        // The eHotelier endpoint is the service path with ".asmx" appended.
-                        // StandardOws posts to the path without the suffix.
+                    case clsAppBase.pmsProviderIdType.Opera:
+                        // The Opera endpoint is the service path with ".asmx" appended.
+                        // OperaCloud posts to the path without the suffix.
                         strService.Append(".asmx");
                         EndpointAddress eha = new EndpointAddress(strService.ToString());
-                        // For eHotelier the OGHeader carries the main PMS credentials. StandardOws
+                        // For Opera the OGHeader carries the main PMS credentials. OperaCloud
                         // puts the separate OG credentials here instead.
                         thisHeader = BuildNameHeader(thisPmsUsername, thisPmsPassword, thisPmsDomain);
                         thisGetFetchDocumentListResponse.thisError.RequestHeader = NameOGHeaderXml(thisHeader);
@@ -110,7 +110,7 @@ namespace OperaInterface
                         thisGetFetchDocumentListResponse.thisError.RawResponse = FetchDocumentListResponseXml(thisOperaBookingSearchResponse);
                         break;
 
-                    case clsAppBase.pmsProviderIdType.StandardOws:
+                    case clsAppBase.pmsProviderIdType.OperaCloud:
 
                         // strSecurityHeader is built here, but the message below is assembled by
                         // BuildFullXmlMessage from the username and password directly.
@@ -479,7 +479,7 @@ namespace OperaInterface
 
                 switch (thisProviderIdType)
                 {
-                    case clsAppBase.pmsProviderIdType.eHotelier:
+                    case clsAppBase.pmsProviderIdType.Opera:
                         strService.Append(".asmx");
                         EndpointAddress eha = new EndpointAddress(strService.ToString());
                         thisHeader = BuildNameHeader(thisPmsUsername, thisPmsPassword, thisPmsDomain);
@@ -495,7 +495,7 @@ namespace OperaInterface
                         thisGeneralResponse.thisError.RawResponse = InsertUpdateDocumentResponseXml(thisOperaPhoneResponse);
                         break;
 
-                    case clsAppBase.pmsProviderIdType.StandardOws:
+                    case clsAppBase.pmsProviderIdType.OperaCloud:
 
                         string strSecurityHeader = SecurityHeader(thisPmsUsername, thisPmsPassword);
                         thisHeader = BuildNameHeader(thisPmsOgUsername, thisPmsOgPassword, thisPmsDomain);

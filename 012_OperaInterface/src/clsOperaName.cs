@@ -32,13 +32,13 @@ namespace OperaInterface
             switch (thisBlackListFlag)
             {
                 case OperaName.BlackListFlag.REMOVE:
-                    sResult = clsPmsBase.pmsBlackListFlagType.REMOVE;
+                    sResult = clsPmsBase.pmsBlackListFlagType.remove;
                     break;
                 case OperaName.BlackListFlag.SET:
-                    sResult = clsPmsBase.pmsBlackListFlagType.SET;
+                    sResult = clsPmsBase.pmsBlackListFlagType.set;
                     break;
                 default:
-                    sResult = clsPmsBase.pmsBlackListFlagType.NONE;
+                    sResult = clsPmsBase.pmsBlackListFlagType.unknown;
                     break;
             }
 
@@ -55,22 +55,22 @@ namespace OperaInterface
             switch (thisCompanyCompanyType)
             {
                 case OperaName.CompanyCompanyType.TRAVEL_AGENT:
-                    sResult = clsPmsBase.pmsCompanyType.TRAVEL_AGENT;
+                    sResult = clsPmsBase.pmsCompanyType.travelAgent;
                     break;
                 case OperaName.CompanyCompanyType.COMPANY:
-                    sResult = clsPmsBase.pmsCompanyType.COMPANY;
+                    sResult = clsPmsBase.pmsCompanyType.company;
                     break;
                 case OperaName.CompanyCompanyType.SOURCE:
-                    sResult = clsPmsBase.pmsCompanyType.SOURCE;
+                    sResult = clsPmsBase.pmsCompanyType.source;
                     break;
                 case OperaName.CompanyCompanyType.GROUP:
-                    sResult = clsPmsBase.pmsCompanyType.GROUP;
+                    sResult = clsPmsBase.pmsCompanyType.group;
                     break;
                 case OperaName.CompanyCompanyType.CONTACT:
-                    sResult = clsPmsBase.pmsCompanyType.CONTACT;
+                    sResult = clsPmsBase.pmsCompanyType.contact;
                     break;
                 default:
-                    sResult = clsPmsBase.pmsCompanyType.NONE;
+                    sResult = clsPmsBase.pmsCompanyType.unknown;
                     break;
             }
 
@@ -87,19 +87,19 @@ namespace OperaInterface
 
             switch (thispmsCompanyType)
             {
-                case clsPmsBase.pmsCompanyType.TRAVEL_AGENT:
+                case clsPmsBase.pmsCompanyType.travelAgent:
                     sResult = OperaName.CompanyCompanyType.TRAVEL_AGENT;
                     break;
-                case clsPmsBase.pmsCompanyType.COMPANY:
+                case clsPmsBase.pmsCompanyType.company:
                     sResult = OperaName.CompanyCompanyType.COMPANY;
                     break;
-                case clsPmsBase.pmsCompanyType.SOURCE:
+                case clsPmsBase.pmsCompanyType.source:
                     sResult = OperaName.CompanyCompanyType.SOURCE;
                     break;
-                case clsPmsBase.pmsCompanyType.GROUP:
+                case clsPmsBase.pmsCompanyType.group:
                     sResult = OperaName.CompanyCompanyType.GROUP;
                     break;
-                case clsPmsBase.pmsCompanyType.CONTACT:
+                case clsPmsBase.pmsCompanyType.contact:
                     sResult = OperaName.CompanyCompanyType.CONTACT;
                     break;
                 default:
@@ -120,14 +120,14 @@ namespace OperaInterface
             switch (thisGender)
             {
                 case OperaName.Gender.FEMALE:
-                    sResult = clsPmsBase.pmsGenderType.FEMALE;
+                    sResult = clsPmsBase.pmsGenderType.female;
                     break;
                 case OperaName.Gender.MALE:
-                    sResult = clsPmsBase.pmsGenderType.MALE;
+                    sResult = clsPmsBase.pmsGenderType.male;
                     break;
                 case OperaName.Gender.UNKNOWN:
                 default:
-                    sResult = clsPmsBase.pmsGenderType.NONE;
+                    sResult = clsPmsBase.pmsGenderType.unknown;
                     break;
             }
 
@@ -144,34 +144,34 @@ namespace OperaInterface
             switch (thisPrivacyOptionTypeOptionType)
             {
                 case OperaName.PrivacyOptionTypeOptionType.Promotions:
-                    sResult = clsPmsBase.pmsPrivacyOptionTypeOptionType.Promotions;
+                    sResult = clsPmsBase.pmsPrivacyOptionTypeOptionType.promotions;
                     break;
                 case OperaName.PrivacyOptionTypeOptionType.MarketResearch:
-                    sResult = clsPmsBase.pmsPrivacyOptionTypeOptionType.MarketResearch;
+                    sResult = clsPmsBase.pmsPrivacyOptionTypeOptionType.marketResearch;
                     break;
                 case OperaName.PrivacyOptionTypeOptionType.ThirdParties:
-                    sResult = clsPmsBase.pmsPrivacyOptionTypeOptionType.ThirdParties;
+                    sResult = clsPmsBase.pmsPrivacyOptionTypeOptionType.thirdParties;
                     break;
                 case OperaName.PrivacyOptionTypeOptionType.LoyaltyProgram:
-                    sResult = clsPmsBase.pmsPrivacyOptionTypeOptionType.LoyaltyProgram;
+                    sResult = clsPmsBase.pmsPrivacyOptionTypeOptionType.loyaltyProgram;
                     break;
                 case OperaName.PrivacyOptionTypeOptionType.Privacy:
-                    sResult = clsPmsBase.pmsPrivacyOptionTypeOptionType.Privacy;
+                    sResult = clsPmsBase.pmsPrivacyOptionTypeOptionType.privacy;
                     break;
                 case OperaName.PrivacyOptionTypeOptionType.Email:
-                    sResult = clsPmsBase.pmsPrivacyOptionTypeOptionType.Email;
+                    sResult = clsPmsBase.pmsPrivacyOptionTypeOptionType.email;
                     break;
                 case OperaName.PrivacyOptionTypeOptionType.Mail:
-                    sResult = clsPmsBase.pmsPrivacyOptionTypeOptionType.Mail;
+                    sResult = clsPmsBase.pmsPrivacyOptionTypeOptionType.mail;
                     break;
                 case OperaName.PrivacyOptionTypeOptionType.Phone:
-                    sResult = clsPmsBase.pmsPrivacyOptionTypeOptionType.Phone;
+                    sResult = clsPmsBase.pmsPrivacyOptionTypeOptionType.phone;
                     break;
                 case OperaName.PrivacyOptionTypeOptionType.SMS:
-                    sResult = clsPmsBase.pmsPrivacyOptionTypeOptionType.SMS;
+                    sResult = clsPmsBase.pmsPrivacyOptionTypeOptionType.sms;
                     break;
                 default:
-                    sResult = clsPmsBase.pmsPrivacyOptionTypeOptionType.NONE;
+                    sResult = clsPmsBase.pmsPrivacyOptionTypeOptionType.unknown;
                     break;
             }
 
@@ -187,28 +187,28 @@ namespace OperaInterface
 
             switch (thispmsPrivacyOptionTypeOptionType)
             {
-                case clsPmsBase.pmsPrivacyOptionTypeOptionType.Promotions:
+                case clsPmsBase.pmsPrivacyOptionTypeOptionType.promotions:
                     sResult = OperaName.PrivacyOptionTypeOptionType.Promotions;
                     break;
-                case clsPmsBase.pmsPrivacyOptionTypeOptionType.MarketResearch:
+                case clsPmsBase.pmsPrivacyOptionTypeOptionType.marketResearch:
                     sResult = OperaName.PrivacyOptionTypeOptionType.MarketResearch;
                     break;
-                case clsPmsBase.pmsPrivacyOptionTypeOptionType.ThirdParties:
+                case clsPmsBase.pmsPrivacyOptionTypeOptionType.thirdParties:
                     sResult = OperaName.PrivacyOptionTypeOptionType.ThirdParties;
                     break;
-                case clsPmsBase.pmsPrivacyOptionTypeOptionType.LoyaltyProgram:
+                case clsPmsBase.pmsPrivacyOptionTypeOptionType.loyaltyProgram:
                     sResult = OperaName.PrivacyOptionTypeOptionType.LoyaltyProgram;
                     break;
-                case clsPmsBase.pmsPrivacyOptionTypeOptionType.Privacy:
+                case clsPmsBase.pmsPrivacyOptionTypeOptionType.privacy:
                     sResult = OperaName.PrivacyOptionTypeOptionType.Privacy;
                     break;
-                case clsPmsBase.pmsPrivacyOptionTypeOptionType.Mail:
+                case clsPmsBase.pmsPrivacyOptionTypeOptionType.mail:
                     sResult = OperaName.PrivacyOptionTypeOptionType.Mail;
                     break;
-                case clsPmsBase.pmsPrivacyOptionTypeOptionType.Phone:
+                case clsPmsBase.pmsPrivacyOptionTypeOptionType.phone:
                     sResult = OperaName.PrivacyOptionTypeOptionType.Phone;
                     break;
-                case clsPmsBase.pmsPrivacyOptionTypeOptionType.SMS:
+                case clsPmsBase.pmsPrivacyOptionTypeOptionType.sms:
                     sResult = OperaName.PrivacyOptionTypeOptionType.SMS;
                     break;
                 default:
@@ -229,19 +229,19 @@ namespace OperaInterface
             switch (thisUserGroupType)
             {
                 case OperaName.UserGroupType.TAM:
-                    sResult = clsPmsBase.pmsUserGroupType.TAM;
+                    sResult = clsPmsBase.pmsUserGroupType.tam;
                     break;
                 case OperaName.UserGroupType.BOOKER:
-                    sResult = clsPmsBase.pmsUserGroupType.BOOKER;
+                    sResult = clsPmsBase.pmsUserGroupType.booker;
                     break;
                 case OperaName.UserGroupType.BOOKER2:
-                    sResult = clsPmsBase.pmsUserGroupType.BOOKER2;
+                    sResult = clsPmsBase.pmsUserGroupType.booker2;
                     break;
                 case OperaName.UserGroupType.COMPANY:
-                    sResult = clsPmsBase.pmsUserGroupType.COMPANY;
+                    sResult = clsPmsBase.pmsUserGroupType.company;
                     break;
                 default:
-                    sResult = clsPmsBase.pmsUserGroupType.NONE;
+                    sResult = clsPmsBase.pmsUserGroupType.unknown;
                     break;
             }
 
@@ -258,10 +258,10 @@ namespace OperaInterface
         {
             long lOperaId = 0;
             if (thisAddress.operaIdSpecified) lOperaId = thisAddress.operaId;
-            clsPmsBase.yesUnknownNoType yesUnknownNoTypePrimary = clsPmsBase.yesUnknownNoType.NONE;
+            clsPmsBase.yesUnknownNoType yesUnknownNoTypePrimary = clsPmsBase.yesUnknownNoType.unknown;
             if (thisAddress.primarySpecified)
             {
-                if (thisAddress.primary) yesUnknownNoTypePrimary = clsPmsBase.yesUnknownNoType.YES; else yesUnknownNoTypePrimary = clsPmsBase.yesUnknownNoType.NO;
+                if (thisAddress.primary) yesUnknownNoTypePrimary = clsPmsBase.yesUnknownNoType.yes; else yesUnknownNoTypePrimary = clsPmsBase.yesUnknownNoType.no;
             }
             int lDisplaySequence = -1;
             if (thisAddress.displaySequenceSpecified) lDisplaySequence = thisAddress.displaySequence;
@@ -372,7 +372,7 @@ namespace OperaInterface
             if (thisComment.inactiveDateSpecified) dtmInactiveDate = thisComment.inactiveDate;
             DateTime dtmUpdateDate = thisCompareDate;
             if (thisComment.updateDateSpecified) dtmUpdateDate = thisComment.updateDate;
-            clsPmsBase.yesUnknownNoType yesUnknownNoTypeGlobalyn = clsPmsBase.yesUnknownNoType.NONE;
+            clsPmsBase.yesUnknownNoType yesUnknownNoTypeGlobalyn = clsPmsBase.yesUnknownNoType.unknown;
             // globalYn must not be null here, because Trim is called on it directly. Matching
             // ignores case and surrounding spaces. "Y"/"YES" give YES, "N"/"NO" give NO, and
             // anything else or blank gives NONE.
@@ -382,18 +382,18 @@ namespace OperaInterface
                 {
                     case "Y":
                     case "YES":
-                        yesUnknownNoTypeGlobalyn = clsPmsBase.yesUnknownNoType.YES;
+                        yesUnknownNoTypeGlobalyn = clsPmsBase.yesUnknownNoType.yes;
                         break;
                     case "N":
                     case "NO":
-                        yesUnknownNoTypeGlobalyn = clsPmsBase.yesUnknownNoType.NO;
+                        yesUnknownNoTypeGlobalyn = clsPmsBase.yesUnknownNoType.no;
                         break;
                     default:
-                        yesUnknownNoTypeGlobalyn = clsPmsBase.yesUnknownNoType.NONE;
+                        yesUnknownNoTypeGlobalyn = clsPmsBase.yesUnknownNoType.unknown;
                         break;
                 }
             }
-            clsPmsBase.yesUnknownNoType yesUnknownNoTypeInternal = clsPmsBase.yesUnknownNoType.NONE;
+            clsPmsBase.yesUnknownNoType yesUnknownNoTypeInternal = clsPmsBase.yesUnknownNoType.unknown;
             // Same Y/N parsing as above, applied to internalYn; it also needs a non-null value.
             if (thisComment.internalYn.Trim() != "")
             {
@@ -401,18 +401,18 @@ namespace OperaInterface
                 {
                     case "Y":
                     case "YES":
-                        yesUnknownNoTypeInternal = clsPmsBase.yesUnknownNoType.YES;
+                        yesUnknownNoTypeInternal = clsPmsBase.yesUnknownNoType.yes;
                         break;
                     case "N":
                     case "NO":
-                        yesUnknownNoTypeInternal = clsPmsBase.yesUnknownNoType.NO;
+                        yesUnknownNoTypeInternal = clsPmsBase.yesUnknownNoType.no;
                         break;
                     default:
-                        yesUnknownNoTypeInternal = clsPmsBase.yesUnknownNoType.NONE;
+                        yesUnknownNoTypeInternal = clsPmsBase.yesUnknownNoType.unknown;
                         break;
                 }
             }
-            clsPmsBase.yesUnknownNoType yesUnknownNoTypePrint = clsPmsBase.yesUnknownNoType.NONE;
+            clsPmsBase.yesUnknownNoType yesUnknownNoTypePrint = clsPmsBase.yesUnknownNoType.unknown;
             // The print flag is parsed from globalYn, so it always equals the global flag.
             if (thisComment.globalYn.Trim() != "")
             {
@@ -420,14 +420,14 @@ namespace OperaInterface
                 {
                     case "Y":
                     case "YES":
-                        yesUnknownNoTypePrint = clsPmsBase.yesUnknownNoType.YES;
+                        yesUnknownNoTypePrint = clsPmsBase.yesUnknownNoType.yes;
                         break;
                     case "N":
                     case "NO":
-                        yesUnknownNoTypePrint = clsPmsBase.yesUnknownNoType.NO;
+                        yesUnknownNoTypePrint = clsPmsBase.yesUnknownNoType.no;
                         break;
                     default:
-                        yesUnknownNoTypePrint = clsPmsBase.yesUnknownNoType.NONE;
+                        yesUnknownNoTypePrint = clsPmsBase.yesUnknownNoType.unknown;
                         break;
                 }
             }
@@ -453,10 +453,10 @@ namespace OperaInterface
             long lOperaId = 0;
             long lCardId = 0;
             if (thisCard.cardIDSpecified) lCardId = thisCard.cardID;
-            clsPmsBase.yesUnknownNoType yesUnknownNoTypeChipAndPin = clsPmsBase.yesUnknownNoType.NONE;
+            clsPmsBase.yesUnknownNoType yesUnknownNoTypeChipAndPin = clsPmsBase.yesUnknownNoType.unknown;
             if (thisCard.chipAndPinSpecified)
             {
-                if (thisCard.chipAndPin) yesUnknownNoTypeChipAndPin = clsPmsBase.yesUnknownNoType.YES; else yesUnknownNoTypeChipAndPin = clsPmsBase.yesUnknownNoType.NO;
+                if (thisCard.chipAndPin) yesUnknownNoTypeChipAndPin = clsPmsBase.yesUnknownNoType.yes; else yesUnknownNoTypeChipAndPin = clsPmsBase.yesUnknownNoType.no;
             }
             string sCardType = thisCard.cardType;
             string sVaultedCardId = "";
@@ -501,10 +501,10 @@ namespace OperaInterface
         {
             long lOperaId = 0;
             if (thisCard.operaIdSpecified) lOperaId = thisCard.operaId;
-            clsPmsBase.yesUnknownNoType yesUnknownNoTypePrimary = clsPmsBase.yesUnknownNoType.NONE;
+            clsPmsBase.yesUnknownNoType yesUnknownNoTypePrimary = clsPmsBase.yesUnknownNoType.unknown;
             if (thisCard.primarySpecified)
             {
-                if (thisCard.primary) yesUnknownNoTypePrimary = clsPmsBase.yesUnknownNoType.YES; else yesUnknownNoTypePrimary = clsPmsBase.yesUnknownNoType.NO;
+                if (thisCard.primary) yesUnknownNoTypePrimary = clsPmsBase.yesUnknownNoType.yes; else yesUnknownNoTypePrimary = clsPmsBase.yesUnknownNoType.no;
             }
             int lDisplaySequence = -1;
             if (thisCard.displaySequenceSpecified) lDisplaySequence = thisCard.displaySequence;
@@ -557,10 +557,10 @@ namespace OperaInterface
         {
             long lOperaId = 0;
             if (thisEmail.operaIdSpecified) lOperaId = thisEmail.operaId;
-            clsPmsBase.yesUnknownNoType yesUnknownNoTypePrimary = clsPmsBase.yesUnknownNoType.NONE;
+            clsPmsBase.yesUnknownNoType yesUnknownNoTypePrimary = clsPmsBase.yesUnknownNoType.unknown;
             if (thisEmail.primarySpecified)
             {
-                if (thisEmail.primary) yesUnknownNoTypePrimary = clsPmsBase.yesUnknownNoType.YES; else yesUnknownNoTypePrimary = clsPmsBase.yesUnknownNoType.NO;
+                if (thisEmail.primary) yesUnknownNoTypePrimary = clsPmsBase.yesUnknownNoType.yes; else yesUnknownNoTypePrimary = clsPmsBase.yesUnknownNoType.no;
             }
             int lDisplaySequence = -1;
             if (thisEmail.displaySequenceSpecified) lDisplaySequence = thisEmail.displaySequence;
@@ -584,10 +584,10 @@ namespace OperaInterface
             if (thisFeature.FeatureIDSpecified) nId = thisFeature.FeatureID;
             string sDescription = thisFeature.Description;
             string sFeature = thisFeature.Feature;
-            clsPmsBase.yesUnknownNoType yesUnknownNoTypeFeatures = clsPmsBase.yesUnknownNoType.NONE;
+            clsPmsBase.yesUnknownNoType yesUnknownNoTypeFeatures = clsPmsBase.yesUnknownNoType.unknown;
             if (thisFeature.AttachPreferenceToProfileSpecified)
             {
-                if (thisFeature.AttachPreferenceToProfile) yesUnknownNoTypeFeatures = clsPmsBase.yesUnknownNoType.YES; else yesUnknownNoTypeFeatures = clsPmsBase.yesUnknownNoType.NO;
+                if (thisFeature.AttachPreferenceToProfile) yesUnknownNoTypeFeatures = clsPmsBase.yesUnknownNoType.yes; else yesUnknownNoTypeFeatures = clsPmsBase.yesUnknownNoType.no;
             }
             // The last argument is always the constant "1" for features built from this source.
             clsPmsFeature r = new clsPmsFeature(nId, sFeature, sDescription, yesUnknownNoTypeFeatures, "1");
@@ -602,10 +602,10 @@ namespace OperaInterface
         {
             int lDocumentId = 0;
             if (thisGovernmentId.documentIDSpecified) lDocumentId = thisGovernmentId.documentID;
-            clsPmsBase.yesUnknownNoType yesUnknownNoTypePrimary = clsPmsBase.yesUnknownNoType.NONE;
+            clsPmsBase.yesUnknownNoType yesUnknownNoTypePrimary = clsPmsBase.yesUnknownNoType.unknown;
             if (thisGovernmentId.primarySpecified)
             {
-                if (thisGovernmentId.primary) yesUnknownNoTypePrimary = clsPmsBase.yesUnknownNoType.YES; else yesUnknownNoTypePrimary = clsPmsBase.yesUnknownNoType.NO;
+                if (thisGovernmentId.primary) yesUnknownNoTypePrimary = clsPmsBase.yesUnknownNoType.yes; else yesUnknownNoTypePrimary = clsPmsBase.yesUnknownNoType.no;
             }
             int lDisplaySequence = -1;
             if (thisGovernmentId.displaySequenceSpecified) lDisplaySequence = thisGovernmentId.displaySequence;
@@ -646,10 +646,10 @@ namespace OperaInterface
         {
             long lOperaId = 0;
             if (thisMembership.operaIdSpecified) lOperaId = thisMembership.operaId;
-            clsPmsBase.yesUnknownNoType yesUknownNoTypePrimary = clsPmsBase.yesUnknownNoType.NONE;
+            clsPmsBase.yesUnknownNoType yesUknownNoTypePrimary = clsPmsBase.yesUnknownNoType.unknown;
             if (thisMembership.primarySpecified)
             {
-                if (thisMembership.primary) yesUknownNoTypePrimary = clsPmsBase.yesUnknownNoType.YES; else yesUknownNoTypePrimary = clsPmsBase.yesUnknownNoType.NO;
+                if (thisMembership.primary) yesUknownNoTypePrimary = clsPmsBase.yesUnknownNoType.yes; else yesUknownNoTypePrimary = clsPmsBase.yesUnknownNoType.no;
             }
             int lDisplaySequence = -1;
             if (thisMembership.displaySequenceSpecified) lDisplaySequence = thisMembership.displaySequence;
@@ -665,25 +665,25 @@ namespace OperaInterface
             if (thisMembership.effectiveDateSpecified) dtmEffectiveDate = thisMembership.effectiveDate;
             DateTime dtmExpirationDate = thisCompareDate;
             if (thisMembership.expirationDateSpecified) dtmExpirationDate = thisMembership.expirationDate;
-            clsPmsBase.yesUnknownNoType yesUknownNoTypeInactive = clsPmsBase.yesUnknownNoType.NONE;
+            clsPmsBase.yesUnknownNoType yesUknownNoTypeInactive = clsPmsBase.yesUnknownNoType.unknown;
             if (thisMembership.inactiveSpecified)
             {
-                if (thisMembership.inactive) yesUknownNoTypeInactive = clsPmsBase.yesUnknownNoType.YES; else yesUknownNoTypeInactive = clsPmsBase.yesUnknownNoType.NO;
+                if (thisMembership.inactive) yesUknownNoTypeInactive = clsPmsBase.yesUnknownNoType.yes; else yesUknownNoTypeInactive = clsPmsBase.yesUnknownNoType.no;
             }
-            clsPmsBase.yesUnknownNoType yesUknownNoTypeCentral = clsPmsBase.yesUnknownNoType.NONE;
+            clsPmsBase.yesUnknownNoType yesUknownNoTypeCentral = clsPmsBase.yesUnknownNoType.unknown;
             if (thisMembership.centralSpecified)
             {
-                if (thisMembership.central) yesUknownNoTypeCentral = clsPmsBase.yesUnknownNoType.YES; else yesUknownNoTypeCentral = clsPmsBase.yesUnknownNoType.NO;
+                if (thisMembership.central) yesUknownNoTypeCentral = clsPmsBase.yesUnknownNoType.yes; else yesUknownNoTypeCentral = clsPmsBase.yesUnknownNoType.no;
             }
-            clsPmsBase.yesUnknownNoType yesUnknownNoTypePreferred = clsPmsBase.yesUnknownNoType.NONE;
+            clsPmsBase.yesUnknownNoType yesUnknownNoTypePreferred = clsPmsBase.yesUnknownNoType.unknown;
             if (thisMembership.preferredSpecified)
             {
-                if (thisMembership.preferred) yesUnknownNoTypePreferred = clsPmsBase.yesUnknownNoType.YES; else yesUnknownNoTypePreferred = clsPmsBase.yesUnknownNoType.NO;
+                if (thisMembership.preferred) yesUnknownNoTypePreferred = clsPmsBase.yesUnknownNoType.yes; else yesUnknownNoTypePreferred = clsPmsBase.yesUnknownNoType.no;
             }
-            clsPmsBase.yesUnknownNoType yesUknownNoTypeUsedInReservation = clsPmsBase.yesUnknownNoType.NONE;
+            clsPmsBase.yesUnknownNoType yesUknownNoTypeUsedInReservation = clsPmsBase.yesUnknownNoType.unknown;
             if (thisMembership.usedInReservationSpecified)
             {
-                if (thisMembership.usedInReservation) yesUknownNoTypeUsedInReservation = clsPmsBase.yesUnknownNoType.YES; else yesUknownNoTypeUsedInReservation = clsPmsBase.yesUnknownNoType.NO;
+                if (thisMembership.usedInReservation) yesUknownNoTypeUsedInReservation = clsPmsBase.yesUnknownNoType.yes; else yesUknownNoTypeUsedInReservation = clsPmsBase.yesUnknownNoType.no;
             }
             clsPmsUniqueId thisPmsUniqueId = null;
             // The membership unique id stays null when the service sends none, so consumers must

@@ -21,10 +21,10 @@ namespace OperaInterface
 			clsPmsProfile myPmsProfile;
 
 			#region OperaInterface.OperaReservation.Profile --> PmsAbstract.clsPmsProfile
-            // Three-state flag: yesunknownnotype when the wire flag was not sent, so an absent
+            // Three-state flag: unknown when the wire flag was not sent, so an absent
             // flag is never read as false. The same pattern is used for the name, native name,
             // protected and tax-exempt flags.
-            clsPmsBase.yesUnknownNoType pActive = clsPmsBase.yesUnknownNoType.yesunknownnotype;
+            clsPmsBase.yesUnknownNoType pActive = clsPmsBase.yesUnknownNoType.unknown;
             if (thisProfile.activeSpecified) {
                 if (thisProfile.active) { pActive = clsPmsBase.yesUnknownNoType.yes; } else { pActive = clsPmsBase.yesUnknownNoType.no; }
             }
@@ -47,7 +47,7 @@ namespace OperaInterface
 			string profession = "";
 			string nameOrder = "";
 			string familiarName = "";
-			clsPmsBase.yesUnknownNoType pActive1 = clsPmsBase.yesUnknownNoType.yesunknownnotype;
+			clsPmsBase.yesUnknownNoType pActive1 = clsPmsBase.yesUnknownNoType.unknown;
 
 			//used for instantiating the PmsProfile later...
 			string nativeLanguageCode = "";
@@ -61,7 +61,7 @@ namespace OperaInterface
 			string nativeProfession = "";
 			string nativeNameOrder = "";
 			string nativeFamiliarName = "";
-			clsPmsBase.yesUnknownNoType pNativeActive = clsPmsBase.yesUnknownNoType.yesunknownnotype;
+			clsPmsBase.yesUnknownNoType pNativeActive = clsPmsBase.yesUnknownNoType.unknown;
 
 			//used for instantiating the PmsProfile later...
 			string businessTitle = "";
@@ -215,12 +215,12 @@ namespace OperaInterface
 				}
 			}
 
-			clsPmsBase.yesUnknownNoType pProtected = clsPmsBase.yesUnknownNoType.yesunknownnotype;
+			clsPmsBase.yesUnknownNoType pProtected = clsPmsBase.yesUnknownNoType.unknown;
             if (thisProfile.protectedSpecified) {
                 if (thisProfile.@protected) { pProtected = clsPmsBase.yesUnknownNoType.yes; } else { pProtected = clsPmsBase.yesUnknownNoType.no; }
             }
 			string protectedBy = thisProfile.protectedBy;
-            clsPmsBase.yesUnknownNoType pTaxExempt = clsPmsBase.yesUnknownNoType.yesunknownnotype;
+            clsPmsBase.yesUnknownNoType pTaxExempt = clsPmsBase.yesUnknownNoType.unknown;
             if (thisProfile.taxExemptSpecified) {
                 if (thisProfile.taxExempt) { pTaxExempt = clsPmsBase.yesUnknownNoType.yes; } else { pTaxExempt = clsPmsBase.yesUnknownNoType.no; }
             }

@@ -10,10 +10,7 @@ using System.Xml.Serialization;
 using PmsAbstract;
 
 
-using AppBaseClass;
-using AppBaseClass.Basic;
 
-using static OperaInterface.OperaReservation.OperaReservationTypedEnums;
 
 
 namespace OperaInterface

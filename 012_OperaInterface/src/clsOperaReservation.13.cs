@@ -17,7 +17,6 @@ namespace OperaInterface
 {
     #region begin clsOperaReservation
 
-    [Guid("3B2C2A3B-7BB7-40D7-95EF-5CD3E7DD943F")]
     public partial class clsOperaReservation : clsOperaBase
     {
         /// <summary>
@@ -165,7 +164,7 @@ namespace OperaInterface
         }
 
         /// <summary>
-        /// Serializes the SOAP client's response so OpenHospitality calls record a RawResponse
+        /// Serializes the SOAP client's response so Opera calls record a RawResponse
         /// comparable to the text returned by OperaCloud.
         /// </summary>
         public string FetchBookingResponseXml(FetchBookingResponse thisAccessOperaResponse)
@@ -296,12 +295,12 @@ namespace OperaInterface
                 // made, Result stays null, and Success is never set to 1.
                 switch (thisOperaProvider)
                 {
-                    case clsAppBase.pmsProviderIdType.OpenHospitality:
-                        // The OpenHospitality endpoint is the .asmx page under the service folder.
+                    case clsAppBase.pmsProviderIdType.Opera:
+                        // The Opera endpoint is the .asmx page under the service folder.
                         // The OperaCloud branch posts to the URL without this suffix.
                         thisWebServiceUrl.Append(".asmx");
                         EndpointAddress endPoint = new EndpointAddress(thisWebServiceUrl.ToString());
-                        // OpenHospitality puts the main PMS credentials in the OGHeader.
+                        // Opera puts the main PMS credentials in the OGHeader.
                         // OperaCloud puts the OG credentials there instead, with the main
                         // credentials going into the outer message.
                         thisHotelHeader = this.BuildReservationHeader(thisAccessOperaUsername, thisAccessOperaPassword, thisAccessOperaHotelDomain);
@@ -493,7 +492,7 @@ namespace OperaInterface
 
                 switch (thisOperaProvider)
                 {
-                    case clsAppBase.pmsProviderIdType.OpenHospitality:
+                    case clsAppBase.pmsProviderIdType.Opera:
                         thisWebServiceUrl.Append(".asmx");
                         EndpointAddress endPoint = new EndpointAddress(thisWebServiceUrl.ToString());
                         thisHotelHeader = this.BuildReservationHeader(thisAccessOperaUsername, thisAccessOperaPassword, thisAccessOperaHotelDomain);
@@ -595,9 +594,9 @@ namespace OperaInterface
                 DateTime thisLocalTime = DateTime.Now;
                 DateTime thisUtcTime = DateTime.UtcNow;
 
-                // Local minus UTC is computed from two separate clock reads, so the offset may be
-                // off by a tick. This does not affect the hour, minute or second in normal use.
-                ArrivalTime = ArrivalTime.Add(thisLocalTime.Subtract(thisUtcTime));
+                // Local minus UTC is computed from two separate clock reads, so it is rounded to
+                // whole minutes; a tick left over would pull the time back across a second.
+                ArrivalTime = ArrivalTime.Add(System.TimeSpan.FromMinutes(Math.Round(thisLocalTime.Subtract(thisUtcTime).TotalMinutes)));
             }
 
             clsGeneralBookingResponse thisResult = new clsGeneralBookingResponse();

@@ -178,7 +178,7 @@ namespace OperaInterface
                 switch (pmsProviderType)
                 {
 
-                    case clsAppBase.pmsProviderIdType.clsOperaReservation:
+                    case clsAppBase.pmsProviderIdType.Opera:
                         {
                             // In this path RawResponse is the returned object serialized again,
                             // not the bytes that came over the wire.
@@ -194,7 +194,7 @@ namespace OperaInterface
                             thisClsGeneralBookingResponse.thisError.RawResponse = ModifyBookingResponseXml(thisResponse);
                             break;
                         }
-                    case clsAppBase.pmsProviderIdType.clsOperaWSReservation:
+                    case clsAppBase.pmsProviderIdType.OperaCloud:
                         {
                             string connect = SecurityHeader(PmsUsername, PmsPassword);
                             thisHeader = BuildReservationHeader(OgUsername, OgPassword, OgHotelName);
@@ -391,7 +391,7 @@ namespace OperaInterface
                 switch (pmsProviderType)
                 {
 
-                    case clsAppBase.pmsProviderIdType.clsOperaReservation:
+                    case clsAppBase.pmsProviderIdType.Opera:
                         {
                             soap_address.Append(".asmx");
                             EndpointAddress reservationEndpoint = new EndpointAddress(soap_address.ToString());
@@ -403,7 +403,7 @@ namespace OperaInterface
                             thisClsGeneralBookingResponse.thisError.RawResponse = ModifyBookingResponseXml(thisResponse);
                             break;
                         }
-                    case clsAppBase.pmsProviderIdType.clsOperaWSReservation:
+                    case clsAppBase.pmsProviderIdType.OperaCloud:
                         {
 
                             // The serialized body writes HotelReference without a prefix, and this

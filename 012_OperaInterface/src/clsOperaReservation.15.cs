@@ -22,7 +22,7 @@ namespace OperaInterface
         #region miscellaneous methods
 
         /// <summary>
-        /// Creates a booking from the system's own booking data. For the Core provider it goes
+        /// Creates a booking from the system's own booking data. For the Opera provider it goes
         /// through the generated SOAP client. For the Opera provider it posts hand-built XML. The
         /// returned object always has thisError set. Success is 1 only when the service reports
         /// SUCCESS, and only then is thisPmsBooking filled from the returned reservation. Any other
@@ -52,7 +52,7 @@ namespace OperaInterface
             string responseOuterElementName = "Result";
             string responseInnerElementName = "HotelReservation";
 
-            StringBuilder thisUrl = new StringBuilder(thisServerAddress + this.OWSWebServiceSubFolder + this.thisClassName);
+            StringBuilder thisUrl = new StringBuilder(thisServerAddress + OWSWebServiceSubFolder + this.thisClassName);
             
             clsGeneralBookingResponse thisResponse = new clsGeneralBookingResponse();
             thisResponse.thisError = new clsError();
@@ -72,14 +72,14 @@ namespace OperaInterface
 
                 switch (thisPmsProviderType)
                 {
-                    case clsAppBase.pmsProviderIdType.Core:
+                    case clsAppBase.pmsProviderIdType.Opera:
                         
-                        // Only the Core endpoint gets the ".asmx" suffix. The Opera path posts to
+                        // Only the Opera endpoint gets the ".asmx" suffix. The OperaCloud path posts to
                         // the bare service URL.
                         thisUrl.Append(".asmx");
 
                         EndpointAddress xaddress = new EndpointAddress(thisUrl.ToString());
-                        // Core puts the OWS username and password in the OG header. Opera puts the
+                        // Opera puts the OWS username and password in the OG header. OperaCloud puts the
                         // OG credentials there and passes the OWS credentials to the security
                         // layer.
                         thisHeader = BuildReservationHeader(thisOwsUserName, thisOwsPassword, thisHotelDomain);
@@ -95,7 +95,7 @@ namespace OperaInterface
 
                         break;
 
-					case clsAppBase.pmsProviderIdType.Opera:
+					case clsAppBase.pmsProviderIdType.OperaCloud:
 
 						string thisSecurityHeader = SecurityHeader(thisOwsUserName, thisOwsPassword);
 						thisHeader = BuildReservationHeader(thisPmsOgUsername, thisPmsOgPassword, thisHotelDomain);
@@ -193,7 +193,7 @@ namespace OperaInterface
 
         /// <summary>
         /// Creates a booking from a HotelReservation the caller has already built. It follows the
-        /// same Core and Opera paths as CreateBooking, but the Opera request is built from a
+        /// same Opera and OperaCloud paths as CreateBooking, but the OperaCloud request is built from a
         /// template, not from the serialised body.
         /// </summary>
         public clsGeneralBookingResponse CreateBookingFromHotelReservation(clsPmsProviderSettings thesePmsProviderSettings, HotelReservation thisHotelReservation)
@@ -220,7 +220,7 @@ namespace OperaInterface
             string responseOuterElementName = "Result";
             string responseInnerElementName = "HotelReservation";
 
-            StringBuilder thisUrl = new StringBuilder(thisServerAddress + this.OWSWebServiceSubFolder + this.thisClassName);
+            StringBuilder thisUrl = new StringBuilder(thisServerAddress + OWSWebServiceSubFolder + this.thisClassName);
 
             clsGeneralBookingResponse thisResponse = new clsGeneralBookingResponse();
             thisResponse.thisError = new clsError();
@@ -248,7 +248,7 @@ namespace OperaInterface
 
                 switch (thisPmsProviderType)
                 {
-                    case clsAppBase.pmsProviderIdType.Core:
+                    case clsAppBase.pmsProviderIdType.Opera:
 
                         thisUrl.Append(".asmx");
 
@@ -266,7 +266,7 @@ namespace OperaInterface
 
                         break;
 
-                    case clsAppBase.pmsProviderIdType.Opera:
+                    case clsAppBase.pmsProviderIdType.OperaCloud:
 
 						// 20151109 IM-0023821 The create booking message is failing on Opera 5.4. Opera 5.6 accept this message just fine
 						string searchElement = "<HotelReference chainCode=\"" + thesePmsProviderSettings.PmsChainCode + "\" hotelCode=\"" + thesePmsProviderSettings.PmsHotelCode + "\" />";
@@ -609,7 +609,7 @@ namespace OperaInterface
             string thisResponseType = "FutureBookingSummaryResponse";
             string responseOuterElementName = "HotelReservations";
 
-            StringBuilder thisUrl = new StringBuilder(thisServerAddress + this.OWSWebServiceSubFolder + this.thisClassName);
+            StringBuilder thisUrl = new StringBuilder(thisServerAddress + OWSWebServiceSubFolder + this.thisClassName);
             
             clsGetFutureBookingsSummaryResponse thisResponse = new clsGetFutureBookingsSummaryResponse();
             thisResponse.thisError = new clsError();
@@ -647,7 +647,7 @@ namespace OperaInterface
 
                 switch (thisPmsProviderType)
                 {
-                    case clsAppBase.pmsProviderIdType.Core:
+                    case clsAppBase.pmsProviderIdType.Opera:
                         
                         thisUrl.Append(".asmx");
 
@@ -665,7 +665,7 @@ namespace OperaInterface
 
                         break;
 
-					case clsAppBase.pmsProviderIdType.Opera:
+					case clsAppBase.pmsProviderIdType.OperaCloud:
 
 						string thisSecurityHeader = SecurityHeader(thisOwsUserName, thisOwsPassword);
 						thisHeader = BuildReservationHeader(thisPmsOgUsername, thisPmsOgPassword, thisHotelDomain);

@@ -267,7 +267,7 @@ namespace OperaInterface
             }
         }
         /// <summary>
-        /// This is the parser for Bridge responses after SortXmlResponse has reshaped them. A null
+        /// This is the parser for OperaCloud responses after SortXmlResponse has reshaped them. A null
         /// return is treated by the callers as a failed call.
         /// </summary>
         public GuestRequestsResponse GuestRequestsResponseFromXml(string thisString, string thisErrorFile)
@@ -296,7 +296,7 @@ namespace OperaInterface
             }
         }
         /// <summary>
-        /// Serialises a Passport response to UTF-16 text for RawResponse. An empty string means
+        /// Serialises an Opera response to UTF-16 text for RawResponse. An empty string means
         /// serialisation failed.
         /// </summary>
         public string GuestRequestsResponseXml(GuestRequestsResponse thisAccessOperaResponse)
@@ -338,8 +338,8 @@ namespace OperaInterface
 
 
         /// <summary>
-        /// Fetches the special requests for one reservation. Passport goes through the generated
-        /// SOAP client; Bridge builds and posts the raw XML itself. Success is set to 1 only when
+        /// Fetches the special requests for one reservation. Opera goes through the generated
+        /// SOAP client; OperaCloud builds and posts the raw XML itself. Success is set to 1 only when
         /// the PMS returns a SUCCESS result flag. For any other provider type no call is made, and
         /// the new response with a null Result skips the success block.
         /// </summary>
@@ -365,7 +365,7 @@ namespace OperaInterface
 
             // These names tell BuildFullXmlMessage and SortXmlResponse which element to wrap or
             // unwrap and where to strip namespaces. They must match the OWS operation and its
-            // generated type names, or the Bridge body and reply will not line up.
+            // generated type names, or the OperaCloud body and reply will not line up.
             string thisMethod = "GuestRequests";
             bool thisRequestHasSecurityHeader = false;
             string thisRequestName = "GuestRequestsRequest";
@@ -382,7 +382,7 @@ namespace OperaInterface
             thisResult.thisError = new clsError();
             thisResult.thisError.ErrorMessage = "";
 
-            // The Passport branch appends ".asmx" to this URL, while Bridge posts to it unchanged.
+            // The Opera branch appends ".asmx" to this URL, while OperaCloud posts to it unchanged.
             // The builder must not be reused across branches.
             StringBuilder thisURLBuilder = new StringBuilder(PmsServer + OWSWebServiceSubFolder + thisClassName);
             GuestRequestsRequest thisGuestRequestsRequest = new GuestRequestsRequest();
@@ -439,14 +439,14 @@ namespace OperaInterface
 
                 switch (thisPmsProviderId)
                 {
-                    case clsAppBase.pmsProviderIdType.Passport:
+                    case clsAppBase.pmsProviderIdType.Opera:
                         {
                             thisURLBuilder.Append(".asmx");
 
                             EndpointAddress thisEndPointAddress = new EndpointAddress(thisURLBuilder.ToString());
 
 
-                            // Passport puts the main PMS credentials in the OGHeader, while Bridge
+                            // Opera puts the main PMS credentials in the OGHeader, while OperaCloud
                             // below uses the separate OG credentials.
                             thisOGHeader = BuildReservationHeader(PmsUsername, PmsPassword, PmsDefaultOgDomain);
 
@@ -468,7 +468,7 @@ namespace OperaInterface
 
 
 
-                    case clsAppBase.pmsProviderIdType.Bridge:
+                    case clsAppBase.pmsProviderIdType.OperaCloud:
                         {
                             // The result of this call is not used. Whether a security header is
                             // sent is decided by thisRequestHasSecurityHeader, which is false
@@ -551,7 +551,7 @@ namespace OperaInterface
             }
             catch (System.Net.WebException WebEx)
             {
-                // Only exceptions reach these catches. A Bridge transport failure is reported
+                // Only exceptions reach these catches. An OperaCloud transport failure is reported
                 // through RaisedError instead and does not throw.
                 thisResult.thisError.Success = 0;
 
@@ -579,7 +579,7 @@ namespace OperaInterface
 
 
 
-            // Either branch can end up here. Bridge failures have already forced the flag to FAIL,
+            // Either branch can end up here. OperaCloud failures have already forced the flag to FAIL,
             // so this block runs only for a genuine SUCCESS.
             if (thisGuestRequestsResponse != null && thisGuestRequestsResponse.Result != null && thisGuestRequestsResponse.Result.resultStatusFlag == ResultStatusFlag.SUCCESS)
             {
@@ -695,7 +695,7 @@ namespace OperaInterface
 
                 switch (thisPmsProviderId)
                 {
-                    case clsAppBase.pmsProviderIdType.Passport:
+                    case clsAppBase.pmsProviderIdType.Opera:
                         {
                             thisURLBuilder.Append(".asmx");
 
@@ -724,7 +724,7 @@ namespace OperaInterface
 
 
 
-                    case clsAppBase.pmsProviderIdType.Bridge:
+                    case clsAppBase.pmsProviderIdType.OperaCloud:
                         {
                             string securityHeaders = SecurityHeader(PmsUsername, PmsPassword);
                             thisOGHeader = BuildReservationHeader(PmsOgUsername, PmsOgPassword, PmsDefaultOgDomain);
@@ -746,7 +746,7 @@ namespace OperaInterface
 
                             thisResult.thisError.RawResponse = thisInitiatedComms.Response;
                             
-                            // Transport failures on the Bridge path are reported through
+                            // Transport failures on the OperaCloud path are reported through
                             // RaisedError and not by exception, so they have to be handled here.
                             if (thisInitiatedComms.RaisedError == 0)
                             {
@@ -934,7 +934,7 @@ namespace OperaInterface
 
                 switch (thisPmsProviderId)
                 {
-                    case clsAppBase.pmsProviderIdType.Passport:
+                    case clsAppBase.pmsProviderIdType.Opera:
                         {
                             thisURLBuilder.Append(".asmx");
 
@@ -960,7 +960,7 @@ namespace OperaInterface
 
 
 
-                    case clsAppBase.pmsProviderIdType.Bridge:
+                    case clsAppBase.pmsProviderIdType.OperaCloud:
                         {
                             string securityHeaders = SecurityHeader(PmsUsername, PmsPassword);
                             thisOGHeader = BuildReservationHeader(PmsOgUsername, PmsOgPassword, PmsDefaultOgDomain);
@@ -977,7 +977,7 @@ namespace OperaInterface
                             string SoapAction = "http://webservices.micros.com/ows/5.1/" + thisClassName + ".wsdl#" + thisMethod;
 
 
-                            // The Bridge post uses the same GuestRequests SOAPAction for fetch,
+                            // The OperaCloud post uses the same GuestRequests SOAPAction for fetch,
                             // add and delete. Only ActionType in the body tells them apart.
                             clsInitiatedComms thisInitiatedComms = PostMessage(thisURLBuilder.ToString(), SoapAction, thisResult.thisError.RawRequest);
 

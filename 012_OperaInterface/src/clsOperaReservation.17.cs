@@ -180,7 +180,7 @@ namespace OperaInterface
 					// In this branch the generated WCF client sends the call. The endpoint is the
 					// base address plus ".asmx", and RawResponse is the response serialised back
 					// to XML, not the bytes received on the wire.
-					case clsAppBase.pmsProviderIdType.pmsOperaXmlOwsLorreno:
+					case clsAppBase.pmsProviderIdType.Opera:
 						sb.Append(".asmx");
 						System.ServiceModel.EndpointAddress thisAddress = new System.ServiceModel.EndpointAddress(sb.ToString());
 						thisRequestHeader = BuildReservationHeader(PmsUsername, PmsPassword, PmsDomain);
@@ -194,7 +194,7 @@ namespace OperaInterface
 					// action is formed from the service class name and the command, for example
 					// ".../ReservationService.wsdl#AssignRoom" when thisClassName is
 					// "ReservationService".
-					case clsAppBase.pmsProviderIdType.pmsOperaOgXmlOws:
+					case clsAppBase.pmsProviderIdType.OperaCloud:
 						string thisUsernameToken = SecurityHeader(PmsUsername, PmsPassword);
 						// The OG header carries the separate Og credentials, while
 						// BuildFullXmlMessage is given the main username and password.
@@ -454,7 +454,7 @@ namespace OperaInterface
 				OperaReservation.OGHeader thisRequestHeader = new OperaReservation.OGHeader();
 				switch (PmsProviderType)
 				{
-					case clsAppBase.pmsProviderIdType.pmsOperaXmlOwsLorreno:
+					case clsAppBase.pmsProviderIdType.Opera:
 						sb.Append(".asmx");
 						System.ServiceModel.EndpointAddress thisAddress = new System.ServiceModel.EndpointAddress(sb.ToString());
 						thisRequestHeader = BuildReservationHeader(PmsUsername, PmsPassword, PmsDomain);
@@ -464,7 +464,7 @@ namespace OperaInterface
 						thisResponse = lclwebSrvGetRes.ReleaseRoom(ref thisRequestHeader, thisRequest);
 						returnValue.thisError.RawResponse = ReleaseRoomResponseXml(thisResponse);
 						break;
-					case clsAppBase.pmsProviderIdType.pmsOperaOgXmlOws:
+					case clsAppBase.pmsProviderIdType.OperaCloud:
 						string thisUsernameToken = SecurityHeader(PmsUsername, PmsPassword);
 						thisRequestHeader = BuildReservationHeader(PmsOgUsername, PmsOgPassword, PmsDomain);
 						returnValue.thisError.RequestHeader = ReservationOGHeaderXml(thisRequestHeader);

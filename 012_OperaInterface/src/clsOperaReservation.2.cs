@@ -12,14 +12,14 @@ namespace OperaInterface
         /// </summary>
         public clsPmsBase.pmsUserGroupType GetPmsUserGroupType(OperaReservation.UserGroupType thisUserGroupType)
         {
-            clsPmsBase.pmsUserGroupType iReturnValue = clsPmsBase.pmsUserGroupType.Other;
+            clsPmsBase.pmsUserGroupType iReturnValue = clsPmsBase.pmsUserGroupType.unknown;
             switch (thisUserGroupType)
             {
-                case OperaReservation.UserGroupType.TAM: iReturnValue = PmsAbstract.clsPmsBase.pmsUserGroupType.TAM; break;
-                case OperaReservation.UserGroupType.BOOKER: iReturnValue = PmsAbstract.clsPmsBase.pmsUserGroupType.Booker; break;
-                case OperaReservation.UserGroupType.BOOKER2: iReturnValue = PmsAbstract.clsPmsBase.pmsUserGroupType.Booker2; break;
-                case OperaReservation.UserGroupType.COMPANY: iReturnValue = PmsAbstract.clsPmsBase.pmsUserGroupType.Company; break;
-                default: iReturnValue = PmsAbstract.clsPmsBase.pmsUserGroupType.Other; break;
+                case OperaReservation.UserGroupType.TAM: iReturnValue = PmsAbstract.clsPmsBase.pmsUserGroupType.tam; break;
+                case OperaReservation.UserGroupType.BOOKER: iReturnValue = PmsAbstract.clsPmsBase.pmsUserGroupType.booker; break;
+                case OperaReservation.UserGroupType.BOOKER2: iReturnValue = PmsAbstract.clsPmsBase.pmsUserGroupType.booker2; break;
+                case OperaReservation.UserGroupType.COMPANY: iReturnValue = PmsAbstract.clsPmsBase.pmsUserGroupType.company; break;
+                default: iReturnValue = PmsAbstract.clsPmsBase.pmsUserGroupType.unknown; break;
             }
             return iReturnValue;
         }
@@ -28,13 +28,13 @@ namespace OperaInterface
         /// </summary>
         public clsPmsBase.pmsVoucherType GetPmsVoucherType(OperaReservation.ReservationVoucherVoucherType thisVoucherType)
         {
-            clsPmsBase.pmsVoucherType iReturnValue = clsPmsBase.pmsVoucherType.Other;
+            clsPmsBase.pmsVoucherType iReturnValue = clsPmsBase.pmsVoucherType.unknown;
             switch (thisVoucherType)
             {
-                case OperaReservation.ReservationVoucherVoucherType.ECERTIFICATE: iReturnValue = clsPmsBase.pmsVoucherType.eCertificate; break;
-                case OperaReservation.ReservationVoucherVoucherType.PROMOTION: iReturnValue = clsPmsBase.pmsVoucherType.Promotion; break;
-                case OperaReservation.ReservationVoucherVoucherType.RATE: iReturnValue = clsPmsBase.pmsVoucherType.Rate; break;
-                default: iReturnValue = clsPmsBase.pmsVoucherType.Other; break;
+                case OperaReservation.ReservationVoucherVoucherType.ECERTIFICATE: iReturnValue = clsPmsBase.pmsVoucherType.ecertificate; break;
+                case OperaReservation.ReservationVoucherVoucherType.PROMOTION: iReturnValue = clsPmsBase.pmsVoucherType.promotion; break;
+                case OperaReservation.ReservationVoucherVoucherType.RATE: iReturnValue = clsPmsBase.pmsVoucherType.rate; break;
+                default: iReturnValue = clsPmsBase.pmsVoucherType.unknown; break;
             }
             return iReturnValue;
         }
@@ -44,21 +44,33 @@ namespace OperaInterface
         /// </summary>
         public clsPmsBase.pmsVectorDirectionType GetPmsVectorDirectionType(OperaReservation.VectorDirectionType thisVectorDirection)
         {
-            clsPmsBase.pmsVectorDirectionType iReturnValue = clsPmsBase.pmsVectorDirectionType.undefined;
+            clsPmsBase.pmsVectorDirectionType iReturnValue = clsPmsBase.pmsVectorDirectionType.unknown;
             switch (thisVectorDirection)
             {
-                case OperaReservation.VectorDirectionType.North: iReturnValue = clsPmsBase.pmsVectorDirectionType.North; break;
-                case OperaReservation.VectorDirectionType.NorthEast: iReturnValue = clsPmsBase.pmsVectorDirectionType.NorthEast; break;
-                case OperaReservation.VectorDirectionType.East: iReturnValue = clsPmsBase.pmsVectorDirectionType.East; break;
-                case OperaReservation.VectorDirectionType.SouthEast: iReturnValue = clsPmsBase.pmsVectorDirectionType.SouthEast; break;
-                case OperaReservation.VectorDirectionType.South: iReturnValue = clsPmsBase.pmsVectorDirectionType.South; break;
-                case OperaReservation.VectorDirectionType.SouthWest: iReturnValue = clsPmsBase.pmsVectorDirectionType.SouthWest; break;
-                case OperaReservation.VectorDirectionType.West: iReturnValue = clsPmsBase.pmsVectorDirectionType.West; break;
-                case OperaReservation.VectorDirectionType.NorthWest: iReturnValue = clsPmsBase.pmsVectorDirectionType.NorthWest; break;
-                case OperaReservation.VectorDirectionType.Other: iReturnValue = clsPmsBase.pmsVectorDirectionType.Other; break;
-                default: iReturnValue = PmsAbstract.clsPmsBase.pmsVectorDirectionType.undefined; break;
+                case OperaReservation.VectorDirectionType.North: iReturnValue = clsPmsBase.pmsVectorDirectionType.north; break;
+                case OperaReservation.VectorDirectionType.NorthEast: iReturnValue = clsPmsBase.pmsVectorDirectionType.northEast; break;
+                case OperaReservation.VectorDirectionType.East: iReturnValue = clsPmsBase.pmsVectorDirectionType.east; break;
+                case OperaReservation.VectorDirectionType.SouthEast: iReturnValue = clsPmsBase.pmsVectorDirectionType.southEast; break;
+                case OperaReservation.VectorDirectionType.South: iReturnValue = clsPmsBase.pmsVectorDirectionType.south; break;
+                case OperaReservation.VectorDirectionType.SouthWest: iReturnValue = clsPmsBase.pmsVectorDirectionType.southWest; break;
+                case OperaReservation.VectorDirectionType.West: iReturnValue = clsPmsBase.pmsVectorDirectionType.west; break;
+                case OperaReservation.VectorDirectionType.NorthWest: iReturnValue = clsPmsBase.pmsVectorDirectionType.northWest; break;
+                case OperaReservation.VectorDirectionType.Other: iReturnValue = clsPmsBase.pmsVectorDirectionType.other; break;
+                default: iReturnValue = PmsAbstract.clsPmsBase.pmsVectorDirectionType.unknown; break;
             }
             return iReturnValue;
+        }
+        /// <summary>
+        /// Flattens a list of paragraphs, such as a rate plan description, one paragraph per line.
+        /// </summary>
+        public string GetDescriptionFromParagraph(OperaReservation.Paragraph[] theseParagraphs)
+        {
+            string iReturnValue = "";
+            if (theseParagraphs != null)
+            {
+                foreach (OperaReservation.Paragraph thisParagraph in theseParagraphs) iReturnValue += GetDescriptionFromParagraph(thisParagraph) + Environment.NewLine;
+            }
+            return iReturnValue.Trim();
         }
         /// <summary>
         /// Flattens a paragraph into one string with one item per line. A null paragraph, a null
@@ -223,17 +235,17 @@ namespace OperaInterface
         {
             long iOperaID = 0L;
             // Each *Specified flag shows whether the value was present in the received XML. When a
-            // value is absent, a sentinel stands in: 0 for the id, not_set for primary, -1 for the
+            // value is absent, a sentinel stands in: 0 for the id, unknown for primary, -1 for the
             // display sequence and thisCompareDate for the dates.
             if (thisAddress.operaIdSpecified)
                 iOperaID = thisAddress.operaId;
-            clsPmsBase.yesUnknownNoType iPrimary = clsPmsBase.yesUnknownNoType.not_set;
+            clsPmsBase.yesUnknownNoType iPrimary = clsPmsBase.yesUnknownNoType.unknown;
             if (thisAddress.primarySpecified)
             {
                 if (thisAddress.primary)
-                    iPrimary = clsPmsBase.yesUnknownNoType.Yes;
+                    iPrimary = clsPmsBase.yesUnknownNoType.yes;
                 else
-                    iPrimary = clsPmsBase.yesUnknownNoType.No;
+                    iPrimary = clsPmsBase.yesUnknownNoType.no;
             }
 
             int iDisplaySequence = -1;
@@ -322,7 +334,7 @@ namespace OperaInterface
         /// </summary>
         public clsPmsAlert GetPmsAlertFromAlert(OperaReservation.Alert thisAlert)
         {
-            clsPmsBase.pmsUniqueIDType iIDType = clsPmsBase.pmsUniqueIDType.undefined;
+            clsPmsBase.pmsUniqueIDType iIDType = clsPmsBase.pmsUniqueIDType.unknown;
             string iSource = "";
             string iValue = "";
             if (thisAlert.AlertId != null)
@@ -333,38 +345,38 @@ namespace OperaInterface
             }
             // The display sequence is always -1 here, since the source alert provides none.
             int iDisplaySequence = -1;
-            clsPmsBase.yesUnknownNoType iPrinterNotification = clsPmsBase.yesUnknownNoType.not_set;
+            clsPmsBase.yesUnknownNoType iPrinterNotification = clsPmsBase.yesUnknownNoType.unknown;
             if (thisAlert.PrinterNotificationSpecified)
             {
                 if (thisAlert.PrinterNotification)
-                    iPrinterNotification = clsPmsBase.yesUnknownNoType.Yes;
+                    iPrinterNotification = clsPmsBase.yesUnknownNoType.yes;
                 else
-                    iPrinterNotification = clsPmsBase.yesUnknownNoType.No;
+                    iPrinterNotification = clsPmsBase.yesUnknownNoType.no;
             }
 
-            clsPmsBase.yesUnknownNoType iScreenNotification = clsPmsBase.yesUnknownNoType.not_set;
+            clsPmsBase.yesUnknownNoType iScreenNotification = clsPmsBase.yesUnknownNoType.unknown;
             if (thisAlert.ScreenNotificationSpecified)
             {
                 if (thisAlert.ScreenNotification)
-                    iScreenNotification = clsPmsBase.yesUnknownNoType.Yes;
+                    iScreenNotification = clsPmsBase.yesUnknownNoType.yes;
                 else
-                    iScreenNotification = clsPmsBase.yesUnknownNoType.No;
+                    iScreenNotification = clsPmsBase.yesUnknownNoType.no;
             }
 
             // Global has no Specified flag, so it is always mapped to Yes or No and is never left
-            // as not_set.
-            clsPmsBase.yesUnknownNoType iGlobal = clsPmsBase.yesUnknownNoType.not_set;
+            // as unknown.
+            clsPmsBase.yesUnknownNoType iGlobal = clsPmsBase.yesUnknownNoType.unknown;
             if (thisAlert.Global)
-                iGlobal = clsPmsBase.yesUnknownNoType.Yes;
+                iGlobal = clsPmsBase.yesUnknownNoType.yes;
             else
-                iGlobal = clsPmsBase.yesUnknownNoType.No;
+                iGlobal = clsPmsBase.yesUnknownNoType.no;
             DateTime iDateTime = thisCompareDate;
             clsPmsAlert iReturnValue = new clsPmsAlert(iIDType, iSource, iValue, thisAlert.Area, thisAlert.Code, thisAlert.Description, iDisplaySequence, iPrinterNotification, iScreenNotification, iGlobal);
             return iReturnValue;
         }
         public clsPmsAlert GetPmsAlertFromReservationAlert(OperaReservation.ReservationAlert thisAlert)
         {
-            clsPmsBase.pmsUniqueIDType iIDType = clsPmsBase.pmsUniqueIDType.undefined;
+            clsPmsBase.pmsUniqueIDType iIDType = clsPmsBase.pmsUniqueIDType.unknown;
             string iSource = "";
             string iValue = "";
             // This alert kind carries only a numeric id, so iIDType stays undefined and iSource
@@ -378,28 +390,28 @@ namespace OperaInterface
                     iDisplaySequence = thisAlert.displaySequence;
             }
 
-            clsPmsBase.yesUnknownNoType iPrinterNotification = clsPmsBase.yesUnknownNoType.not_set;
+            clsPmsBase.yesUnknownNoType iPrinterNotification = clsPmsBase.yesUnknownNoType.unknown;
             // The outer test only passes when printNotification is true, so the result is Yes or
-            // not_set and never No. The same holds for screenNotification below.
+            // unknown and never No. The same holds for screenNotification below.
             if (thisAlert.printNotification)
             {
                 if (thisAlert.printNotification)
-                    iPrinterNotification = clsPmsBase.yesUnknownNoType.Yes;
+                    iPrinterNotification = clsPmsBase.yesUnknownNoType.yes;
                 else
-                    iPrinterNotification = clsPmsBase.yesUnknownNoType.No;
+                    iPrinterNotification = clsPmsBase.yesUnknownNoType.no;
             }
 
-            clsPmsBase.yesUnknownNoType iScreenNotification = clsPmsBase.yesUnknownNoType.not_set;
+            clsPmsBase.yesUnknownNoType iScreenNotification = clsPmsBase.yesUnknownNoType.unknown;
             if (thisAlert.screenNotification)
             {
                 if (thisAlert.screenNotification)
-                    iScreenNotification = clsPmsBase.yesUnknownNoType.Yes;
+                    iScreenNotification = clsPmsBase.yesUnknownNoType.yes;
                 else
-                    iScreenNotification = clsPmsBase.yesUnknownNoType.No;
+                    iScreenNotification = clsPmsBase.yesUnknownNoType.no;
             }
 
-            // iGlobal is always not_set for reservation alerts.
-            clsPmsBase.yesUnknownNoType iGlobal = clsPmsBase.yesUnknownNoType.not_set;
+            // iGlobal is always unknown for reservation alerts.
+            clsPmsBase.yesUnknownNoType iGlobal = clsPmsBase.yesUnknownNoType.unknown;
             var iDescription = GetDescriptionFromParagraph(thisAlert.Description);
             clsPmsAlert iReturnValue = new clsPmsAlert(iIDType, iSource, iValue, thisAlert.Area, thisAlert.Code, iDescription, iDisplaySequence, iPrinterNotification, iScreenNotification, iGlobal);
             return iReturnValue;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-using AppBase.Classes;
 using PmsAbstract;
 using OperaInterface.OperaReservation;
 using System.ServiceModel;
@@ -18,7 +17,7 @@ namespace OperaInterface
         /// </summary>
         public clsPmsBookingGuest GetPmsBookingGuestFromResGuest(ResGuest thisResGuest)
         {
-			clsPmsBase.pmsAgeQualifyingCodeType thisAgeQualifyingCodeType = clsPmsBase.pmsAgeQualifyingCodeType.Invalid;
+			clsPmsBase.pmsAgeQualifyingCodeType thisAgeQualifyingCodeType = clsPmsBase.pmsAgeQualifyingCodeType.unknown;
             // The *Specified flag is checked because the generated proxy reports an unset enum as
             // its default member; without the check a missing code would map to a real age
             // category instead of Invalid.

@@ -3,10 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Security.Cryptography;
 
-using clsPMSEncDec;
 
 using PmsAbstract;
-using WS_Utilities;
+using static PmsAbstract.clsPmsBase;
 
 namespace OperaInterface
 {
@@ -17,7 +16,7 @@ namespace OperaInterface
         /// with a matching "...Specified" flag, and a value is only taken when that flag is set, so
         /// an absent field and a false or zero field stay distinct. An absent flag becomes UNKNOWN,
         /// an absent count becomes -1, an absent date becomes thisCompareDate, an absent status or
-        /// action becomes BLANK and an absent nested object stays null. Every list that is built is
+        /// action becomes unknown and an absent nested object stays null. Every list that is built is
         /// sorted on fixed keys, so two reads of the same reservation give lists in the same order
         /// whatever order the service sent them in.
         /// </summary>
@@ -25,13 +24,13 @@ namespace OperaInterface
         {
             // Three-state flag: UNKNOWN unless the service marked alertExists as specified, then
             // YES or NO from its value. The same pattern repeats for every yes/no field below.
-            clsPmsBase.yesUnknownNoType booking_AlertExists = yesUnknownNoType.UNKNOWN;
+            clsPmsBase.yesUnknownNoType booking_AlertExists = yesUnknownNoType.unknown;
             if ( thisReservation.alertExistsSpecified )
             {
                 if ( thisReservation.alertExists )
-                    booking_AlertExists = yesUnknownNoType.YES;
+                    booking_AlertExists = yesUnknownNoType.yes;
                 else
-                    booking_AlertExists = yesUnknownNoType.NO;
+                    booking_AlertExists = yesUnknownNoType.no;
             }
 
             // -1 marks a count the service did not send. Unlike the messages, queue, preferences,
@@ -42,23 +41,23 @@ namespace OperaInterface
                 booking_AlertsCount = thisReservation.alertsCount;
 
 
-            clsPmsBase.yesUnknownNoType booking_AllowPreRegisteration = yesUnknownNoType.UNKNOWN;
+            clsPmsBase.yesUnknownNoType booking_AllowPreRegisteration = yesUnknownNoType.unknown;
             if ( thisReservation.allowPreRegisterationSpecified )
             {
                 if ( thisReservation.allowPreRegisteration )
-                    booking_AllowPreRegisteration = yesUnknownNoType.YES;
+                    booking_AllowPreRegisteration = yesUnknownNoType.yes;
                 else
-                    booking_AllowPreRegisteration = yesUnknownNoType.NO;
+                    booking_AllowPreRegisteration = yesUnknownNoType.no;
             }
 
 
-            clsPmsBase.yesUnknownNoType booking_AttachPreferenceProfile = yesUnknownNoType.UNKNOWN;
+            clsPmsBase.yesUnknownNoType booking_AttachPreferenceProfile = yesUnknownNoType.unknown;
             if ( thisReservation.attachPreferenceProfileSpecified )
             {
                 if ( thisReservation.attachPreferenceProfile )
-                    booking_AttachPreferenceProfile = yesUnknownNoType.YES;
+                    booking_AttachPreferenceProfile = yesUnknownNoType.yes;
                 else
-                    booking_AttachPreferenceProfile = yesUnknownNoType.NO;
+                    booking_AttachPreferenceProfile = yesUnknownNoType.no;
             }
 
             // thisCompareDate stands for "no date sent" here and for every other optional date
@@ -74,13 +73,13 @@ namespace OperaInterface
                 booking_CheckOutTime = thisReservation.checkOutTime;
 
 
-            clsPmsBase.yesUnknownNoType booking_CommentsExists = yesUnknownNoType.UNKNOWN;
+            clsPmsBase.yesUnknownNoType booking_CommentsExists = yesUnknownNoType.unknown;
             if ( thisReservation.commentsExistsSpecified )
             {
                 if ( thisReservation.commentsExists )
-                    booking_CommentsExists = yesUnknownNoType.YES;
+                    booking_CommentsExists = yesUnknownNoType.yes;
                 else
-                    booking_CommentsExists = yesUnknownNoType.NO;
+                    booking_CommentsExists = yesUnknownNoType.no;
             }
 
 
@@ -92,29 +91,29 @@ namespace OperaInterface
 
 
             // Both the computed status and the raw status go through the same
-            // GetPmsReservationStatusType mapping. Each stays BLANK on its own when its flag is
+            // GetPmsReservationStatusType mapping. Each stays unknown on its own when its flag is
             // missing.
-            clsPmsBase.pmsReservationStatusType booking_ComputedReservationStatus = pmsReservationStatusType.BLANK;
+            clsPmsBase.pmsReservationStatusType booking_ComputedReservationStatus = pmsReservationStatusType.unknown;
             if ( thisReservation.computedReservationStatusSpecified )
             {
                 booking_ComputedReservationStatus = GetPmsReservationStatusType(thisReservation.computedReservationStatus);
             }
 
             
-            clsPmsBase.pmsReservationStatusType booking_ReservationStatus = pmsReservationStatusType.BLANK;
+            clsPmsBase.pmsReservationStatusType booking_ReservationStatus = pmsReservationStatusType.unknown;
             if ( thisReservation.reservationStatusSpecified )
             {
                 booking_ReservationStatus = GetPmsReservationStatusType(thisReservation.reservationStatus);
             }
 
 
-            clsPmsBase.yesUnknownNoType booking_DoNotMoveRoom = yesUnknownNoType.UNKNOWN;
+            clsPmsBase.yesUnknownNoType booking_DoNotMoveRoom = yesUnknownNoType.unknown;
             if ( thisReservation.DoNotMoveRoomSpecified )
             {
                 if ( thisReservation.DoNotMoveRoom )
-                    booking_DoNotMoveRoom = yesUnknownNoType.YES;
+                    booking_DoNotMoveRoom = yesUnknownNoType.yes;
                 else
-                    booking_DoNotMoveRoom = yesUnknownNoType.NO;
+                    booking_DoNotMoveRoom = yesUnknownNoType.no;
             }
 
 
@@ -125,13 +124,13 @@ namespace OperaInterface
                 booking_EmployeeCertificate = GetPmsECertificateFromECertificate(thisReservation.ECertificate);
 
             
-            clsPmsBase.yesUnknownNoType booking_FinancialTransactionExists = yesUnknownNoType.UNKNOWN;
+            clsPmsBase.yesUnknownNoType booking_FinancialTransactionExists = yesUnknownNoType.unknown;
             if ( thisReservation.financialTransactionExistsSpecified )
             {
                 if ( thisReservation.financialTransactionExists )
-                    booking_FinancialTransactionExists = yesUnknownNoType.YES;
+                    booking_FinancialTransactionExists = yesUnknownNoType.yes;
                 else
-                    booking_FinancialTransactionExists = yesUnknownNoType.NO;
+                    booking_FinancialTransactionExists = yesUnknownNoType.no;
             }
 
 
@@ -150,13 +149,13 @@ namespace OperaInterface
                 booking_KeyExpirationDate = thisReservation.keyExpirationDate;
 
 
-            clsPmsBase.yesUnknownNoType booking_MessageExists = yesUnknownNoType.UNKNOWN;
+            clsPmsBase.yesUnknownNoType booking_MessageExists = yesUnknownNoType.unknown;
             if ( thisReservation.messageExistsSpecified )
             {
                 if ( thisReservation.messageExists )
-                    booking_MessageExists = yesUnknownNoType.YES;
+                    booking_MessageExists = yesUnknownNoType.yes;
                 else
-                    booking_MessageExists = yesUnknownNoType.NO;
+                    booking_MessageExists = yesUnknownNoType.no;
             }
 
 
@@ -175,73 +174,73 @@ namespace OperaInterface
                 booking_Miscellaneous = GetPmsMoreFieldsFromMoreFields(thisReservation.Miscellaneous);
 
 
-            clsPmsBase.yesUnknownNoType booking_NoPost = yesUnknownNoType.UNKNOWN;
+            clsPmsBase.yesUnknownNoType booking_NoPost = yesUnknownNoType.unknown;
             if ( thisReservation.noPostSpecified )
             {
                 if ( thisReservation.noPost )
-                    booking_NoPost = yesUnknownNoType.YES;
+                    booking_NoPost = yesUnknownNoType.yes;
                 else
-                    booking_NoPost = yesUnknownNoType.NO;
+                    booking_NoPost = yesUnknownNoType.no;
             }
 
 
-            clsPmsBase.yesUnknownNoType booking_OnBehalfFlag = yesUnknownNoType.UNKNOWN;
+            clsPmsBase.yesUnknownNoType booking_OnBehalfFlag = yesUnknownNoType.unknown;
             if ( thisReservation.onBehalfFlagSpecified )
             {
                 if ( thisReservation.onBehalfFlag )
-                    booking_OnBehalfFlag = yesUnknownNoType.YES;
+                    booking_OnBehalfFlag = yesUnknownNoType.yes;
                 else
-                    booking_OnBehalfFlag = yesUnknownNoType.NO;
+                    booking_OnBehalfFlag = yesUnknownNoType.no;
             }
 
 
-            clsPmsBase.yesUnknownNoType booking_OptIn = yesUnknownNoType.UNKNOWN;
+            clsPmsBase.yesUnknownNoType booking_OptIn = yesUnknownNoType.unknown;
             if ( thisReservation.OptInSpecified )
             {
                 if ( thisReservation.OptIn )
-                    booking_OptIn = yesUnknownNoType.YES;
+                    booking_OptIn = yesUnknownNoType.yes;
                 else
-                    booking_OptIn = yesUnknownNoType.NO;
+                    booking_OptIn = yesUnknownNoType.no;
             }
 
 
-            clsPmsBase.yesUnknownNoType booking_OptInComplete = yesUnknownNoType.UNKNOWN;
+            clsPmsBase.yesUnknownNoType booking_OptInComplete = yesUnknownNoType.unknown;
             if ( thisReservation.OptInCompleteSpecified )
             {
                 if ( thisReservation.OptInComplete )
-                    booking_OptInComplete = yesUnknownNoType.YES;
+                    booking_OptInComplete = yesUnknownNoType.yes;
                 else
-                    booking_OptInComplete = yesUnknownNoType.NO;
+                    booking_OptInComplete = yesUnknownNoType.no;
             }
 
 
-            clsPmsBase.yesUnknownNoType booking_PreRegisterFlag = yesUnknownNoType.UNKNOWN;
+            clsPmsBase.yesUnknownNoType booking_PreRegisterFlag = yesUnknownNoType.unknown;
             if ( thisReservation.preRegisterFlagSpecified )
             {
                 if ( thisReservation.preRegisterFlag )
-                    booking_PreRegisterFlag = yesUnknownNoType.YES;
+                    booking_PreRegisterFlag = yesUnknownNoType.yes;
                 else
-                    booking_PreRegisterFlag = yesUnknownNoType.NO;
+                    booking_PreRegisterFlag = yesUnknownNoType.no;
             }
 
 
-            clsPmsBase.yesUnknownNoType booking_PrintRate = yesUnknownNoType.UNKNOWN;
+            clsPmsBase.yesUnknownNoType booking_PrintRate = yesUnknownNoType.unknown;
             if ( thisReservation.printRateSpecified )
             {
                 if ( thisReservation.printRate )
-                    booking_PrintRate = yesUnknownNoType.YES;
+                    booking_PrintRate = yesUnknownNoType.yes;
                 else
-                    booking_PrintRate = yesUnknownNoType.NO;
+                    booking_PrintRate = yesUnknownNoType.no;
             }
 
 
-            clsPmsBase.yesUnknownNoType booking_QueueExists = yesUnknownNoType.UNKNOWN;
+            clsPmsBase.yesUnknownNoType booking_QueueExists = yesUnknownNoType.unknown;
             if ( thisReservation.queueExistsSpecified )
             {
                 if ( thisReservation.queueExists )
-                    booking_QueueExists = yesUnknownNoType.YES;
+                    booking_QueueExists = yesUnknownNoType.yes;
                 else
-                    booking_QueueExists = yesUnknownNoType.NO;
+                    booking_QueueExists = yesUnknownNoType.no;
             }
 
 
@@ -252,38 +251,38 @@ namespace OperaInterface
                 booking_QueueNumber = thisReservation.queueNumber;
 
 
-            clsPmsBase.yesUnknownNoType booking_RedemReservationFlag = yesUnknownNoType.UNKNOWN;
+            clsPmsBase.yesUnknownNoType booking_RedemReservationFlag = yesUnknownNoType.unknown;
             if ( thisReservation.redemReservationFlagSpecified )
             {
                 if ( thisReservation.redemReservationFlag )
-                    booking_RedemReservationFlag = yesUnknownNoType.YES;
+                    booking_RedemReservationFlag = yesUnknownNoType.yes;
                 else
-                    booking_RedemReservationFlag = yesUnknownNoType.NO;
+                    booking_RedemReservationFlag = yesUnknownNoType.no;
             }
 
 
-            clsPmsBase.yesUnknownNoType booking_RemoteCo = yesUnknownNoType.UNKNOWN;
+            clsPmsBase.yesUnknownNoType booking_RemoteCo = yesUnknownNoType.unknown;
             if ( thisReservation.remoteCoSpecified )
             {
                 if ( thisReservation.remoteCo )
-                    booking_RemoteCo = yesUnknownNoType.YES;
+                    booking_RemoteCo = yesUnknownNoType.yes;
                 else
-                    booking_RemoteCo = yesUnknownNoType.NO;
+                    booking_RemoteCo = yesUnknownNoType.no;
             }
 
 
-            clsPmsBase.pmsReservationActionType booking_ReservationAction = pmsReservationActionType.BLANK;
+            clsPmsBase.pmsReservationActionType booking_ReservationAction = pmsReservationActionType.unknown;
             if ( thisReservation.reservationActionSpecified )
                 booking_ReservationAction = GetPmsReservationActionType(thisReservation.reservationAction);
 
 
-            clsPmsBase.yesUnknownNoType booking_ReturningGuest = yesUnknownNoType.UNKNOWN;
+            clsPmsBase.yesUnknownNoType booking_ReturningGuest = yesUnknownNoType.unknown;
             if ( thisReservation.returningGuestSpecified )
             {
                 if ( thisReservation.returningGuest )
-                    booking_ReturningGuest = yesUnknownNoType.YES;
+                    booking_ReturningGuest = yesUnknownNoType.yes;
                 else
-                    booking_ReturningGuest = yesUnknownNoType.NO;
+                    booking_ReturningGuest = yesUnknownNoType.no;
             }
 
 
@@ -292,13 +291,13 @@ namespace OperaInterface
                 booking_ReservationHistory = GetPmsHistoryFromHistory(thisReservation.ReservationHistory);
 
 
-            clsPmsBase.yesUnknownNoType booking_RoomPreferenceExists = yesUnknownNoType.UNKNOWN;
+            clsPmsBase.yesUnknownNoType booking_RoomPreferenceExists = yesUnknownNoType.unknown;
             if ( thisReservation.roomPreferenceExistsSpecified )
             {
                 if ( thisReservation.roomPreferenceExists )
-                    booking_RoomPreferenceExists = yesUnknownNoType.YES;
+                    booking_RoomPreferenceExists = yesUnknownNoType.yes;
                 else
-                    booking_RoomPreferenceExists = yesUnknownNoType.NO;
+                    booking_RoomPreferenceExists = yesUnknownNoType.no;
             }
 
 
@@ -308,23 +307,23 @@ namespace OperaInterface
                 booking_RoomPreferencesCount = thisReservation.roomPreferencesCount;
 
 
-            clsPmsBase.yesUnknownNoType booking_ShareExists = yesUnknownNoType.UNKNOWN;
+            clsPmsBase.yesUnknownNoType booking_ShareExists = yesUnknownNoType.unknown;
             if ( thisReservation.shareExistsSpecified )
             {
                 if ( thisReservation.shareExists )
-                    booking_ShareExists = yesUnknownNoType.YES;
+                    booking_ShareExists = yesUnknownNoType.yes;
                 else
-                    booking_ShareExists = yesUnknownNoType.NO;
+                    booking_ShareExists = yesUnknownNoType.no;
             }
 
 
-            clsPmsBase.yesUnknownNoType booking_SpecialsExists = yesUnknownNoType.UNKNOWN;
+            clsPmsBase.yesUnknownNoType booking_SpecialsExists = yesUnknownNoType.unknown;
             if ( thisReservation.specialsExistsSpecified )
             {
                 if ( thisReservation.specialsExists )
-                    booking_SpecialsExists = yesUnknownNoType.YES;
+                    booking_SpecialsExists = yesUnknownNoType.yes;
                 else
-                    booking_SpecialsExists = yesUnknownNoType.NO;
+                    booking_SpecialsExists = yesUnknownNoType.no;
             }
 
 
@@ -341,13 +340,13 @@ namespace OperaInterface
                 booking_TotalCreditCardSurcharges = thisReservation.totalCreditCardSurcharges;
 
 
-            clsPmsBase.yesUnknownNoType booking_TracesExists = yesUnknownNoType.UNKNOWN;
+            clsPmsBase.yesUnknownNoType booking_TracesExists = yesUnknownNoType.unknown;
             if ( thisReservation.tracesExistsSpecified )
             {
                 if ( thisReservation.tracesExists )
-                    booking_TracesExists = yesUnknownNoType.YES;
+                    booking_TracesExists = yesUnknownNoType.yes;
                 else
-                    booking_TracesExists = yesUnknownNoType.NO;
+                    booking_TracesExists = yesUnknownNoType.no;
             }
 
 
@@ -357,13 +356,13 @@ namespace OperaInterface
                 booking_TracesCount = thisReservation.tracesCount;
 
 
-            clsPmsBase.yesUnknownNoType booking_WalkIn = yesUnknownNoType.UNKNOWN;
+            clsPmsBase.yesUnknownNoType booking_WalkIn = yesUnknownNoType.unknown;
             if ( thisReservation.walkInSpecified )
             {
                 if ( thisReservation.walkIn )
-                    booking_WalkIn = yesUnknownNoType.YES;
+                    booking_WalkIn = yesUnknownNoType.yes;
                 else
-                    booking_WalkIn = yesUnknownNoType.NO;
+                    booking_WalkIn = yesUnknownNoType.no;
             }
 
 

@@ -5,8 +5,7 @@ using System.Linq;
 namespace OperaInterface
 
 {
-    [Guid("3B2C2A3B-7BB7-40D7-95EF-5CD3E7DD943F")]
-    public class clsOperaReservation : OperaInterface.clsOperaBase
+    public partial class clsOperaReservation : OperaInterface.clsOperaBase
     {
 
         public OperaReservation.HotelReservation GetHotelReservationFromPmsBooking(PmsAbstract.clsPmsBooking thisPmsReservation)
@@ -122,7 +121,7 @@ namespace OperaInterface
                 thisReservation.commentsCount = thisPmsReservation.CommentsCount;
             }
 
-            if (thisPmsReservation.ComputedReservationStatus == PmsAbstract.clsPmsBase.pmsReservationStatusType.nothing)
+            if (thisPmsReservation.ComputedReservationStatus == PmsAbstract.clsPmsBase.pmsReservationStatusType.unknown)
             {
                 thisReservation.computedReservationStatusSpecified = false;
             }
@@ -134,7 +133,7 @@ namespace OperaInterface
                 thisReservation.computedReservationStatus = this.GetReservationStatusType(thisPmsReservation.ComputedReservationStatus);
             }
 
-            if (thisPmsReservation.ReservationStatus == PmsAbstract.clsPmsBase.pmsReservationStatusType.nothing)
+            if (thisPmsReservation.ReservationStatus == PmsAbstract.clsPmsBase.pmsReservationStatusType.unknown)
             {
                 thisReservation.reservationStatusSpecified = false;
             }
@@ -271,7 +270,7 @@ namespace OperaInterface
 
             // Starts from nothing so an unspecified status is distinguishable; an unlisted service
             // status maps to error.
-            newStub.ReservationStatus = PmsAbstract.clsPmsBase.pmsReservationStatusType.nothing;
+            newStub.ReservationStatus = PmsAbstract.clsPmsBase.pmsReservationStatusType.unknown;
             if (thisReservation.reservationStatusSpecified)
             {
                 switch (thisReservation.reservationStatus)
@@ -289,7 +288,7 @@ namespace OperaInterface
                         newStub.ReservationStatus = PmsAbstract.clsPmsBase.pmsReservationStatusType.cancelled;
                         break;
                     case OperaReservation.ReservationStatusType.INHOUSE:
-                        newStub.ReservationStatus = PmsAbstract.clsPmsBase.pmsReservationStatusType.inhouse;
+                        newStub.ReservationStatus = PmsAbstract.clsPmsBase.pmsReservationStatusType.inHouse;
                         break;
                     case OperaReservation.ReservationStatusType.CHECKEDOUT:
                         newStub.ReservationStatus = PmsAbstract.clsPmsBase.pmsReservationStatusType.checkedOut;
@@ -310,7 +309,7 @@ namespace OperaInterface
                         newStub.ReservationStatus = PmsAbstract.clsPmsBase.pmsReservationStatusType.dueIn;
                         break;
                     default:
-                        newStub.ReservationStatus = PmsAbstract.clsPmsBase.pmsReservationStatusType.error;
+                        newStub.ReservationStatus = PmsAbstract.clsPmsBase.pmsReservationStatusType.unknown;
                         break;
                 }
             }

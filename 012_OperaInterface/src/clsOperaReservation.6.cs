@@ -32,7 +32,7 @@ namespace OperaInterface
             int thisFolioViewNumber = -1; if (thisBillHeader.FolioViewNoSpecified) thisFolioViewNumber = thisBillHeader.FolioViewNo;
             // The XML boolean alone cannot tell "false" from "not sent", so activeSpecified picks
             // between Yes/No and leaves Unknown when the field is absent.
-            clsPmsBase.yesUnknownNoType thisNameActive = clsPmsBase.yesUnknownNoType.yesUnknownNoTypeUnknown;
+            clsPmsBase.yesUnknownNoType thisNameActive = clsPmsBase.yesUnknownNoType.unknown;
             string thisNameAccountName2 = "";
             string thisNameAccountName3 = "";
             string thisNameFamiliarName = "";
@@ -49,8 +49,8 @@ namespace OperaInterface
             {
                 if (thisBillHeader.Name.activeSpecified)
                 {
-                    if (thisBillHeader.Name.active) thisNameActive = clsPmsBase.yesUnknownNoType.yesUnknownNoTypeYes;
-                    else thisNameActive = clsPmsBase.yesUnknownNoType.yesUnknownNoTypeNo;
+                    if (thisBillHeader.Name.active) thisNameActive = clsPmsBase.yesUnknownNoType.yes;
+                    else thisNameActive = clsPmsBase.yesUnknownNoType.no;
                 }
                 thisNameAccountName2 = thisBillHeader.Name.accountName2;
                 thisNameAccountName3 = thisBillHeader.Name.accountName3;
@@ -197,23 +197,23 @@ namespace OperaInterface
             if (thisPackageDetailCharges.StartDateSpecified) thisStartDate = thisPackageDetailCharges.StartDate;
             // The three availability flags each map to Yes, No, or Unknown when their Specified
             // flag is false.
-            clsPmsBase.yesUnknownNoType thisQuantityAvailable = clsPmsBase.yesUnknownNoType.yesUnknownNoTypeUnknown;
+            clsPmsBase.yesUnknownNoType thisQuantityAvailable = clsPmsBase.yesUnknownNoType.unknown;
             if (thisPackageDetailCharges.quantityAvailableSpecified)
             {
-                if (thisPackageDetailCharges.quantityAvailable) thisQuantityAvailable = clsPmsBase.yesUnknownNoType.yesUnknownNoTypeYes;
-                else thisQuantityAvailable = clsPmsBase.yesUnknownNoType.yesUnknownNoTypeNo;
+                if (thisPackageDetailCharges.quantityAvailable) thisQuantityAvailable = clsPmsBase.yesUnknownNoType.yes;
+                else thisQuantityAvailable = clsPmsBase.yesUnknownNoType.no;
             }
-            clsPmsBase.yesUnknownNoType thisRateAvailable = clsPmsBase.yesUnknownNoType.yesUnknownNoTypeUnknown;
+            clsPmsBase.yesUnknownNoType thisRateAvailable = clsPmsBase.yesUnknownNoType.unknown;
             if (thisPackageDetailCharges.rateAvailableSpecified)
             {
-                if (thisPackageDetailCharges.rateAvailable) thisRateAvailable = clsPmsBase.yesUnknownNoType.yesUnknownNoTypeYes;
-                else thisRateAvailable = clsPmsBase.yesUnknownNoType.yesUnknownNoTypeNo;
+                if (thisPackageDetailCharges.rateAvailable) thisRateAvailable = clsPmsBase.yesUnknownNoType.yes;
+                else thisRateAvailable = clsPmsBase.yesUnknownNoType.no;
             }
-            clsPmsBase.yesUnknownNoType thisRestriction = clsPmsBase.yesUnknownNoType.yesUnknownNoTypeUnknown;
+            clsPmsBase.yesUnknownNoType thisRestriction = clsPmsBase.yesUnknownNoType.unknown;
             if (thisPackageDetailCharges.restrictionSpecified)
             {
-                if (thisPackageDetailCharges.restriction) thisRestriction = clsPmsBase.yesUnknownNoType.yesUnknownNoTypeYes;
-                else thisRestriction = clsPmsBase.yesUnknownNoType.yesUnknownNoTypeNo;
+                if (thisPackageDetailCharges.restriction) thisRestriction = clsPmsBase.yesUnknownNoType.yes;
+                else thisRestriction = clsPmsBase.yesUnknownNoType.no;
             }
             // Allowance, Amount and TaxAmount are read without null checks here, so each charge
             // element must carry all three.
@@ -231,19 +231,19 @@ namespace OperaInterface
             // Dates are "yyyy-MM-dd", Times are "yyyy-MM-ddTHH:mm:ss"
             // The date is always 1900-01-01
             // No date/time specified results in 1900-01-01T00:00:00
-            clsPmsBase.yesUnknownNoType thisAddRateCombinedLine = clsPmsBase.yesUnknownNoType.yesUnknownNoTypeUnknown;
+            clsPmsBase.yesUnknownNoType thisAddRateCombinedLine = clsPmsBase.yesUnknownNoType.unknown;
             // Each optional boolean with a Specified companion maps to Yes/No only when sent.
             // Otherwise it stays Unknown.
             if (thisPackage.addRateCombinedLineSpecified)
             {
-                if (thisPackage.addRateCombinedLine) thisAddRateCombinedLine = clsPmsBase.yesUnknownNoType.yesUnknownNoTypeYes;
-                else thisAddRateCombinedLine = clsPmsBase.yesUnknownNoType.yesUnknownNoTypeNo;
+                if (thisPackage.addRateCombinedLine) thisAddRateCombinedLine = clsPmsBase.yesUnknownNoType.yes;
+                else thisAddRateCombinedLine = clsPmsBase.yesUnknownNoType.no;
             }
-            clsPmsBase.yesUnknownNoType thisAddRateSeprateLine = clsPmsBase.yesUnknownNoType.yesUnknownNoTypeUnknown;
+            clsPmsBase.yesUnknownNoType thisAddRateSeprateLine = clsPmsBase.yesUnknownNoType.unknown;
             if (thisPackage.addRateSeprateLineSpecified)
             {
-                if (thisPackage.addRateSeprateLine) thisAddRateSeprateLine = clsPmsBase.yesUnknownNoType.yesUnknownNoTypeYes;
-                else thisAddRateSeprateLine = clsPmsBase.yesUnknownNoType.yesUnknownNoTypeNo;
+                if (thisPackage.addRateSeprateLine) thisAddRateSeprateLine = clsPmsBase.yesUnknownNoType.yes;
+                else thisAddRateSeprateLine = clsPmsBase.yesUnknownNoType.no;
             }
             // Dates and times both default to thisCompareDate when absent. Per the note above, a
             // time carries only its clock part, on the fixed date 1900-01-01.
@@ -256,11 +256,11 @@ namespace OperaInterface
             DateTime thisStartTime = thisCompareDate;
             if (thisPackage.startTimeSpecified) thisStartTime = thisPackage.startTime;
             // field may not be available, when it is, equals the "clsPmsBase.yesUnknownNoType" (Y = 1, N = 0)
-            clsPmsBase.yesUnknownNoType thisIncludedInRate = clsPmsBase.yesUnknownNoType.yesUnknownNoTypeUnknown;
+            clsPmsBase.yesUnknownNoType thisIncludedInRate = clsPmsBase.yesUnknownNoType.unknown;
             if (thisPackage.includedInRate)
             {
-                if (thisPackage.includedInRate) thisIncludedInRate = clsPmsBase.yesUnknownNoType.yesUnknownNoTypeYes;
-                else thisIncludedInRate = clsPmsBase.yesUnknownNoType.yesUnknownNoTypeNo;
+                if (thisPackage.includedInRate) thisIncludedInRate = clsPmsBase.yesUnknownNoType.yes;
+                else thisIncludedInRate = clsPmsBase.yesUnknownNoType.no;
             }
             // Each description list stays null when absent; an empty array from the service gives
             // an empty string array. Each entry is flattened to its text separately, so the entry
@@ -293,23 +293,23 @@ namespace OperaInterface
             if (thisPackage.minAdvanceBookingDaysSpecified) thisMinAdvanceBookingDays = thisPackage.minAdvanceBookingDays;
             int thisQuantity = -1;
             if (thisPackage.quantitySpecified) thisQuantity = thisPackage.quantity;
-            clsPmsBase.yesUnknownNoType thisRateChangeIndicator = clsPmsBase.yesUnknownNoType.yesUnknownNoTypeUnknown;
+            clsPmsBase.yesUnknownNoType thisRateChangeIndicator = clsPmsBase.yesUnknownNoType.unknown;
             if (thisPackage.rateChangeIndicator)
             {
-                if (thisPackage.rateChangeIndicator) thisRateChangeIndicator = clsPmsBase.yesUnknownNoType.yesUnknownNoTypeYes;
-                else thisRateChangeIndicator = clsPmsBase.yesUnknownNoType.yesUnknownNoTypeNo;
+                if (thisPackage.rateChangeIndicator) thisRateChangeIndicator = clsPmsBase.yesUnknownNoType.yes;
+                else thisRateChangeIndicator = clsPmsBase.yesUnknownNoType.no;
             }
-            clsPmsBase.yesUnknownNoType thisSellSeparate = clsPmsBase.yesUnknownNoType.yesUnknownNoTypeUnknown;
+            clsPmsBase.yesUnknownNoType thisSellSeparate = clsPmsBase.yesUnknownNoType.unknown;
             if (thisPackage.sellSeparate)
             {
-                if (thisPackage.sellSeparate) thisSellSeparate = clsPmsBase.yesUnknownNoType.yesUnknownNoTypeYes;
-                else thisSellSeparate = clsPmsBase.yesUnknownNoType.yesUnknownNoTypeNo;
+                if (thisPackage.sellSeparate) thisSellSeparate = clsPmsBase.yesUnknownNoType.yes;
+                else thisSellSeparate = clsPmsBase.yesUnknownNoType.no;
             }
-            clsPmsBase.yesUnknownNoType thisTaxIncluded = clsPmsBase.yesUnknownNoType.yesUnknownNoTypeUnknown;
+            clsPmsBase.yesUnknownNoType thisTaxIncluded = clsPmsBase.yesUnknownNoType.unknown;
             if (thisPackage.taxIncluded)
             {
-                if (thisPackage.taxIncluded) thisTaxIncluded = clsPmsBase.yesUnknownNoType.yesUnknownNoTypeYes;
-                else thisTaxIncluded = clsPmsBase.yesUnknownNoType.yesUnknownNoTypeNo;
+                if (thisPackage.taxIncluded) thisTaxIncluded = clsPmsBase.yesUnknownNoType.yes;
+                else thisTaxIncluded = clsPmsBase.yesUnknownNoType.no;
             }
             double thisTotalDepositAmount = -1;
             if (thisPackage.totalDepositAmountSpecified) thisTotalDepositAmount = thisPackage.totalDepositAmount;

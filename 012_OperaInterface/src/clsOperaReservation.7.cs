@@ -56,77 +56,77 @@ namespace OperaInterface
             // alone cannot tell "false" apart from "absent", so the companion flag decides. Absent
             // maps to yntUnknown, and present maps to yntYes or yntNo. For example, holdSpecified
             // = false with hold = false gives yntUnknown, not yntNo.
-            clsPmsBase.yesUnknownNoType tmpHold = clsPmsBase.yesUnknownNoType.yntUnknown;
+            clsPmsBase.yesUnknownNoType tmpHold = clsPmsBase.yesUnknownNoType.unknown;
             if (thisRatePlan.holdSpecified)
             {
                 if (thisRatePlan.hold == true)
-                    tmpHold = clsPmsBase.yesUnknownNoType.yntYes;
+                    tmpHold = clsPmsBase.yesUnknownNoType.yes;
                 else
-                    tmpHold = clsPmsBase.yesUnknownNoType.yntNo;
+                    tmpHold = clsPmsBase.yesUnknownNoType.no;
             }
-            clsPmsBase.yesUnknownNoType tmpCommissionYn = clsPmsBase.yesUnknownNoType.yntUnknown;
+            clsPmsBase.yesUnknownNoType tmpCommissionYn = clsPmsBase.yesUnknownNoType.unknown;
             if (thisRatePlan.commissionYnSpecified)
             {
                 if (thisRatePlan.commissionYn == true)
-                    tmpCommissionYn = clsPmsBase.yesUnknownNoType.yntYes;
+                    tmpCommissionYn = clsPmsBase.yesUnknownNoType.yes;
                 else
-                    tmpCommissionYn = clsPmsBase.yesUnknownNoType.yntNo;
+                    tmpCommissionYn = clsPmsBase.yesUnknownNoType.no;
             }
-            clsPmsBase.yesUnknownNoType tmpMandatoryDeposit = clsPmsBase.yesUnknownNoType.yntUnknown;
+            clsPmsBase.yesUnknownNoType tmpMandatoryDeposit = clsPmsBase.yesUnknownNoType.unknown;
             if (thisRatePlan.mandatoryDepositSpecified)
             {
                 if (thisRatePlan.mandatoryDeposit == true)
-                    tmpMandatoryDeposit = clsPmsBase.yesUnknownNoType.yntYes;
+                    tmpMandatoryDeposit = clsPmsBase.yesUnknownNoType.yes;
                 else
-                    tmpMandatoryDeposit = clsPmsBase.yesUnknownNoType.yntNo;
+                    tmpMandatoryDeposit = clsPmsBase.yesUnknownNoType.no;
             }
-            clsPmsBase.yesUnknownNoType tmpSuppressRate = clsPmsBase.yesUnknownNoType.yntUnknown;
+            clsPmsBase.yesUnknownNoType tmpSuppressRate = clsPmsBase.yesUnknownNoType.unknown;
             if (thisRatePlan.suppressRateSpecified)
             {
                 if (thisRatePlan.suppressRate == true)
-                    tmpSuppressRate = clsPmsBase.yesUnknownNoType.yntYes;
+                    tmpSuppressRate = clsPmsBase.yesUnknownNoType.yes;
                 else
-                    tmpSuppressRate = clsPmsBase.yesUnknownNoType.yntNo;
+                    tmpSuppressRate = clsPmsBase.yesUnknownNoType.no;
             }
-            clsPmsBase.yesUnknownNoType tmpRedemRate = clsPmsBase.yesUnknownNoType.yntUnknown;
+            clsPmsBase.yesUnknownNoType tmpRedemRate = clsPmsBase.yesUnknownNoType.unknown;
             if (thisRatePlan.redemRateSpecified)
             {
                 if (thisRatePlan.redemRate == true)
-                    tmpRedemRate = clsPmsBase.yesUnknownNoType.yntYes;
+                    tmpRedemRate = clsPmsBase.yesUnknownNoType.yes;
                 else
-                    tmpRedemRate = clsPmsBase.yesUnknownNoType.yntNo;
+                    tmpRedemRate = clsPmsBase.yesUnknownNoType.no;
             }
-            clsPmsBase.yesUnknownNoType tmpHasPackage = clsPmsBase.yesUnknownNoType.yntUnknown;
+            clsPmsBase.yesUnknownNoType tmpHasPackage = clsPmsBase.yesUnknownNoType.unknown;
             if (thisRatePlan.hasPackageSpecified)
             {
                 if (thisRatePlan.hasPackage == true)
-                    tmpHasPackage = clsPmsBase.yesUnknownNoType.yntYes;
+                    tmpHasPackage = clsPmsBase.yesUnknownNoType.yes;
                 else
-                    tmpHasPackage = clsPmsBase.yesUnknownNoType.yntNo;
+                    tmpHasPackage = clsPmsBase.yesUnknownNoType.no;
             }
-            clsPmsBase.yesUnknownNoType tmpTaxInclusive = clsPmsBase.yesUnknownNoType.yntUnknown;
+            clsPmsBase.yesUnknownNoType tmpTaxInclusive = clsPmsBase.yesUnknownNoType.unknown;
             if (thisRatePlan.taxInclusiveSpecified)
             {
                 if (thisRatePlan.taxInclusive == true)
-                    tmpTaxInclusive = clsPmsBase.yesUnknownNoType.yntYes;
+                    tmpTaxInclusive = clsPmsBase.yesUnknownNoType.yes;
                 else
-                    tmpTaxInclusive = clsPmsBase.yesUnknownNoType.yntNo;
+                    tmpTaxInclusive = clsPmsBase.yesUnknownNoType.no;
             }
-            clsPmsBase.yesUnknownNoType tmpRankRate = clsPmsBase.yesUnknownNoType.yntUnknown;
+            clsPmsBase.yesUnknownNoType tmpRankRate = clsPmsBase.yesUnknownNoType.unknown;
             if (thisRatePlan.rankRateSpecified)
             {
                 if (thisRatePlan.rankRate == true)
-                    tmpRankRate = clsPmsBase.yesUnknownNoType.yntYes;
+                    tmpRankRate = clsPmsBase.yesUnknownNoType.yes;
                 else
-                    tmpRankRate = clsPmsBase.yesUnknownNoType.yntNo;
+                    tmpRankRate = clsPmsBase.yesUnknownNoType.no;
             }
-            clsPmsBase.yesUnknownNoType tmpRepeatPostingRhythm = clsPmsBase.yesUnknownNoType.yntUnknown;
+            clsPmsBase.yesUnknownNoType tmpRepeatPostingRhythm = clsPmsBase.yesUnknownNoType.unknown;
             if (thisRatePlan.repeatPostingRhythmSpecified)
             {
                 if (thisRatePlan.repeatPostingRhythm == true)
-                    tmpRepeatPostingRhythm = clsPmsBase.yesUnknownNoType.yntYes;
+                    tmpRepeatPostingRhythm = clsPmsBase.yesUnknownNoType.yes;
                 else
-                    tmpRepeatPostingRhythm = clsPmsBase.yesUnknownNoType.yntNo;
+                    tmpRepeatPostingRhythm = clsPmsBase.yesUnknownNoType.no;
             }
             DateTime tmpEffectiveDate = thisCompareDate;
             if (thisRatePlan.effectiveDateSpecified)
@@ -137,13 +137,13 @@ namespace OperaInterface
             // The percent flag is carried as a tri-state separate from the amount.
             // tmpDiscountRateAmount alone does not say whether it is a percentage or a fixed
             // value.
-            clsPmsBase.yesUnknownNoType tmpDiscountRatePercent = clsPmsBase.yesUnknownNoType.yntUnknown;
+            clsPmsBase.yesUnknownNoType tmpDiscountRatePercent = clsPmsBase.yesUnknownNoType.unknown;
             if (thisRatePlan.discountRatePercentSpecified)
             {
                 if (thisRatePlan.discountRatePercent == true)
-                    tmpDiscountRatePercent = clsPmsBase.yesUnknownNoType.yntYes;
+                    tmpDiscountRatePercent = clsPmsBase.yesUnknownNoType.yes;
                 else
-                    tmpDiscountRatePercent = clsPmsBase.yesUnknownNoType.yntNo;
+                    tmpDiscountRatePercent = clsPmsBase.yesUnknownNoType.no;
             }
             // The numeric fields use the same Specified convention but have no unknown state.
             // Absent becomes 0, so a specified 0 and a missing value end up identical.
@@ -195,7 +195,7 @@ namespace OperaInterface
                                             thisRatePlan.asbRateCycle,
                                             thisRatePlan.blockName,
                                             thisRatePlan.rateTypeIndicator,
-                                            thisRatePlan.postingRhythm);
+                                            thisRatePlan.postingRhythm.ToString());
             // When AdditionalDetails is null or has no entries, the AdditionalDetails list on the
             // result is never assigned here, so callers see whatever the constructor left there
             // rather than an empty list. GuaranteeDetails behaves the same way.
@@ -316,13 +316,13 @@ namespace OperaInterface
         }
         /// <summary>
         /// Converts a voucher. Without a CertificateID, source and value become empty strings and
-        /// the ID type falls back to puidTypeOther. That fallback therefore also covers "no
+        /// the ID type falls back to unknown. That fallback therefore also covers "no
         /// certificate at all".
         /// </summary>
         public clsPmsBookingReservationVoucher GetPmsBookingReservationVoucherFromReservationVoucher(ReservationVoucher thisReservationVoucher)
         {
             string tmpSource = "";
-            clsPmsBase.pmsUniqueIDType tmpType = clsPmsBase.pmsUniqueIDType.puidTypeOther;
+            clsPmsBase.pmsUniqueIDType tmpType = clsPmsBase.pmsUniqueIDType.unknown;
             string tmpValue = "";
             if (thisReservationVoucher.CertificateID != null)
             {

@@ -32,16 +32,16 @@ namespace OperaInterface
             // The serializer pairs the optional boolean with an isAlternateSpecified flag. Without
             // checking it, an absent attribute would read as false and be reported as No instead
             // of Unknown.
-            clsPmsBase.yesUnknownNoType thisPmsYesNo = clsPmsBase.yesUnknownNoType.Unknown;
+            clsPmsBase.yesUnknownNoType thisPmsYesNo = clsPmsBase.yesUnknownNoType.unknown;
             if (thisRoomStay.isAlternateSpecified == true)
             {
                 if (thisRoomStay.isAlternate == true)
                 {
-                    thisPmsYesNo = clsPmsBase.yesUnknownNoType.Yes;
+                    thisPmsYesNo = clsPmsBase.yesUnknownNoType.yes;
                 }
                 else
                 {
-                    thisPmsYesNo = clsPmsBase.yesUnknownNoType.No;
+                    thisPmsYesNo = clsPmsBase.yesUnknownNoType.no;
                 }
             }
 
@@ -144,7 +144,7 @@ namespace OperaInterface
                                 thisPmsMemberAwardInfo,
                                 thisPmsPayment,
                                 thisPmsYesNo,
-                                clsPmsBase.yesUnknownNoType.Unknown,
+                                clsPmsBase.yesUnknownNoType.unknown,
                                 thisCurrentBalanceValue,
                                 thisCurrentBalanceCurrencyCode,
                                 thisTotalValue,
@@ -368,18 +368,18 @@ namespace OperaInterface
                 // isPerRoom was sent.
                 if (countGuestCounts > 0)
                 {
-                    thisPmsBookingRoomNight.GuestCountsIsPerRoom = clsPmsBase.yesUnknownNoType.Unknown;
+                    thisPmsBookingRoomNight.GuestCountsIsPerRoom = clsPmsBase.yesUnknownNoType.unknown;
                     // The same Specified-flag pattern as isAlternate: an unsent isPerRoom stays
                     // Unknown rather than becoming No.
                     if (thisRoomStay.GuestCounts.isPerRoomSpecified == true)
                     {
                         if (thisRoomStay.GuestCounts.isPerRoom == true)
                         {
-                            thisPmsBookingRoomNight.GuestCountsIsPerRoom = clsPmsBase.yesUnknownNoType.Yes;
+                            thisPmsBookingRoomNight.GuestCountsIsPerRoom = clsPmsBase.yesUnknownNoType.yes;
                         }
                         else
                         {
-                            thisPmsBookingRoomNight.GuestCountsIsPerRoom = clsPmsBase.yesUnknownNoType.No;
+                            thisPmsBookingRoomNight.GuestCountsIsPerRoom = clsPmsBase.yesUnknownNoType.no;
                         }
                     }
 

@@ -106,7 +106,7 @@ namespace OperaInterface
             string description = thisCharge.Description;
             DateTime DateToExecute = thisCompareDate;
             // These charges are always given Daily frequency.
-            PmsAbstract.clsPmsBase.pmsFrequency Frequency = clsPmsBase.pmsFrequency.Daily;
+            PmsAbstract.clsPmsBase.pmsFrequency Frequency = clsPmsBase.pmsFrequency.daily;
             double id = -1;
             double supplement = -1;
             double taxes = -1;
@@ -173,7 +173,7 @@ namespace OperaInterface
             if (thisFixedCharge.endDateSpecified == true)
                 EndDate = thisFixedCharge.endDate;
             // Undefined is kept when no frequency is sent.
-            PmsAbstract.clsPmsBase.pmsFrequency Frequency = clsPmsBase.pmsFrequency.Undefined;
+            PmsAbstract.clsPmsBase.pmsFrequency Frequency = clsPmsBase.pmsFrequency.unknown;
             if (thisFixedCharge.frequencySpecified == true)
                 Frequency = GetPmsFrequency(thisFixedCharge.frequency);
             double ID = -1;

@@ -9,7 +9,7 @@ namespace OperaInterface
     /// any client registered against the current value.
     /// </summary>
     [System.Runtime.InteropServices.Guid("3B2C2A3B-7BB7-40D7-95EF-5CD3E7DD943F")]
-    public class clsOperaReservation : clsOperaBase
+    public partial class clsOperaReservation : clsOperaBase
     {
 
         /// <summary>
@@ -24,29 +24,29 @@ namespace OperaInterface
         /// </summary>
         public clsPmsBase.pmsAgeQualifyingCodeType GetPmsAgeQualifyingCodeType(OperaReservation.AgeQualifyingCode thisAgeQualifyingCode)
         {
-            clsPmsBase.pmsAgeQualifyingCodeType thisAgeQualifyingCodeType = clsPmsBase.pmsAgeQualifyingCodeType.INVALID;
+            clsPmsBase.pmsAgeQualifyingCodeType thisAgeQualifyingCodeType = clsPmsBase.pmsAgeQualifyingCodeType.unknown;
             switch (thisAgeQualifyingCode)
             {
                 case OperaReservation.AgeQualifyingCode.ADULT:
-                    thisAgeQualifyingCodeType = clsPmsBase.pmsAgeQualifyingCodeType.Adult;
+                    thisAgeQualifyingCodeType = clsPmsBase.pmsAgeQualifyingCodeType.adult;
                     break;
                 case OperaReservation.AgeQualifyingCode.CHILD:
-                    thisAgeQualifyingCodeType = clsPmsBase.pmsAgeQualifyingCodeType.Child;
+                    thisAgeQualifyingCodeType = clsPmsBase.pmsAgeQualifyingCodeType.child;
                     break;
                 case OperaReservation.AgeQualifyingCode.OTHER:
-                    thisAgeQualifyingCodeType = clsPmsBase.pmsAgeQualifyingCodeType.Other;
+                    thisAgeQualifyingCodeType = clsPmsBase.pmsAgeQualifyingCodeType.other;
                     break;
                 case OperaReservation.AgeQualifyingCode.CHILDBUCKET1:
-                    thisAgeQualifyingCodeType = clsPmsBase.pmsAgeQualifyingCodeType.ChildBucket1;
+                    thisAgeQualifyingCodeType = clsPmsBase.pmsAgeQualifyingCodeType.childBucket1;
                     break;
                 case OperaReservation.AgeQualifyingCode.CHILDBUCKET2:
-                    thisAgeQualifyingCodeType = clsPmsBase.pmsAgeQualifyingCodeType.ChildBucket2;
+                    thisAgeQualifyingCodeType = clsPmsBase.pmsAgeQualifyingCodeType.childBucket2;
                     break;
                 case OperaReservation.AgeQualifyingCode.CHILDBUCKET3:
-                    thisAgeQualifyingCodeType = clsPmsBase.pmsAgeQualifyingCodeType.ChildBucket3;
+                    thisAgeQualifyingCodeType = clsPmsBase.pmsAgeQualifyingCodeType.childBucket3;
                     break;
                 default:
-                    thisAgeQualifyingCodeType = clsPmsBase.pmsAgeQualifyingCodeType.INVALID;
+                    thisAgeQualifyingCodeType = clsPmsBase.pmsAgeQualifyingCodeType.unknown;
                     break;
             }
             return thisAgeQualifyingCodeType;
@@ -58,23 +58,23 @@ namespace OperaInterface
         /// </summary>
         public clsPmsBase.pmsAdditionalBedType GetPmsAdditionalBedType(OperaReservation.AdditionalBedType thisAdditionalBedType)
         {
-            clsPmsBase.pmsAdditionalBedType thisPmsAdditionalBedType = clsPmsBase.pmsAdditionalBedType.INVALID;
+            clsPmsBase.pmsAdditionalBedType thisPmsAdditionalBedType = clsPmsBase.pmsAdditionalBedType.unknown;
             switch (thisAdditionalBedType)
             {
                 case OperaReservation.AdditionalBedType.ADULT:
-                    thisPmsAdditionalBedType = clsPmsBase.pmsAdditionalBedType.Adult; 
+                    thisPmsAdditionalBedType = clsPmsBase.pmsAdditionalBedType.adult; 
                     break;
                 case OperaReservation.AdditionalBedType.CHILD:
-                    thisPmsAdditionalBedType = clsPmsBase.pmsAdditionalBedType.Child; 
+                    thisPmsAdditionalBedType = clsPmsBase.pmsAdditionalBedType.child; 
                     break;
                 case OperaReservation.AdditionalBedType.CRIB:
-                    thisPmsAdditionalBedType = clsPmsBase.pmsAdditionalBedType.Crib; 
+                    thisPmsAdditionalBedType = clsPmsBase.pmsAdditionalBedType.crib; 
                     break;
                 case OperaReservation.AdditionalBedType.OTHER:
-                    thisPmsAdditionalBedType = clsPmsBase.pmsAdditionalBedType.Other; 
+                    thisPmsAdditionalBedType = clsPmsBase.pmsAdditionalBedType.other; 
                     break;
                 default:
-                    thisPmsAdditionalBedType = clsPmsBase.pmsAdditionalBedType.INVALID ; 
+                    thisPmsAdditionalBedType = clsPmsBase.pmsAdditionalBedType.unknown ; 
                     break;
             }
             return thisPmsAdditionalBedType;
@@ -86,160 +86,155 @@ namespace OperaInterface
         /// </summary>
         public clsPmsBase.pmsAdditionalDetailType GetPmsAdditionalDetailType(OperaReservation.AdditionalDetailType thisAdditionalDetailType)
         {
-            clsPmsBase.pmsAdditionalDetailType thisPmsAdditionalDetailType = clsPmsBase.pmsAdditionalDetailType.INVALID;
+            clsPmsBase.pmsAdditionalDetailType thisPmsAdditionalDetailType = clsPmsBase.pmsAdditionalDetailType.unknown;
             switch (thisAdditionalDetailType)
             {
                 case OperaReservation.AdditionalDetailType.RateRules:
-                    thisPmsAdditionalDetailType = clsPmsBase.pmsAdditionalDetailType.RateRules; 
+                    thisPmsAdditionalDetailType = clsPmsBase.pmsAdditionalDetailType.rateRules; 
                     break;
                 case OperaReservation.AdditionalDetailType.MarketingInformation:
-                    thisPmsAdditionalDetailType = clsPmsBase.pmsAdditionalDetailType.MarketingInformation;
+                    thisPmsAdditionalDetailType = clsPmsBase.pmsAdditionalDetailType.marketingInformation;
                     break;
                 case OperaReservation.AdditionalDetailType.DepositPolicy:
-                    thisPmsAdditionalDetailType = clsPmsBase.pmsAdditionalDetailType.DepositPolicy;
+                    thisPmsAdditionalDetailType = clsPmsBase.pmsAdditionalDetailType.depositPolicy;
                     break;
                 case OperaReservation.AdditionalDetailType.Promotion:
-                    thisPmsAdditionalDetailType = clsPmsBase.pmsAdditionalDetailType.Promotion;
+                    thisPmsAdditionalDetailType = clsPmsBase.pmsAdditionalDetailType.promotion;
                     break;
                 case OperaReservation.AdditionalDetailType.CommissionPolicy:
-                    thisPmsAdditionalDetailType = clsPmsBase.pmsAdditionalDetailType.CommissionPolicy;
+                    thisPmsAdditionalDetailType = clsPmsBase.pmsAdditionalDetailType.commissionPolicy;
                     break;
                 case OperaReservation.AdditionalDetailType.GuaranteePolicy:
-                    thisPmsAdditionalDetailType = clsPmsBase.pmsAdditionalDetailType.GuaranteePolicy;
+                    thisPmsAdditionalDetailType = clsPmsBase.pmsAdditionalDetailType.guaranteePolicy;
                     break;
                 case OperaReservation.AdditionalDetailType.Miscellaneous:
-                    thisPmsAdditionalDetailType = clsPmsBase.pmsAdditionalDetailType.Miscellaneous;
+                    thisPmsAdditionalDetailType = clsPmsBase.pmsAdditionalDetailType.miscellaneous;
                     break;
                 case OperaReservation.AdditionalDetailType.PackageOptions:
-                    thisPmsAdditionalDetailType = clsPmsBase.pmsAdditionalDetailType.PackageOptions;
+                    thisPmsAdditionalDetailType = clsPmsBase.pmsAdditionalDetailType.packageOptions;
                     break;
                 case OperaReservation.AdditionalDetailType.PenaltyPolicy:
-                    thisPmsAdditionalDetailType = clsPmsBase.pmsAdditionalDetailType.PenaltyPolicy;
+                    thisPmsAdditionalDetailType = clsPmsBase.pmsAdditionalDetailType.penaltyPolicy;
                     break;
                 case OperaReservation.AdditionalDetailType.TASpecialRequest:
-                    thisPmsAdditionalDetailType = clsPmsBase.pmsAdditionalDetailType.TASpecialRequest;
+                    thisPmsAdditionalDetailType = clsPmsBase.pmsAdditionalDetailType.taSpecialRequest;
                     break;
                 case OperaReservation.AdditionalDetailType.TaxInformation:
-                    thisPmsAdditionalDetailType = clsPmsBase.pmsAdditionalDetailType.TaxInformation;
+                    thisPmsAdditionalDetailType = clsPmsBase.pmsAdditionalDetailType.taxInformation;
                     break;
                 case OperaReservation.AdditionalDetailType.CancelPolicy:
-                    thisPmsAdditionalDetailType = clsPmsBase.pmsAdditionalDetailType.CancelPolicy;
+                    thisPmsAdditionalDetailType = clsPmsBase.pmsAdditionalDetailType.cancelPolicy;
                     break;
                 case OperaReservation.AdditionalDetailType.PointsPolicy:
-                    thisPmsAdditionalDetailType = clsPmsBase.pmsAdditionalDetailType.PointsPolicy;
+                    thisPmsAdditionalDetailType = clsPmsBase.pmsAdditionalDetailType.pointsPolicy;
                     break;
                 case OperaReservation.AdditionalDetailType.ProprietaryGDSCode:
-                    thisPmsAdditionalDetailType = clsPmsBase.pmsAdditionalDetailType.ProprietaryGDSCode;
+                    thisPmsAdditionalDetailType = clsPmsBase.pmsAdditionalDetailType.proprietaryGdsCode;
                     break;
                 case OperaReservation.AdditionalDetailType.Other:
-                    thisPmsAdditionalDetailType = clsPmsBase.pmsAdditionalDetailType.Other;
+                    thisPmsAdditionalDetailType = clsPmsBase.pmsAdditionalDetailType.other;
                     break;
                 default:
-                    thisPmsAdditionalDetailType = clsPmsBase.pmsAdditionalDetailType.INVALID;
+                    thisPmsAdditionalDetailType = clsPmsBase.pmsAdditionalDetailType.unknown;
                     break;
             }
             return thisPmsAdditionalDetailType;
         }
 
         /// <summary>
-        /// Translates an amenity code into the generic model. Several targets carry names different
-        /// from their source: Parking becomes ParkingAvailable, WheelChairAccess becomes
-        /// WheelChair, BusinessCentre becomes Business, Pets becomes PetsAllowed, RoomService
-        /// becomes RoomServices and SwimingPool becomes Piscine. Matching by name alone would miss
-        /// these.
+        /// Translates an amenity code into the generic model. Each target carries its source's
+        /// name in lower camel case, except Both, which becomes bothPropertyAndRoom.
         /// </summary>
         public clsPmsBase.pmsAmenityType GetPmsAmenityType(OperaReservation.AmenityAmenityType thisAmenityType)
         {
-            clsPmsBase.pmsAmenityType thisAmenityAmenityType = clsPmsBase.pmsAmenityType.INVALID;
+            clsPmsBase.pmsAmenityType thisAmenityAmenityType = clsPmsBase.pmsAmenityType.unknown;
             switch (thisAmenityType)
             {
                 case OperaReservation.AmenityAmenityType.Property :
-                    thisAmenityAmenityType = clsPmsBase.pmsAmenityType.Property ;
+                    thisAmenityAmenityType = clsPmsBase.pmsAmenityType.property ;
                     break;
                 case OperaReservation.AmenityAmenityType.Room : 
-                    thisAmenityAmenityType = clsPmsBase.pmsAmenityType.Room ;
+                    thisAmenityAmenityType = clsPmsBase.pmsAmenityType.room ;
                     break;
                 case OperaReservation.AmenityAmenityType.Both :
-                    thisAmenityAmenityType = clsPmsBase.pmsAmenityType.Both ;
+                    thisAmenityAmenityType = clsPmsBase.pmsAmenityType.bothPropertyAndRoom ;
                     break;
                 case OperaReservation.AmenityAmenityType.Nearby :
-                    thisAmenityAmenityType = clsPmsBase.pmsAmenityType.Nearby ;
+                    thisAmenityAmenityType = clsPmsBase.pmsAmenityType.nearby ;
                     break;
                 case OperaReservation.AmenityAmenityType.Exists :
-                    thisAmenityAmenityType = clsPmsBase.pmsAmenityType.Exists ;
+                    thisAmenityAmenityType = clsPmsBase.pmsAmenityType.exists ;
                     break;
                 case OperaReservation.AmenityAmenityType.Other :
-                    thisAmenityAmenityType = clsPmsBase.pmsAmenityType.Other ;
+                    thisAmenityAmenityType = clsPmsBase.pmsAmenityType.other ;
                     break;
                 case OperaReservation.AmenityAmenityType.Parking :
-                    thisAmenityAmenityType = clsPmsBase.pmsAmenityType.ParkingAvailable ;
+                    thisAmenityAmenityType = clsPmsBase.pmsAmenityType.parking ;
                     break;
                 case OperaReservation.AmenityAmenityType.WheelChairAccess :
-                    thisAmenityAmenityType = clsPmsBase.pmsAmenityType.WheelChair ;
+                    thisAmenityAmenityType = clsPmsBase.pmsAmenityType.wheelChairAccess ;
                     break;
                 case OperaReservation.AmenityAmenityType.Gymnasium :
-                    thisAmenityAmenityType = clsPmsBase.pmsAmenityType.Gymnasium ;
+                    thisAmenityAmenityType = clsPmsBase.pmsAmenityType.gymnasium ;
                     break;
                 case OperaReservation.AmenityAmenityType.ConferenceRoom :
-                    thisAmenityAmenityType = clsPmsBase.pmsAmenityType.ConferenceRoom ;
+                    thisAmenityAmenityType = clsPmsBase.pmsAmenityType.conferenceRoom ;
                     break;
                 case OperaReservation.AmenityAmenityType.BusinessCentre :
-                    thisAmenityAmenityType = clsPmsBase.pmsAmenityType.Business ;
+                    thisAmenityAmenityType = clsPmsBase.pmsAmenityType.businessCentre ;
                     break;
                 case OperaReservation.AmenityAmenityType.Pets :
-                    thisAmenityAmenityType = clsPmsBase.pmsAmenityType.PetsAllowed ;
+                    thisAmenityAmenityType = clsPmsBase.pmsAmenityType.pets ;
                     break;
                 case OperaReservation.AmenityAmenityType.RoomService :
-                    thisAmenityAmenityType = clsPmsBase.pmsAmenityType.RoomServices ;
+                    thisAmenityAmenityType = clsPmsBase.pmsAmenityType.roomService ;
                     break;
                 case OperaReservation.AmenityAmenityType.Restaurant :
-                    thisAmenityAmenityType = clsPmsBase.pmsAmenityType.Restaurant ;
+                    thisAmenityAmenityType = clsPmsBase.pmsAmenityType.restaurant ;
                     break;
-                // The source name SwimingPool and the target name Piscine are used exactly as both
-                // enums declare them.
+                // The name SwimingPool is spelled as both enums declare it.
                 case OperaReservation.AmenityAmenityType.SwimingPool :
-                    thisAmenityAmenityType = clsPmsBase.pmsAmenityType.Piscine ;
+                    thisAmenityAmenityType = clsPmsBase.pmsAmenityType.swimingPool ;
                     break;
                 case OperaReservation.AmenityAmenityType.Internet:
-                    thisAmenityAmenityType = clsPmsBase.pmsAmenityType.Internet;
+                    thisAmenityAmenityType = clsPmsBase.pmsAmenityType.internet;
                     break;
                 default:
-                    thisAmenityAmenityType = clsPmsBase.pmsAmenityType.INVALID;
+                    thisAmenityAmenityType = clsPmsBase.pmsAmenityType.unknown;
                     break;
             }
             return thisAmenityAmenityType;
         }
 
         /// <summary>
-        /// Translates an amenity availability flag into the generic model. The Confirmable flags
-        /// map to the Conformed targets and the OnRequest flags map to the Requested targets.
-        /// Complimentary becomes Complementary, and Cost becomes Paid.
+        /// Translates an amenity availability flag into the generic model. Each flag maps to the
+        /// target of the same name in lower camel case.
         /// </summary>
         public clsPmsBase.pmsAmenityAvailabilityType GetPmsAmenityAvailabilityType(OperaReservation.AmenityAvailabilityFlag thisAmenityType)
         {
-            clsPmsBase.pmsAmenityAvailabilityType thisPmsAmenityAvailabilityType = clsPmsBase.pmsAmenityAvailabilityType.INVALID;
+            clsPmsBase.pmsAmenityAvailabilityType thisPmsAmenityAvailabilityType = clsPmsBase.pmsAmenityAvailabilityType.unknown;
             switch (thisAmenityType)
             {
                 case OperaReservation.AmenityAvailabilityFlag.ConfirmableComplimentary:
-                    thisPmsAmenityAvailabilityType = clsPmsBase.pmsAmenityAvailabilityType.ConformedComplementary;
+                    thisPmsAmenityAvailabilityType = clsPmsBase.pmsAmenityAvailabilityType.confirmableComplimentary;
                     break;
                 case OperaReservation.AmenityAvailabilityFlag.ConfirmableCost:
-                    thisPmsAmenityAvailabilityType = clsPmsBase.pmsAmenityAvailabilityType.ConformedPaid;
+                    thisPmsAmenityAvailabilityType = clsPmsBase.pmsAmenityAvailabilityType.confirmableCost;
                     break;
                 case OperaReservation.AmenityAvailabilityFlag.OnRequestComplimentary:
-                    thisPmsAmenityAvailabilityType = clsPmsBase.pmsAmenityAvailabilityType.RequestedComplementary;
+                    thisPmsAmenityAvailabilityType = clsPmsBase.pmsAmenityAvailabilityType.onRequestComplimentary;
                     break;
                 case OperaReservation.AmenityAvailabilityFlag.OnRequestCost:
-                    thisPmsAmenityAvailabilityType = clsPmsBase.pmsAmenityAvailabilityType.RequestedPaid;
+                    thisPmsAmenityAvailabilityType = clsPmsBase.pmsAmenityAvailabilityType.onRequestCost;
                     break;
                 case OperaReservation.AmenityAvailabilityFlag.Exists:
-                    thisPmsAmenityAvailabilityType = clsPmsBase.pmsAmenityAvailabilityType.Exists;
+                    thisPmsAmenityAvailabilityType = clsPmsBase.pmsAmenityAvailabilityType.exists;
                     break;
                 case OperaReservation.AmenityAvailabilityFlag.Other:
-                    thisPmsAmenityAvailabilityType = clsPmsBase.pmsAmenityAvailabilityType.Other;
+                    thisPmsAmenityAvailabilityType = clsPmsBase.pmsAmenityAvailabilityType.other;
                     break;
                 default:
-                    thisPmsAmenityAvailabilityType = clsPmsBase.pmsAmenityAvailabilityType.INVALID;
+                    thisPmsAmenityAvailabilityType = clsPmsBase.pmsAmenityAvailabilityType.unknown;
                     break;
             }
             return thisPmsAmenityAvailabilityType;
@@ -251,17 +246,17 @@ namespace OperaInterface
         /// </summary>
         public clsPmsBase.pmsAttractionInfoType GetPmsAttractionInfoType(OperaReservation.AttractionInfoType thisAttractionInfoType)
         {
-            clsPmsBase.pmsAttractionInfoType thisPmsAttractionInfoType = clsPmsBase.pmsAttractionInfoType.INVALID;
+            clsPmsBase.pmsAttractionInfoType thisPmsAttractionInfoType = clsPmsBase.pmsAttractionInfoType.unknown;
             switch (thisAttractionInfoType)
             {
                 case OperaReservation.AttractionInfoType.DIRECTIONS:
-                    thisPmsAttractionInfoType = clsPmsBase.pmsAttractionInfoType.Direction;
+                    thisPmsAttractionInfoType = clsPmsBase.pmsAttractionInfoType.directions;
                     break;
                 case OperaReservation.AttractionInfoType.OTHER:
-                    thisPmsAttractionInfoType = clsPmsBase.pmsAttractionInfoType.Other;
+                    thisPmsAttractionInfoType = clsPmsBase.pmsAttractionInfoType.other;
                     break;
                 default:
-                    thisPmsAttractionInfoType = clsPmsBase.pmsAttractionInfoType.INVALID;
+                    thisPmsAttractionInfoType = clsPmsBase.pmsAttractionInfoType.unknown;
                     break;
             }
             return thisPmsAttractionInfoType;
@@ -273,17 +268,17 @@ namespace OperaInterface
         /// </summary>
         public clsPmsBase.pmsBlackListFlagType GetPmsBlackListFlagType(OperaReservation.BlackListFlag thisBlackListFlag)
         {
-            clsPmsBase.pmsBlackListFlagType thisPmsBlackListFlag = clsPmsBase.pmsBlackListFlagType.INVALID;
+            clsPmsBase.pmsBlackListFlagType thisPmsBlackListFlag = clsPmsBase.pmsBlackListFlagType.unknown;
             switch (thisBlackListFlag)
             {
                 case OperaReservation.BlackListFlag.REMOVE:
-                    thisPmsBlackListFlag = clsPmsBase.pmsBlackListFlagType.Remove;
+                    thisPmsBlackListFlag = clsPmsBase.pmsBlackListFlagType.remove;
                     break;
                 case OperaReservation.BlackListFlag.SET:
-                    thisPmsBlackListFlag = clsPmsBase.pmsBlackListFlagType.Set;
+                    thisPmsBlackListFlag = clsPmsBase.pmsBlackListFlagType.set;
                     break;
                 default:
-                    thisPmsBlackListFlag = clsPmsBase.pmsBlackListFlagType.INVALID;
+                    thisPmsBlackListFlag = clsPmsBase.pmsBlackListFlagType.unknown;
                     break;
             }
             return thisPmsBlackListFlag;
@@ -294,20 +289,20 @@ namespace OperaInterface
         /// </summary>
         public clsPmsBase.pmsCancelTermType GetPmsCancelTermType(OperaReservation.CancelTermType thisCancelTermType)
         {
-            clsPmsBase.pmsCancelTermType thisPmsCancelTermType = clsPmsBase.pmsCancelTermType.INVALID;
+            clsPmsBase.pmsCancelTermType thisPmsCancelTermType = clsPmsBase.pmsCancelTermType.unknown;
             switch (thisCancelTermType)
             {
                 case OperaReservation.CancelTermType.Cancel:
-                    thisPmsCancelTermType = clsPmsBase.pmsCancelTermType.Cancel;
+                    thisPmsCancelTermType = clsPmsBase.pmsCancelTermType.cancel;
                     break;
                 case OperaReservation.CancelTermType.NoShow:
-                    thisPmsCancelTermType = clsPmsBase.pmsCancelTermType.NoShow;
+                    thisPmsCancelTermType = clsPmsBase.pmsCancelTermType.noShow;
                     break;
                 case OperaReservation.CancelTermType.Other:
-                    thisPmsCancelTermType = clsPmsBase.pmsCancelTermType.Other;
+                    thisPmsCancelTermType = clsPmsBase.pmsCancelTermType.other;
                     break;
                 default:
-                    thisPmsCancelTermType = clsPmsBase.pmsCancelTermType.INVALID;
+                    thisPmsCancelTermType = clsPmsBase.pmsCancelTermType.unknown;
                     break;
             }
             return thisPmsCancelTermType;
@@ -319,26 +314,26 @@ namespace OperaInterface
         /// </summary>
         public clsPmsBase.pmsCompanyType GetPmsCompanyType(OperaReservation.CompanyCompanyType thisCompanyCompanyType)
         {
-            clsPmsBase.pmsCompanyType thisPmsCompanyType = clsPmsBase.pmsCompanyType.INVALID;
+            clsPmsBase.pmsCompanyType thisPmsCompanyType = clsPmsBase.pmsCompanyType.unknown;
             switch (thisCompanyCompanyType)
             {
                 case OperaReservation.CompanyCompanyType.TRAVEL_AGENT:
-                    thisPmsCompanyType = clsPmsBase.pmsCompanyType.TravelAgent;
+                    thisPmsCompanyType = clsPmsBase.pmsCompanyType.travelAgent;
                     break;
                 case OperaReservation.CompanyCompanyType.COMPANY:
-                    thisPmsCompanyType = clsPmsBase.pmsCompanyType.Company;
+                    thisPmsCompanyType = clsPmsBase.pmsCompanyType.company;
                     break;
                 case OperaReservation.CompanyCompanyType.SOURCE:
-                    thisPmsCompanyType = clsPmsBase.pmsCompanyType.Source;
+                    thisPmsCompanyType = clsPmsBase.pmsCompanyType.source;
                     break;
                 case OperaReservation.CompanyCompanyType.GROUP:
-                    thisPmsCompanyType = clsPmsBase.pmsCompanyType.Group;
+                    thisPmsCompanyType = clsPmsBase.pmsCompanyType.group;
                     break;
                 case OperaReservation.CompanyCompanyType.CONTACT:
-                    thisPmsCompanyType = clsPmsBase.pmsCompanyType.Contact;
+                    thisPmsCompanyType = clsPmsBase.pmsCompanyType.contact;
                     break;
                 default:
-                    thisPmsCompanyType = clsPmsBase.pmsCompanyType.INVALID;
+                    thisPmsCompanyType = clsPmsBase.pmsCompanyType.unknown;
                     break;
             }
             return thisPmsCompanyType;
@@ -350,17 +345,17 @@ namespace OperaInterface
         /// </summary>
         public clsPmsBase.pmsDiscountType GetPmsDiscountType(OperaReservation.DiscountType thisDiscount)
         {
-            clsPmsBase.pmsDiscountType thisPmsDiscountType = clsPmsBase.pmsDiscountType.INVALID;
+            clsPmsBase.pmsDiscountType thisPmsDiscountType = clsPmsBase.pmsDiscountType.unknown;
             switch (thisDiscount)
             {
                 case OperaReservation.DiscountType.FLAT:
-                    thisPmsDiscountType = clsPmsBase.pmsDiscountType.Flat;
+                    thisPmsDiscountType = clsPmsBase.pmsDiscountType.flat;
                     break;
                 case OperaReservation.DiscountType.PERCENT:
-                    thisPmsDiscountType = clsPmsBase.pmsDiscountType.Percent;
+                    thisPmsDiscountType = clsPmsBase.pmsDiscountType.percent;
                     break;
                 default:
-                    thisPmsDiscountType = clsPmsBase.pmsDiscountType.INVALID;
+                    thisPmsDiscountType = clsPmsBase.pmsDiscountType.unknown;
                     break;
             }
             return thisPmsDiscountType;
@@ -371,20 +366,20 @@ namespace OperaInterface
         /// </summary>
         public clsPmsBase.pmsDistanceUnitType GetPmsDistanceUnitType(OperaReservation.DistanceUnitType thisDistanceUnit)
         {
-            clsPmsBase.pmsDistanceUnitType thisPmsDistanceUnitType = clsPmsBase.pmsDistanceUnitType.INVALID;
+            clsPmsBase.pmsDistanceUnitType thisPmsDistanceUnitType = clsPmsBase.pmsDistanceUnitType.unknown;
             switch (thisDistanceUnit)
             {
                 case OperaReservation.DistanceUnitType.Km:
-                    thisPmsDistanceUnitType = clsPmsBase.pmsDistanceUnitType.Km;
+                    thisPmsDistanceUnitType = clsPmsBase.pmsDistanceUnitType.km;
                     break;
                 case OperaReservation.DistanceUnitType.Mi:
-                    thisPmsDistanceUnitType = clsPmsBase.pmsDistanceUnitType.Mi;
+                    thisPmsDistanceUnitType = clsPmsBase.pmsDistanceUnitType.mi;
                     break;
                 case OperaReservation.DistanceUnitType.Other:
-                    thisPmsDistanceUnitType = clsPmsBase.pmsDistanceUnitType.Other;
+                    thisPmsDistanceUnitType = clsPmsBase.pmsDistanceUnitType.other;
                     break;
                 default:
-                    thisPmsDistanceUnitType = clsPmsBase.pmsDistanceUnitType.INVALID;
+                    thisPmsDistanceUnitType = clsPmsBase.pmsDistanceUnitType.unknown;
                     break;
             }
             return thisPmsDistanceUnitType;
@@ -396,29 +391,29 @@ namespace OperaInterface
         /// </summary>
         public clsPmsBase.pmsFrequency GetPmsFrequency(OperaReservation.Frequency thisFrequency)
         {
-            clsPmsBase.pmsFrequency thisPmsFrequency = clsPmsBase.pmsFrequency.INVALID;
+            clsPmsBase.pmsFrequency thisPmsFrequency = clsPmsBase.pmsFrequency.unknown;
             switch (thisFrequency)
             {
                 case OperaReservation.Frequency.ONCE:
-                    thisPmsFrequency = clsPmsBase.pmsFrequency.OnlyOnce;
+                    thisPmsFrequency = clsPmsBase.pmsFrequency.once;
                     break;
                 case OperaReservation.Frequency.DAILY:
-                    thisPmsFrequency = clsPmsBase.pmsFrequency.Daily;
+                    thisPmsFrequency = clsPmsBase.pmsFrequency.daily;
                     break;
                 case OperaReservation.Frequency.WEEKLY:
-                    thisPmsFrequency = clsPmsBase.pmsFrequency.Weekly;
+                    thisPmsFrequency = clsPmsBase.pmsFrequency.weekly;
                     break;
                 case OperaReservation.Frequency.MONTHLY:
-                    thisPmsFrequency = clsPmsBase.pmsFrequency.Monthly;
+                    thisPmsFrequency = clsPmsBase.pmsFrequency.monthly;
                     break;
                 case OperaReservation.Frequency.QUARTERLY:
-                    thisPmsFrequency = clsPmsBase.pmsFrequency.Quarterly;
+                    thisPmsFrequency = clsPmsBase.pmsFrequency.quarterly;
                     break;
                 case OperaReservation.Frequency.YEARLY:
-                    thisPmsFrequency = clsPmsBase.pmsFrequency.Yearly;
+                    thisPmsFrequency = clsPmsBase.pmsFrequency.yearly;
                     break;
                 default:
-                    thisPmsFrequency = clsPmsBase.pmsFrequency.INVALID;
+                    thisPmsFrequency = clsPmsBase.pmsFrequency.unknown;
                     break;
             }
             return thisPmsFrequency;
@@ -430,20 +425,20 @@ namespace OperaInterface
         /// </summary>
         public clsPmsBase.pmsGenderType GetPmsGenderType(OperaReservation.Gender thisGender)
         {
-            clsPmsBase.pmsGenderType thisPmsGenderType = clsPmsBase.pmsGenderType.INVALID;
+            clsPmsBase.pmsGenderType thisPmsGenderType = clsPmsBase.pmsGenderType.unknown;
             switch (thisGender)
             {
                 case OperaReservation.Gender.FEMALE:
-                    thisPmsGenderType = clsPmsBase.pmsGenderType.Female;
+                    thisPmsGenderType = clsPmsBase.pmsGenderType.female;
                     break;
                 case OperaReservation.Gender.MALE:
-                    thisPmsGenderType = clsPmsBase.pmsGenderType.Male;
+                    thisPmsGenderType = clsPmsBase.pmsGenderType.male;
                     break;
                 // UNKNOWN falls through to the default on purpose, so an unknown gender comes out
                 // as INVALID, the same as a code outside the enum.
                 case OperaReservation.Gender.UNKNOWN:
                 default:
-                    thisPmsGenderType = clsPmsBase.pmsGenderType.INVALID;
+                    thisPmsGenderType = clsPmsBase.pmsGenderType.unknown;
                     break;
             }
             return thisPmsGenderType;
@@ -455,23 +450,23 @@ namespace OperaInterface
         /// </summary>
         public clsPmsBase.pmsHotelInfoType GetPmsHotelInfoType(OperaReservation.HotelInfoType thisHotelInfo)
         {
-            clsPmsBase.pmsHotelInfoType thisPmsHotelInfoType = clsPmsBase.pmsHotelInfoType.INVALID;
+            clsPmsBase.pmsHotelInfoType thisPmsHotelInfoType = clsPmsBase.pmsHotelInfoType.unknown;
             switch (thisHotelInfo)
             {
                 case OperaReservation.HotelInfoType.DIRECTIONS:
-                    thisPmsHotelInfoType = clsPmsBase.pmsHotelInfoType.Direction;
+                    thisPmsHotelInfoType = clsPmsBase.pmsHotelInfoType.directions;
                     break;
                 case OperaReservation.HotelInfoType.CHECKININFO:
-                    thisPmsHotelInfoType = clsPmsBase.pmsHotelInfoType.CheckInInfo;
+                    thisPmsHotelInfoType = clsPmsBase.pmsHotelInfoType.checkInInfo;
                     break;
                 case OperaReservation.HotelInfoType.CHECKOUTINFO:
-                    thisPmsHotelInfoType = clsPmsBase.pmsHotelInfoType.CheckOutInfo;
+                    thisPmsHotelInfoType = clsPmsBase.pmsHotelInfoType.checkOutInfo;
                     break;
                 case OperaReservation.HotelInfoType.OTHER:
-                    thisPmsHotelInfoType = clsPmsBase.pmsHotelInfoType.Other;
+                    thisPmsHotelInfoType = clsPmsBase.pmsHotelInfoType.other;
                     break;
                 default:
-                    thisPmsHotelInfoType = clsPmsBase.pmsHotelInfoType.INVALID;
+                    thisPmsHotelInfoType = clsPmsBase.pmsHotelInfoType.unknown;
                     break;
             }
             return thisPmsHotelInfoType;
@@ -483,38 +478,38 @@ namespace OperaInterface
         /// </summary>
         public clsPmsBase.pmsPrivacyOptionTypeOptionType GetPmsPrivacyOptionTypeOptionType(OperaReservation.PrivacyOptionTypeOptionType thisPrivacyOptionTypeOptionType)
         {
-            clsPmsBase.pmsPrivacyOptionTypeOptionType thisPmsPrivacyOptionTypeOptionType = clsPmsBase.pmsPrivacyOptionTypeOptionType.INVALID;
+            clsPmsBase.pmsPrivacyOptionTypeOptionType thisPmsPrivacyOptionTypeOptionType = clsPmsBase.pmsPrivacyOptionTypeOptionType.unknown;
             switch (thisPrivacyOptionTypeOptionType)
             {
                 case OperaReservation.PrivacyOptionTypeOptionType.Promotions:
-                    thisPmsPrivacyOptionTypeOptionType = clsPmsBase.pmsPrivacyOptionTypeOptionType.Promotions;
+                    thisPmsPrivacyOptionTypeOptionType = clsPmsBase.pmsPrivacyOptionTypeOptionType.promotions;
                     break;
                 case OperaReservation.PrivacyOptionTypeOptionType.MarketResearch:
-                    thisPmsPrivacyOptionTypeOptionType = clsPmsBase.pmsPrivacyOptionTypeOptionType.MarketResearch;
+                    thisPmsPrivacyOptionTypeOptionType = clsPmsBase.pmsPrivacyOptionTypeOptionType.marketResearch;
                     break;
                 case OperaReservation.PrivacyOptionTypeOptionType.ThirdParties:
-                    thisPmsPrivacyOptionTypeOptionType = clsPmsBase.pmsPrivacyOptionTypeOptionType.ThirdParties;
+                    thisPmsPrivacyOptionTypeOptionType = clsPmsBase.pmsPrivacyOptionTypeOptionType.thirdParties;
                     break;
                 case OperaReservation.PrivacyOptionTypeOptionType.LoyaltyProgram:
-                    thisPmsPrivacyOptionTypeOptionType = clsPmsBase.pmsPrivacyOptionTypeOptionType.LoyaltyProgram;
+                    thisPmsPrivacyOptionTypeOptionType = clsPmsBase.pmsPrivacyOptionTypeOptionType.loyaltyProgram;
                     break;
                 case OperaReservation.PrivacyOptionTypeOptionType.Privacy:
-                    thisPmsPrivacyOptionTypeOptionType = clsPmsBase.pmsPrivacyOptionTypeOptionType.Privacy;
+                    thisPmsPrivacyOptionTypeOptionType = clsPmsBase.pmsPrivacyOptionTypeOptionType.privacy;
                     break;
                 case OperaReservation.PrivacyOptionTypeOptionType.Email:
-                    thisPmsPrivacyOptionTypeOptionType = clsPmsBase.pmsPrivacyOptionTypeOptionType.Email;
+                    thisPmsPrivacyOptionTypeOptionType = clsPmsBase.pmsPrivacyOptionTypeOptionType.email;
                     break;
                 case OperaReservation.PrivacyOptionTypeOptionType.Mail:
-                    thisPmsPrivacyOptionTypeOptionType = clsPmsBase.pmsPrivacyOptionTypeOptionType.Mail;
+                    thisPmsPrivacyOptionTypeOptionType = clsPmsBase.pmsPrivacyOptionTypeOptionType.mail;
                     break;
                 case OperaReservation.PrivacyOptionTypeOptionType.Phone:
-                    thisPmsPrivacyOptionTypeOptionType = clsPmsBase.pmsPrivacyOptionTypeOptionType.Phone;
+                    thisPmsPrivacyOptionTypeOptionType = clsPmsBase.pmsPrivacyOptionTypeOptionType.phone;
                     break;
                 case OperaReservation.PrivacyOptionTypeOptionType.SMS:
-                    thisPmsPrivacyOptionTypeOptionType = clsPmsBase.pmsPrivacyOptionTypeOptionType.SMS;
+                    thisPmsPrivacyOptionTypeOptionType = clsPmsBase.pmsPrivacyOptionTypeOptionType.sms;
                     break;
                 default:
-                    thisPmsPrivacyOptionTypeOptionType = clsPmsBase.pmsPrivacyOptionTypeOptionType.INVALID;
+                    thisPmsPrivacyOptionTypeOptionType = clsPmsBase.pmsPrivacyOptionTypeOptionType.unknown;
                     break;
             }
             return thisPmsPrivacyOptionTypeOptionType;
@@ -526,20 +521,20 @@ namespace OperaInterface
         /// </summary>
         public clsPmsBase.pmsRateOccurrenceType GetPmsRateOccurrenceType(OperaReservation.RateOccurrenceType thisRateOccurrenceType)
         {
-            clsPmsBase.pmsRateOccurrenceType thisPmsRateOccurrenceType = clsPmsBase.pmsRateOccurrenceType.INVALID;
+            clsPmsBase.pmsRateOccurrenceType thisPmsRateOccurrenceType = clsPmsBase.pmsRateOccurrenceType.unknown;
             switch (thisRateOccurrenceType)
             {
                 case OperaReservation.RateOccurrenceType.DAILY :
-                    thisPmsRateOccurrenceType = clsPmsBase.pmsRateOccurrenceType.Daily  ;
+                    thisPmsRateOccurrenceType = clsPmsBase.pmsRateOccurrenceType.daily  ;
                     break;
                 case OperaReservation.RateOccurrenceType.WEEKLY :
-                    thisPmsRateOccurrenceType = clsPmsBase.pmsRateOccurrenceType.Weekly ;
+                    thisPmsRateOccurrenceType = clsPmsBase.pmsRateOccurrenceType.weekly ;
                     break;
                 case OperaReservation.RateOccurrenceType.OTHER:
-                    thisPmsRateOccurrenceType = clsPmsBase.pmsRateOccurrenceType.Other;
+                    thisPmsRateOccurrenceType = clsPmsBase.pmsRateOccurrenceType.other;
                     break;
                 default:
-                    thisPmsRateOccurrenceType = clsPmsBase.pmsRateOccurrenceType.INVALID;
+                    thisPmsRateOccurrenceType = clsPmsBase.pmsRateOccurrenceType.unknown;
                     break;
             }
             return thisPmsRateOccurrenceType;
@@ -551,36 +546,35 @@ namespace OperaInterface
         /// </summary>
         public clsPmsBase.pmsReservationActionType GetPmsReservationActionType(OperaReservation.ReservationActionType thisReservationActionType)
         {
-            clsPmsBase.pmsReservationActionType thisPmsReservationActionType = clsPmsBase.pmsReservationActionType.INVALID;
+            clsPmsBase.pmsReservationActionType thisPmsReservationActionType = clsPmsBase.pmsReservationActionType.unknown;
             switch (thisReservationActionType)
             {
                 case OperaReservation.ReservationActionType.ADD:
-                    thisPmsReservationActionType = clsPmsBase.pmsReservationActionType.Add;
+                    thisPmsReservationActionType = clsPmsBase.pmsReservationActionType.add;
                     break;
                 case OperaReservation.ReservationActionType.EDIT:
-                    thisPmsReservationActionType = clsPmsBase.pmsReservationActionType.Edit;
+                    thisPmsReservationActionType = clsPmsBase.pmsReservationActionType.edit;
                     break;
                 case OperaReservation.ReservationActionType.CANCEL:
-                    thisPmsReservationActionType = clsPmsBase.pmsReservationActionType.Cancel;
+                    thisPmsReservationActionType = clsPmsBase.pmsReservationActionType.cancel;
                     break;
                 case OperaReservation.ReservationActionType.CHECKIN:
-                    thisPmsReservationActionType = clsPmsBase.pmsReservationActionType.CheckIn;
+                    thisPmsReservationActionType = clsPmsBase.pmsReservationActionType.checkIn;
                     break;
                 case OperaReservation.ReservationActionType.CHECKOUT:
-                    thisPmsReservationActionType = clsPmsBase.pmsReservationActionType.CheckOut;
+                    thisPmsReservationActionType = clsPmsBase.pmsReservationActionType.checkOut;
                     break;
                 case OperaReservation.ReservationActionType.NOSHOW:
-                    thisPmsReservationActionType = clsPmsBase.pmsReservationActionType.NoShow;
+                    thisPmsReservationActionType = clsPmsBase.pmsReservationActionType.noShow;
                     break;
-                // REINSTATE becomes Rebook. This is the one action whose target name differs from
-                // its source.
+                // REINSTATE becomes reinstate.
                 case OperaReservation.ReservationActionType.REINSTATE:
-                    thisPmsReservationActionType = clsPmsBase.pmsReservationActionType.Rebook;
+                    thisPmsReservationActionType = clsPmsBase.pmsReservationActionType.reinstate;
                     break;
                 // An unlisted action is passed on as Other, so callers keep processing it instead
                 // of rejecting it.
                 default:
-                    thisPmsReservationActionType = clsPmsBase.pmsReservationActionType.Other;
+                    thisPmsReservationActionType = clsPmsBase.pmsReservationActionType.other;
                     break;
             }
             return thisPmsReservationActionType;
@@ -593,48 +587,48 @@ namespace OperaInterface
         /// </summary>
         public clsPmsBase.pmsReservationStatusType GetPmsReservationStatusType(OperaReservation.ReservationStatusType thisReservationStatusType)
         {
-            clsPmsBase.pmsReservationStatusType thisPmsReservationStatusType = clsPmsBase.pmsReservationStatusType.INVALID;
+            clsPmsBase.pmsReservationStatusType thisPmsReservationStatusType = clsPmsBase.pmsReservationStatusType.unknown;
             switch (thisReservationStatusType)
             {
-                // RESERVED has no same-named target and becomes Conformed. The reverse method
+                // RESERVED becomes reserved. The reverse method
                 // relies on this same pairing.
                 case OperaReservation.ReservationStatusType.RESERVED:
-                    thisPmsReservationStatusType = clsPmsBase.pmsReservationStatusType.Conformed;
+                    thisPmsReservationStatusType = clsPmsBase.pmsReservationStatusType.reserved;
                     break;
                 case OperaReservation.ReservationStatusType.PROSPECT:
-                    thisPmsReservationStatusType = clsPmsBase.pmsReservationStatusType.Prospect;
+                    thisPmsReservationStatusType = clsPmsBase.pmsReservationStatusType.prospect;
                     break;
                 case OperaReservation.ReservationStatusType.NOSHOW:
-                    thisPmsReservationStatusType = clsPmsBase.pmsReservationStatusType.NoShow;
+                    thisPmsReservationStatusType = clsPmsBase.pmsReservationStatusType.noShow;
                     break;
                 case OperaReservation.ReservationStatusType.CANCELED:
-                    thisPmsReservationStatusType = clsPmsBase.pmsReservationStatusType.Cancelled;
+                    thisPmsReservationStatusType = clsPmsBase.pmsReservationStatusType.cancelled;
                     break;
                 case OperaReservation.ReservationStatusType.INHOUSE:
-                    thisPmsReservationStatusType = clsPmsBase.pmsReservationStatusType.InHouse;
+                    thisPmsReservationStatusType = clsPmsBase.pmsReservationStatusType.inHouse;
                     break;
                 case OperaReservation.ReservationStatusType.CHECKEDOUT:
-                    thisPmsReservationStatusType = clsPmsBase.pmsReservationStatusType.CheckedOut;
+                    thisPmsReservationStatusType = clsPmsBase.pmsReservationStatusType.checkedOut;
                     break;
                 case OperaReservation.ReservationStatusType.CHANGED:
-                    thisPmsReservationStatusType = clsPmsBase.pmsReservationStatusType.Changed;
+                    thisPmsReservationStatusType = clsPmsBase.pmsReservationStatusType.changed;
                     break;
                 case OperaReservation.ReservationStatusType.WAITLISTED:
-                    thisPmsReservationStatusType = clsPmsBase.pmsReservationStatusType.Waitlisted;
+                    thisPmsReservationStatusType = clsPmsBase.pmsReservationStatusType.waitlisted;
                     break;
                 case OperaReservation.ReservationStatusType.PRECHECKEDIN:
-                    thisPmsReservationStatusType = clsPmsBase.pmsReservationStatusType.PreCheckedIn;
+                    thisPmsReservationStatusType = clsPmsBase.pmsReservationStatusType.preCheckedIn;
                     break;
                 case OperaReservation.ReservationStatusType.DUEOUT:
-                    thisPmsReservationStatusType = clsPmsBase.pmsReservationStatusType.DueOut;
+                    thisPmsReservationStatusType = clsPmsBase.pmsReservationStatusType.dueOut;
                     break;
                 case OperaReservation.ReservationStatusType.DUEIN:
-                    thisPmsReservationStatusType = clsPmsBase.pmsReservationStatusType.DueIn;
+                    thisPmsReservationStatusType = clsPmsBase.pmsReservationStatusType.dueIn;
                     break;
                 // Any status without a case, including one added later to the source enum, lands
                 // here as Other.
                 default:
-                    thisPmsReservationStatusType = clsPmsBase.pmsReservationStatusType.Other;
+                    thisPmsReservationStatusType = clsPmsBase.pmsReservationStatusType.other;
                     break;
             }
             return thisPmsReservationStatusType;
@@ -653,39 +647,39 @@ namespace OperaInterface
             OperaReservation.ReservationStatusType thisReservationStatusType = OperaReservation.ReservationStatusType.RESERVED;
             switch (thisPmsReservationStatusType)
             {
-                // Conformed and RESERVED pair up in both directions, so a confirmed status sent
-                // out and read back stays Conformed.
-                case clsPmsBase.pmsReservationStatusType.Conformed:
+                // reserved and RESERVED pair up in both directions, so a confirmed status sent
+                // out and read back stays reserved.
+                case clsPmsBase.pmsReservationStatusType.reserved:
                     thisReservationStatusType = OperaReservation.ReservationStatusType.RESERVED;
                     break;
-                case clsPmsBase.pmsReservationStatusType.Prospect:
+                case clsPmsBase.pmsReservationStatusType.prospect:
                     thisReservationStatusType = OperaReservation.ReservationStatusType.PROSPECT;
                     break;
-                case clsPmsBase.pmsReservationStatusType.NoShow:
+                case clsPmsBase.pmsReservationStatusType.noShow:
                     thisReservationStatusType = OperaReservation.ReservationStatusType.NOSHOW;
                     break;
-                case clsPmsBase.pmsReservationStatusType.Cancelled:
+                case clsPmsBase.pmsReservationStatusType.cancelled:
                     thisReservationStatusType = OperaReservation.ReservationStatusType.CANCELED;
                     break;
-                case clsPmsBase.pmsReservationStatusType.InHouse:
+                case clsPmsBase.pmsReservationStatusType.inHouse:
                     thisReservationStatusType = OperaReservation.ReservationStatusType.INHOUSE;
                     break;
-                case clsPmsBase.pmsReservationStatusType.CheckedOut:
+                case clsPmsBase.pmsReservationStatusType.checkedOut:
                     thisReservationStatusType = OperaReservation.ReservationStatusType.CHECKEDOUT;
                     break;
-                case clsPmsBase.pmsReservationStatusType.Changed:
+                case clsPmsBase.pmsReservationStatusType.changed:
                     thisReservationStatusType = OperaReservation.ReservationStatusType.CHANGED;
                     break;
-                case clsPmsBase.pmsReservationStatusType.Waitlisted:
+                case clsPmsBase.pmsReservationStatusType.waitlisted:
                     thisReservationStatusType = OperaReservation.ReservationStatusType.WAITLISTED;
                     break;
-                case clsPmsBase.pmsReservationStatusType.PreCheckedIn:
+                case clsPmsBase.pmsReservationStatusType.preCheckedIn:
                     thisReservationStatusType = OperaReservation.ReservationStatusType.PRECHECKEDIN;
                     break;
-                case clsPmsBase.pmsReservationStatusType.DueOut:
+                case clsPmsBase.pmsReservationStatusType.dueOut:
                     thisReservationStatusType = OperaReservation.ReservationStatusType.DUEOUT;
                     break;
-                case clsPmsBase.pmsReservationStatusType.DueIn:
+                case clsPmsBase.pmsReservationStatusType.dueIn:
                     thisReservationStatusType = OperaReservation.ReservationStatusType.DUEIN;
                     break;
             }
@@ -698,23 +692,23 @@ namespace OperaInterface
         /// </summary>
         public clsPmsBase.pmsUniqueIDType GetPmsUniqueID(OperaReservation.UniqueIDType thisUniqueIDType)
         {
-            clsPmsBase.pmsUniqueIDType thisPmsUniqueIDType = clsPmsBase.pmsUniqueIDType.INVALID;
+            clsPmsBase.pmsUniqueIDType thisPmsUniqueIDType = clsPmsBase.pmsUniqueIDType.unknown;
             switch ( thisUniqueIDType)
             {
                 case OperaReservation.UniqueIDType.EXTERNAL :
-                    thisPmsUniqueIDType = clsPmsBase.pmsUniqueIDType.External ;
+                    thisPmsUniqueIDType = clsPmsBase.pmsUniqueIDType.external ;
                     break;
                 case OperaReservation.UniqueIDType.INTERNAL : 
-                    thisPmsUniqueIDType = clsPmsBase.pmsUniqueIDType.Internal ;
+                    thisPmsUniqueIDType = clsPmsBase.pmsUniqueIDType.internalType ;
                     break;
                 case OperaReservation.UniqueIDType.CANCELLATIONEXTERNAL :
-                    thisPmsUniqueIDType = clsPmsBase.pmsUniqueIDType.CancellationExternal ;
+                    thisPmsUniqueIDType = clsPmsBase.pmsUniqueIDType.cancellationExternal ;
                     break;
                 case OperaReservation.UniqueIDType.CANCELLATIONINTERNAL :
-                    thisPmsUniqueIDType = clsPmsBase.pmsUniqueIDType.CancellationInternal ;
+                    thisPmsUniqueIDType = clsPmsBase.pmsUniqueIDType.cancellationInternal ;
                     break;
                 default:
-                    thisPmsUniqueIDType = clsPmsBase.pmsUniqueIDType.INVALID;
+                    thisPmsUniqueIDType = clsPmsBase.pmsUniqueIDType.unknown;
                     break;
             }
             return thisPmsUniqueIDType;

@@ -216,11 +216,11 @@ namespace OperaInterface
             #region Get values for irregular field, if it is specified
             // Irregular is three-state: UNKNOWN unless the flag is specified, then YES or NO from
             // the value.
-            clsPmsBase.yesUnknownNoType Irregular = clsPmsBase.yesUnknownNoType.UNKNOWN;
+            clsPmsBase.yesUnknownNoType Irregular = clsPmsBase.yesUnknownNoType.unknown;
             if (thisMeetingRoomsTypeMeetingRoom.IrregularSpecified)
             {
-                if (thisMeetingRoomsTypeMeetingRoom.Irregular == true) Irregular = clsPmsBase.yesUnknownNoType.YES;
-                else Irregular = clsPmsBase.yesUnknownNoType.NO;
+                if (thisMeetingRoomsTypeMeetingRoom.Irregular == true) Irregular = clsPmsBase.yesUnknownNoType.yes;
+                else Irregular = clsPmsBase.yesUnknownNoType.no;
             }
             #endregion
 
@@ -324,11 +324,11 @@ namespace OperaInterface
             long operaId = 0;
             if (thisMembership.operaIdSpecified == true) operaId = thisMembership.operaId;
 
-            clsPmsBase.yesUnknownNoType primary = clsPmsBase.yesUnknownNoType.UNKNOWN;
+            clsPmsBase.yesUnknownNoType primary = clsPmsBase.yesUnknownNoType.unknown;
             if (thisMembership.primarySpecified == true)
             {
-                if (thisMembership.primary == true) primary = clsPmsBase.yesUnknownNoType.YES;
-                else primary = clsPmsBase.yesUnknownNoType.NO;
+                if (thisMembership.primary == true) primary = clsPmsBase.yesUnknownNoType.yes;
+                else primary = clsPmsBase.yesUnknownNoType.no;
             }
 
             int displaySequence = -1;
@@ -352,32 +352,32 @@ namespace OperaInterface
             DateTime expirationDate = thisCompareDate;
             if (thisMembership.expirationDateSpecified == true) expirationDate = thisMembership.expirationDate;
 
-            clsPmsBase.yesUnknownNoType inactive = clsPmsBase.yesUnknownNoType.UNKNOWN;
+            clsPmsBase.yesUnknownNoType inactive = clsPmsBase.yesUnknownNoType.unknown;
             if (thisMembership.inactiveSpecified == true)
             {
-                if (thisMembership.inactive == true) inactive = clsPmsBase.yesUnknownNoType.YES;
-                else inactive = clsPmsBase.yesUnknownNoType.NO;
+                if (thisMembership.inactive == true) inactive = clsPmsBase.yesUnknownNoType.yes;
+                else inactive = clsPmsBase.yesUnknownNoType.no;
             }
 
-            clsPmsBase.yesUnknownNoType central = clsPmsBase.yesUnknownNoType.UNKNOWN;
+            clsPmsBase.yesUnknownNoType central = clsPmsBase.yesUnknownNoType.unknown;
             if (thisMembership.centralSpecified == true)
             {
-                if (thisMembership.central == true) central = clsPmsBase.yesUnknownNoType.YES;
-                else central = clsPmsBase.yesUnknownNoType.NO;
+                if (thisMembership.central == true) central = clsPmsBase.yesUnknownNoType.yes;
+                else central = clsPmsBase.yesUnknownNoType.no;
             }
 
-            clsPmsBase.yesUnknownNoType preferred = clsPmsBase.yesUnknownNoType.UNKNOWN;
+            clsPmsBase.yesUnknownNoType preferred = clsPmsBase.yesUnknownNoType.unknown;
             if (thisMembership.preferredSpecified == true)
             {
-                if (thisMembership.preferred == true) preferred = clsPmsBase.yesUnknownNoType.YES;
-                else preferred = clsPmsBase.yesUnknownNoType.NO;
+                if (thisMembership.preferred == true) preferred = clsPmsBase.yesUnknownNoType.yes;
+                else preferred = clsPmsBase.yesUnknownNoType.no;
             }
 
-            clsPmsBase.yesUnknownNoType usedInReservation = clsPmsBase.yesUnknownNoType.UNKNOWN;
+            clsPmsBase.yesUnknownNoType usedInReservation = clsPmsBase.yesUnknownNoType.unknown;
             if (thisMembership.usedInReservationSpecified == true)
             {
-                if (thisMembership.usedInReservation == true) usedInReservation = clsPmsBase.yesUnknownNoType.YES;
-                else usedInReservation = clsPmsBase.yesUnknownNoType.NO;
+                if (thisMembership.usedInReservation == true) usedInReservation = clsPmsBase.yesUnknownNoType.yes;
+                else usedInReservation = clsPmsBase.yesUnknownNoType.no;
             }
 
             clsPmsUniqueId membershipid = null;
@@ -594,11 +594,11 @@ namespace OperaInterface
             long operaId = 0;
             if (thisPhone.operaIdSpecified == true) operaId = thisPhone.operaId;
 
-            clsPmsBase.yesUnknownNoType primary = clsPmsBase.yesUnknownNoType.UNKNOWN;
+            clsPmsBase.yesUnknownNoType primary = clsPmsBase.yesUnknownNoType.unknown;
             if (thisPhone.primarySpecified == true)
             {
-                if (thisPhone.primary == true) primary = clsPmsBase.yesUnknownNoType.YES;
-                else primary = clsPmsBase.yesUnknownNoType.NO;
+                if (thisPhone.primary == true) primary = clsPmsBase.yesUnknownNoType.yes;
+                else primary = clsPmsBase.yesUnknownNoType.no;
             }
 
             int displaySequence = -1;
@@ -667,13 +667,13 @@ namespace OperaInterface
 
             string phoneType = thisPhone.phoneType;
             string phoneRole = thisPhone.phoneRole;
-            clsPmsBase.yesUnknownNoType primaryPhone = clsPmsBase.yesUnknownNoType.UNKNOWN;
+            clsPmsBase.yesUnknownNoType primaryPhone = clsPmsBase.yesUnknownNoType.unknown;
             // Unlike the other yes/no fields, this takes YES only from the "specified" flag and
             // never reads the primaryPhone value itself; UNKNOWN is never returned, since an
             // unspecified flag gives NO.
             if (thisPhone.primaryPhoneSpecified == true)
-                primaryPhone = clsPmsBase.yesUnknownNoType.YES;
-            else primaryPhone = clsPmsBase.yesUnknownNoType.NO;
+                primaryPhone = clsPmsBase.yesUnknownNoType.yes;
+            else primaryPhone = clsPmsBase.yesUnknownNoType.no;
             #endregion
 
             clsPmsPhone retVal = new clsPmsPhone(primaryPhone, phoneType, phoneRole, phoneNum);
@@ -695,18 +695,18 @@ namespace OperaInterface
             // The option type is mapped by GetPmsPrivacyOptionTypeOptionType before the value.
             clsPmsBase.pmsPrivacyOptionTypeOptionType optionType = GetPmsPrivacyOptionTypeOptionType(thisPrivacy.OptionType);
 
-            clsPmsBase.yesUnknownNoType optionValue = clsPmsBase.yesUnknownNoType.UNKNOWN;
+            clsPmsBase.yesUnknownNoType optionValue = clsPmsBase.yesUnknownNoType.unknown;
             // Any option value other than YES or NO maps to UNKNOWN.
             switch (thisPrivacy.OptionValue)
             {
                 case OperaInterface.OperaReservation.PrivacyOptionTypeOptionValue.NO:
-                    optionValue = clsPmsBase.yesUnknownNoType.NO;
+                    optionValue = clsPmsBase.yesUnknownNoType.no;
                     break;
                 case OperaInterface.OperaReservation.PrivacyOptionTypeOptionValue.YES:
-                    optionValue = clsPmsBase.yesUnknownNoType.YES;
+                    optionValue = clsPmsBase.yesUnknownNoType.yes;
                     break;
                 default:
-                    optionValue = clsPmsBase.yesUnknownNoType.UNKNOWN;
+                    optionValue = clsPmsBase.yesUnknownNoType.unknown;
                     break;
             }
 

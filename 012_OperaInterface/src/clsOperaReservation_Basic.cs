@@ -34,8 +34,8 @@ namespace OperaInterface
 			PmsAbstract.clsPmsBase.yesUnknownNoType pmsRateChangeIndicator = (PmsAbstract.clsPmsBase.yesUnknownNoType)(- 1);
 			if (thisRate.rateChangeIndicatorSpecified)
 			{
-				if (thisRate.rateChangeIndicator) { pmsRateChangeIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.YES; }
-				else { pmsRateChangeIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.NO; }
+				if (thisRate.rateChangeIndicator) { pmsRateChangeIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yes; }
+				else { pmsRateChangeIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.no; }
 			}
 
 			PmsAbstract.clsPmsBookingRoomRateRate thisPmsBookingRoomRateRate = new PmsAbstract.clsPmsBookingRoomRateRate(
@@ -185,29 +185,29 @@ namespace OperaInterface
 			PmsAbstract.clsPmsBase.yesUnknownNoType pmsHasPackage = (PmsAbstract.clsPmsBase.yesUnknownNoType)(- 1);
 			if (thisOperaRoomRate.hasPackageSpecified) 
 			{
-				if (thisOperaRoomRate.hasPackage) { pmsHasPackage = PmsAbstract.clsPmsBase.yesUnknownNoType.YES; }
-				else { pmsHasPackage = PmsAbstract.clsPmsBase.yesUnknownNoType.NO; }
+				if (thisOperaRoomRate.hasPackage) { pmsHasPackage = PmsAbstract.clsPmsBase.yesUnknownNoType.yes; }
+				else { pmsHasPackage = PmsAbstract.clsPmsBase.yesUnknownNoType.no; }
 			}
 
 			PmsAbstract.clsPmsBase.yesUnknownNoType pmsPointsChangeIndicator = (PmsAbstract.clsPmsBase.yesUnknownNoType)(- 1);
 			if (thisOperaRoomRate.pointsChangeIndicatorSpecified)
 			{
-				if (thisOperaRoomRate.pointsChangeIndicator) { pmsPointsChangeIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.YES; }
-				else { pmsPointsChangeIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.NO; }
+				if (thisOperaRoomRate.pointsChangeIndicator) { pmsPointsChangeIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.yes; }
+				else { pmsPointsChangeIndicator = PmsAbstract.clsPmsBase.yesUnknownNoType.no; }
 			}
 
 			PmsAbstract.clsPmsBase.yesUnknownNoType pmsRedemRate = (PmsAbstract.clsPmsBase.yesUnknownNoType)(- 1);
 			if (thisOperaRoomRate.redemRateSpecified)
 			{
-				if (thisOperaRoomRate.redemRate) { pmsRedemRate = PmsAbstract.clsPmsBase.yesUnknownNoType.YES; }
-				else { pmsRedemRate = PmsAbstract.clsPmsBase.yesUnknownNoType.NO; }
+				if (thisOperaRoomRate.redemRate) { pmsRedemRate = PmsAbstract.clsPmsBase.yesUnknownNoType.yes; }
+				else { pmsRedemRate = PmsAbstract.clsPmsBase.yesUnknownNoType.no; }
 			}
 
 			PmsAbstract.clsPmsBase.yesUnknownNoType pmsSuppressRate = (PmsAbstract.clsPmsBase.yesUnknownNoType)(- 1);
 			if (thisOperaRoomRate.suppressRateSpecified)
 			{
-				if (thisOperaRoomRate.suppressRate) { pmsSuppressRate = PmsAbstract.clsPmsBase.yesUnknownNoType.YES; }
-				else { pmsSuppressRate = PmsAbstract.clsPmsBase.yesUnknownNoType.NO; }
+				if (thisOperaRoomRate.suppressRate) { pmsSuppressRate = PmsAbstract.clsPmsBase.yesUnknownNoType.yes; }
+				else { pmsSuppressRate = PmsAbstract.clsPmsBase.yesUnknownNoType.no; }
 			}
 
 			PmsAbstract.clsPmsGdsTotalPricing pmsGdsTotalPricing = null;
@@ -353,15 +353,15 @@ namespace OperaInterface
 			PmsAbstract.clsPmsBase.yesUnknownNoType pmsIsRoom = (PmsAbstract.clsPmsBase.yesUnknownNoType)(- 1);
 			if (thisRoomType.isRoomSpecified)
 			{
-				if (thisRoomType.isRoom) { pmsIsRoom = PmsAbstract.clsPmsBase.yesUnknownNoType.YES; }
-				else { pmsIsRoom = PmsAbstract.clsPmsBase.yesUnknownNoType.NO; }
+				if (thisRoomType.isRoom) { pmsIsRoom = PmsAbstract.clsPmsBase.yesUnknownNoType.yes; }
+				else { pmsIsRoom = PmsAbstract.clsPmsBase.yesUnknownNoType.no; }
 			}
 
 			PmsAbstract.clsPmsBase.yesUnknownNoType pmsPseudoRoom = (PmsAbstract.clsPmsBase.yesUnknownNoType)(- 1);
 			if (thisRoomType.pseudoRoomSpecified)
 			{
-				if (thisRoomType.pseudoRoom) { pmsPseudoRoom = PmsAbstract.clsPmsBase.yesUnknownNoType.YES; }
-				else { pmsPseudoRoom = PmsAbstract.clsPmsBase.yesUnknownNoType.NO; }
+				if (thisRoomType.pseudoRoom) { pmsPseudoRoom = PmsAbstract.clsPmsBase.yesUnknownNoType.yes; }
+				else { pmsPseudoRoom = PmsAbstract.clsPmsBase.yesUnknownNoType.no; }
 			}
 
 			// -1 means the count was not sent; a sent value of 0 stays 0.
@@ -496,8 +496,8 @@ namespace OperaInterface
 			PmsAbstract.clsPmsBase.yesUnknownNoType pmsChipAndPin = (PmsAbstract.clsPmsBase.yesUnknownNoType)(- 1);
 			if (thisCard.chipAndPinSpecified)
 			{
-				if (thisCard.chipAndPin) { pmsChipAndPin = PmsAbstract.clsPmsBase.yesUnknownNoType.YES; }
-				else { pmsChipAndPin = PmsAbstract.clsPmsBase.yesUnknownNoType.NO; }
+				if (thisCard.chipAndPin) { pmsChipAndPin = PmsAbstract.clsPmsBase.yesUnknownNoType.yes; }
+				else { pmsChipAndPin = PmsAbstract.clsPmsBase.yesUnknownNoType.no; }
 			}
 
 			string pmsCardType = thisCard.cardType;

@@ -62,7 +62,7 @@ namespace OperaInterface
             DateTime thisPostingDate = thisCompareDate;
             // Frequency is fixed at Daily because an advanced charge carries no frequency of its
             // own.
-            clsPmsBase.pmsFrequency thisFrequency = clsPmsBase.pmsFrequency.Daily;
+            clsPmsBase.pmsFrequency thisFrequency = clsPmsBase.pmsFrequency.daily;
             // The -1 values mark figures this charge type does not provide. They are not zero
             // amounts.
             double thisPercentIncluded = -1;
@@ -119,9 +119,9 @@ namespace OperaInterface
             if (thisDailyChargeList.TaxInclusiveSpecified)
             {
                 if (thisDailyChargeList.TaxInclusive)
-                    thisTaxInclusive = clsPmsBase.yesUnknownNoType.Yes;
+                    thisTaxInclusive = clsPmsBase.yesUnknownNoType.yes;
                 else
-                    thisTaxInclusive = clsPmsBase.yesUnknownNoType.No;
+                    thisTaxInclusive = clsPmsBase.yesUnknownNoType.no;
             }
             double thisTotalFixedCharges = -1;
             if (thisDailyChargeList.TotalFixedChargesSpecified)
@@ -271,9 +271,9 @@ namespace OperaInterface
             if (thisCard.chipAndPinSpecified)
             {
                 if (thisCard.chipAndPin)
-                    thisChipAndPin = clsPmsBase.yesUnknownNoType.Yes;
+                    thisChipAndPin = clsPmsBase.yesUnknownNoType.yes;
                 else
-                    thisChipAndPin = clsPmsBase.yesUnknownNoType.No;
+                    thisChipAndPin = clsPmsBase.yesUnknownNoType.no;
             }
             string thisCardType = thisCard.cardType;
             string thisVaultedCardID = "";
@@ -395,9 +395,9 @@ namespace OperaInterface
             if (thisRoutingInstructionCode.IsTransactionCodeSpecified)
             {
                 if (thisRoutingInstructionCode.IsTransactionCode)
-                    thisIsTransactionCode = clsPmsBase.yesUnknownNoType.Yes;
+                    thisIsTransactionCode = clsPmsBase.yesUnknownNoType.yes;
                 else
-                    thisIsTransactionCode = clsPmsBase.yesUnknownNoType.No;
+                    thisIsTransactionCode = clsPmsBase.yesUnknownNoType.no;
             }
             clsPmsRoutingInstructionCode thisPmsRoutingInstructionCode = new clsPmsRoutingInstructionCode(thisInstructionCode, thisTcGroup, thisTcSubGroup, thisIsTransactionCode);
             return thisPmsRoutingInstructionCode;
@@ -436,9 +436,9 @@ namespace OperaInterface
             if (thisPayRouting.AddTransactionSpecified)
             {
                 if (thisPayRouting.AddTransaction)
-                    thisAddTransaction = clsPmsBase.yesUnknownNoType.Yes;
+                    thisAddTransaction = clsPmsBase.yesUnknownNoType.yes;
                 else
-                    thisAddTransaction = clsPmsBase.yesUnknownNoType.No;
+                    thisAddTransaction = clsPmsBase.yesUnknownNoType.no;
             }
             clsPmsUniqueId thisAddressID = null;
             if (thisPayRouting.AddressID != null)
@@ -459,9 +459,9 @@ namespace OperaInterface
             if (thisPayRouting.DeclinedSpecified)
             {
                 if (thisPayRouting.Declined)
-                    thisDeclined = clsPmsBase.yesUnknownNoType.Yes;
+                    thisDeclined = clsPmsBase.yesUnknownNoType.yes;
                 else
-                    thisDeclined = clsPmsBase.yesUnknownNoType.No;
+                    thisDeclined = clsPmsBase.yesUnknownNoType.no;
             }
             string thisDeclinedBy = thisPayRouting.DeclinedBy;
             string thisCompVoucherNo = thisPayRouting.CompVoucherNo;
@@ -484,66 +484,66 @@ namespace OperaInterface
             if (thisPayRouting.Day1Specified)
             {
                 if (thisPayRouting.Day1)
-                    thisDay1 = clsPmsBase.yesUnknownNoType.Yes;
+                    thisDay1 = clsPmsBase.yesUnknownNoType.yes;
                 else
-                    thisDay1 = clsPmsBase.yesUnknownNoType.No;
+                    thisDay1 = clsPmsBase.yesUnknownNoType.no;
             }
             clsPmsBase.yesUnknownNoType thisDay2 = (clsPmsBase.yesUnknownNoType)(-1);
             if (thisPayRouting.Day2Specified)
             {
                 if (thisPayRouting.Day2)
-                    thisDay2 = clsPmsBase.yesUnknownNoType.Yes;
+                    thisDay2 = clsPmsBase.yesUnknownNoType.yes;
                 else
-                    thisDay2 = clsPmsBase.yesUnknownNoType.No;
+                    thisDay2 = clsPmsBase.yesUnknownNoType.no;
             }
             clsPmsBase.yesUnknownNoType thisDay3 = (clsPmsBase.yesUnknownNoType)(-1);
             if (thisPayRouting.Day3Specified)
             {
                 if (thisPayRouting.Day3)
-                    thisDay3 = clsPmsBase.yesUnknownNoType.Yes;
+                    thisDay3 = clsPmsBase.yesUnknownNoType.yes;
                 else
-                    thisDay3 = clsPmsBase.yesUnknownNoType.No;
+                    thisDay3 = clsPmsBase.yesUnknownNoType.no;
             }
             clsPmsBase.yesUnknownNoType thisDay4 = (clsPmsBase.yesUnknownNoType)(-1);
             if (thisPayRouting.Day4Specified)
             {
                 if (thisPayRouting.Day4)
-                    thisDay4 = clsPmsBase.yesUnknownNoType.Yes;
+                    thisDay4 = clsPmsBase.yesUnknownNoType.yes;
                 else
-                    thisDay4 = clsPmsBase.yesUnknownNoType.No;
+                    thisDay4 = clsPmsBase.yesUnknownNoType.no;
             }
             clsPmsBase.yesUnknownNoType thisDay5 = (clsPmsBase.yesUnknownNoType)(-1);
             if (thisPayRouting.Day5Specified)
             {
                 if (thisPayRouting.Day5)
-                    thisDay5 = clsPmsBase.yesUnknownNoType.Yes;
+                    thisDay5 = clsPmsBase.yesUnknownNoType.yes;
                 else
-                    thisDay5 = clsPmsBase.yesUnknownNoType.No;
+                    thisDay5 = clsPmsBase.yesUnknownNoType.no;
             }
             clsPmsBase.yesUnknownNoType thisDay6 = (clsPmsBase.yesUnknownNoType)(-1);
             if (thisPayRouting.Day6Specified)
             {
                 if (thisPayRouting.Day6)
-                    thisDay6 = clsPmsBase.yesUnknownNoType.Yes;
+                    thisDay6 = clsPmsBase.yesUnknownNoType.yes;
                 else
-                    thisDay6 = clsPmsBase.yesUnknownNoType.No;
+                    thisDay6 = clsPmsBase.yesUnknownNoType.no;
             }
             clsPmsBase.yesUnknownNoType thisDay7 = (clsPmsBase.yesUnknownNoType)(-1);
             if (thisPayRouting.Day7Specified)
             {
                 if (thisPayRouting.Day7)
-                    thisDay7 = clsPmsBase.yesUnknownNoType.Yes;
+                    thisDay7 = clsPmsBase.yesUnknownNoType.yes;
                 else
-                    thisDay7 = clsPmsBase.yesUnknownNoType.No;
+                    thisDay7 = clsPmsBase.yesUnknownNoType.no;
             }
             string thisDayString = thisPayRouting.DayString;
             clsPmsBase.yesUnknownNoType thisDaily = (clsPmsBase.yesUnknownNoType)(-1);
             if (thisPayRouting.DailySpecified)
             {
                 if (thisPayRouting.Daily)
-                    thisDaily = clsPmsBase.yesUnknownNoType.Yes;
+                    thisDaily = clsPmsBase.yesUnknownNoType.yes;
                 else
-                    thisDaily = clsPmsBase.yesUnknownNoType.No;
+                    thisDaily = clsPmsBase.yesUnknownNoType.no;
             }
             string thisRoutingInstruction = thisPayRouting.RoutingInstruction;
             string thisOwner = thisPayRouting.Owner;
@@ -622,9 +622,9 @@ namespace OperaInterface
             if (thisMembership.primarySpecified)
             {
                 if (thisMembership.primary)
-                    thisPrimary = clsPmsBase.yesUnknownNoType.Yes;
+                    thisPrimary = clsPmsBase.yesUnknownNoType.yes;
                 else
-                    thisPrimary = clsPmsBase.yesUnknownNoType.No;
+                    thisPrimary = clsPmsBase.yesUnknownNoType.no;
             }
             // -1 marks a missing display sequence, so a real sequence of 0 is kept as 0.
             int thisDisplaySequence = -1;
@@ -653,33 +653,33 @@ namespace OperaInterface
             if (thisMembership.inactiveSpecified)
             {
                 if (thisMembership.inactive)
-                    thisInactive = clsPmsBase.yesUnknownNoType.Yes;
+                    thisInactive = clsPmsBase.yesUnknownNoType.yes;
                 else
-                    thisInactive = clsPmsBase.yesUnknownNoType.No;
+                    thisInactive = clsPmsBase.yesUnknownNoType.no;
             }
             clsPmsBase.yesUnknownNoType thisCentral = (clsPmsBase.yesUnknownNoType)(-1);
             if (thisMembership.centralSpecified)
             {
                 if (thisMembership.central)
-                    thisCentral = clsPmsBase.yesUnknownNoType.Yes;
+                    thisCentral = clsPmsBase.yesUnknownNoType.yes;
                 else
-                    thisCentral = clsPmsBase.yesUnknownNoType.No;
+                    thisCentral = clsPmsBase.yesUnknownNoType.no;
             }
             clsPmsBase.yesUnknownNoType thisPreferred = (clsPmsBase.yesUnknownNoType)(-1);
             if (thisMembership.preferredSpecified)
             {
                 if (thisMembership.preferred)
-                    thisPreferred = clsPmsBase.yesUnknownNoType.Yes;
+                    thisPreferred = clsPmsBase.yesUnknownNoType.yes;
                 else
-                    thisPreferred = clsPmsBase.yesUnknownNoType.No;
+                    thisPreferred = clsPmsBase.yesUnknownNoType.no;
             }
             clsPmsBase.yesUnknownNoType thisUsedInReservation = (clsPmsBase.yesUnknownNoType)(-1);
             if (thisMembership.usedInReservationSpecified)
             {
                 if (thisMembership.usedInReservation)
-                    thisUsedInReservation = clsPmsBase.yesUnknownNoType.Yes;
+                    thisUsedInReservation = clsPmsBase.yesUnknownNoType.yes;
                 else
-                    thisUsedInReservation = clsPmsBase.yesUnknownNoType.No;
+                    thisUsedInReservation = clsPmsBase.yesUnknownNoType.no;
             }
             clsPmsUniqueId thisMembershipId = null;
             if (thisMembership.membershipid != null)

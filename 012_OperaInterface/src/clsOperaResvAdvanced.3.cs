@@ -272,7 +272,7 @@ namespace OperaInterface
         /// Fetches room status for a date range given as day indexes. StartDayId and EndDayId are
         /// turned into dates by GetDateFromIndex. Success is 1 only when the service reports
         /// SUCCESS. Every failure is reported through thisError rather than thrown. Only the
-        /// OperaResvAdvanced and OperaResv_NG provider types send anything. For any other type the
+        /// Opera and OperaCloud provider types send anything. For any other type the
         /// response object is left with a null Result, so Success is not set to 1.
         /// </summary>
         public clsGetFetchRoomStatusResponse FetchRoomStatus(clsPmsProviderSettings thesePmsProviderSettings, string RoomType, string RoomNumber, int StartDayId, int EndDayId)
@@ -329,7 +329,7 @@ namespace OperaInterface
                 OperaResvAdvanced.OGHeader thisOGHeader = new OperaResvAdvanced.OGHeader();
                 switch (intPmsProviderType)
                 {
-                    case clsAppBase.pmsProviderIdType.OperaResvAdvanced:
+                    case clsAppBase.pmsProviderIdType.Opera:
                         // Opera OWS
                         sb.Append(".asmx");
                         EndpointAddress thisEndPointAddress = new EndpointAddress(sb.ToString());
@@ -343,7 +343,7 @@ namespace OperaInterface
                         thatFetchRoomStatusResponse = resvadvClient.FetchRoomStatus(ref thisOGHeader, thisFetchRoomStatusRequest);
                         thisGetFetchRoomStatusResponse.thisError.RawResponse = this.FetchRoomStatusResponseXml(thatFetchRoomStatusResponse);
                         break;
-                    case clsAppBase.pmsProviderIdType.OperaResv_NG:
+                    case clsAppBase.pmsProviderIdType.OperaCloud:
                         // The OG header here uses the separate OG credentials. The main
                         // credentials go to BuildFullXmlMessage instead.
                         string thisSecurity = this.SecurityHeader(thisPmsUsername, thisPmsPassword);
@@ -622,7 +622,7 @@ namespace OperaInterface
                 OperaResvAdvanced.OGHeader thisOGHeader = new OperaResvAdvanced.OGHeader();
                 switch (intPmsProviderType)
                 {
-                    case clsAppBase.pmsProviderIdType.OperaResvAdvanced:
+                    case clsAppBase.pmsProviderIdType.Opera:
                         // Opera OWS
                         sb.Append(".asmx");
                         EndpointAddress thisEndPointAddress = new EndpointAddress(sb.ToString());
@@ -636,7 +636,7 @@ namespace OperaInterface
                         thatFetchRoomSetupResponse = resvadvClient.FetchRoomSetup(ref thisOGHeader, thisFetchRoomSetupRequest);
                         thisGetRoomsResponse.thisError.RawResponse = this.FetchRoomSetupResponseXml(thatFetchRoomSetupResponse);
                         break;
-                    case clsAppBase.pmsProviderIdType.OperaResv_NG:
+                    case clsAppBase.pmsProviderIdType.OperaCloud:
                         string thisSecurity = this.SecurityHeader(thisPmsUsername, thisPmsPassword);
                         thisOGHeader = BuildResvAdvancedHeader(thisPmsOgUsername, thisPmsOgPassword, thisPmsDomain);
                         thisGetRoomsResponse.thisError.RequestHeader = ResvAdvancedOGHeaderXml(thisOGHeader);

@@ -201,7 +201,7 @@ namespace OperaInterface
                 // as a failure below.
                 switch (pmsProviderIdType)
                 {
-                    case clsAppBase.pmsProviderIdType.PmsOws51:
+                    case clsAppBase.pmsProviderIdType.Opera:
                         {
                             // The generated SOAP client is pointed at the .asmx endpoint. The
                             // URL-post path below uses the address without this suffix.
@@ -220,7 +220,7 @@ namespace OperaInterface
                             break;
                         }
 
-                    case clsAppBase.pmsProviderIdType.PmsOwsUrl:
+                    case clsAppBase.pmsProviderIdType.OperaCloud:
                         {
                             // The result of SecurityHeader is not used afterwards. The credentials
                             // are passed again to BuildFullXmlMessage.
@@ -555,7 +555,7 @@ namespace OperaInterface
                 string request;
                 switch (pmsProviderIdType)
                 {
-                    case clsAppBase.pmsProviderIdType.PmsOws51:
+                    case clsAppBase.pmsProviderIdType.Opera:
                         {
                             stringBuilder.Append(".asmx");
                             var address = new EndpointAddress(stringBuilder.ToString());
@@ -568,7 +568,7 @@ namespace OperaInterface
                             break;
                         }
 
-                    case clsAppBase.pmsProviderIdType.PmsOwsUrl:
+                    case clsAppBase.pmsProviderIdType.OperaCloud:
                         {
                             request = SecurityHeader(pmsUsername, pmsPassword);
                             ogheader = BuildResvAdvancedHeader(pmsOgUsername, pmsOgPassword, pmsDomain);

@@ -70,8 +70,8 @@ namespace OperaInterface
                 // keeps its default with a null Result, and the final check reports failure.
                 switch (pmsProviderId)
                 {
-                    case AppBase.clsAppBase.pmsProviderIdType.Micros_WebService:
-                        // Only the WCF path appends ".asmx". The Universal_Scripting path posts to
+                    case AppBase.clsAppBase.pmsProviderIdType.Opera:
+                        // Only the WCF path appends ".asmx". The OperaCloud path posts to
                         // the bare service URL.
                         lURLString.Append(".asmx");
                         // create the soap client
@@ -88,13 +88,13 @@ namespace OperaInterface
                         response = port.AssignRoom(ref OGHeaderRequest, request);
                         returnStatus.thisError.RawResponse = AssignRoomAdvResponseXml(response);
                         break;
-                    case AppBase.clsAppBase.pmsProviderIdType.Universal_Scripting:
+                    case AppBase.clsAppBase.pmsProviderIdType.OperaCloud:
                         var acctUsernamePassword = SecurityHeader(pmsUsername, pmsPassword);
                         // On this path the OG header uses the separate OG credentials, while the
                         // account credentials go into the full envelope built on the next line.
                         OGHeaderRequest = BuildResvAdvancedHeader(pmsOGUsername, pmsOGPassword, pmsDomain);
                         returnStatus.thisError.RequestHeader = ResvAdvancedOGHeaderXml(OGHeaderRequest);
-                        returnStatus.thisError.RawRequest = BuildFullXmlMessage(pmsUsername, pmsPassword, returnStatus.thisError.RequestHeader, returnStatus.thisError.RequestBody, false, "", "");
+                        returnStatus.thisError.RawRequest = BuildFullXmlMessage(pmsUsername, pmsPassword, returnStatus.thisError.RequestHeader, returnStatus.thisError.RequestBody, false, "AssignRoomAdvRequest", "");
                         // This string is passed to PostMessage together with the message; the
                         // fragment after '#' names the operation.
                         var usWsdl1 = "http://webservices.micros.com/ows/5.1/" + thisClassName + ".wsdl#AssignRoomAdv";
@@ -272,7 +272,7 @@ namespace OperaInterface
             }
 		}		
 		/// <summary>
-		/// This overload is used on the Universal_Scripting path after SortXmlResponse, and any
+		/// This overload is used on the OperaCloud path after SortXmlResponse, and any
 		/// parse error becomes null.
 		/// </summary>
 		public OperaResvAdvanced.MakePaymentResponse MakePaymentResponseFromXml(string thisString, string thisErrorFile)
@@ -440,7 +440,7 @@ namespace OperaInterface
                 var OGHeaderRequest = new OperaResvAdvanced.OGHeader();
                 switch (pmsProviderId)
                 {
-                    case AppBase.clsAppBase.pmsProviderIdType.Micros_WebService:
+                    case AppBase.clsAppBase.pmsProviderIdType.Opera:
                         lURLString.Append(".asmx");
                         // create the soap client
                         var soapClientAddress = new System.ServiceModel.EndpointAddress(lURLString.ToString());
@@ -453,7 +453,7 @@ namespace OperaInterface
                         response = port1.MakePayment(ref OGHeaderRequest, request);
 						returnStatus.thisError.RawResponse = MakePaymentResponseXml(response);
                         break;
-                    case AppBase.clsAppBase.pmsProviderIdType.Universal_Scripting:
+                    case AppBase.clsAppBase.pmsProviderIdType.OperaCloud:
                         var acctUsernamePassword = SecurityHeader(pmsUsername, pmsPassword);
                         OGHeaderRequest = BuildResvAdvancedHeader(pmsOGUsername, pmsOGPassword, pmsDomain);
                         returnStatus.thisError.RequestHeader = ResvAdvancedOGHeaderXml(OGHeaderRequest);
@@ -600,7 +600,7 @@ namespace OperaInterface
                 var OGHeaderRequest = new OperaResvAdvanced.OGHeader();
                 switch (pmsProviderId)
                 {
-                    case AppBase.clsAppBase.pmsProviderIdType.Micros_WebService:
+                    case AppBase.clsAppBase.pmsProviderIdType.Opera:
                         lURLString.Append(".asmx");
                         // create the soap client
                         var soapClientAddress = new System.ServiceModel.EndpointAddress(lURLString.ToString());
@@ -611,7 +611,7 @@ namespace OperaInterface
                         response = port1.MakePayment(ref OGHeaderRequest, request);
 						returnStatus.thisError.RawResponse = MakePaymentResponseXml(response);
                         break;
-                    case AppBase.clsAppBase.pmsProviderIdType.Universal_Scripting:
+                    case AppBase.clsAppBase.pmsProviderIdType.OperaCloud:
                         var acctUsernamePassword = SecurityHeader(pmsUsername, pmsPassword);
                         OGHeaderRequest = BuildResvAdvancedHeader(pmsOGUsername, pmsOGPassword, pmsDomain);
                         returnStatus.thisError.RequestHeader = ResvAdvancedOGHeaderXml(OGHeaderRequest);

@@ -117,7 +117,7 @@ namespace OperaInterface
         /// <returns>Invoice response with error details</returns>
         public clsGetInvoiceResponse Invoice(clsPmsProviderSettings thesePmsProviderSettings, string ResvNameId)
         {
-            // The stored provider type is cast to the enum. Only SiteMinder and Siebel make a
+            // The stored provider type is cast to the enum. Only Opera and OperaCloud make a
             // call, and any other value returns failure.
             clsAppBase.pmsProviderIdType thisPmsProviderType = (clsAppBase.pmsProviderIdType)thesePmsProviderSettings.PmsProviderType;
             string ThisURL = thesePmsProviderSettings.PmsServerAddress;
@@ -145,7 +145,7 @@ namespace OperaInterface
             string thisInterfaceType = "Invoice";
 
             // The base URL, the sub-folder and the class name are joined with no separator added.
-            // SiteMinder then appends ".asmx", while Siebel posts to the URL without it.
+            // Opera then appends ".asmx", while OperaCloud posts to the URL without it.
             StringBuilder thisWsdlUrl = new StringBuilder(ThisURL + OWSWebServiceSubFolder + thisClassName);
 
             //Initialise response values
@@ -188,7 +188,7 @@ namespace OperaInterface
 
                 switch (thisPmsProviderType)
                 {
-                    case clsAppBase.pmsProviderIdType.SiteMinder:
+                    case clsAppBase.pmsProviderIdType.Opera:
                         thisWsdlUrl.Append(".asmx");
                         EndpointAddress thisBindingUrl2 = new EndpointAddress(thisWsdlUrl.ToString());
                         thisOgHeader = BuildResvAdvancedHeader(thisOwsUsername, thisOwsPassword, thisDomainCode);
@@ -205,12 +205,12 @@ namespace OperaInterface
                         // serialisation fails.
                         thisGetInvoiceResponse.thisError.RawResponse = InvoiceResponseXml(thisAccessOperaResponse);
                         break;
-                    case clsAppBase.pmsProviderIdType.Siebel:
+                    case clsAppBase.pmsProviderIdType.OperaCloud:
                         string thisSecurityHeader = SecurityHeader(thisOwsUsername, thisOwsPassword);
-                        // Siebel puts the Og credentials in the OGHeader and passes the OWS
-                        // credentials to the outer message builder. SiteMinder uses the OWS
+                        // OperaCloud puts the Og credentials in the OGHeader and passes the OWS
+                        // credentials to the outer message builder. Opera uses the OWS
                         // credentials in the header, so the two Og settings only matter for
-                        // Siebel.
+                        // OperaCloud.
                         thisOgHeader = BuildResvAdvancedHeader(thisOgUsername, thisOgPassword, thisDomainCode);
                         thisGetInvoiceResponse.thisError.RequestHeader = ResvAdvancedOGHeaderXml(thisOgHeader);
                         thisGetInvoiceResponse.thisError.RawRequest = BuildFullXmlMessage(thisOwsUsername, thisOwsPassword, thisGetInvoiceResponse.thisError.RequestHeader, thisGetInvoiceResponse.thisError.RequestBody, thisSoapHeader, thisMessageType, thisRequestType);
@@ -479,7 +479,7 @@ namespace OperaInterface
         /// <returns>Pay routing response with error details</returns>
         public clsGetPayRoutingResponse PayRouting(clsPmsProviderSettings thesePmsProviderSettings, string ResvNameId)
         {
-            // Only SiteMinder and Siebel make a call. Any other provider type returns failure.
+            // Only Opera and OperaCloud make a call. Any other provider type returns failure.
             clsAppBase.pmsProviderIdType thisPmsProviderType = (clsAppBase.pmsProviderIdType)thesePmsProviderSettings.PmsProviderType;
             string ThisURL = thesePmsProviderSettings.PmsServerAddress;
             string ThisDomain = thesePmsProviderSettings.PmsServerDomain;
@@ -506,7 +506,7 @@ namespace OperaInterface
             string thisInterfaceType = "PayRouting";
 
             // The URL parts are joined directly. The ".asmx" suffix is added only in the
-            // SiteMinder branch.
+            // Opera branch.
             StringBuilder thisWsdlUrl = new StringBuilder(ThisURL + OWSWebServiceSubFolder + thisClassName);
 
             //Initialise response values
@@ -554,7 +554,7 @@ namespace OperaInterface
 
                 switch (thisPmsProviderType)
                 {
-                    case clsAppBase.pmsProviderIdType.SiteMinder:
+                    case clsAppBase.pmsProviderIdType.Opera:
                         thisWsdlUrl.Append(".asmx");
                         EndpointAddress thisBindingUrl2 = new EndpointAddress(thisWsdlUrl.ToString());
                         thisOgHeader = BuildResvAdvancedHeader(thisOwsUsername, thisOwsPassword, thisDomainCode);
@@ -569,9 +569,9 @@ namespace OperaInterface
                         // text. It is empty if that serialisation fails.
                         thisGetPayRoutingResponse.thisError.RawResponse = PayRoutingResponseXml(thisAccessOperaResponse);
                         break;
-                    case clsAppBase.pmsProviderIdType.Siebel:
+                    case clsAppBase.pmsProviderIdType.OperaCloud:
                         string thisSecurityHeader = SecurityHeader(thisOwsUsername, thisOwsPassword);
-                        // Siebel uses the Og credentials in the OGHeader and the OWS credentials
+                        // OperaCloud uses the Og credentials in the OGHeader and the OWS credentials
                         // in the outer message.
                         thisOgHeader = BuildResvAdvancedHeader(thisOgUsername, thisOgPassword, thisDomainCode);
                         thisGetPayRoutingResponse.thisError.RequestHeader = ResvAdvancedOGHeaderXml(thisOgHeader);

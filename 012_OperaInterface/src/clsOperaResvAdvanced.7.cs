@@ -114,7 +114,7 @@ namespace OperaInterface
                 switch (thisPmsProviderTypeId)
                 {
                     //-----------------------------------------
-                    case clsAppBase.pmsProviderIdType.IFC8:                    // OPERA 5 Cruises MICROS Advanced IFC8 broker - /Asmx
+                    case clsAppBase.pmsProviderIdType.Opera:                    // OPERA 5 Cruises MICROS Advanced IFC8 broker - /Asmx
                         //-----
                         // Add '.asmx' to end of service address:
                         thisServiceAddress.Append(".asmx");
@@ -156,7 +156,7 @@ namespace OperaInterface
                         break;
 
                     //-----------------------------------------
-                    case clsAppBase.pmsProviderIdType.IFC8_2008:               // OPERA 5 Cruises MICROS Advanced IFC8 - /Wsdl
+                    case clsAppBase.pmsProviderIdType.OperaCloud:               // OPERA 5 Cruises MICROS Advanced IFC8 - /Wsdl
                         //-----
                         string thisSecurityHeader = SecurityHeader(thisPmsUsername, thisPmsPassword);
 
@@ -582,7 +582,7 @@ namespace OperaInterface
                 switch (thisPmsProviderTypeId)
                 {
                     //-----------------------------------------
-                    case clsAppBase.pmsProviderIdType.IFC8:                    // OPERA 5 Cruises MICROS Advanced IFC8 broker - /Asmx
+                    case clsAppBase.pmsProviderIdType.Opera:                    // OPERA 5 Cruises MICROS Advanced IFC8 broker - /Asmx
                         //-----
                         // Add '.asmx' to end of service address:
                         thisServiceAddress.Append(".asmx");
@@ -621,7 +621,7 @@ namespace OperaInterface
                         break;
 
                     //-----------------------------------------
-                    case clsAppBase.pmsProviderIdType.IFC8_2008:               // OPERA 5 Cruises MICROS Advanced IFC8 - /Wsdl
+                    case clsAppBase.pmsProviderIdType.OperaCloud:               // OPERA 5 Cruises MICROS Advanced IFC8 - /Wsdl
                         //-----
                         string thisSecurityHeader = SecurityHeader(thisPmsUsername, thisPmsPassword);
 
@@ -728,7 +728,7 @@ namespace OperaInterface
                 //-----
                 thisResponse.thisError.Success = 0;
                 // ErrorMessage is overwritten only when blank, so transport or parse error text
-                // set in the IFC8_2008 branch survives. RawResponse is used only as a fallback.
+                // set in the OperaCloud branch survives. RawResponse is used only as a fallback.
                 if (thisResponse.thisError.ErrorMessage == null || thisResponse.thisError.ErrorMessage == "") thisResponse.thisError.ErrorMessage = thisResponse.thisError.RawResponse;
 
                 if (thisResponse.thisError.RawResponse == null || thisResponse.thisError.RawResponse == "") thisResponse.thisError.RawResponse = thisResponse.thisError.ErrorMessage;

@@ -22,14 +22,14 @@ namespace OperaInterface
             if(thisFeature.FeatureIDSpecified) pmsFeature = thisFeature.FeatureID;
             string featureDescription = thisFeature.Description;
             string pmsFeatureDescription = thisFeature.Feature;
-            // Tri-state mapping: the flag stays UnknownBlank unless the service marked it
+            // Tri-state mapping: the flag stays unknown unless the service marked it
             // Specified. Only then does the bool choose between Yes and No, so a default false is
             // never reported as No.
-            yesUnknownNoType attachToProfile = yesUnknownNoType.yesUnknownNoTypeUnknownBlank;
+            yesUnknownNoType attachToProfile = yesUnknownNoType.unknown;
             if (thisFeature.AttachPreferenceToProfileSpecified)
             {
-                if (thisFeature.AttachPreferenceToProfile) attachToProfile = yesUnknownNoType.yesUnknownNoTypeYes;
-                else attachToProfile = yesUnknownNoType.yesUnknownNoTypeNo;
+                if (thisFeature.AttachPreferenceToProfile) attachToProfile = yesUnknownNoType.yes;
+                else attachToProfile = yesUnknownNoType.no;
             }
             // The feature is always marked active as the string "1"; the source record has no
             // activity field read here.
@@ -102,23 +102,23 @@ namespace OperaInterface
         {
             DateTime checkOutTime = thisCompareDate;
             if (thisCheckInComplete.CheckOutTimeSpecified) checkOutTime = thisCheckInComplete.CheckOutTime;
-            yesUnknownNoType doNotMoveRoom = yesUnknownNoType.yesUnknownNoTypeUnknownBlank;
+            yesUnknownNoType doNotMoveRoom = yesUnknownNoType.unknown;
             // The else belongs to the inner if, so it runs only when DoNotMoveRoomSpecified is
-            // true. An unspecified flag stays UnknownBlank.
+            // true. An unspecified flag stays unknown.
             if (thisCheckInComplete.DoNotMoveRoomSpecified)
-                if (thisCheckInComplete.DoNotMoveRoom) doNotMoveRoom = yesUnknownNoType.yesUnknownNoTypeYes;
-                else doNotMoveRoom = yesUnknownNoType.yesUnknownNoTypeNo;
+                if (thisCheckInComplete.DoNotMoveRoom) doNotMoveRoom = yesUnknownNoType.yes;
+                else doNotMoveRoom = yesUnknownNoType.no;
             // -1 means the guest-message count was not sent, as distinct from 0 messages.
             int guestMessages = -1;
             if (thisCheckInComplete.GuestMessagesSpecified) guestMessages = thisCheckInComplete.GuestMessages;
             string guestRegistration = thisCheckInComplete.GuestRegistration;
             string invoiceNumber = thisCheckInComplete.InvoiceNumber;
-            yesUnknownNoType noPost = yesUnknownNoType.yesUnknownNoTypeUnknownBlank;
+            yesUnknownNoType noPost = yesUnknownNoType.unknown;
             // Same tri-state rule as DoNotMoveRoom: No is set only when the flag is specified and
             // false.
             if (thisCheckInComplete.NoPostSpecified)
-                if (thisCheckInComplete.NoPost) noPost = yesUnknownNoType.yesUnknownNoTypeYes;
-                else noPost = yesUnknownNoType.yesUnknownNoTypeNo;
+                if (thisCheckInComplete.NoPost) noPost = yesUnknownNoType.yes;
+                else noPost = yesUnknownNoType.no;
             // The room number defaults to "" when Room or its number is null, so the constructor
             // never gets null for it.
             string roomNumber = "";
@@ -213,10 +213,10 @@ namespace OperaInterface
             switch (thisUniqueIDType)
             {
                 case OperaResvAdvanced.UniqueIDType.EXTERNAL:
-                    returnType = pmsUniqueIDType.externalUniqueId;
+                    returnType = pmsUniqueIDType.external;
                     break;
                 case OperaResvAdvanced.UniqueIDType.INTERNAL:
-                    returnType = pmsUniqueIDType.internalUniqueId;
+                    returnType = pmsUniqueIDType.internalType;
                     break;
                 case OperaResvAdvanced.UniqueIDType.CANCELLATIONEXTERNAL:
                     returnType = pmsUniqueIDType.cancellationExternal;
@@ -357,7 +357,7 @@ namespace OperaInterface
             int folioViewNo = -1;
             if (thisBillHeader.FolioViewNoSpecified) folioViewNo = thisBillHeader.FolioViewNo;
 
-            yesUnknownNoType nameActive = yesUnknownNoType.yesUnknownNoTypeUnknownBlank;
+            yesUnknownNoType nameActive = yesUnknownNoType.unknown;
             string accountName2 = "";
             string accountName3 = "";
             string familiarName = "";
@@ -369,13 +369,13 @@ namespace OperaInterface
             string nameSuffix = "";
             string nameTitle = "";
             string profession = "";
-            // When Name is null, every name field stays "" and nameActive stays UnknownBlank.
+            // When Name is null, every name field stays "" and nameActive stays unknown.
             if(thisBillHeader.Name != null)
             {
                 if(thisBillHeader.Name.activeSpecified)
                 {
-                    if (thisBillHeader.Name.active) nameActive = yesUnknownNoType.yesUnknownNoTypeYes;
-                    else nameActive = yesUnknownNoType.yesUnknownNoTypeNo;
+                    if (thisBillHeader.Name.active) nameActive = yesUnknownNoType.yes;
+                    else nameActive = yesUnknownNoType.no;
                 }
                 accountName2 = thisBillHeader.Name.accountName2;
                 accountName3 = thisBillHeader.Name.accountName3;

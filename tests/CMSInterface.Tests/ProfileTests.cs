@@ -1,0 +1,52 @@
+using System;
+using System.Collections.Generic;
+using PmsAbstract;
+using Xunit;
+
+namespace CMSInterface.Tests
+{
+    public class ProfileTests
+    {
+        private readonly clsAccessCMS cms = new clsAccessCMS();
+
+        private static clsPmsProfile NewGuest(string surname)
+        {
+            clsPmsProfile profile = new clsPmsProfile { ProfileType = "1", NativeFirstName = "Jo", NativeLastName = surname, Gender = clsPmsBase.pmsGenderType.female };
+            profile.PmsPhones = new List<clsPmsPhone> { new clsPmsPhone { PhoneNumber = "021 555 0199" } };
+            profile.PmsEmails = new List<clsPmsEmail> { new clsPmsEmail { Value = "jo@example.net" } };
+            profile.PmsAddresses = new List<clsPmsAddress> { new clsPmsAddress { AddressLines = "7 Pier Road", CityName = "Napier", PostalCode = "4110", StateProv = "HKB", CountryCode = "NZ" } };
+            profile.PmsMemberships = new List<clsPmsMembership> { new clsPmsMembership { MembershipType = "GOLD", Status = "Active", EnrollmentCode = "E1",
+                ExpirationDate = new DateTime(2032, 5, 31), MembershipId = new clsPmsUniqueId { Value = "M900" } } };
+            return profile;
+        }
+
+        [Fact]
+        public void CreatedProfileIsFoundAndModified()
+        {
+            clsGetFetchProfileResponse created = cms.CreateProfile(CmsStandIn.Settings(), NewGuest("Rowe"), "1");
+            Assert.Equal(1, created.thisError.Success);
+            string id = created.PmsProfile.PmsIdValue;
+            Assert.Equal("1", created.PmsProfile.PmsIdType);
+
+            clsGetFetchProfileResponse found = cms.SearchGuestByType(CmsStandIn.Settings(), id, "1", "", "", "Rowe", "jo@example.net", "", "");
+            Assert.Equal(1, found.thisError.Success);
+            Assert.Equal(id, found.PmsProfile.PmsIdValue);
+            Assert.Equal("Jo", found.PmsProfile.NativeFirstName);
+            Assert.Equal("Rowe", found.PmsProfile.NativeLastName);
+            Assert.Equal("NZ", found.PmsProfile.Nationality);
+            Assert.Equal("Napier", found.PmsProfile.PmsAddresses[0].CityName);
+            Assert.Equal("021 555 0199", found.PmsProfile.PmsPhones[0].PhoneNumber);
+
+            clsPmsProfile changed = NewGuest("Rowe-Hart");
+            changed.PmsIdValue = id;
+            changed.PmsIdType = "1";
+            Assert.Equal(1, cms.ModifyProfile(CmsStandIn.Settings(), changed).thisError.Success);
+            Assert.Equal("Rowe-Hart", cms.SearchGuestByType(CmsStandIn.Settings(), id, "1", "", "", "", "", "", "").PmsProfile.NativeLastName);
+
+            // A surname that does not match the profile is refused.
+            clsGetFetchProfileResponse wrong = cms.SearchGuestByType(CmsStandIn.Settings(), id, "1", "", "", "Rowe", "", "", "");
+            Assert.Equal(0, wrong.thisError.Success);
+            Assert.Null(wrong.PmsProfile);
+        }
+    }
+}

@@ -1,0 +1,130 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using PmsAbstract;
+using Xunit;
+
+namespace CMSInterface.Tests
+{
+    public class ReservationTests
+    {
+        private readonly clsAccessCMS cms = new clsAccessCMS();
+        private static readonly CmsEnumerations.OtaCmsReservationTypeStatus[] Booked = { CmsEnumerations.OtaCmsReservationTypeStatus.Reservation };
+
+        private clsPmsBooking FindByFolio(string folio, CmsEnumerations.OtaCmsReservationTypeStatus status)
+        {
+            clsGetFutureBookingsSummaryResponse found = cms.SearchForReservation(CmsStandIn.Settings(), folio, "10", "", "", "", "", "",
+                new[] { status }, "");
+            Assert.Equal(1, found.thisError.Success);
+            return found.PmsBookings == null ? null : found.PmsBookings.SingleOrDefault();
+        }
+
+        private clsPmsId Create(string roomType, DateTime arrival, int nights, string surname)
+        {
+            clsGeneralResponse created = cms.CreateOrModifyReservation(CmsStandIn.Settings(), 30,
+                new List<clsPmsBooking> { CmsStandIn.Booking("EXT-" + Guid.NewGuid().ToString("N"), roomType, arrival, nights, surname) }, true);
+            Assert.Equal(1, created.thisError.Success);
+            return Assert.Single(created.IdList);
+        }
+
+        [Fact]
+        public void ReservationIsCreatedFoundAndCancelled()
+        {
+            DateTime arrival = CmsStandIn.FreeDate();
+            clsPmsId folio = Create("FAM", arrival, 2, "Quill");
+            Assert.Equal("10", folio.IdType);
+
+            clsPmsBooking booking = FindByFolio(folio.ExternalId, CmsEnumerations.OtaCmsReservationTypeStatus.Reservation);
+            Assert.Equal(int.Parse(folio.ExternalId), booking.IdNoSource);
+            Assert.Equal(arrival, booking.RoomStays[0].StartDate);
+            Assert.Equal("FAM", booking.RoomStays[0].RoomRates[0].RoomTypeCode);
+            Assert.Equal(713.0, booking.ResGlobalInfo.Total.AmountAfterTax);
+            Assert.Equal("Quill", booking.ResGuests[0].PmsProfiles[0].PersonLastName);
+
+            // The only family room is taken for those nights now.
+            clsGeneralResponse second = cms.CreateOrModifyReservation(CmsStandIn.Settings(), 30,
+                new List<clsPmsBooking> { CmsStandIn.Booking("EXT-" + Guid.NewGuid().ToString("N"), "FAM", arrival.AddDays(1), 2, "Quill") }, true);
+            Assert.Equal(0, second.thisError.Success);
+            Assert.Contains("No availability for FAM", second.thisError.ErrorMessage);
+
+            Assert.Equal(0, cms.CancelReservation(CmsStandIn.Settings(), "14", folio.ExternalId, "10", "Kim", "Other", "quill@example.net").thisError.Success);
+            clsPmsCancelReservationResponse cancelled = cms.CancelReservation(CmsStandIn.Settings(), "14", folio.ExternalId, "10", "Kim", "Quill", "quill@example.net");
+            Assert.Equal(1, cancelled.thisError.Success);
+            Assert.Equal(new[] { "10:" + folio.ExternalId, "15:CancellationNumber" }, cancelled.IdList.Select(i => i.IdType + ":" + (i.IdType == "15" ? i.ID_Context : i.Id)).ToArray());
+            Assert.Null(FindByFolio(folio.ExternalId, CmsEnumerations.OtaCmsReservationTypeStatus.Reservation));
+            Assert.NotNull(FindByFolio(folio.ExternalId, CmsEnumerations.OtaCmsReservationTypeStatus.Cancellation));
+            Assert.Equal(0, cms.CancelReservation(CmsStandIn.Settings(), "14", folio.ExternalId, "10", "Kim", "Quill", "quill@example.net").thisError.Success);
+        }
+
+        [Fact]
+        public void ModifiedReservationMovesItsDates()
+        {
+            DateTime arrival = CmsStandIn.FreeDate();
+            clsPmsId folio = Create("STD", arrival, 2, "Moss");
+            clsPmsBooking booking = FindByFolio(folio.ExternalId, CmsEnumerations.OtaCmsReservationTypeStatus.Reservation);
+            booking.RoomStays[0].StartDate = arrival.AddDays(1);
+            booking.RoomStays[0].EndDate = arrival.AddDays(4);
+
+            clsGeneralResponse modified = cms.ModifyReservation(CmsStandIn.Settings(), new List<clsPmsBooking> { booking }, false, null, false);
+            Assert.Equal(1, modified.thisError.Success);
+            Assert.Equal(folio.ExternalId, Assert.Single(modified.IdList).ExternalId);
+            clsPmsBooking moved = FindByFolio(folio.ExternalId, CmsEnumerations.OtaCmsReservationTypeStatus.Reservation);
+            Assert.Equal(arrival.AddDays(1), moved.RoomStays[0].StartDate);
+            Assert.Equal(517.5, moved.ResGlobalInfo.Total.AmountAfterTax);
+            // The guest is sent under the profile id the modify call fixes.
+            Assert.Equal("2034295", moved.ResGuests[0].PmsProfiles[0].PmsIdValue);
+        }
+
+        [Fact]
+        public void CheckInPutsTheFixedReservationInHouse()
+        {
+            Assert.Equal(1, cms.CheckInReservation(CmsStandIn.Settings()).thisError.Success);
+            clsPmsBooking inHouse = FindByFolio("2040180", CmsEnumerations.OtaCmsReservationTypeStatus.CheckedIn);
+            Assert.Equal(2040180, inHouse.IdNoSource);
+            Assert.Equal("STD", inHouse.RoomStays[0].RoomRates[0].RoomTypeCode);
+        }
+
+        [Fact]
+        public void SyncSearchFindsTheGuestsBookingsInTheWindow()
+        {
+            // The form of the call the booking sync makes (020_DalroBex).
+            clsGetFutureBookingsSummaryResponse found = cms.SearchForReservation(CmsStandIn.Settings(), "2034295", "1", "Y", "Y", "Y",
+                "2030-03-01", "2030-03-31", new[] { CmsEnumerations.OtaCmsReservationTypeStatus.MODIFIED }, "201");
+            Assert.Equal(1, found.thisError.Success);
+            Assert.Contains(found.PmsBookings, b => b.IdNoSource == 2040180);
+            Assert.DoesNotContain(found.PmsBookings, b => b.IdNoSource == 2040173);
+        }
+
+        [Fact]
+        public void ReservationReplyIsConvertedByItsRules()
+        {
+            clsPmsBooking booking = FindByFolio("2040173", CmsEnumerations.OtaCmsReservationTypeStatus.All);
+            Assert.Equal(2040173, booking.IdNoSource);
+            Assert.Equal(10, booking.IdResVid);
+            clsPmsBookingRoomRateRate night = booking.RoomStays[0].RoomRates[0].RoomRateRates[0];
+            Assert.Equal(2, night.MinLOS);
+            Assert.Equal(7, night.MaxLOS);
+            Assert.Equal("N", night.BookingRateDetails[0].Refund);
+            Assert.Equal(night.BaseAmountAfterTax, night.TotalValue);
+            Assert.Equal(3, booking.RoomStays[0].RoomRates[0].RoomRateRates.Count);
+
+            clsPmsBookingGuest guest = Assert.Single(booking.ResGuests);
+            Assert.Equal(1, guest.ResGuestRPH);
+            Assert.Equal(clsPmsBase.yesUnknownNoType.yes, guest.PrimaryIndicator);
+            Assert.Equal(new DateTime(2030, 3, 2, 15, 0, 0), guest.ArrivalTime);
+            Assert.Equal(clsPmsBase.pmsAgeQualifyingCodeType.adult, guest.GuestCounts[0].AgeQualifyingCode);
+            clsPmsProfile profile = guest.PmsProfiles[0];
+            Assert.Equal(clsPmsBase.pmsGenderType.female, profile.Gender);
+            Assert.Equal(new DateTime(1975, 11, 20), profile.BirthDate);
+            Assert.Equal("9 Test Street ", profile.PmsAddresses[0].AddressLines);
+            Assert.Equal(clsPmsBase.yesUnknownNoType.yes, profile.PmsPhones[0].Primary);
+            Assert.Equal("PA1234567", profile.GovernmentId.DocumentNumber);
+            Assert.Empty(profile.PmsMemberships);
+
+            Assert.Equal("2040173", booking.ResGlobalInfo.HotelReservationID.ResID_Value);
+            Assert.Equal(10, booking.ResGlobalInfo.HotelReservationID.ResID_Type);
+            Assert.Equal(655.5, booking.ResGlobalInfo.Total.AmountAfterTax);
+            Assert.Equal(85.5, booking.ResGlobalInfo.Total.Taxes[0].Amount);
+        }
+    }
+}

@@ -1,0 +1,178 @@
+using System;
+using System.Linq;
+using System.Net;
+using AppBase;
+using OperaInterface;
+using PmsAbstract;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace OperaInterface.Tests
+{
+    /// <summary>
+    /// The Opera jobs against the OWS stand-in (stubs/opera) that .ci/run starts on the port in
+    /// OPERA_PORT (18012 unless set). Each job runs on both paths: 12 (Opera, WCF client on .asmx)
+    /// and 47 (OperaCloud, raw SOAP post).
+    /// </summary>
+    public class OperaInterfaceTests
+    {
+        private static readonly string Server = "http://127.0.0.1:" + (Environment.GetEnvironmentVariable("OPERA_PORT") ?? "18012");
+        private readonly clsAppBase appBase = new clsAppBase();
+
+        private static clsPmsProviderSettings Settings(int providerType, string server = null)
+        {
+            return new clsPmsProviderSettings(1, providerType, server ?? Server, "", "owsuser", "owspass", "oguser", "ogpass", "DOM", "CHA", "STANDIN");
+        }
+
+        private static string Writes()
+        {
+            using (WebClient client = new WebClient()) return client.DownloadString(Server + "/writes");
+        }
+
+        [Theory]
+        [InlineData(12)]
+        [InlineData(47)]
+        public void LookupListsComeFromTheHotel(int providerType)
+        {
+            clsOperaInformation information = new clsOperaInformation();
+            clsGetPmsRoomTypesResponse roomTypes = information.QueryHotelInformation(Settings(providerType));
+            Assert.Equal(1, roomTypes.thisError.Success);
+            Assert.Equal(new[] { "DBL", "TWN", "STE" }, roomTypes.PmsRoomTypes.Select(x => x.PmsRoomTypeId).ToArray());
+            Assert.Equal("Harbour suite", roomTypes.PmsRoomTypes[2].RoomTypeName);
+
+            clsGetPmsTitlesResponse titles = information.QueryHotelInformationTitles(Settings(providerType));
+            Assert.Contains(titles.PmsTitles, x => x.TitleName == "MR" && x.TitleDescription == "Mister");
+        }
+
+        [Theory]
+        [InlineData(12)]
+        [InlineData(47)]
+        public void ProfileIsReadAndAnAddressIsAdded(int providerType)
+        {
+            clsOperaName name = new clsOperaName();
+            clsGetFetchProfileResponse profile = name.FetchProfile(Settings(providerType), "1001", "", "");
+            Assert.Equal(1, profile.thisError.Success);
+            Assert.Equal("Smith", profile.PmsProfile.PersonLastName);
+            Assert.Contains(profile.PmsProfile.PmsPhones, x => x.PhoneNumber == "+44 7700 900123");
+
+            clsGetNameLookupResponse lookup = name.NameLookup(Settings(providerType), "Anna", "Berg", "", "");
+            Assert.Equal("1002", Assert.Single(lookup.Profiles).PmsIdValue);
+
+            string city = "Leeds-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            clsPmsAddress address = new clsPmsAddress();
+            address.AddressLines = "1 New Road";
+            address.CityName = city;
+            address.CountryCode = "GB";
+            address.AddressType = "HOME";
+            clsGeneralResponse inserted = name.InsertAddress(Settings(providerType), 1002, address);
+            Assert.Equal(1, inserted.thisError.Success);
+
+            clsGetFetchAddressListResponse addresses = name.FetchAddressList(Settings(providerType), "1002", "", "");
+            Assert.Contains(addresses.PmsAddressList, x => x.CityName == city && x.OperaId > 0);
+            Assert.Contains(city, Writes());
+        }
+
+        [Theory]
+        [InlineData(12)]
+        [InlineData(47)]
+        public void BookingIsFetchedAndItsArrivalTimeChanged(int providerType)
+        {
+            clsOperaReservation reservation = new clsOperaReservation();
+            clsGeneralBookingResponse booking = reservation.FetchBooking(Settings(providerType), "", "", "5001", "", "", "", 0);
+            Assert.Equal(1, booking.thisError.Success);
+            Assert.Equal(clsPmsBase.pmsReservationStatusType.reserved, booking.thisPmsBooking.ReservationStatus);
+            Assert.Equal(DateTime.Today.AddDays(1), booking.thisPmsBooking.RoomStays[0].StartDate.Date);
+            Assert.Equal("Smith", booking.thisPmsBooking.ResGuests[0].PmsProfiles[0].PersonLastName);
+
+            clsGetFutureBookingsSummaryResponse future = reservation.FutureBookingSummary(Settings(providerType),
+                appBase.GetDateIndex(DateTime.Today), appBase.GetDateIndex(DateTime.Today.AddDays(5)));
+            Assert.True(future.PmsBookings.Count >= 2);
+
+            int minute = providerType == 12 ? 10 : 40;
+            DateTime arrival = DateTime.Today.AddDays(1).AddHours(18).AddMinutes(minute);
+            clsGeneralBookingResponse altered = reservation.AlterBookingGuestArrivalAndDepartureTime(Settings(providerType), "85001", "1001", arrival, arrival.AddDays(2));
+            Assert.Equal(1, altered.thisError.Success);
+            Assert.Contains("18:" + minute + ":00", Writes());
+
+            clsGetAssignRoomResponse assigned = reservation.AssignRoom(Settings(providerType), "5001", "103", "");
+            Assert.Equal("103", assigned.RoomNoAssigned);
+            Assert.Equal(1, reservation.ReleaseRoom(Settings(providerType), "5001", "").thisError.Success);
+        }
+
+        [Theory]
+        [InlineData(12)]
+        [InlineData(47)]
+        public void ChargeIsPostedToTheFolioAndRoomsAreListed(int providerType)
+        {
+            clsOperaResvAdvanced frontDesk = new clsOperaResvAdvanced();
+            clsGetRoomsResponse rooms = frontDesk.FetchRoomSetup(Settings(providerType), "DBL", "");
+            Assert.Equal(new[] { "101", "102", "103" }, rooms.Rooms.Select(x => x.PmsRoomId).ToArray());
+
+            string item = "Minibar " + providerType;
+            clsGeneralResponse posted = frontDesk.PostCharge(Settings(providerType), "5002", DateTime.Now, item, "Drinks", 12.5, 1, "");
+            Assert.Equal(1, posted.thisError.Success);
+
+            clsGetInvoiceResponse invoice = frontDesk.Invoice(Settings(providerType), "5002");
+            Assert.Equal(1, invoice.thisError.Success);
+            Assert.Contains(invoice.PmsInvoiceResponse.PmsBookingInvoices[0].BillItems, x => x.Description == item && x.AmountValue == 12.5);
+
+            clsGetCheckInResponse checkIn = frontDesk.CheckIn(Settings(providerType), "5002");
+            Assert.Equal(1, checkIn.thisError.Success);
+            clsGetFetchRoomStatusResponse status = frontDesk.FetchRoomStatus(Settings(providerType), "", "201", 0, 0);
+            Assert.Equal("OCC", Assert.Single(status.PmsRoomStatuses).FrontOfficeStatus);
+            Assert.Equal(1, frontDesk.CancelCheckIn(Settings(providerType), "5002").thisError.Success);
+        }
+
+        [Theory]
+        [InlineData(12)]
+        [InlineData(47)]
+        public void AvailabilityCountsFreeRooms(int providerType)
+        {
+            clsOperaAvailability availability = new clsOperaAvailability();
+            int tomorrow = appBase.GetDateIndex(DateTime.Today.AddDays(1));
+            clsGetPmsAvailabilityResponse response = availability.Availability(Settings(providerType), tomorrow, tomorrow);
+            Assert.Equal(1, response.thisError.Success);
+            var free = response.PmsBookingRoomNights.SelectMany(x => x.RoomTypes).ToDictionary(x => x.RoomTypeCode, x => x.NumberOfUnits);
+            Assert.Equal(1, free["STE"]);
+            Assert.Equal(1, free["TWN"]);
+        }
+
+        [Theory]
+        [InlineData(12)]
+        [InlineData(47)]
+        public void UnknownProfileAndUnreachableServerFail(int providerType)
+        {
+            clsOperaName name = new clsOperaName();
+            clsGetFetchProfileResponse missing = name.FetchProfile(Settings(providerType), "424242", "", "");
+            Assert.Equal(0, missing.thisError.Success);
+            Assert.Null(missing.PmsProfile);
+
+            clsGetFetchProfileResponse down = name.FetchProfile(Settings(providerType, "http://127.0.0.1:9"), "1001", "", "");
+            Assert.Equal(0, down.thisError.Success);
+            Assert.NotEqual("", down.thisError.ErrorMessage);
+        }
+
+        [Fact]
+        public void CloudReplyIsCutToTheResponseWithTheServiceNamespaceOnResult()
+        {
+            clsOperaName name = new clsOperaName();
+            string raw = "<?xml version=\"1.0\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>"
+                + "<FetchNameResponse xmlns=\"http://webservices.micros.com/ows/5.1/Name.wsdl\"><Result resultStatusFlag=\"SUCCESS\" /></FetchNameResponse>"
+                + "</soap:Body></soap:Envelope>";
+            string sorted = name.SortXmlResponse(raw, "FetchNameResponse", "");
+            Assert.StartsWith("<?xml version=\"1.0\" encoding=\"utf-8\"?>\r\n<FetchNameResponse ><Result xmlns=\"http://webservices.micros.com/ows/5.1/Name.wsdl\" ", sorted);
+            Assert.Equal(OperaName.ResultStatusFlag.SUCCESS, name.FetchNameResponseFromXml(sorted, "").Result.resultStatusFlag);
+        }
+
+        [Fact]
+        public void CloudRequestCarriesTheServiceNamespaceAndTheAccount()
+        {
+            clsOperaName name = new clsOperaName();
+            string message = name.BuildFullXmlMessage("owsuser", "a<b", "", "<FetchNameRequest>\r\n<NameID xmlns=\"http://webservices.micros.com/ows/5.1/Name.wsdl\">1</NameID>\r\n</FetchNameRequest>", false, "FetchNameRequest", "NameID");
+            Assert.Contains("<FetchNameRequest xmlns=\"http://webservices.micros.com/ows/5.1/Name.wsdl\">", message);
+            Assert.Contains("<wsse:Username>owsuser</wsse:Username>", message);
+            Assert.Contains(">a&lt;b</wsse:Password>", message);
+        }
+    }
+}
