@@ -139,6 +139,8 @@ namespace AppBase
         public enum veldariaSyncStatusType { neverAttempted = 0, complete = 1, error = 2 }
         public enum keyOperationType { InsertUpdate = 0, Delete = 1, Cancel = 2 }
         public enum joinerStatusType { NotConfigured = 0, Lead = 1, Joiner = 2 }
+        /// <summary>The values of the IsActive columns.</summary>
+        public enum RecordActiveType { InActive = 0, Active = 1 }
         #endregion
 
         #region enum accessors and names
@@ -281,8 +283,15 @@ namespace AppBase
         #region text and numbers
         public bool isNumerical(string thisValue)
         {
-            long thisNumber;
-            return thisValue != null && long.TryParse(thisValue.Trim(), NumberStyles.AllowLeadingSign, CultureInfo.InvariantCulture, out thisNumber);
+            return isNumerical(thisValue, false);
+        }
+
+        /// <summary>A whole number, or with allowDecimals any decimal number.</summary>
+        public bool isNumerical(string thisValue, bool allowDecimals)
+        {
+            double thisNumber;
+            NumberStyles styles = allowDecimals ? NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint : NumberStyles.AllowLeadingSign;
+            return thisValue != null && double.TryParse(thisValue.Trim(), styles, CultureInfo.InvariantCulture, out thisNumber);
         }
 
         public int GetIntFromString(string thisValue, int defaultValue = 0)

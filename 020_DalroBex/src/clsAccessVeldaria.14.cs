@@ -183,7 +183,7 @@ namespace DalroBex
                                     string externalReferenceType = "";
                                     int externalReferenceLegNumber = 0;
 
-                                    PmsAbstract.clsPmsBase.yesUnknownNoType thisPmsBasePrimary = PmsAbstract.clsPmsBase.yesUnknownNoType.Unknown;
+                                    PmsAbstract.clsPmsBase.yesUnknownNoType thisPmsBasePrimary = PmsAbstract.clsPmsBase.yesUnknownNoType.unknown;
                                     int displaySequence = 0;
                                     DateTime insertDate = thisCompareDate;
                                     DateTime updateDate = thisCompareDate;
@@ -205,12 +205,12 @@ namespace DalroBex
                                     string countryCode = "";
                                     string postalCode = "";
                                     string stateProv = "";
-                                    PmsAbstract.clsPmsBase.pmsBlackListFlagType blackListFlag = PmsAbstract.clsPmsBase.pmsBlackListFlagType.NotApplicable;
+                                    PmsAbstract.clsPmsBase.pmsBlackListFlagType blackListFlag = PmsAbstract.clsPmsBase.pmsBlackListFlagType.unknown;
                                     string blackListValue = "";
                                     string nameType = "";
-                                    PmsAbstract.clsPmsBase.yesUnknownNoType isProtected = PmsAbstract.clsPmsBase.yesUnknownNoType.Unknown;
-                                    PmsAbstract.clsPmsBase.yesUnknownNoType taxExempt = PmsAbstract.clsPmsBase.yesUnknownNoType.Unknown;
-                                    PmsAbstract.clsPmsBase.pmsUserGroupType userGroupType = PmsAbstract.clsPmsBase.pmsUserGroupType.NotApplicable;
+                                    PmsAbstract.clsPmsBase.yesUnknownNoType isProtected = PmsAbstract.clsPmsBase.yesUnknownNoType.unknown;
+                                    PmsAbstract.clsPmsBase.yesUnknownNoType taxExempt = PmsAbstract.clsPmsBase.yesUnknownNoType.unknown;
+                                    PmsAbstract.clsPmsBase.pmsUserGroupType userGroupType = PmsAbstract.clsPmsBase.pmsUserGroupType.unknown;
                                     string protectedBy = "";
                                     string yieldMarketCode = "";
                                     string languageCode = "";
@@ -227,7 +227,7 @@ namespace DalroBex
                                     string guestProfession = "";
                                     string guestNameOrdered = "";
                                     string guestFamiliarName = "";
-                                    PmsAbstract.clsPmsBase.yesUnknownNoType guestNameActive = PmsAbstract.clsPmsBase.yesUnknownNoType.Yes;
+                                    PmsAbstract.clsPmsBase.yesUnknownNoType guestNameActive = PmsAbstract.clsPmsBase.yesUnknownNoType.yes;
                                     string nativeTitle = "";
                                     string nativeFirstNames = "";
                                     string nativeMiddleNames = "";
@@ -239,27 +239,27 @@ namespace DalroBex
                                     string nativeNameOrdered = "";
                                     string nativeFamiliarName = "";
                                     string nativeLanguageCode = "";
-                                    PmsAbstract.clsPmsBase.yesUnknownNoType nativeNameActive = PmsAbstract.clsPmsBase.yesUnknownNoType.Yes;
-                                    PmsAbstract.clsPmsBase.pmsGenderType genderType = PmsAbstract.clsPmsBase.pmsGenderType.Unknown;
+                                    PmsAbstract.clsPmsBase.yesUnknownNoType nativeNameActive = PmsAbstract.clsPmsBase.yesUnknownNoType.yes;
+                                    PmsAbstract.clsPmsBase.pmsGenderType genderType = PmsAbstract.clsPmsBase.pmsGenderType.unknown;
                                     DateTime pmsDateOfBirth = thisCompareDate;
                                     string companyName = "";
                                     string companyId = "";
                                     string companyCommissionCode = "";
-                                    PmsAbstract.clsPmsBase.pmsCompanyType companyType = PmsAbstract.clsPmsBase.pmsCompanyType.NotApplicable;
-                                    PmsAbstract.clsPmsBase.yesUnknownNoType active = PmsAbstract.clsPmsBase.yesUnknownNoType.Yes;
+                                    PmsAbstract.clsPmsBase.pmsCompanyType companyType = PmsAbstract.clsPmsBase.pmsCompanyType.unknown;
+                                    PmsAbstract.clsPmsBase.yesUnknownNoType active = PmsAbstract.clsPmsBase.yesUnknownNoType.yes;
                                     string primaryEmail = "";
                                     string businessTitle = "";
-                                    PmsAbstract.clsPmsBase.pmsUniqueIDType uniqueIdType = PmsAbstract.clsPmsBase.pmsUniqueIDType.NotApplicable;
+                                    PmsAbstract.clsPmsBase.pmsUniqueIDType uniqueIdType = PmsAbstract.clsPmsBase.pmsUniqueIDType.unknown;
                                     string uniqueIdSource = "";
                                     string uniqueIdValue = "";
                                     // -1 marks the points as not supplied; 0 is a real value.
                                     double currentPoints = -1;
                                     DateTime pmsEffectiveDate = thisCompareDate;
                                     DateTime pmsExpirationDate = thisCompareDate;
-                                    PmsAbstract.clsPmsBase.yesUnknownNoType inactive = PmsAbstract.clsPmsBase.yesUnknownNoType.Unknown;
-                                    PmsAbstract.clsPmsBase.yesUnknownNoType central = PmsAbstract.clsPmsBase.yesUnknownNoType.Unknown;
-                                    PmsAbstract.clsPmsBase.yesUnknownNoType pmsPreferred = PmsAbstract.clsPmsBase.yesUnknownNoType.Unknown;
-                                    PmsAbstract.clsPmsBase.yesUnknownNoType usedInReservation = PmsAbstract.clsPmsBase.yesUnknownNoType.Unknown;
+                                    PmsAbstract.clsPmsBase.yesUnknownNoType inactive = PmsAbstract.clsPmsBase.yesUnknownNoType.unknown;
+                                    PmsAbstract.clsPmsBase.yesUnknownNoType central = PmsAbstract.clsPmsBase.yesUnknownNoType.unknown;
+                                    PmsAbstract.clsPmsBase.yesUnknownNoType pmsPreferred = PmsAbstract.clsPmsBase.yesUnknownNoType.unknown;
+                                    PmsAbstract.clsPmsBase.yesUnknownNoType usedInReservation = PmsAbstract.clsPmsBase.yesUnknownNoType.unknown;
                                     string enrollmentCode = "";
                                     string enrollmentSource = "";
                                     string membershipName = "";
@@ -278,9 +278,9 @@ namespace DalroBex
                                     string originatorCode = "";
                                     string title = "";
                                     string commentType = "";
-                                    PmsAbstract.clsPmsBase.yesUnknownNoType isGuestViewable = PmsAbstract.clsPmsBase.yesUnknownNoType.Unknown;
-                                    PmsAbstract.clsPmsBase.yesUnknownNoType isInternal = PmsAbstract.clsPmsBase.yesUnknownNoType.Unknown;
-                                    PmsAbstract.clsPmsBase.yesUnknownNoType isGlobal = PmsAbstract.clsPmsBase.yesUnknownNoType.Unknown;
+                                    PmsAbstract.clsPmsBase.yesUnknownNoType isGuestViewable = PmsAbstract.clsPmsBase.yesUnknownNoType.unknown;
+                                    PmsAbstract.clsPmsBase.yesUnknownNoType isInternal = PmsAbstract.clsPmsBase.yesUnknownNoType.unknown;
+                                    PmsAbstract.clsPmsBase.yesUnknownNoType isGlobal = PmsAbstract.clsPmsBase.yesUnknownNoType.unknown;
                                     string commentItems = "";
                                     int specialRequestId = 0;
                                     string requestType2 = "";
@@ -298,8 +298,8 @@ namespace DalroBex
                                     string cardType = "";
                                     string cardNumber = "";
                                     string approvalCode = "";
-                                    PmsAbstract.clsPmsBase.pmsPrivacyOptionTypeOptionType pmsPrivacyOptionTypeOptionType = PmsAbstract.clsPmsBase.pmsPrivacyOptionTypeOptionType.NoCalls;
-                                    PmsAbstract.clsPmsBase.yesUnknownNoType pmsPrivacyOptionValue = PmsAbstract.clsPmsBase.yesUnknownNoType.Unknown;
+                                    PmsAbstract.clsPmsBase.pmsPrivacyOptionTypeOptionType pmsPrivacyOptionTypeOptionType = PmsAbstract.clsPmsBase.pmsPrivacyOptionTypeOptionType.unknown;
+                                    PmsAbstract.clsPmsBase.yesUnknownNoType pmsPrivacyOptionValue = PmsAbstract.clsPmsBase.yesUnknownNoType.unknown;
                                     PmsAbstract.clsPmsBooking pmsAbstractclsPmsBooking = new PmsAbstract.clsPmsBooking();
                                     int bookingId = 0;
                                     // Cleared by any exception while reading parameters. A false
@@ -1328,8 +1328,8 @@ namespace DalroBex
                                                 // sends no acknowledgement.
                                                 switch ((clsAppBase.pmsProviderIdType)thisKeyProviderType)
                                                 {
-                                                    case clsAppBase.pmsProviderIdType.VisiOn41:
-                                                    case clsAppBase.pmsProviderIdType.VisiOn43:
+                                                    case clsAppBase.pmsProviderIdType.AssaAbloy:
+                                                    case clsAppBase.pmsProviderIdType.DevAssaAbloyTest:
                                                         {
                                                             switch (thisKeyOperationType)
                                                             {
@@ -1422,7 +1422,7 @@ namespace DalroBex
                                                             }
                                                             break;
                                                         }
-                                                    case clsAppBase.pmsProviderIdType.SaltoOn41:
+                                                    case clsAppBase.pmsProviderIdType.Salto:
                                                         {
                                                             switch (thisKeyOperationType)
                                                             {
@@ -1585,7 +1585,7 @@ namespace DalroBex
                                             {
                                                 switch ((clsAppBase.pmsProviderIdType)thisKeyProviderType)
                                                 {
-                                                    case clsAppBase.pmsProviderIdType.SaltoOn41:
+                                                    case clsAppBase.pmsProviderIdType.Salto:
                                                         {
                                                             thisError.Parameters.Add(new AppBase.clsParameter("Encoder", ProAccessSpaceInterface.EncoderNumber.DoNotUse.ToString()));
                                                             thisError.Parameters.Add(new AppBase.clsParameter("RoomNames", delimitedListOfProfileRooms.ToString()));
@@ -1610,8 +1610,8 @@ namespace DalroBex
                                                             thisResponseInstructionSet.Add(thisAcknowledgement);
                                                             break;
                                                         }
-                                                    case clsAppBase.pmsProviderIdType.VisiOn41:
-                                                    case clsAppBase.pmsProviderIdType.VisiOn43:
+                                                    case clsAppBase.pmsProviderIdType.AssaAbloy:
+                                                    case clsAppBase.pmsProviderIdType.DevAssaAbloyTest:
                                                         {
                                                             VisiOnlineInterface.clsRevokeKeyResponse thisVisionOnlineResponse = new VisiOnlineInterface.clsRevokeKeyResponse();
                                                             switch (thisKeyOperationType)

@@ -121,15 +121,15 @@ namespace DalroBex
                     // switch.
                     switch (PmsProviderSettings.PmsProviderType)
                     {
-                        case (Int32)pmsProviderType.custom_Sia_Guam:
-                        case (Int32)pmsProviderType.Opera_Guam:
+                        case (Int32)clsAppBase.pmsProviderIdType.Opera:
+                        case (Int32)clsAppBase.pmsProviderIdType.OperaCloud:
                             thisResult = thisOperaReservation.FutureBookingSummary(PmsProviderSettings, StartDayId, EndDayId);
                             break;
-                        case (Int32)pmsProviderType.Bellevue:
+                        case (Int32)clsAppBase.pmsProviderIdType.GuestCentrixCMSHospitality:
                             Console.WriteLine("While loop");
                             thisResult = GetFutureBookingForGuestCentrix(PmsProviderSettings, StartDayId, EndDayId);
                             break;
-                        case (Int32)pmsProviderType.Zenletra:
+                        case (Int32)clsAppBase.pmsProviderIdType.LantelorZENLETRAVeldaria:
                             thisResult = GetFutureBookingForZENLETRA(PmsProviderSettings, StartDayId, EndDayId);
                             break;
                         default:
@@ -225,7 +225,7 @@ namespace DalroBex
                                 // Only Bellevue and Zenletra bookings store the full booking XML as the
                                 // room-stay summary and are marked ReadAccess = 1. Other providers
                                 // store an empty string and 0.
-                                if (PmsProviderSettings.PmsProviderType == (Int32)pmsProviderType.Bellevue || PmsProviderSettings.PmsProviderType == (Int32)pmsProviderType.Zenletra)
+                                if (PmsProviderSettings.PmsProviderType == (Int32)clsAppBase.pmsProviderIdType.GuestCentrixCMSHospitality || PmsProviderSettings.PmsProviderType == (Int32)clsAppBase.pmsProviderIdType.LantelorZENLETRAVeldaria)
                                 {
                                     RoomStaySummaryXml = SortXmlStart(this.PmsAbstractclsPmsBookingXml(thisPmsBooking));
                                     ReadAccess = 1;
@@ -333,7 +333,7 @@ namespace DalroBex
                                             {
                                                 if (thisPmsPhone.PhoneRole == "PHONE")
                                                 {
-                                                    if (thisPmsPhone.Primary == clsPmsBase.yesUnknownNoType.Yes && thisPmsPhone.PhoneNumber != "")
+                                                    if (thisPmsPhone.Primary == clsPmsBase.yesUnknownNoType.yes && thisPmsPhone.PhoneNumber != "")
                                                     {
                                                         PhoneNumber = thisPmsPhone.PhoneNumber;
                                                         HavePrimary = true;
@@ -366,7 +366,7 @@ namespace DalroBex
                                             clsPmsEmail thisPmsEmail = thisClsPmsProfile.PmsEmails[n];
                                             if (thisPmsEmail.Value != "")
                                             {
-                                                if (thisPmsEmail.Primary == clsPmsBase.yesUnknownNoType.Yes && thisPmsEmail.Value != "")
+                                                if (thisPmsEmail.Primary == clsPmsBase.yesUnknownNoType.yes && thisPmsEmail.Value != "")
                                                 {
                                                     Email = thisPmsEmail.Value;
                                                     HavePrimary = true;

@@ -1797,9 +1797,9 @@ namespace DalroBex
                                                             break;
                                                         case 8: // Request
                                                             // Guest requests are fetched only for reservations
-                                                            // whose status orders before pmsResCancelled.
+                                                            // whose status orders before cancelled.
                                                             // Otherwise no request concept is written.
-                                                            if (DatePmsReservationStatus < clsPmsBase.pmsReservationStatusType.pmsResCancelled)
+                                                            if (DatePmsReservationStatus < clsPmsBase.pmsReservationStatusType.cancelled)
                                                             {
                                                                 procedure = "GuestRequests";
 

@@ -53,8 +53,8 @@ namespace DalroBex
             // steps carry whatever value those steps left.
             int errorType = theAppBase.errorType_notyetStarted();
             int PropertyId = 0;
-            clsAppBase.pmsProviderIdType pmsProviderIdType = clsAppBase.pmsProviderIdType.invalid;
-            clsAppBase.pmsProviderIdType keyProviderIdType = clsAppBase.pmsProviderIdType.invalid;
+            clsAppBase.pmsProviderIdType pmsProviderIdType = clsAppBase.pmsProviderIdType.none;
+            clsAppBase.pmsProviderIdType keyProviderIdType = clsAppBase.pmsProviderIdType.none;
             clsParameters parameters = new clsParameters();
             parameters.Parameters = new List<clsParameter>();
 
@@ -953,12 +953,12 @@ namespace DalroBex
             catch (WebException excep)
             {
                 string errorString = base.displayError(excep);
-                base.Log(PropertyId, (int)pmsProviderIdType, base.targetType_pmsProvider(), base.requestResponseType_request(), errorType_exception(), (int)instructionType, parameters, methodName, errorString, 0);
+                Log(PropertyId, (int)pmsProviderIdType, base.targetType_pmsProvider(), base.requestResponseType_request(), errorType_exception(), (int)instructionType, parameters, methodName, errorString, 0);
             }
             catch (Exception excep)
             {
                 string errorText = base.GetGeneralUsefulErrorData(excep);
-                base.Log(PropertyId, (int)pmsProviderIdType, base.targetType_pmsProvider(), base.requestResponseType_request(), base.errorType_exception(), (int)instructionType, parameters, methodName, errorText, 0);
+                Log(PropertyId, (int)pmsProviderIdType, base.targetType_pmsProvider(), base.requestResponseType_request(), base.errorType_exception(), (int)instructionType, parameters, methodName, errorText, 0);
                 // Rethrowing after logging lets the caller see the failure. The WebException
                 // branch above does not rethrow.
                 throw excep;

@@ -36,7 +36,7 @@ namespace DalroBex
             string RoomType = "";
 
             clsOperaResvAdvanced thisOpera = new clsOperaResvAdvanced();
-            OperaResvAdvanced.FetchRoomSetupResponse thisFetchRoomSetupResponse = thisOpera.FetchRoomSetupResponseFromXml(SortXmlStart(Response), "");
+            OperaInterface.OperaResvAdvanced.FetchRoomSetupResponse thisFetchRoomSetupResponse = thisOpera.FetchRoomSetupResponseFromXml(SortXmlStart(Response), "");
             clsGetRoomsResponse thisGetPropertyRoomsResponse = new clsGetRoomsResponse();
 
             int RoomNo = thisFetchRoomSetupResponse.RoomSetup.Count();

@@ -73,7 +73,7 @@ namespace VeldariaSync
 		private System.Windows.Forms.TextBox txtConServer;
 
 		public string thisDBConnectionString = @"user id=VeldariaUser;password=CHANGE_ME;server=.\VeldariaSyncInst;Trusted_Connection=yes;database=VeldariaSync; connection timeout=30";
-		private clsRecordHandler.databaseType thisDbType = clsRecordHandler.databaseType.eSQLServer;
+		private clsRecordHandler.databaseType thisDbType = clsRecordHandler.databaseType.sqlServer;
 		private System.Windows.Forms.CheckBox chkUseProxyCreds;
 		private System.Windows.Forms.Button butGeneralCancel;
 		private System.Windows.Forms.CheckBox chkUseProxy;

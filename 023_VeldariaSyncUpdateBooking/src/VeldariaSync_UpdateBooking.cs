@@ -66,7 +66,7 @@ namespace VeldariaSync_UpdateBooking
             {
                 useThisConnection = localDbConnection;
             }
-            databaseType = clsRecordHandler.databaseType.SQLServer;
+            databaseType = clsRecordHandler.databaseType.sqlServer;
             accessVeldaria = new clsAccessVeldaria(databaseType, useThisConnection);
             try
             {

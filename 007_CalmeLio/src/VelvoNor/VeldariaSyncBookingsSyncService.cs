@@ -42,7 +42,7 @@ namespace VelvoNor
         Exception thisException;
 
         public System.Timers.Timer thisTimer = new System.Timers.Timer();
-        clsRecordHandler.databaseType thisDbType = clsRecordHandler.databaseType.MSSQL;
+        clsRecordHandler.databaseType thisDbType = clsRecordHandler.databaseType.sqlServer;
         public string thisConnectionString = "";
         public string logErrorFile = @"C:\Logs\VeldariaSyncBookingsSyncService\VeldariaSyncBookingsSyncServiceError";
         public string logProcessFile = @"C:\Logs\VeldariaSyncBookingsSyncService\VeldariaSyncBookingsSyncServiceProc";

@@ -14,13 +14,9 @@ using AppBase;
 using DalroBex;
 using static AppBase.clsAppBase;
 using static AppBase.clsCsvWriter;
-using static AppBase.clsDataTable;
-using static AppBase.clsDateTime;
-using static AppBase.clsGEN;
 using static AppBase.clsGeneralBase;
 using static AppBase.clsParameters;
 using static AppBase.clsRecordHandler;
-using static AppBase.clsSql;
 using static DalroBex.clsAccessVeldaria;
 
 namespace VeldariaSyncApp
@@ -42,7 +38,7 @@ namespace VeldariaSyncApp
         private Exception thisException;
 
         public Timer thisTimer = new Timer();
-        private databaseType thisDbType = databaseType.LocalDB;
+        private databaseType thisDbType = databaseType.sqlServer;
         public string thisConnectionString = "";
 
         public string logErrorFile = logFolder + logErrorStem;
