@@ -367,10 +367,9 @@ namespace DalroBex
                                             case "delimitedlistofroomnames":
                                                 {
                                                     delimitedListOfRoomNames = thisParameterValue;
-                                                    // Writes the same list as delimitedlistofroomcodes,
-                                                    // so whichever of the two arrives later decides the
-                                                    // rooms. doorName is not changed here.
-                                                    delimitedListOfRooms = DelimitedListToArrayList(delimitedListOfRoomNames);
+                                                    // The room names the Salto key calls take; doorName
+                                                    // is not changed here.
+                                                    delimitedListOfProfileRooms = DelimitedListToArrayList(delimitedListOfRoomNames);
                                                     break;
                                                 }
                                             case "delimitedlistofunauthoriseddoors":
@@ -3148,9 +3147,9 @@ namespace DalroBex
                                         case clsAppBase.veldariaSyncInstructionType.FolioPostCharge:
                                             Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), errorType_notyetStarted(), (int)requestType, null, "PostCharge", "Attempt to pmsPostCharge", 0);
                                             PmsAbstract.clsGeneralResponse thisPostChargeResponse = new PmsAbstract.clsGeneralResponse();
-                                            // The expiration date parameter is passed as the
-                                            // posting date for the charge.
-                                            thisPostChargeResponse = thisOperaResvAdvanced.PostCharge(thisPmsProviderSettings, resvNameId, pmsExpirationDate, shortInfo, longInfo, charge, folioViewNo, stationId);
+                                            // The PostDate parameter is the posting date for the
+                                            // charge.
+                                            thisPostChargeResponse = thisOperaResvAdvanced.PostCharge(thisPmsProviderSettings, resvNameId, postingDate, shortInfo, longInfo, charge, folioViewNo, stationId);
                                             if (thisPostChargeResponse.thisError.Success < 1) postLogEntry = errorType_failure();
                                             else postLogEntry = errorType_noError();
                                             pmsEndDateTime = System.DateTime.Now;
@@ -3313,11 +3312,15 @@ namespace DalroBex
                                             // acknowledgement, including the logging and success
                                             // state, and that replaces the one prepared here.
                                             thisAcknowledgement = clsAccessSaltoKeyCommands.CreateSaltoKeyForThirdPartyAppsToGetBinaryData(phoneNumber, delimitedListOfProfileRooms, delimitedListOfRooms, delimitedListOfUnauthorisedRooms, dateStart, dateExpire, operatorData, additionalInfo, "", "", guestMessage, legNumber, pmsStartDateTime);
+                                            thisAcknowledgement.InstructionId = thisInstructionId;
+                                            thisAcknowledgement.InstructionType = (int)requestType;
                                             thisResponseInstructionSet.Add(thisAcknowledgement);
                                             break;
                                         case clsAppBase.veldariaSyncInstructionType.keyCreateSaltoMobileApp:
                                             clsAccessSaltoKeyCommands = new clsAccessSaltoKeyCommands(this, thisError, (int)requestType, thisPropertyId, thisKeyProviderId, thisKeyProviderType, thisPmsProviderType, thisKeyProviderSettings);
                                             thisAcknowledgement = clsAccessSaltoKeyCommands.CreateSaltoKeyForJustInMobileApp(phoneNumber, delimitedListOfProfileRooms, delimitedListOfRooms, delimitedListOfUnauthorisedRooms, dateStart, dateExpire, operatorData, additionalInfo, "", "", guestMessage, legNumber, pmsStartDateTime);
+                                            thisAcknowledgement.InstructionId = thisInstructionId;
+                                            thisAcknowledgement.InstructionType = (int)requestType;
                                             thisResponseInstructionSet.Add(thisAcknowledgement);
                                             break;
                                     }

@@ -17,6 +17,8 @@ What a tester reads and writes lives in the data folder:
                          clsAppBase.veldariaSyncInstructionType. VeldariaPoll hands out every
                          queued instruction until a later poll acknowledges it.
   acknowledgements.json  every AcknowledgeInstruction the polls carried, oldest first
+  properties.json        further properties a tester adds: {"PropertyId": "PropertyPassword", ...};
+                         an instruction with a "PropertyId" goes to that property's polls only
 A poll with AuthenticationCheckOnly set only checks the property and hands out nothing.
 
     python3 stubs/veldaria/server.py --port 18080 --property-id 1001 --property-password secret \
@@ -25,6 +27,7 @@ A poll with AuthenticationCheckOnly set only checks the property and hands out n
 import argparse
 import json
 import os
+import re
 import threading
 import xml.etree.ElementTree as ET
 from http.server import BaseHTTPRequestHandler, ThreadingHTTPServer
@@ -68,6 +71,23 @@ def to_data(element):
     return data
 
 
+def char_refs(raw):
+    """An ASMX service reads character references that XML 1.0 leaves out, such as the &#x2; and
+    &#x3; of a lock system's raw reply that an acknowledgement's Message carries; expat refuses
+    them, so they pass as private-use characters that restore() turns back after parsing."""
+    def ref(m):
+        n = int(m.group(1)[1:], 16) if m.group(1)[:1] in b"xX" else int(m.group(1))
+        return ("&#%d;" % (0xF0000 + n)).encode() if n < 32 and n not in (9, 10, 13) else m.group(0)
+    return re.sub(rb"&#([xX][0-9a-fA-F]+|[0-9]+);", ref, raw)
+
+
+def restore(root):
+    for element in root.iter():
+        if element.text:
+            element.text = re.sub("[\U000F0000-\U000F001F]", lambda m: chr(ord(m.group()) - 0xF0000), element.text)
+    return root
+
+
 def read_json(name, default):
     path = os.path.join(ARGS.data, name)
     if not os.path.exists(path):
@@ -94,6 +114,9 @@ def check_property(body):
     auth = body.get("PropertyAuthentication") if isinstance(body, dict) else None
     if not isinstance(auth, dict):
         raise Fault("soap:Client", "Authentication failed: no PropertyAuthentication")
+    extra = read_json("properties.json", {})
+    if auth.get("PropertyId") in extra and extra[auth.get("PropertyId")] == auth.get("PropertyPassword"):
+        return
     if auth.get("PropertyId") != ARGS.property_id or auth.get("PropertyPassword") != ARGS.property_password:
         raise Fault("soap:Client", "Authentication failed: PropertyId or PropertyPassword is not valid")
 
@@ -135,6 +158,8 @@ def poll(body):
             queue = [i for i in queue if str(i.get("InstructionId")) not in done]
             write_json("instructions.json", queue)
     for queued in queue:
+        if str(queued.get("PropertyId", body["PropertyAuthentication"]["PropertyId"])) != body["PropertyAuthentication"]["PropertyId"]:
+            continue  # queued for another property
         instruction = sub(result, "Instruction")
         sub(instruction, "InstructionId", int(queued["InstructionId"]))
         sub(instruction, "InstructionType", int(queued["InstructionType"]))
@@ -169,7 +194,7 @@ class Handler(BaseHTTPRequestHandler):
         status = 200
         try:
             length = int(self.headers.get("Content-Length") or 0)
-            root = ET.fromstring(self.rfile.read(length))
+            root = restore(ET.fromstring(char_refs(self.rfile.read(length))))
             body = root.find("{%s}Body" % SOAP)
             message = list(body)[0] if body is not None and len(body) else None
             if message is None:

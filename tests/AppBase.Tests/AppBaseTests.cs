@@ -16,7 +16,7 @@ namespace AppBase.Tests
             clsSettings saved = new clsSettings();
             saved.thisVeldariaSettings = new clsVeldariaSettings();
             saved.thisVeldariaSettings.Url = "http://127.0.0.1:18080/VeldaRiaService/VeldariaSync.asmx";
-            saved.thisInternetSettings = new clsInternetSettings();
+            saved.thisInternetSettings = new clsInternetSettings(0);
             saved.thisKeyProviderSettings = new clsKeyProviderSettings(104, "127.0.0.1:18015", "user", "pass", "account");
             saved.SaveSettings();
 

@@ -26,7 +26,7 @@ namespace DalroBex.Tests
             clsSettings settings = new clsSettings();
             settings.LoadSettings();
             settings.thisVeldariaSettings.Url = VeldariaUrl;
-            if (settings.thisInternetSettings == null) settings.thisInternetSettings = new clsInternetSettings();
+            settings.thisInternetSettings = new clsInternetSettings(0);
             settings.SaveSettings();
             return new clsAccessVeldaria(SqlServer, ConnectionString).EnsureDatabaseIsBuilt() == 1;
         });
