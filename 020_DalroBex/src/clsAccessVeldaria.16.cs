@@ -589,10 +589,10 @@ namespace DalroBex
             clsParameters thisClsParameters = new clsParameters();
             thisClsParameters.Parameters = new List<clsParameter>();
 
-            string PathStart = @"\";
+            string PathStart = System.IO.Path.DirectorySeparatorChar.ToString();
             string ServerPath = Assembly.GetExecutingAssembly().Location;
-            // The path is cut after its last backslash to leave the folder. For example,
-            // C:\app\DalroBex.dll becomes C:\app\. The trailing backslash is added back if it is
+            // The path is cut after its last directory separator to leave the folder. For example,
+            // C:\app\DalroBex.dll becomes C:\app\. The trailing separator is added back if it is
             // missing.
             int pos = ServerPath.LastIndexOf(PathStart);
             if (pos > -1) ServerPath = ServerPath.Substring(0, pos);
@@ -653,6 +653,7 @@ namespace DalroBex
         {
             int ret = 0;
             clsUpdateFullBookingsResponse thisRet = new clsUpdateFullBookingsResponse();
+            thisRet.thisError.Success = 1;
             clsAccessVeldaria thisClsAccessVeldaria = new clsAccessVeldaria(thisDbType, thisConnectionString);
             clsAppBase thisClsAppBase = new clsAppBase();
 
