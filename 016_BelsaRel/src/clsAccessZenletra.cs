@@ -45,9 +45,9 @@ namespace BelsaRel
             try {
                 PrepareDataBookingSync prepareDataBookingSync = new PrepareDataBookingSync(PmsProviderSettings, this);
                 var result = prepareDataBookingSync.LoadData(lookBehind, loohAhead);
-                // A null or empty result counts as failure, so a period with no bookings reports
-                // Success 0 rather than an empty success.
-                if (result != null && result.Count > 0) {
+                // Only a null result counts as failure: a period with no bookings is an empty
+                // success, so the booking sync goes on to the days after it.
+                if (result != null) {
                     getBookingsResponse.thisError.Success = 1;
                     getBookingsResponse.PmsBookings = result;
                 }

@@ -100,6 +100,13 @@ namespace VeldariaSync
 				thisProperty.Add(0, 0, 0, 0, txtPropertyName.Text, txtVeldariaPropertyId.Text, txtVeldariaPassword.Text, now, now, "", 1, "");
 				thisProperty.Save();
 				thisPropertyId = thisProperty.LastIdAdded();
+				// Its key and PMS providers start as (None): clsProperty.LoadSettings reads a property
+				// with both, as the property it creates itself has.
+				thisProperty.SaveKeySettings(thisPropertyId, 0, "", "", "", "", "", "");
+				thisProperty.SavePmsSettings(thisPropertyId, 0, "", "", "", "", "", "", "", "", "", 0, 0, 0,
+					thisProperty.DefaultMinDurationBetweenRoomsSync, thisProperty.DefaultMinDurationBetweenAvailabilitySync, thisProperty.DefaultMinDurationBetweenBookingsSync,
+					thisProperty.DefaultAvailabilitySyncLookBehind, thisProperty.DefaultAvailabilitySyncLookAhead, thisProperty.DefaultBookingsSyncLookBehind, thisProperty.DefaultBookingsSyncLookAhead,
+					0, 0, 0, 0, 0, 0, 0, 0, 0);
 			}
 			this.DialogResult = DialogResult.OK;
 			this.Close();

@@ -161,7 +161,7 @@ namespace BelsaRel.Tests
         }
 
         [Fact]
-        public void GetBookings_WithoutBookingsInTheWindowFails()
+        public void GetBookings_WithoutBookingsInTheWindowIsAnEmptySuccess()
         {
             using (var z = new ZenletraFolder())
             {
@@ -171,8 +171,8 @@ namespace BelsaRel.Tests
 
                 var response = new clsAccessZenletra(z.Settings()).GetBookings(DateTime.Today, DateTime.Today.AddDays(30));
 
-                Assert.Equal(0, response.thisError.Success);
-                Assert.Null(response.PmsBookings);
+                Assert.Equal(1, response.thisError.Success);
+                Assert.Empty(response.PmsBookings);
             }
         }
 

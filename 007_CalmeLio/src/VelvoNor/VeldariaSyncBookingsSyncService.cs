@@ -326,7 +326,7 @@ namespace VelvoNor
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.ServiceName = className;
+            this.ServiceName = serviceName;
         }
     }
 }

@@ -72,7 +72,7 @@ namespace VeldariaSyncApp
             // VeldariaSyncGeneralSyncServiceInstaller
             // 
             this.VeldariaSyncGeneralSyncServiceInstaller.DisplayName = "VeldariaSyncGeneralSyncService";
-            this.VeldariaSyncGeneralSyncServiceInstaller.ServiceName = "VeldariaSyncGeneralSyncService";
+            this.VeldariaSyncGeneralSyncServiceInstaller.ServiceName = "VeldariaSync GeneralSync";
             this.VeldariaSyncGeneralSyncServiceInstaller.StartType = System.ServiceProcess.ServiceStartMode.Automatic;
             this.VeldariaSyncGeneralSyncServiceInstaller.AfterInstall += new System.Configuration.Install.InstallEventHandler(this.VeldariaSyncGeneralSyncServiceInstaller_AfterInstall);
             // 

@@ -346,7 +346,7 @@ namespace VeldariaSyncApp
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.ServiceName = className;
+            this.ServiceName = serviceName;
         }
         #endregion
 
