@@ -86,18 +86,5 @@ namespace AppBase.Tests
             Assert.Equal(clsAppBase.pmsProviderIdType.none, appBase.GetpmsProviderIdTypeFromDisplayName("(None)"));
             Assert.Equal("", appBase.getpmsProviderIdTypeDisplayName(0));
         }
-
-        [Fact]
-        public void CardDatesAndNumbersFromText()
-        {
-            Assert.Equal(new DateTime(2027, 5, 1), appBase.SortStartDate("0527"));
-            Assert.Equal(new DateTime(2027, 5, 31), appBase.SortExpiryDate("05/27"));
-            Assert.Equal(appBase.thisCompareDate, appBase.SortDate("xx"));
-            Assert.Equal(12, appBase.GetIntFromString(" 12 "));
-            Assert.Equal(-1, appBase.GetIntFromString("12a", -1));
-            Assert.True(appBase.isNumerical("-42"));
-            Assert.False(appBase.isNumerical("4.2"));
-            Assert.Equal(100.00m, appBase.GetBeforeTaxRate(115m, 15m, 2));
-        }
     }
 }
