@@ -64,7 +64,7 @@ namespace BelsaRel
 					clsPmsRoom.AffectOccupancy = false;
 				// Requires the room to be marked in use in ROOMS0.DAT, looked up by number - 1.
 				if (clsPmsRoom.AffectOccupancy &&
-					(clsPmsRoom.Number + 1) < room0DataList.Count &&
+					(clsPmsRoom.Number - 1) < room0DataList.Count &&
 					clsPmsRoom.Number > -1 &&
 					((clsRooms0Dat)room0DataList[clsPmsRoom.Number - 1]).inUse)
 				{

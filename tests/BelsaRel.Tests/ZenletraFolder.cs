@@ -136,7 +136,7 @@ namespace BelsaRel.Tests
         {
             Write(@"DATA/RMTYPE1.DAT", RoomType("Double Room", "DBL"), RoomType("Twin Room", "TWN"));
             Write(@"DATA/ROOMS1.DAT", Room(1, 1), Room(1, 2), Room(2, 3), Room(2, 4));
-            Write(@"DATA/ROOMS0.DAT", Room0(1), Room0(2), Room0(3), Room0(0), Room0(0), Room0(0));
+            Write(@"DATA/ROOMS0.DAT", Room0(1), Room0(2), Room0(3), Room0(0));
         }
 
         public AppBase.clsPmsProviderSettings Settings()

@@ -53,7 +53,7 @@ namespace BelsaRel.Tests
                 var response = new clsAccessZenletra(z.Settings()).GetRooms();
 
                 Assert.Equal(1, response.thisError.Success);
-                Assert.Equal(new[] { true, true, true, false, false, false }, response.Rooms.Select(r => r.inUse));
+                Assert.Equal(new[] { true, true, true, false }, response.Rooms.Select(r => r.inUse));
                 Assert.Equal(3, response.Rooms[2].number);
             }
         }
