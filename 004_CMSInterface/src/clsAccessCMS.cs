@@ -3094,25 +3094,24 @@ namespace CMSInterface
                 if (pmsDocumentList != null && pmsDocumentList.Count > 0)
                 {
                     rq.Documents = new CMSDocument[pmsDocumentList.Count];
-                    foreach (var pmsDocument in pmsDocumentList)
+                    for (int i = 0; i < pmsDocumentList.Count; i++)
                     {
-                        // Every document writes slot 0, so only the last document's data is sent.
-                        // The other slots stay null.
-                        rq.Documents[0] = new CMSDocument();
-                        rq.Documents[0].UniqueID = new CMSUniqueIdType();
-                        rq.Documents[0].UniqueID.ID = "2040173";
-                        rq.Documents[0].UniqueID.Type = "10";
-                        rq.Documents[0].Upload = new CMSDocumentUpload();
-                        rq.Documents[0].Upload.Images = new CMSDocumentUploadImage[1];
-                        rq.Documents[0].Upload.Images[0] = new CMSDocumentUploadImage();
-                        rq.Documents[0].Upload.Images[0].Type = DocumentImageType.RegistrationCard;
+                        var pmsDocument = pmsDocumentList[i];
+                        rq.Documents[i] = new CMSDocument();
+                        rq.Documents[i].UniqueID = new CMSUniqueIdType();
+                        rq.Documents[i].UniqueID.ID = "2040173";
+                        rq.Documents[i].UniqueID.Type = "10";
+                        rq.Documents[i].Upload = new CMSDocumentUpload();
+                        rq.Documents[i].Upload.Images = new CMSDocumentUploadImage[1];
+                        rq.Documents[i].Upload.Images[0] = new CMSDocumentUploadImage();
+                        rq.Documents[i].Upload.Images[0].Type = DocumentImageType.RegistrationCard;
                         // Encoding.ASCII replaces each non-ASCII character with '?'. The bytes
                         // sent can therefore differ from the description.
-                        rq.Documents[0].Upload.Images[0].Value = Encoding.ASCII.GetBytes(pmsDocument.DocumentTypeDescription);
-                        rq.Documents[0].Upload.Images[0].WidthSpecified = true;
-                        rq.Documents[0].Upload.Images[0].Width = 61;
-                        rq.Documents[0].Upload.Images[0].HeightSpecified = true;
-                        rq.Documents[0].Upload.Images[0].Height = 68;
+                        rq.Documents[i].Upload.Images[0].Value = Encoding.ASCII.GetBytes(pmsDocument.DocumentTypeDescription);
+                        rq.Documents[i].Upload.Images[0].WidthSpecified = true;
+                        rq.Documents[i].Upload.Images[0].Width = 61;
+                        rq.Documents[i].Upload.Images[0].HeightSpecified = true;
+                        rq.Documents[i].Upload.Images[0].Height = 68;
                     }
 
                     // The hotel code is attached only when at least one document was given.

@@ -63,11 +63,15 @@ namespace CMSInterface.Tests
         [Fact]
         public void DocumentAndKeyCardsAreUploadedToTheirReservations()
         {
-            string scan = "scan-" + Guid.NewGuid().ToString("N");
-            clsGeneralResponse document = cms.UploadTravelDocument(CmsStandIn.Settings(),
-                new List<clsPmsDocumentType> { new clsPmsDocumentType { DocumentTypeName = "LicensePhoto", DocumentTypeDescription = scan } });
+            // Two scans in one call: the stand-in keeps the first six bytes of each.
+            string front = Guid.NewGuid().ToString("N"), back = Guid.NewGuid().ToString("N");
+            clsGeneralResponse document = cms.UploadTravelDocument(CmsStandIn.Settings(), new List<clsPmsDocumentType> {
+                new clsPmsDocumentType { DocumentTypeName = "LicensePhoto", DocumentTypeDescription = front },
+                new clsPmsDocumentType { DocumentTypeName = "LicensePhoto", DocumentTypeDescription = back } });
             Assert.Equal(1, document.thisError.Success);
-            Assert.Contains("\"head\": \"" + scan.Substring(0, 6) + "\"", CmsStandIn.State());
+            string state = CmsStandIn.State();
+            Assert.Contains("\"head\": \"" + front.Substring(0, 6) + "\"", state);
+            Assert.Contains("\"head\": \"" + back.Substring(0, 6) + "\"", state);
 
             Assert.Equal(1, cms.UploadDoorLockKeyCard(CmsStandIn.Settings(), "2040180").thisError.Success);
             Assert.Contains("Card_ID", CmsStandIn.State());
