@@ -251,6 +251,115 @@ namespace OperaInterface
                 thisReservation.messagesCount = thisPmsReservation.MessagesCount;
             }
 
+            // Room stays, guests and ids carry the members GetPmsBookingFromHotelReservation reads
+            // back. An age code with no Opera member is not sent; an id type with none goes as
+            // INTERNAL, as clsOperaName.GetUniqueIDType sends it.
+            PmsAbstract.clsPmsBase thisPmsBase = new PmsAbstract.clsPmsBase();
+            if (thisPmsReservation.RoomStays != null && thisPmsReservation.RoomStays.Count() > 0)
+            {
+                thisReservation.RoomStays = new OperaReservation.RoomStay[thisPmsReservation.RoomStays.Count()];
+                for (int i = 0; i < thisPmsReservation.RoomStays.Count(); i++)
+                {
+                    PmsAbstract.clsPmsBookingRoomNight thisRoomNight = thisPmsReservation.RoomStays[i];
+                    OperaReservation.RoomStay thisRoomStay = new OperaReservation.RoomStay();
+                    thisRoomStay.TimeSpan = new OperaReservation.TimeSpan();
+                    thisRoomStay.TimeSpan.StartDate = thisRoomNight.StartDate;
+                    thisRoomStay.TimeSpan.Item = thisRoomNight.EndDate;
+                    if (thisRoomNight.RoomTypes != null)
+                    {
+                        thisRoomStay.RoomTypes = new OperaReservation.RoomType[thisRoomNight.RoomTypes.Count()];
+                        for (int j = 0; j < thisRoomNight.RoomTypes.Count(); j++)
+                        {
+                            thisRoomStay.RoomTypes[j] = new OperaReservation.RoomType();
+                            thisRoomStay.RoomTypes[j].roomTypeCode = thisRoomNight.RoomTypes[j].RoomTypeCode;
+                        }
+                    }
+                    if (thisRoomNight.RatePlans != null)
+                    {
+                        thisRoomStay.RatePlans = new OperaReservation.RatePlan[thisRoomNight.RatePlans.Count()];
+                        for (int j = 0; j < thisRoomNight.RatePlans.Count(); j++)
+                        {
+                            thisRoomStay.RatePlans[j] = new OperaReservation.RatePlan();
+                            thisRoomStay.RatePlans[j].ratePlanCode = thisRoomNight.RatePlans[j].RatePlanCode;
+                        }
+                    }
+                    if (thisRoomNight.GuestCounts != null)
+                    {
+                        thisRoomStay.GuestCounts = new OperaReservation.GuestCounts();
+                        thisRoomStay.GuestCounts.GuestCount = new OperaReservation.GuestCount[thisRoomNight.GuestCounts.Count()];
+                        for (int j = 0; j < thisRoomNight.GuestCounts.Count(); j++)
+                        {
+                            OperaReservation.GuestCount thisGuestCount = new OperaReservation.GuestCount();
+                            OperaReservation.AgeQualifyingCode thisAgeQualifyingCode;
+                            thisGuestCount.ageQualifyingCodeSpecified = Enum.TryParse(thisPmsBase.getpmsAgeQualifyingCodeTypeName((int)thisRoomNight.GuestCounts[j].AgeQualifyingCode), out thisAgeQualifyingCode);
+                            thisGuestCount.ageQualifyingCode = thisAgeQualifyingCode;
+                            // A count of -1 is unknown and is not sent, as the read side marks it.
+                            thisGuestCount.countSpecified = thisRoomNight.GuestCounts[j].Count != -1;
+                            thisGuestCount.count = thisRoomNight.GuestCounts[j].Count;
+                            thisRoomStay.GuestCounts.GuestCount[j] = thisGuestCount;
+                        }
+                    }
+                    thisReservation.RoomStays[i] = thisRoomStay;
+                }
+            }
+
+            if (thisPmsReservation.ResGuests != null && thisPmsReservation.ResGuests.Count() > 0)
+            {
+                thisReservation.ResGuests = new OperaReservation.ResGuest[thisPmsReservation.ResGuests.Count()];
+                for (int i = 0; i < thisPmsReservation.ResGuests.Count(); i++)
+                {
+                    PmsAbstract.clsPmsBookingGuest thisBookingGuest = thisPmsReservation.ResGuests[i];
+                    OperaReservation.ResGuest thisResGuest = new OperaReservation.ResGuest();
+                    thisResGuest.resGuestRPH = thisBookingGuest.ResGuestRPH;
+                    if (thisBookingGuest.PmsProfiles != null)
+                    {
+                        thisResGuest.Profiles = new OperaReservation.Profile[thisBookingGuest.PmsProfiles.Count()];
+                        for (int j = 0; j < thisBookingGuest.PmsProfiles.Count(); j++)
+                        {
+                            PmsAbstract.clsPmsProfile thisPmsProfile = thisBookingGuest.PmsProfiles[j];
+                            OperaReservation.Profile thisProfile = new OperaReservation.Profile();
+                            // A profile Opera knows goes by its name id, any other by its name.
+                            if (!string.IsNullOrEmpty(thisPmsProfile.PmsIdValue))
+                            {
+                                OperaReservation.UniqueID thisProfileId = new OperaReservation.UniqueID();
+                                OperaReservation.UniqueIDType thisProfileIdType;
+                                if (!Enum.TryParse(thisPmsProfile.PmsIdType, out thisProfileIdType))
+                                    thisProfileIdType = OperaReservation.UniqueIDType.INTERNAL;
+                                thisProfileId.type = thisProfileIdType;
+                                thisProfileId.source = thisPmsProfile.PmsIdSource;
+                                thisProfileId.Value = thisPmsProfile.PmsIdValue;
+                                thisProfile.ProfileIDs = new OperaReservation.UniqueID[] { thisProfileId };
+                            }
+                            else
+                            {
+                                OperaReservation.Customer thisCustomer = new OperaReservation.Customer();
+                                thisCustomer.PersonName = new OperaReservation.PersonName();
+                                thisCustomer.PersonName.firstName = thisPmsProfile.PersonFirstName;
+                                thisCustomer.PersonName.lastName = thisPmsProfile.PersonLastName;
+                                thisProfile.Item = thisCustomer;
+                            }
+                            thisResGuest.Profiles[j] = thisProfile;
+                        }
+                    }
+                    thisReservation.ResGuests[i] = thisResGuest;
+                }
+            }
+
+            if (thisPmsReservation.UniqueIdList != null && thisPmsReservation.UniqueIdList.Count() > 0)
+            {
+                thisReservation.UniqueIDList = new OperaReservation.UniqueID[thisPmsReservation.UniqueIdList.Count()];
+                for (int i = 0; i < thisPmsReservation.UniqueIdList.Count(); i++)
+                {
+                    OperaReservation.UniqueID thisUniqueID = new OperaReservation.UniqueID();
+                    OperaReservation.UniqueIDType thisUniqueIDType;
+                    if (!Enum.TryParse(thisPmsBase.getpmsUniqueIDTypeName((int)thisPmsReservation.UniqueIdList[i].UniqueIdType), out thisUniqueIDType))
+                        thisUniqueIDType = OperaReservation.UniqueIDType.INTERNAL;
+                    thisUniqueID.type = thisUniqueIDType;
+                    thisUniqueID.source = thisPmsReservation.UniqueIdList[i].Source;
+                    thisUniqueID.Value = thisPmsReservation.UniqueIdList[i].Value;
+                    thisReservation.UniqueIDList[i] = thisUniqueID;
+                }
+            }
 
             return thisReservation;
 

@@ -9,12 +9,15 @@ paths the interface uses:
   - cloud:   the raw SOAP post to /OWS_WS_51/<Service> with a WS-Security header
 The operation is taken from the SOAPAction (".../<Service>.wsdl#<Operation>"). Requests are read
 by element name only. Replies are written in the element order and namespaces given in
-ows_shapes.json (the message shapes of the proxies the interface uses). Credentials are not
-checked. Writes (insert, update, delete, create, modify, check-in, payments...) change the data
-held in memory and are kept, in arrival order, in a JSON file (--writes, default
-/tmp/opera-stub-writes.json) and at GET /writes.
+ows_shapes.json (the message shapes of the proxies the interface uses). It serves one OWS
+account, the one it is started with (--ows-user, --ows-password): a request whose credentials do
+not match gets a FAIL result. The on-site path carries them in the OGHeader's UserCredentials,
+the cloud path in the WS-Security UsernameToken. Writes (insert, update, delete, create, modify,
+check-in, payments...) change the data held in memory and are kept, in arrival order, in a JSON
+file (--writes, default /tmp/opera-stub-writes.json) and at GET /writes. A new booking needs a
+room stay with one of the hotel's room types and its dates, and a known profile or a guest name.
 
-Start: python3 stubs/opera/opera_stub.py --port 18012   (or OPERA_PORT=18012)
+Start: python3 stubs/opera/opera_stub.py --port 18012 --ows-user owsuser --ows-password owspass
 """
 import argparse
 import datetime
@@ -99,8 +102,8 @@ class Writer:
             if form == 'time':
                 return v.strftime('%H:%M:%S')
             if form == 'date' or not isinstance(v, datetime.datetime):
-                return v.strftime('%Y-%m-%d') + ('' if form == 'date' else 'T00:00:00')
-            return v.strftime('%Y-%m-%dT%H:%M:%S')
+                return v.isoformat()[:10] + ('' if form == 'date' else 'T00:00:00')
+            return v.isoformat()[:19]
         return str(v)
 
     def element(self, svc, typ, obj, name, prefix, out):
@@ -359,9 +362,9 @@ def name_ops(H, op, q, R):
                 continue
             if mail and not any(e['address'].lower() == mail.lower() for e in p.get('emails', [])):
                 continue
-            if last and p['lastName'].lower() != last.lower():
+            if last and (p.get('lastName') or '').lower() != last.lower():
                 continue
-            if first and p['firstName'].lower() != first.lower():
+            if first and (p.get('firstName') or '').lower() != first.lower():
                 continue
             found.append(profile_obj(p))
         return {'Result': ok() if found else fail('No profile found'), 'Profiles': found}
@@ -524,12 +527,17 @@ def reservation_ops(H, op, q, R):
         b = next((H.booking(i) for i in ids if H.booking(i)), None) if op == 'ModifyBooking' else None
         if op == 'ModifyBooking' and b is None:
             return {'Result': fail('No booking %s' % ','.join(ids))}
-        if b is None:
-            n = H.new_id()
-            b = {'resvNameId': n, 'confirmationNo': str(n + 80000), 'status': 'RESERVED', 'ratePlan': 'RACK', 'adults': 1,
-                 'roomType': d['roomTypes'][0]['code'], 'rate': d['roomTypes'][0]['rate'], 'arrival': day(0, 14), 'departure': day(1, 11)}
-            d['bookings'].append(b)
         stay = r.c('RoomStays/RoomStay')
+        guest = r.c('ResGuests/ResGuest')
+        if b is None:
+            rt = next((x for x in d['roomTypes'] if x['code'] == stay.c('RoomTypes/RoomType').a('roomTypeCode')), None)
+            if rt is None or not stay.t('TimeSpan/StartDate') or not stay.t('TimeSpan/EndDate'):
+                return {'Result': fail('A booking needs a room stay with a room type of the hotel and its dates')}
+            if not H.profile(guest.t('Profiles/Profile/ProfileIDs/UniqueID')) and not guest.t('Profiles/Profile/Customer/PersonName/lastName'):
+                return {'Result': fail('A booking needs a guest profile or a guest name')}
+            n = H.new_id()
+            b = {'resvNameId': n, 'confirmationNo': str(n + 80000), 'status': 'RESERVED', 'ratePlan': None, 'adults': None, 'rate': rt['rate']}
+            d['bookings'].append(b)
         for k, v in (('roomType', stay.c('RoomTypes/RoomType').a('roomTypeCode')), ('ratePlan', stay.c('RatePlans/RatePlan').a('ratePlanCode')),
                      ('room', stay.t('RoomTypes/RoomType/RoomNumber'))):
             if v:
@@ -543,7 +551,6 @@ def reservation_ops(H, op, q, R):
             b['departure'] = parse_dt(stay.t('TimeSpan/EndDate'))
         for gc in stay.all('GuestCounts/GuestCount'):
             b['adults' if gc.a('ageQualifyingCode') == 'ADULT' else 'children'] = int(gc.a('count') or 0)
-        guest = r.c('ResGuests/ResGuest')
         for k in ('arrivalTime', 'departureTime'):
             if guest.a(k):
                 b[k] = guest.a(k)
@@ -720,9 +727,21 @@ class Handler(http.server.BaseHTTPRequestHandler):
             H.dumped = getattr(H, 'dumped', 0) + 1
             with open(os.path.join(os.environ['OPERA_STUB_DUMP'], '%03d_%s_%s.xml' % (H.dumped, op, branch)), 'wb') as f:
                 f.write(raw)
+        # The cloud path sends the OWS account in WS-Security, the on-site path in the OGHeader:
+        # .NET's WCF client writes the header's properties, Mono's its fields (userNameField...).
+        head = Req(next((ch for ch in env if local(ch.tag) == 'Header'), None))
+        if branch == 'post':
+            cred = head.c('UsernameToken')
+            account = (cred.t('Username'), cred.t('Password'))
+        else:
+            cred = head.c('OGHeader/Authentication/UserCredentials') or head.c('OGHeader/authenticationField/userCredentialsField')
+            account = (cred.t('UserName') or cred.t('userNameField'), cred.t('UserPassword') or cred.t('userPasswordField'))
         with H.lock:
             try:
-                obj = fn(H, op, q, lambda: H.record(svc, op, branch, q))
+                if account != self.server.account:
+                    obj = {'Result': fail('Invalid OWS user name or password')}
+                else:
+                    obj = fn(H, op, q, lambda: H.record(svc, op, branch, q))
             except Exception as e:
                 return self.send(500, fault('%s failed: %r' % (op, e)))
             if obj is None or op not in self.server.writer.shapes[svc]['_ops']:
@@ -740,10 +759,13 @@ def main():
     ap = argparse.ArgumentParser(description='OPERA OWS 5.1 stand-in')
     ap.add_argument('--port', type=int, default=int(os.environ.get('OPERA_PORT', '18012')))
     ap.add_argument('--data', default=os.path.join(HERE, 'hotel.json'))
+    ap.add_argument('--ows-user', required=True)
+    ap.add_argument('--ows-password', required=True)
     ap.add_argument('--writes', default=os.environ.get('OPERA_STUB_WRITES', '/tmp/opera-stub-writes.json'))
     args = ap.parse_args()
     server = http.server.ThreadingHTTPServer(('127.0.0.1', args.port), Handler)
     server.hotel = Hotel(args.data, args.writes)
+    server.account = (args.ows_user, args.ows_password)
     with open(os.path.join(HERE, 'ows_shapes.json')) as f:
         server.writer = Writer(json.load(f))
     sys.stderr.write('opera stand-in on 127.0.0.1:%d\n' % args.port)

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using AppBase;
@@ -20,9 +21,9 @@ namespace OperaInterface.Tests
         private static readonly string Server = "http://127.0.0.1:" + (Environment.GetEnvironmentVariable("OPERA_PORT") ?? "18012");
         private readonly clsAppBase appBase = new clsAppBase();
 
-        private static clsPmsProviderSettings Settings(int providerType, string server = null)
+        private static clsPmsProviderSettings Settings(int providerType, string server = null, string password = "owspass")
         {
-            return new clsPmsProviderSettings(1, providerType, server ?? Server, "", "owsuser", "owspass", "oguser", "ogpass", "DOM", "CHA", "STANDIN");
+            return new clsPmsProviderSettings(1, providerType, server ?? Server, "", "owsuser", password, "oguser", "ogpass", "DOM", "CHA", "STANDIN");
         }
 
         private static string Writes()
@@ -103,6 +104,39 @@ namespace OperaInterface.Tests
         [Theory]
         [InlineData(12)]
         [InlineData(47)]
+        public void BookingIsCreatedWithItsRoomStayAndGuest(int providerType)
+        {
+            clsPmsBookingRoomNight stay = new clsPmsBookingRoomNight();
+            stay.StartDate = DateTime.Today.AddDays(5);
+            stay.EndDate = DateTime.Today.AddDays(7);
+            stay.RoomTypes = new List<clsPmsBookingRoomNightRoomType> { new clsPmsBookingRoomNightRoomType() };
+            stay.RoomTypes[0].RoomTypeCode = "TWN";
+            stay.GuestCounts = new List<clsPmsGuestCount> { new clsPmsGuestCount(-1, clsPmsBase.pmsAgeQualifyingCodeType.adult, null, 2) };
+            // On-site names a known profile by its name id, cloud a new guest by name.
+            clsPmsProfile profile = new clsPmsProfile();
+            profile.PmsIdValue = providerType == 12 ? "1002" : "";
+            profile.PersonLastName = "Okafor";
+            clsPmsBooking booking = new clsPmsBooking();
+            booking.RoomStays = new List<clsPmsBookingRoomNight> { stay };
+            booking.ResGuests = new List<clsPmsBookingGuest> { new clsPmsBookingGuest() };
+            booking.ResGuests[0].PmsProfiles = new List<clsPmsProfile> { profile };
+
+            clsOperaReservation reservation = new clsOperaReservation();
+            clsGeneralBookingResponse created = reservation.CreateBooking(Settings(providerType), "", booking);
+            Assert.Equal(1, created.thisError.Success);
+            clsGeneralBookingResponse fetched = reservation.FetchBooking(Settings(providerType), "", "", created.thisPmsBooking.IdResVid.ToString(), "", "", "", 0);
+            Assert.Equal(1, fetched.thisError.Success);
+            clsPmsBookingRoomNight stored = Assert.Single(fetched.thisPmsBooking.RoomStays);
+            Assert.Equal("TWN", stored.RoomTypes[0].RoomTypeCode);
+            Assert.Equal(stay.StartDate, stored.StartDate.Date);
+            Assert.Equal(stay.EndDate, stored.EndDate.Date);
+            Assert.Equal(2, stored.GuestCounts.Single(x => x.AgeQualifyingCode == clsPmsBase.pmsAgeQualifyingCodeType.adult).Count);
+            Assert.Equal(providerType == 12 ? "Berg" : "Okafor", fetched.thisPmsBooking.ResGuests[0].PmsProfiles[0].PersonLastName);
+        }
+
+        [Theory]
+        [InlineData(12)]
+        [InlineData(47)]
         public void ChargeIsPostedToTheFolioAndRoomsAreListed(int providerType)
         {
             clsOperaResvAdvanced frontDesk = new clsOperaResvAdvanced();
@@ -141,7 +175,7 @@ namespace OperaInterface.Tests
         [Theory]
         [InlineData(12)]
         [InlineData(47)]
-        public void UnknownProfileAndUnreachableServerFail(int providerType)
+        public void UnknownProfileUnreachableServerAndWrongPasswordFail(int providerType)
         {
             clsOperaName name = new clsOperaName();
             clsGetFetchProfileResponse missing = name.FetchProfile(Settings(providerType), "424242", "", "");
@@ -151,6 +185,10 @@ namespace OperaInterface.Tests
             clsGetFetchProfileResponse down = name.FetchProfile(Settings(providerType, "http://127.0.0.1:9"), "1001", "", "");
             Assert.Equal(0, down.thisError.Success);
             Assert.NotEqual("", down.thisError.ErrorMessage);
+
+            // What the settings window's Verify PMS Credentials calls.
+            clsGetPmsRoomTypesResponse refused = new clsOperaInformation().QueryHotelInformation(Settings(providerType, password: "wrong"));
+            Assert.Equal(0, refused.thisError.Success);
         }
 
         [Fact]
