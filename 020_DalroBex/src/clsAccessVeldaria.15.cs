@@ -153,8 +153,6 @@ namespace DalroBex
             clsAccessVisiOnline thisAccessVisiOnline = new clsAccessVisiOnline();
             clsGetDoorsResponse thisGetDoorsResponse = thisAccessVisiOnline.GetDoorsFromParameters(KeyProviderAddress, KeyProviderUsername, KeyProviderPassword);
 
-            // If fetching doors fails, the result still has Success 1 and no SetRooms result. The
-            // caller has to check thisSetRoomsResult for null.
             if (thisGetDoorsResponse.thisError.Success == 1)
             {
                 try
@@ -219,6 +217,8 @@ namespace DalroBex
                 return thisSetRoomResponse;
             }
 
+            // The doors could not be listed: nothing was sent, and the listing's failure is the answer.
+            thisSetRoomResponse.thisError = thisGetDoorsResponse.thisError;
             return thisSetRoomResponse;
         }
 
@@ -298,6 +298,8 @@ namespace DalroBex
                 return thisSetRoomResponse;
             }
 
+            // The doors could not be listed: nothing was sent, and the listing's failure is the answer.
+            thisSetRoomResponse.thisError = thisGetDoorsResponse.thisError;
             return thisSetRoomResponse;
         }
 

@@ -653,7 +653,6 @@ namespace DalroBex
         {
             int ret = 0;
             clsUpdateFullBookingsResponse thisRet = new clsUpdateFullBookingsResponse();
-            thisRet.thisError.Success = 1;
             clsAccessVeldaria thisClsAccessVeldaria = new clsAccessVeldaria(thisDbType, thisConnectionString);
             clsAppBase thisClsAppBase = new clsAppBase();
 

@@ -174,6 +174,9 @@ namespace DalroBex
                );
             }
 
+            // The update succeeds where the booking was fetched and fails where the fetch failed.
+            UpdateFullBookingsResponse.thisError.Success = FetchBookingResponse.thisError.Success == 1 ? 1 : 0;
+
             // Only Success equal to 1 is treated as a retrieval. A successful response with a null
             // booking counts as neither a success nor a failure.
             if (FetchBookingResponse.thisError.Success == 1)

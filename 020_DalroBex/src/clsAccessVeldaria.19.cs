@@ -168,7 +168,9 @@ namespace DalroBex
                                         rawRequest = thisResponse.thisError.ErrorMessage;
                                 }
 
-                                rawResponse = thisResponse.thisError.RawResponse;
+                                // Where no exchange took place (the doors could not be listed),
+                                // the error message stands for the response.
+                                rawResponse = thisResponse.thisError.RawResponse ?? thisResponse.thisError.ErrorMessage;
 
                                 // Any Success below 1, including negative values, is logged as a
                                 // failure.

@@ -201,12 +201,14 @@ namespace DalroBex
 
         /// <summary>
         /// Room types are refreshed first so that the room refresh reads the current set of active
-        /// types. The room-type result is not returned; only the room result is.
+        /// types. The room result is returned, carrying the room-type failure if there is one.
         /// </summary>
         public clsSetRoomsResponse UpdateRoomsAndRoomTypesFromPms(AppBase.VeldariaSync.thisVeldariaSyncRequestPropertyAuthentication PropertyAuthentication, AppBase.VeldariaSync.thisVeldariaSyncRequestThirdPartyAuthentication ThirdPartyAuthentication, clsPmsProviderSettings PmsProviderSettings, clsInternetSettings InternetSettings, int PropertyId)
         {
             clsSetRoomTypesResponse VeldariaSyncSetRoomsResponse = UpdateRoomTypesOnServerFromPms(PropertyAuthentication, ThirdPartyAuthentication, PmsProviderSettings, InternetSettings, PropertyId);
-            return UpdateRoomsFromPms(PropertyAuthentication, ThirdPartyAuthentication, PmsProviderSettings, InternetSettings, PropertyId);
+            clsSetRoomsResponse thisSetRoomsResponse = UpdateRoomsFromPms(PropertyAuthentication, ThirdPartyAuthentication, PmsProviderSettings, InternetSettings, PropertyId);
+            if (VeldariaSyncSetRoomsResponse.thisError.Success != 1) thisSetRoomsResponse.thisError = VeldariaSyncSetRoomsResponse.thisError;
+            return thisSetRoomsResponse;
         }
 
         /// <summary>

@@ -357,6 +357,15 @@ namespace DalroBex
 
 
 
+            // A failed pms read is the response's failure: nothing is merged or uploaded.
+            if ((thisSetRoomTypesResponse.thisGetPmsRoomTypesResponse != null) &&
+                (thisSetRoomTypesResponse.thisGetPmsRoomTypesResponse.thisError != null) &&
+                (thisSetRoomTypesResponse.thisGetPmsRoomTypesResponse.thisError.Success != 1))
+            {
+                thisSetRoomTypesResponse.thisError.Success = 0;
+                thisSetRoomTypesResponse.thisError.ErrorMessage = thisSetRoomTypesResponse.thisGetPmsRoomTypesResponse.thisError.ErrorMessage;
+            }
+
             //logging
             requestResponseType = requestResponseType_response();
             if (thisSetRoomTypesResponse.thisError.Success < 1)

@@ -8,7 +8,7 @@ namespace VeldariaSync_UpdateBooking
     class VeldariaSync_UpdateBooking
     {
         //globals
-        public string logErrorFile = logFolder + logErrorStem;
+        public static string logErrorFile = logFolder + logErrorStem;
         public string logProcessFile = logFolder + logProcessStem;
         public string fileExtension = ".csv";
 
@@ -88,8 +88,9 @@ namespace VeldariaSync_UpdateBooking
                     , null, "UpdateBookingFromDbBookingId", $"End of Process", processEndedOK.Subtract(processStart).TotalMilliseconds);
 
                 // The End of Process entry is written before this check, so a failed update logs
-                // both an errorType_noError end entry and a separate failure entry.
-                if (response.thisError.Success != 1)
+                // both an errorType_noError end entry and a separate failure entry. A null response
+                // (an unknown booking or property) is a failed update.
+                if (response == null || response.thisError.Success != 1)
                 {
                     errorType = accessVeldaria.errorType_failure();
                     accessVeldaria.Log(0, 0
@@ -103,7 +104,7 @@ namespace VeldariaSync_UpdateBooking
             {
                 processEndedOK = DateTime.Now;
                 object[] parameters = new object[] { $"Errors: " + accessVeldaria.GetGeneralUsefulErrorData(e), processStart.ToString(), processEndedOK.ToString(), processEndedOK.Subtract(processStart).TotalMilliseconds.ToString() };
-                accessVeldaria.LogThis($"{logFolder}", parameters);
+                accessVeldaria.LogThis(logErrorFile, parameters);
                 // Rethrowing with "throw e" resets the stack trace to this line; the full detail
                 // survives only in the file written by LogThis above.
                 throw e;

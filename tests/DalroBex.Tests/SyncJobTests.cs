@@ -72,6 +72,16 @@ namespace DalroBex.Tests
             Assert.True(response.thisError.Success == 1, response.thisError.ErrorMessage);
             Assert.Equal(new[] { "DBL", "STE", "TWN" }, Received("SetRoomTypes")["RoomType"].Select(t => (string)t["PmsRoomTypeId"]).OrderBy(c => c));
             Assert.Contains("101", Received("SetRooms")["Room"].Select(r => (string)r["PmsRoomId"]));
+
+            // A Zenletra folder that does not exist: nothing is read, and both jobs say so.
+            clsProperty missing = Property(1, Path.Combine(Path.GetTempPath(), "missing-" + Guid.NewGuid().ToString("N")) + "/", "");
+            clsSetRoomTypesResponse types = veldaria.UpdateRoomTypesOnServerFromPms(missing.my_PropertyAuthentication(0), veldaria.ThirdPartyAuthentication,
+                missing.my_PmsProviderSettings(0), Internet(), missing.my_PropertyId(0));
+            Assert.Equal(0, types.thisError.Success);
+            response = veldaria.UpdateRoomsAndRoomTypesFromPms(missing.my_PropertyAuthentication(0), veldaria.ThirdPartyAuthentication,
+                missing.my_PmsProviderSettings(0), Internet(), missing.my_PropertyId(0));
+            Assert.Equal(0, response.thisError.Success);
+            Assert.Equal(types.thisError.ErrorMessage, response.thisError.ErrorMessage);
         }
 
         [Fact]
@@ -84,6 +94,15 @@ namespace DalroBex.Tests
             JToken received = Received("SetRooms");
             Assert.Equal("101", (string)received["ThirdPartyAuthentication"]["Underlying"]);
             Assert.Contains("LOBBY", received["Room"].Select(r => (string)r["KeyProviderId"]));
+
+            // No key server there: the doors can't be listed, and each way in says so.
+            clsProperty unreachable = Property(12, StandIns.OperaUrl, "STANDIN", (int)clsAppBase.pmsProviderIdType.AssaAbloy, "http://127.0.0.1:1");
+            response = veldaria.SetRoomsOnServerFromKeyProvider(unreachable.my_PropertyId(0), "", Internet(), unreachable.my_KeyProviderSettings(0));
+            Assert.Equal(0, response.thisError.Success);
+            Assert.NotEmpty(response.thisError.ErrorMessage);
+            response = veldaria.SetRoomsOnServerFromKeyProvider(unreachable.my_PropertyAuthentication(0), veldaria.ThirdPartyAuthentication, unreachable.my_KeyProviderSettings(0), Internet());
+            Assert.Equal(0, response.thisError.Success);
+            Assert.NotEmpty(response.thisError.ErrorMessage);
         }
 
         [Fact]
@@ -192,17 +211,28 @@ namespace DalroBex.Tests
             // The program reads the database from the registry value the settings window writes.
             Assert.True(veldaria.writeRegKey("LocalDb", StandIns.ConnectionString));
 
-            int pid = veldaria.LaunchUpdateBooking(dbBookingId);
-            try { Assert.True(Process.GetProcessById(pid).WaitForExit(120000)); } catch (ArgumentException) { } // already ended
+            // The program's own log rows, once it has ended.
+            clsAppLog log = new clsAppLog(StandIns.SqlServer, StandIns.ConnectionString);
+            Func<long, string[]> run = id =>
+            {
+                int pid = veldaria.LaunchUpdateBooking(id);
+                try { Assert.True(Process.GetProcessById(pid).WaitForExit(120000)); } catch (ArgumentException) { } // already ended
+                return Enumerable.Range(0, log.GetByProcessId(pid)).Select(i => log.my_ErrorType(i) + "/" + log.my_Message(i)).ToArray();
+            };
+            string failed = veldaria.errorType_failure() + "/UpdateBookingFromDbBookingId For DbBookingId: {0} failed.";
 
+            string[] rows = run(dbBookingId);
             Assert.Equal(1, booking.GetByDbBookingId(dbBookingId));
             Assert.Contains("85002", booking.my_ExtendedBookingXml(0));
             Assert.Equal(new[] { "85002" }, Sent("SetBookings", 1));
-            // The program's own log rows tell of no failure.
-            clsAppLog log = new clsAppLog(StandIns.SqlServer, StandIns.ConnectionString);
-            int rows = log.GetByProcessId(pid);
-            Assert.Contains(Enumerable.Range(0, rows), i => log.my_Message(i) == "End of Process");
-            Assert.DoesNotContain(Enumerable.Range(0, rows), i => log.my_ErrorType(i) == veldaria.errorType_failure());
+            Assert.Contains(veldaria.errorType_noError() + "/End of Process", rows);
+            Assert.DoesNotContain(rows, r => r.StartsWith(veldaria.errorType_failure() + "/"));
+
+            // An unknown id, and the PMS out of reach: each run ends of itself with its failure row.
+            Assert.Contains(string.Format(failed, 999999), run(999999));
+            property.SavePmsSettings(propertyId, 12, "http://127.0.0.1:1", "", "owsuser", "owspass", "CMSOTA", "ogpass", "DOM", "CHA", "STANDIN",
+                1, 1, 1, 86400, 60, 3600, 1, 30, 14, 30, 0, 0, 0, 0, 0, 0, 0, 0, 0);
+            Assert.Contains(string.Format(failed, dbBookingId), run(dbBookingId));
         }
 
         [Fact]
