@@ -2125,8 +2125,8 @@ namespace DalroBex
                 mydb.AddAttributeToSet(DbBookingId, "DateFullUpdateLastAttempted", DbSyncTime);
                 mydb.AddAttributeToSet(DbBookingId, "NumFullUpdateAttempts", (DbNumFullUpdateAttempts + 1).ToString());
                 // RawResponse may be null after an exception, because only Success and
-                // ErrorMessage are set in the catch blocks.
-                mydb.AddAttributeToSet(DbBookingId, "LastFullUpdateAttemptResult", FetchBookingResponse.thisError.RawResponse);
+                // ErrorMessage are set in the catch blocks; it is then stored as null.
+                mydb.AddAttributeToSet(DbBookingId, "LastFullUpdateAttemptResult", FetchBookingResponse.thisError.RawResponse, FetchBookingResponse.thisError.RawResponse == null);
 
                 if (DbDateFullUpdateFirstAttempted < this.DefaultDate.AddHours(1))
                 {

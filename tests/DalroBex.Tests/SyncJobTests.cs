@@ -233,6 +233,24 @@ namespace DalroBex.Tests
             property.SavePmsSettings(propertyId, 12, "http://127.0.0.1:1", "", "owsuser", "owspass", "CMSOTA", "ogpass", "DOM", "CHA", "STANDIN",
                 1, 1, 1, 86400, 60, 3600, 1, 30, 14, 30, 0, 0, 0, 0, 0, 0, 0, 0, 0);
             Assert.Contains(string.Format(failed, dbBookingId), run(dbBookingId));
+
+            // A Zenletra property, as in README: 023 fetches from Opera, so its booking's update fails and is flagged for another.
+            using (ZenletraFolder z = new ZenletraFolder())
+            {
+                z.WriteRooms();
+                z.Write("DATA/Reserve.Dat", ZenletraFolder.ReserveRecord(DateTime.Today, "7201", 2, 2, 0, 120m, 120m));
+                z.Write("DATA/Guest.Dat", ZenletraFolder.Guest("7201", "Ann Lee", "ann@example.com", "", ""));
+                property = Property(1, z.Root, "");
+                propertyId = property.my_PropertyId(0);
+                Assert.Equal(1, veldaria.SyncFutureBookingsResultsWithDatabase(property.my_PmsProviderSettings(0), propertyId, veldaria.GetDateIndex(DateTime.Today), 2, false).thisError.Success);
+                Assert.Equal(1, booking.GetByPropertyIdIdNoSource(propertyId, 7201));
+                dbBookingId = booking.my_DbBookingId(0);
+                rows = run(dbBookingId);
+                Assert.Contains(string.Format(failed, dbBookingId), rows);
+                Assert.Contains(veldaria.errorType_noError() + "/End of Process", rows);
+                Assert.Equal(1, booking.GetByDbBookingId(dbBookingId));
+                Assert.Equal(1, booking.my_NeedsFullUpdate(0));
+            }
         }
 
         [Fact]
