@@ -340,8 +340,8 @@ namespace AppBase
 				// gives 70351 rows.
 				int targetNumRows = System.Convert.ToInt32(percentReduction * alRowCount / 100.0) + 1;
 				// TrimLogSize takes the number of rows to keep, not the number to drop, so this
-				// call keeps targetNumRows of the newest ids.
-				numRecordsDeleted = TrimLogSize(targetNumRows);
+				// call keeps the row count less targetNumRows of the newest ids.
+				numRecordsDeleted = TrimLogSize(System.Convert.ToInt32(alRowCount - targetNumRows));
 			}
 			
 			return numRecordsDeleted;
