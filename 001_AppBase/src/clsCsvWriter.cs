@@ -87,9 +87,9 @@ namespace AppBase
             {
                 string txt = content[i] != null ? content[i].ToString() : "";
 
-                // Only a field that holds the separator or a double quote is quoted. Inner quotes
+                // Only a field that holds the separator, a double quote or a line break is quoted. Inner quotes
                 // are doubled, so say "hi" becomes "say ""hi""".
-                if (txt.IndexOfAny(new char[] { Separator, '"' }) >= 0)
+                if (txt.IndexOfAny(new char[] { Separator, '"', '\r', '\n' }) >= 0)
                     txt = "\"" + txt.Replace("\"", "\"\"") + "\"";
 
                 Write(txt);

@@ -48,8 +48,8 @@ namespace AppBase.Tests
         {
             string file = Path.GetTempFileName();
             using (clsCsvWriter writer = new clsCsvWriter(file))
-                writer.WriteFields("Start of Service", "a,b", "say \"hi\"", 3, null);
-            Assert.Equal("Start of Service,\"a,b\",\"say \"\"hi\"\"\",3," + Environment.NewLine, File.ReadAllText(file));
+                writer.WriteFields("Start of Service", "a,b", "say \"hi\"", "two\nlines", 3, null);
+            Assert.Equal("Start of Service,\"a,b\",\"say \"\"hi\"\"\",\"two\nlines\",3," + Environment.NewLine, File.ReadAllText(file));
             File.Delete(file);
         }
 
