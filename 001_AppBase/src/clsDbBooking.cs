@@ -4,6 +4,7 @@ using System.Text;
 using System.Data;
 using System.Data.SqlClient;
 using System.Runtime.InteropServices;
+using System.Globalization;
 
 namespace AppBase
 {
@@ -487,7 +488,7 @@ namespace AppBase
 				+ " Where " + thisTable + ".PropertyId = " + PropertyId.ToString() + "\r\n"
 				+ "     and " + thisTable + ".LastDayId > " + (EarliestLastDayId - 1).ToString() + "\r\n"
 				+ "     and " + thisTable + ".FirstDayId < " + (LatestFirstDayId + 1).ToString() + "\r\n"
-				+ "     and (case when NeedsFullUpdate > 0 or GETDATE() > Dateadd(second, " + PercentTimePassedSinceUpdate.ToString()
+				+ "     and (case when NeedsFullUpdate > 0 or GETDATE() > Dateadd(second, " + PercentTimePassedSinceUpdate.ToString(CultureInfo.InvariantCulture)
 				+ " * DATEDIFF(second, GETDATE(), DATEADD(day, FirstDayId, '2000/12/31')), DateFullUpdateLastAttempted) then 1 else 0 end) > 0\r\n"
 				+ ArchiveConditionIfNecessary(true) + ") " + thisTable);
 			thisSqlQuery = QB.BuildSqlStatement(workingQueries, OrderByColumns, 
@@ -512,8 +513,8 @@ namespace AppBase
 				+ "     and " + thisTable + ".LastDayId > " + (EarliestLastDayId - 1).ToString() + "\r\n"
 				+ "     and " + thisTable + ".FirstDayId < " + (LatestFirstDayId + 1).ToString() + "\r\n"
 				+ "     and(case when NeedsFullUpdate = 1 or(GETDATE() > Dateadd(second, \r\n"
-				+ "        (case when(" + PercentTimePassedSinceUpdate.ToString() + "  * DATEDIFF(second, GETDATE(), DATEADD(day, FirstDayId, '2000/12/31'))) < " + MinDelay.ToString() + " then " + MinDelay.ToString() + "\r\n"
-				+ "             else (" + PercentTimePassedSinceUpdate.ToString() + "  * DATEDIFF(second, GETDATE(), DATEADD(day, FirstDayId, '2000/12/31'))) end), DateFullUpdateLastAttempted))  \r\n"
+				+ "        (case when(" + PercentTimePassedSinceUpdate.ToString(CultureInfo.InvariantCulture) + "  * DATEDIFF(second, GETDATE(), DATEADD(day, FirstDayId, '2000/12/31'))) < " + MinDelay.ToString() + " then " + MinDelay.ToString() + "\r\n"
+				+ "             else (" + PercentTimePassedSinceUpdate.ToString(CultureInfo.InvariantCulture) + "  * DATEDIFF(second, GETDATE(), DATEADD(day, FirstDayId, '2000/12/31'))) end), DateFullUpdateLastAttempted))  \r\n"
 				+ "             then 1 else 0 end) > 0 \r\n"
 				+ ArchiveConditionIfNecessary(true) + ") " + thisTable);
 			thisSqlQuery = QB.BuildSqlStatement(workingQueries, OrderByColumns, 
