@@ -147,9 +147,9 @@ namespace AppBase
         {
             clsQueryBuilder localQB = new clsQueryBuilder();
             clsQueryPart[] subQueries = baseQueries;
-            // The value is turned into text and placed in the SQL without quotes, so it is
-            // compared as a number.
-            String subQuery = "(Select * from " + thisTable + " Where " + thisTable + ".PmsIdValue = " + PmsIdValue.ToString() + crLf;
+            // The value is turned into text and placed in the SQL in quotes, so it is
+            // compared as text.
+            String subQuery = "(Select * from " + thisTable + " Where " + thisTable + ".PmsIdValue = '" + PmsIdValue.ToString() + "'" + crLf;
             subQuery += ") " + thisTable;
             thisSqlQuery = localQB.BuildSqlStatement(subQueries, OrderByColumns, subQuery, thisTable);
             if (OrderByColumns.Count == 0)
@@ -178,7 +178,7 @@ namespace AppBase
             // Both conditions are applied inside the subselect, so only guests of this property
             // that match the value are joined.
             String subQuery = "(Select * from " + thisTable + " Where " + thisTable + ".PropertyId = " + PropertyId.ToString() + crLf + 
-                              "     and " + thisTable + ".PmsIdValue = " + PmsIdValue.ToString() + crLf;
+                              "     and " + thisTable + ".PmsIdValue = '" + PmsIdValue.ToString() + "'" + crLf;
             subQuery += ") " + thisTable;
             thisSqlQuery = localQB.BuildSqlStatement(subQueries, OrderByColumns, subQuery, thisTable);
             if (OrderByColumns.Count == 0)
