@@ -230,8 +230,8 @@ namespace AppBase
             {
                 dateTimeLastValidated = localRecords.DBDateTime(DateTimeLastValidated);
                 // When a last-validated time is set, the first-validated time is moved to it if it
-                // is empty or earlier than the last-validated time.
-                if ((dateTimeFirstValidated == "") || (DateTimeFirstValidated < DateTimeLastValidated))
+                // is empty or later than the last-validated time.
+                if ((dateTimeFirstValidated == "") || (DateTimeFirstValidated > DateTimeLastValidated))
                 {
                     DateTimeFirstValidated = DateTimeLastValidated;
                     dateTimeFirstValidated = localRecords.DBDateTime(DateTimeFirstValidated);
