@@ -131,7 +131,7 @@ namespace AppBase
 						{
 							int tableLen=Conditions[j].table.Length;
 							string tableName=Conditions[j].table.ToLower();
-							int tableStarts=curOutput.ToLower().IndexOf(tableName+" ");
+							int tableStarts=curOutput.ToLower().StartsWith(tableName+" ")?0:-1;
 							// A pair matches when the entry is exactly the table name, ignoring
 							// case, or when the name is followed by a space, as with an alias. For
 							// example, pair table "orders" matches both "Orders" and "Orders o".
@@ -154,13 +154,15 @@ namespace AppBase
 				{
 					// A left-joined part's join strings are joined with And to form the ON clause.
 					// The trailing And is then cut off.
+					if (From.EndsWith(",\r\n"))
+						From=From.Substring(0,From.Length-",\r\n".Length)+crLf;
 					From+="on \r\n";
 					foreach(object o in toBuildFrom[i].Joins)
 					{
 						if (o.ToString()!="")
 							From=From+o.ToString()+"\r\n\tAnd ";
 					}
-					From=From.Substring(0,From.Length-"\r\n\tAnd".Length)+crLf;
+					From=From.Substring(0,From.Length-"\r\n\tAnd".Length)+",\r\n";
 				}
 				else
 				{
