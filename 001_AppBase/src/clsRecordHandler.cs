@@ -242,7 +242,8 @@ namespace AppBase
                                     assocTableName = thisRow[columnNames[i]].ToString();
                                     break;
                                 case "AssocRowId":
-                                    assocRowId = Convert.ToInt32(thisRow[columnNames[i]]);
+                                    if (thisRow[columnNames[i]] != DBNull.Value)
+                                        assocRowId = Convert.ToInt32(thisRow[columnNames[i]]);
                                     break;
                                 default:
                                     break;
@@ -292,7 +293,7 @@ namespace AppBase
                     "RowChangeDateTimeUtc , \r\n" +
                     "PrimaryTableName, \r\n" +
                     "PrimaryRowId) \r\n" +
-                    "VALUES(?,?,?,?,?,?)\r\n";
+                    "VALUES(@UserId,@RowChangeType,@RowChangeDateTime,@RowChangeDateTimeUtc,@PrimaryTableName,@PrimaryRowId)\r\n";
                 RowChangeInsert.InsertCommand = new SqlCommand(RowChangeSql, dbConnection);
                 RowChangeInsert.InsertCommand.Parameters.AddWithValue("UserId", thisUser);
                 RowChangeInsert.InsertCommand.Parameters.AddWithValue("RowChangeType", (int)rowChangeType.newRowAdded);
@@ -312,7 +313,7 @@ namespace AppBase
                     "PrimaryRowId, \r\n" +
                     "SecondaryTableName, \r\n" +
                     "SecondaryRowId) \r\n" +
-                    "VALUES(?,?,?,?,?,?,?,?)\r\n";
+                    "VALUES(@UserId,@RowChangeType,@RowChangeDateTime,@RowChangeDateTimeUtc,@PrimaryTableName,@PrimaryRowId,@SecondaryTableName,@SecondaryRowId)\r\n";
                 RowChangeInsert.InsertCommand = new SqlCommand(RowChangeSql, dbConnection);
                 RowChangeInsert.InsertCommand.Parameters.AddWithValue("UserId", thisUser);
                 RowChangeInsert.InsertCommand.Parameters.AddWithValue("RowChangeType", (int)rowChangeType.newRowAdded);
@@ -337,7 +338,7 @@ namespace AppBase
                     "AttributeName, \r\n" +
                     "NewValue, \r\n" +
                     "UsesLongText) \r\n" +
-                    "VALUES(?,?,?,?)\r\n";
+                    "VALUES(@RowChangeId,@AttributeName,@NewValue,@UsesLongText)\r\n";
                 attributeChangeInsert.InsertCommand = new SqlCommand(attributeChangeSql, dbConnection);
                 attributeChangeInsert.InsertCommand.Parameters.AddWithValue("RowChangeId", RowChangeId);
                 // The association columns go to tblRowChange and are not recorded as attributes.
@@ -357,7 +358,7 @@ namespace AppBase
                             SqlDataAdapter longTextInsert = new SqlDataAdapter();
                             string longTextSql = "Insert into tblLongText (OldValue, \r\n" +
                                 "NewValue) \r\n" +
-                                "VALUES(?,?)\r\n";
+                                "VALUES(@OldValue,@NewValue)\r\n";
                             longTextInsert.InsertCommand = new SqlCommand(longTextSql, dbConnection);
                             longTextInsert.InsertCommand.Parameters.AddWithValue("OldValue", DBNull.Value);
                             longTextInsert.InsertCommand.Parameters.AddWithValue("NewValue", thisRow[columnNames[i]].ToString());
@@ -371,7 +372,7 @@ namespace AppBase
                         else
                         {
                             attributeChangeInsert.InsertCommand.Parameters.AddWithValue("NewValue", thisRow[columnNames[i]].ToString());
-                            attributeChangeInsert.InsertCommand.Parameters.Add("UsesLongText", SqlDbType.BigInt);
+                            attributeChangeInsert.InsertCommand.Parameters.AddWithValue("UsesLongText", (int)usesLongTextType.doesNotUseLongText);
                         }
                         attributeChangeInsert.InsertCommand.ExecuteNonQuery();
                         break;
@@ -523,7 +524,7 @@ namespace AppBase
                     "PrimaryRowId, \r\n" +
                     "SecondaryTableName, \r\n" +
                     "SecondaryRowId) \r\n" +
-                    "VALUES(?,?,?,?,?,?,?,?)\r\n";
+                    "VALUES(@UserId,@RowChangeType,@RowChangeDateTime,@RowChangeDateTimeUtc,@PrimaryTableName,@PrimaryRowId,@SecondaryTableName,@SecondaryRowId)\r\n";
                 RowChangeInsert.InsertCommand = new SqlCommand(RowChangeSql, dbConnection);
                 RowChangeInsert.InsertCommand.Parameters.AddWithValue("UserId", thisUser);
                 RowChangeInsert.InsertCommand.Parameters.AddWithValue("RowChangeType", (int)rowChangeType.existingRowModified);
@@ -544,7 +545,7 @@ namespace AppBase
                     "RowChangeDateTimeUtc , \r\n" +
                     "PrimaryTableName, \r\n" +
                     "PrimaryRowId) \r\n" +
-                    "VALUES(?,?,?,?,?,?)\r\n";
+                    "VALUES(@UserId,@RowChangeType,@RowChangeDateTime,@RowChangeDateTimeUtc,@PrimaryTableName,@PrimaryRowId)\r\n";
                 RowChangeInsert.InsertCommand = new SqlCommand(RowChangeSql, dbConnection);
                 RowChangeInsert.InsertCommand.Parameters.AddWithValue("UserId", thisUser);
                 RowChangeInsert.InsertCommand.Parameters.AddWithValue("RowChangeType", (int)rowChangeType.existingRowModified);
@@ -568,7 +569,7 @@ namespace AppBase
                         "OldValue, \r\n" +
                         "NewValue, \r\n" +
                         "UsesLongText) \r\n" +
-                        "VALUES(?,?,?,?,?)\r\n";
+                        "VALUES(@RowChangeId,@AttributeName,@OldValue,@NewValue,@UsesLongText)\r\n";
                     attributeChangeInsert.InsertCommand = new SqlCommand(attributeChangeSql, dbConnection);
                     attributeChangeInsert.InsertCommand.Parameters.AddWithValue("RowChangeId", RowChangeId);
                     attributeChangeInsert.InsertCommand.Parameters.AddWithValue("AttributeName", thisAttributeChange["AttributeName"].ToString());
@@ -581,7 +582,7 @@ namespace AppBase
                         SqlDataAdapter longTextInsert = new SqlDataAdapter();
                         string longTextSql = "Insert into tblLongText (OldValue, \r\n" +
                             "NewValue) \r\n" +
-                            "VALUES(?,?)\r\n";
+                            "VALUES(@OldValue,@NewValue)\r\n";
                         longTextInsert.InsertCommand = new SqlCommand(longTextSql, dbConnection);
                         longTextInsert.InsertCommand.Parameters.AddWithValue("OldValue", thisAttributeChange["OldValue"].ToString());
                         longTextInsert.InsertCommand.Parameters.AddWithValue("NewValue", thisAttributeChange["NewValue"].ToString());
