@@ -127,7 +127,7 @@ namespace AppBase
             if (settingsList.Count == 0)
                 numSettings = GetAll();
             else
-                numSettings = NumRecords();
+                numSettings = settingsList.Count;
             bool settingFound = false;
             int counter = 0;
             string settingValue = "";
@@ -189,8 +189,12 @@ namespace AppBase
             int numBookings = GetBySettingName(settingName);
             long nextOrderNumber = 0;
             if (numBookings > 0)
+            {
                 nextOrderNumber = Convert.ToInt64(my_SettingValue(0));
-            Modify(my_SettingId(0), settingName, Convert.ToString(nextOrderNumber + 1));
+                Modify(my_SettingId(0), settingName, Convert.ToString(nextOrderNumber + 1));
+            }
+            else
+                Add(settingName, Convert.ToString(nextOrderNumber + 1));
             Save();
             return Convert.ToString(nextOrderNumber);
         }
@@ -246,7 +250,7 @@ namespace AppBase
         {
             string fieldName = "SettingName";
             clsQueryBuilder qb = new clsQueryBuilder();
-            clsQueryPart[] queries = new clsQueryPart[] { MainQ };
+            clsQueryPart[] queries = new clsQueryPart[] { SettingQueryPart() };
             queries[0].SelectColumns.Clear();
             queries[0].AddSelectColumn("Distinct " + thisTable + "." + fieldName);
             string inner = "(Select * from " + thisTable + crLf;
@@ -353,7 +357,7 @@ namespace AppBase
             if (settingsList.Count == 0)
                 numSettings = GetAll();
             else
-                numSettings = NumRecords();
+                numSettings = settingsList.Count;
             bool settingFound = false;
             // Starts at -1 and increments before use, so when the loop ends it points at the
             // matching entry.
