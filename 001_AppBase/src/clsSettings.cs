@@ -61,7 +61,9 @@ namespace AppBase
                 // Deletes files stamped with last month's year and month only. Run in March 2015,
                 // it matches "VeldariaSyncAppLog201502*", and older months are left alone. A file
                 // denied access is skipped, and any other error ends the pass silently.
-                string[] files = Directory.GetFiles(GetBaseAppFolder(), LogFileStem + QuariRixDateFromIndex(thisTime.AddMonths(-1)).Substring(0, 6) + "*");
+                string logFolder = GetBaseAppFolder();
+                logFolder = logFolder.Substring(0, logFolder.IndexOf(@"\") + 1) + @"LogFiles\";
+                string[] files = Directory.GetFiles(logFolder, LogFileStem + QuariRixDateFromIndex(thisTime.AddMonths(-1)).Substring(0, 6) + "*");
                 for (int i = 0; i <= files.GetUpperBound(0); i++)
                 {
                     try
@@ -154,6 +156,7 @@ namespace AppBase
                 if (settingsToLoad.thisVeldariaSettings.thisPropertyAuthentication[0] == null) settingsToLoad.thisVeldariaSettings.thisPropertyAuthentication[0] = new VeldariaSync.thisVeldariaSyncRequestPropertyAuthentication();
                 // PCId always comes from GetPcId, never from the file.
                 settingsToLoad.thisVeldariaSettings.thisPropertyAuthentication[0].PCId = GetPcId();
+                if (settingsToLoad.thisInternetSettings == null) settingsToLoad.thisInternetSettings = new clsInternetSettings();
                 thisKeyProviderSettings = settingsToLoad.thisKeyProviderSettings;
                 thisVeldariaSettings = settingsToLoad.thisVeldariaSettings;
                 thisInternetSettings = settingsToLoad.thisInternetSettings;
