@@ -284,7 +284,7 @@ namespace ChannexInterface
             clsFullCreateUpdateBookingResponse.thisError.ErrorMessage = "";
             clsFullCreateUpdateBookingResponse.thisError.Success = 1;
             UTF8Encoding uTF8Encoding = new UTF8Encoding();
-            string ContentType = "text/plain";
+            string ContentType = "application/json";
             string DelimitedHeaders = "";
             if (thisCreateUpdateBookingRequest == null)
             {

@@ -39,7 +39,7 @@ namespace ChannexInterface.Tests
                 Assert.Equal("POST", sent.Method);
                 Assert.Equal("/bookings", sent.Path);
                 Assert.Equal("key-9", sent.Headers["api-key"]);
-                Assert.StartsWith("text/plain", sent.ContentType);
+                Assert.StartsWith("application/json", sent.ContentType);
                 Assert.Equal(result.thisError.RawRequest, sent.Body);
 
                 JObject booking = (JObject)sent.Json["booking"];
