@@ -213,8 +213,8 @@ namespace ChannexInterface
         }
 
         /// <summary>
-        /// A negative Room_index uses the constructor without a room index, so room_index keeps its
-        /// default value.
+        /// A negative Room_index uses the constructor without a room index, so the service is
+        /// linked to no room.
         /// </summary>
         public int AddServices(string Type, string Total_price, string Price_per_unit, string Price_mode, int Persons, int Nights, string Name, int Room_index)
         {

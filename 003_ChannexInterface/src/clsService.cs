@@ -9,7 +9,7 @@ namespace ChannexInterface
 {
     /// <summary>
     /// An extra service on a booking. Room_index links the service to a room; the constructor
-    /// without it leaves room_index at its default.
+    /// without it sets room_index to int.MinValue.
     /// </summary>
     [Guid("EA232A9C-C7F6-47BF-B695-B832EB2AB201")]
     public class clsService
@@ -29,10 +29,10 @@ namespace ChannexInterface
         public string name { get; set; }
 
         /// <summary>
-        /// This attribute matters only to a serializer that checks default values; such a
-        /// serializer can then omit room_index when it holds int.MinValue.
+        /// int.MinValue means no room, and room_index is then left out of the JSON.
         /// </summary>
         [DefaultValue(int.MinValue)]
+        [JsonProperty(DefaultValueHandling = DefaultValueHandling.Ignore)]
         public int room_index { get; set; }
 
         public clsService()
@@ -60,6 +60,7 @@ namespace ChannexInterface
             persons = Persons;
             nights = Nights;
             name = Name;
+            room_index = int.MinValue;
         }
     }
 }
