@@ -62,6 +62,7 @@ namespace CMSTest
 
 
             guestCounts.Add(guestCount);
+            guestCounts.Add(guestCount2);
             roomstay.GuestCounts = guestCounts;
 
             roomstay.StartDate = dateTimeStartDateResv.Value;
