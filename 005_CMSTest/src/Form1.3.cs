@@ -64,13 +64,17 @@ public partial class Form1 : Form
                                 // Each middle-name element is followed by one space, e.g.
                                 // {"Ann","Lee"} becomes "Ann Lee ". The trailing space is sent
                                 // back when the booking is saved. If there are no middle names,
-                                // the box keeps its previous text.
+                                // the box is cleared.
                                 string middleName = "";
                                 for (int i = 0; i < profile.PersonMiddleName.Length; i++)
                                 {
                                     middleName += profile.PersonMiddleName[i] + " ";
                                 }
                                 mTxtMiddleName.Text = middleName;
+                            }
+                            else
+                            {
+                                mTxtMiddleName.Text = "";
                             }
                             //set the lastname
                             mTxtLastName.Text = profile.PersonLastName;
@@ -94,7 +98,10 @@ public partial class Form1 : Form
 
                                 foreach (clsPmsAddress address in profile.PmsAddresses)
                                 {
-                                    mTxtAddressLine.Text = address.AddressLines;
+                                    string lines = address.AddressLines ?? "";
+                                    int comma = lines.IndexOf(',');
+                                    mTxtAddressLine.Text = comma < 0 ? lines : lines.Substring(0, comma);
+                                    mTxtAddressLine2.Text = comma < 0 ? "" : lines.Substring(comma + 1);
                                     if (address.CityName == null)
                                     {
                                         mTxtCity.Text = "";
@@ -147,14 +154,17 @@ public partial class Form1 : Form
                             if (profile != null && profile.BirthDate != null)
                             {   //set the birth date
 
-                                // The date is matched by its text, which follows the current
-                                // culture's format, so the year shift runs only when the text is
-                                // exactly this string. Then 1800 years are added, e.g. 0001-01-01
-                                // becomes 1801-01-01. Otherwise the picker keeps its previous
-                                // value. The shifted date is also written back into the profile.
-                                if ((profile.BirthDate.ToString()).Equals("1/01/0001 12:00:00 am"))
+                                // The year shift runs only for an unset date (DateTime.MinValue).
+                                // Then 1800 years are added, e.g. 0001-01-01
+                                // becomes 1801-01-01. Otherwise the picker shows the date as it
+                                // is. The shifted date is also written back into the profile.
+                                if (profile.BirthDate == DateTime.MinValue)
                                 {
                                     profile.BirthDate = profile.BirthDate.AddYears(1800);
+                                    mDateTimeBirthDate.Value = profile.BirthDate;
+                                }
+                                else
+                                {
                                     mDateTimeBirthDate.Value = profile.BirthDate;
                                 }
                             }
@@ -184,23 +194,31 @@ public partial class Form1 : Form
                                 mTxtPassportNo.Text = governmentId.DocumentNumber;
                                 if (governmentId != null)
                                 {
-                                    // Same text match as the birth date. A matching issue date is
-                                    // shown as 1801-01-01, and any other issue date leaves the
-                                    // picker unchanged.
-                                    if ((governmentId.EffectiveDate.ToString()).Equals("1/01/0001 12:00:00 am"))
+                                    // Same check as the birth date. An unset issue date is
+                                    // shown as 1801-01-01, and any other issue date is shown
+                                    // as it is.
+                                    if (governmentId.EffectiveDate == DateTime.MinValue)
                                     {
                                         mDateTimePassportIssue.Value = governmentId.EffectiveDate.AddYears(1800);
+                                    }
+                                    else
+                                    {
+                                        mDateTimePassportIssue.Value = governmentId.EffectiveDate;
                                     }
 
                                 }
 
                                 if (profile != null)
                                 {
-                                    // Same text match for the expiry date. A matching date is
-                                    // shown 1800 years later.
-                                    if ((governmentId.ExpirationDate.ToString()).Equals("1/01/0001 12:00:00 am"))
+                                    // Same check for the expiry date. An unset date is
+                                    // shown 1800 years later, any other as it is.
+                                    if (governmentId.ExpirationDate == DateTime.MinValue)
                                     {
                                         mdateTimePassportExpiry.Value = governmentId.ExpirationDate.AddYears(1800);
+                                    }
+                                    else
+                                    {
+                                        mdateTimePassportExpiry.Value = governmentId.ExpirationDate;
                                     }
 
                                 }
@@ -415,8 +433,8 @@ public partial class Form1 : Form
 
     /// <summary>
     /// Applies the edit controls to the selected booking and sends its guest list with the booking
-    /// id. Only the first guest is changed because of the break. pmsProfiles[0] needs that guest to
-    /// have at least one profile.
+    /// id. Only the first guest is changed because of the break. A guest with no profile list or an
+    /// empty one gets a new profile.
     /// </summary>
     private void button3_Click_1(object sender, EventArgs e)
     {
@@ -437,6 +455,10 @@ public partial class Form1 : Form
 
                 //modify the contact details
                 List<clsPmsProfile> pmsProfiles = resGuest.PmsProfiles;
+                if (pmsProfiles == null)
+                    pmsProfiles = new List<clsPmsProfile>();
+                if (pmsProfiles.Count == 0)
+                    pmsProfiles.Add(null);
                 clsPmsProfile profile = modifyReservationProfileData(pmsProfiles[0]);
                     
                 //modify and display the check in time
@@ -457,7 +479,8 @@ public partial class Form1 : Form
             List<clsPmsDepositPayment> test = modifyPaymentReservationDetailsWithResourceGlobalInfo(selectedPmsBooking.ResGlobalInfo);
 
 
-            selectedPmsBooking.ResGlobalInfo.DepositPayments = test;
+            if (selectedPmsBooking.ResGlobalInfo != null)
+                selectedPmsBooking.ResGlobalInfo.DepositPayments = test;
 
         }
 
