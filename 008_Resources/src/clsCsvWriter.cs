@@ -41,8 +41,8 @@ namespace Resources
 
         /// <summary>
         /// Writes one record: each field in turn, then NewLine. A null field is written as empty
-        /// text. A field holding the separator or a double quote is wrapped in quotes with inner
-        /// quotes doubled, so a"b is written as "a""b".
+        /// text. A field holding the separator, a double quote or a line break is wrapped in quotes
+        /// with inner quotes doubled, so a"b is written as "a""b".
         /// </summary>
         public void WriteFields(params object[] content)
         {
@@ -51,7 +51,7 @@ namespace Resources
             for (int i = 0; i < content.Length; ++i)
             {
                 element = (content[i] != null ? content[i].ToString() : "");
-                if (element.IndexOfAny(new char[] { Separator, '"' }) >= 0)
+                if (element.IndexOfAny(new char[] { Separator, '"', '\r', '\n' }) >= 0)
                     element = "\"" + element.Replace("\"", "\"\"") + "\"";
                 Write(element);
                 // No separator follows the last field, so three fields give two separators.
