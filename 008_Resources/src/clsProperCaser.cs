@@ -97,7 +97,7 @@ namespace Resources
             if (original == null || original.Length == 0) return "";
             // The whole text is lower-cased first, and the first character is upper-cased last,
             // even when it starts a lower-case word. "the bank of nz" becomes "The Bank of NZ".
-            string result = Regex.Replace(original.ToLower(CultureInfo.CurrentCulture), @"\b(\w+)\b", HandleSingleWord);
+            string result = Regex.Replace(original.ToLower(CultureInfo.CurrentCulture), @"\b(\w+|'s)\b", HandleSingleWord);
             return Char.ToUpper(result[0], CultureInfo.CurrentCulture) + (result.Length > 1 ? result.Substring(1) : "");
         }
 
