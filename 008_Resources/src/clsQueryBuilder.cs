@@ -125,7 +125,7 @@ namespace Resources
 									// followed by a space, so "Orders o" matches table "orders"
 									// while "OrdersArchive o" does not. When the replacement is
 									// made, the whole clause is lower-cased, including any alias.
-									int whlsIndex=CurrFromClause.ToLower().IndexOf(conditionTable+" ");
+									int whlsIndex=IndexOfTable(CurrFromClause.ToLower(),conditionTable);
 									// Either the clause is exactly the table name, or it is longer
 									// and contains "name " somewhere.
 									if((fromLen ==conditionLen && CurrFromClause.ToLower()==conditionTable) ||
@@ -152,7 +152,9 @@ namespace Resources
 				{
 					// For a left join, this part's joins become the ON clause instead of going to
 					// Where; the final " and " is cut below.
-					fromPart.Append("on \r\n");
+					if(fromPart.ToString().EndsWith(seperator))
+						fromPart.Length-=seperatorLen;
+					fromPart.Append("\r\non \r\n");
 					for(int j=0;j<currJoinPartCount;j++)
 					{
 						string joinText=(string)toBuildFrom[i].Joins[j];
@@ -165,7 +167,7 @@ namespace Resources
 					// Cuts the trailing " and " only; if no join text was added this may strip
 					// other from text instead.
 					if(currLen>AndseperatorLen)
-						fromPart = new StringBuilder(fromPart. ToString().Substring(0,currLen - AndseperatorLen) + crLf);
+						fromPart = new StringBuilder(fromPart. ToString().Substring(0,currLen - AndseperatorLen) + seperator);
 				}
 				else
 				{
@@ -196,8 +198,8 @@ namespace Resources
 			int  conditionLength=condition.Length;
 			if(from.EndsWith(seperator))
 				from=from.Substring(0,totalLength-seperatorLen);
-			// Only relevant when the last part was a left join with an ON clause, whose tail is a
-			// line break rather than a separator.
+			// Only relevant when the last part was a left join whose ON clause still ends with
+			// an and separator.
 			if(from.EndsWith(Andseperator))
 			{
 				totalLength=from.Length;
@@ -260,6 +262,13 @@ namespace Resources
 					sqlString.Append("Order By "+orderByPart.ToString().Substring(0,orderByPart.Length-seperator.Length) + crLf);
 			}
 			return(sqlString.ToString());
+		}
+		private static int IndexOfTable(string clause,string table)
+		{
+			int index=clause.IndexOf(table+" ");
+			while(index>0 && (Char.IsLetterOrDigit(clause[index-1]) || clause[index-1]=='_'))
+				index=clause.IndexOf(table+" ",index+1);
+			return index;
 		}
 		/// <summary>
 		/// A table name to look for in from clauses and the text that replaces it.
