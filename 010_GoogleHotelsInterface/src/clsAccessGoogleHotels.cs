@@ -1274,9 +1274,9 @@ namespace GoogleHotelsInterface {
 		            thisPackage.Refundable.available = true;
 		            thisPackage.Refundable.refundable_until_daysSpecified = true;
 		            thisPackage.Refundable.refundable_until_days = RefundableDays;
-                	// The time comes from ToShortTimeString, so its text follows the current
-                	// culture's short time pattern.
-                	thisPackage.Refundable.refundable_until_time = RefundableTime.ToShortTimeString();
+                	// The time is written as a 24-hour hours and minutes value with a colon,
+                	// whatever the current culture.
+                	thisPackage.Refundable.refundable_until_time = RefundableTime.ToString("HH:mm", System.Globalization.CultureInfo.InvariantCulture);
 					break;
             }
             switch (BreakfastIncluded) {
