@@ -332,7 +332,7 @@ namespace OperaInterface
                         break;
                     case ("textelement"):
                     case ("textelement[]"):
-                        TextElement[] thisArray = (TextElement[])thisItem;
+                        TextElement[] thisArray = thisItem as TextElement[] ?? new TextElement[] { (TextElement)thisItem };
                         int thisCount = thisArray.Count();
                         // Each non-blank element ends with a newline, including the last one.
                         // Callers trim the combined result.
@@ -430,10 +430,9 @@ namespace OperaInterface
                         case ItemsChoiceType.Text:
                             try
                             {
-                                // The whole Items array is cast, not Items[i]. The cast only
-                                // succeeds when the runtime array is itself a TextElement array;
-                                // otherwise each entry is read as Text in the catch.
-                                TextElement[] thisArray = (TextElement[])(object)Items;
+                                // Only Items[i] is read. It may hold a TextElement array or a
+                                // single TextElement; otherwise it is read as Text in the catch.
+                                TextElement[] thisArray = Items[i] as TextElement[] ?? new TextElement[] { (TextElement)Items[i] };
                                 int thisTextCount = thisArray.Count();
                                 for (int iLoop = 0; iLoop < thisTextCount; iLoop++)
                                 {
@@ -445,16 +444,14 @@ namespace OperaInterface
                             catch
                             {
                                 // copy Text instead of TextElement
-                                int thisTextCount = Items.Count();
-                                for (int iLoop = 0; iLoop < thisTextCount; iLoop++)
-                                {
-                                    Text thisText = (Text)Items[iLoop];
-                                    thisReturnValue += thisText.Value;
-                                    thisReturnValue = thisReturnValue.Trim() + Environment.NewLine;
-                                }
+                                Text thisText = (Text)Items[i];
+                                thisReturnValue += thisText.Value;
+                                thisReturnValue = thisReturnValue.Trim() + Environment.NewLine;
                                 thisReturnValue = thisReturnValue.Trim();
                                 thisReturnValue = thisReturnValue.Trim();
                             }
+                            // The line break trimmed above is put back when more items follow.
+                            if (i < thisCount - 1) thisReturnValue += Environment.NewLine;
                             break;
                         default:
                             break;
@@ -544,7 +541,7 @@ namespace OperaInterface
             clsPmsBase.yesUnknownNoType thisGlobal = clsPmsBase.yesUnknownNoType.unknown;
             // Only Y, YES, N and NO are recognised, ignoring case and surrounding spaces. Any
             // other non-blank value becomes Unknown, just like a blank one.
-            if (thisComment.globalYn.Trim() != "")
+            if (!string.IsNullOrWhiteSpace(thisComment.globalYn))
             {
                 switch (thisComment.globalYn.Trim().ToUpper())
                 {
@@ -562,7 +559,7 @@ namespace OperaInterface
                 }
             }
             clsPmsBase.yesUnknownNoType thisInternal = clsPmsBase.yesUnknownNoType.unknown;
-            if (thisComment.internalYn.Trim() != "")
+            if (!string.IsNullOrWhiteSpace(thisComment.internalYn))
             {
                 switch (thisComment.internalYn.Trim().ToUpper())
                 {
@@ -582,7 +579,7 @@ namespace OperaInterface
             clsPmsBase.yesUnknownNoType thisGuestViewable = clsPmsBase.yesUnknownNoType.unknown;
             // The guest-viewable state is taken from globalYn, so it always matches the Global
             // value for this comment type.
-            if (thisComment.globalYn.Trim() != "")
+            if (!string.IsNullOrWhiteSpace(thisComment.globalYn))
             {
                 switch (thisComment.globalYn.Trim().ToUpper())
                 {
