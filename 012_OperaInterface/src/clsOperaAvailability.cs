@@ -147,9 +147,9 @@ namespace OperaInterface
             // of week and quantity.
             clsPmsBookingPackageDetail thisNewPackageMember = new clsPmsBookingPackageDetail
                 (thisStartDate, thisEndDate, thisQuantityAvailable, thisRateAvailable, thisIsRestriction,
-                 thisPackageDetailCharges.Allowance.Value, thisPackageDetailCharges.Allowance.currencyCode,
-                 thisPackageDetailCharges.Amount.Value, thisPackageDetailCharges.Amount.currencyCode,
-                 thisPackageDetailCharges.TaxAmount.Value, thisPackageDetailCharges.TaxAmount.currencyCode,
+                 thisPackageDetailCharges.Allowance != null ? thisPackageDetailCharges.Allowance.Value : 0, thisPackageDetailCharges.Allowance != null ? thisPackageDetailCharges.Allowance.currencyCode : "",
+                 thisPackageDetailCharges.Amount != null ? thisPackageDetailCharges.Amount.Value : 0, thisPackageDetailCharges.Amount != null ? thisPackageDetailCharges.Amount.currencyCode : "",
+                 thisPackageDetailCharges.TaxAmount != null ? thisPackageDetailCharges.TaxAmount.Value : 0, thisPackageDetailCharges.TaxAmount != null ? thisPackageDetailCharges.TaxAmount.currencyCode : "",
                  thisPackageDetailCharges.dow, thisPackageDetailCharges.Quantity);
             return thisNewPackageMember;
         }
