@@ -520,8 +520,8 @@ namespace OperaInterface
                             thisString = thisString + (string) thisParagraph.Items[thisLoop] + "\r\n";
                             break;
                         case OperaAvailability.ItemsChoiceType.Text:
-                            // For Text, the whole Items array is read, not only Items[thisLoop].
-                            // The runtime type name of that array decides the cast: an object[]
+                            // For Text, an object[] gives only Items[thisLoop]; any other array is
+                            // read whole. The runtime type name of that array decides the cast: an object[]
                             // holds Text entries read through Value, anything else is treated as a
                             // TextElement[].
                             Type thisType = thisParagraph.Items.GetType();
@@ -529,11 +529,10 @@ namespace OperaInterface
                             if (thisName.IndexOf("System.Object[]") > -1)
                             {
                                 object[] thisObj = thisParagraph.Items;
-                                for (Int32 thisLoop2 = 0; thisLoop2 < thisObj.Count(); thisLoop2++)
+                                for (Int32 thisLoop2 = thisLoop; thisLoop2 <= thisLoop; thisLoop2++)
                                 {
-                                    // Each Text value is followed by "\r\n". Every entry in the
-                                    // array is cast to Text here, so the array must hold only Text
-                                    // objects when this branch runs.
+                                    // Each Text value is followed by "\r\n". Only the entry whose
+                                    // element name is Text is cast to Text here.
                                     thisString = thisString + ((Text)thisObj[thisLoop2]).Value.ToString() + "\r\n";
                                 }
                             }
@@ -549,10 +548,10 @@ namespace OperaInterface
                                     thisString = thisString.Trim() + "\r\n";
                                 } // for (Int32 thisLoop2 = thisTexts.Count(), thisLoop3 = 0; thisLoop3 < thisLoop2; thisLoop3++)
                             } // if (thisName.IndexOf("System.Object[]") > -1)
-                            // Trimming after each Text branch removes the trailing "\r\n", so a
-                            // single paragraph never ends with a line break. Image and URL lines
-                            // appended later still keep theirs.
-                            thisString = thisString.Trim();
+                            // Trimming after each Text branch removes the trailing "\r\n"; it is
+                            // put back when more items follow, so a paragraph never ends with a line
+                            // break after a Text. Image and URL lines appended later still keep theirs.
+                            thisString = thisString.Trim() + (thisLoop < thisParagraph.ItemsElementName.Count() - 1 ? "\r\n" : "");
                             break;
                     } // switch (thisParagraph.ItemsElementName [thisLoop])
                 } // for (Int32 thisLoop = 0; thisLoop < thisParagraph.ItemsElementName.Count(); thisLoop++)
@@ -590,7 +589,7 @@ namespace OperaInterface
                 // The switch compares the runtime type's full name. A System.String item is
                 // returned as the duration. A DateTime item, any other type, or a null TimeSpan
                 // all give "".
-                switch (thisObj.GetType().ToString())
+                switch (thisObj == null ? "" : thisObj.GetType().ToString())
                 {
                     case "Duration":
                     case "String":
@@ -624,7 +623,7 @@ namespace OperaInterface
                 object thisObj = thisTimeSpan.Item;
                 // Only a System.DateTime item changes the result. String items are read but do not
                 // affect the returned date.
-                switch (thisObj.GetType().ToString())
+                switch (thisObj == null ? "" : thisObj.GetType().ToString())
                 {
                     case "Duration":
                     case "String":
