@@ -222,14 +222,14 @@ namespace OperaInterface
                 string tag3prev = "";
                 string tag3new = "";
 
-                // The second node is probed in turn with a quote after the name, a bare ">",
+                // The second node is probed in turn with a space after the name, a bare ">",
                 // qualifierType, documentType and RoomType; chainCode is the fallback, used
                 // without checking. The namespace goes right after the name so later attributes
                 // stay in order.
                 if (SecondOuterMostResponseMessageNode != "")
                 {
-                    tag3prev = " < " + SecondOuterMostResponseMessageNode + " \"";
-                    tag3new = " < " + SecondOuterMostResponseMessageNode + " " + XmlTag + " ";
+                    tag3prev = "<" + SecondOuterMostResponseMessageNode + " ";
+                    tag3new = "<" + SecondOuterMostResponseMessageNode + " " + XmlTag + " ";
 
                     if (thisRawResponse.Contains(tag3prev))
                     {
