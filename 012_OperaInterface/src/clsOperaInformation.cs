@@ -621,17 +621,16 @@ namespace OperaInterface
                             tempLBGroup.RoomTypeDescription = thisOperaResponse.LovQueryResult[0].LovValue[i].description;
                             tempLBGroup.RoomTypeName = thisOperaResponse.LovQueryResult[0].LovValue[i].description;
                             // trim
-                            int hyphen = tempLBGroup.RoomTypeName.IndexOf("-");
+                            int hyphen = tempLBGroup.RoomTypeName == null ? -1 : tempLBGroup.RoomTypeName.IndexOf("-");
                             // Long names are cut at the first hyphen, but only when the name is
                             // longer than 50 characters and the hyphen comes after the first
                             // character. Substring(0, hyphen - 1) also drops the character just
                             // before the hyphen, and Trim removes any spaces left. For example,
                             // "Deluxe King Room - " followed by more text (over 50 characters) has
                             // its hyphen at 17 and becomes "Deluxe King Room". Names of 50
-                            // characters or fewer are kept whole. description must be non-null,
-                            // since IndexOf runs after the try and an exception here reaches the
-                            // caller.
-                            if (tempLBGroup.RoomTypeName.Length > 50 && hyphen > 0)
+                            // characters or fewer are kept whole. A null description leaves
+                            // RoomTypeName null and skips the cut.
+                            if (hyphen > 0 && tempLBGroup.RoomTypeName.Length > 50)
                                 tempLBGroup.RoomTypeName = tempLBGroup.RoomTypeName.Substring(0, hyphen - 1).Trim();
                             thisResponse.PmsRoomTypes.Add(tempLBGroup);
                         }
@@ -786,10 +785,8 @@ namespace OperaInterface
                     thisResponse.PmsTitles = new List<clsPmsTitle>();
                     for (int i = 0; i < thisCount; i++)
                     {
-                        // Each result set must carry a LovValue array. Count() on a null array
-                        // throws ArgumentNullException, and this loop runs after the try, so that
-                        // exception reaches the caller.
-                        int thisValueCount = thisOperaResponse.LovQueryResult[i].LovValue.Count();
+                        // A result set without a LovValue array adds no values.
+                        int thisValueCount = thisOperaResponse.LovQueryResult[i].LovValue == null ? 0 : thisOperaResponse.LovQueryResult[i].LovValue.Count();
                         for (int j = 0; j < thisValueCount; j++)
                         {
                             clsPmsTitle tempTitle = new clsPmsTitle();
@@ -943,9 +940,8 @@ namespace OperaInterface
                     thisResponse.PmsCountryCodes = new List<clsPmsCountryCode>();
                     for (int i = 0; i < thisCount; i++)
                     {
-                        // Every result set needs a LovValue array; a null one throws from Count()
-                        // outside the try.
-                        int thisValueCount = thisOperaResponse.LovQueryResult[i].LovValue.Count();
+                        // A result set without a LovValue array adds no values.
+                        int thisValueCount = thisOperaResponse.LovQueryResult[i].LovValue == null ? 0 : thisOperaResponse.LovQueryResult[i].LovValue.Count();
                         for (int j = 0; j < thisValueCount; j++)
                         {
                             clsPmsCountryCode tempCountryCode = new clsPmsCountryCode();
@@ -1099,9 +1095,8 @@ namespace OperaInterface
                     thisResponse.PmsCreditCardTypes = new List<clsPmsCreditCardType>();
                     for (int i = 0; i < thisCount; i++)
                     {
-                        // Every result set needs a LovValue array; a null one throws from Count()
-                        // outside the try.
-                        int thisValueCount = thisOperaResponse.LovQueryResult[i].LovValue.Count();
+                        // A result set without a LovValue array adds no values.
+                        int thisValueCount = thisOperaResponse.LovQueryResult[i].LovValue == null ? 0 : thisOperaResponse.LovQueryResult[i].LovValue.Count();
                         for (int j = 0; j < thisValueCount; j++)
                         {
                             clsPmsCreditCardType tempCreditCardType = new clsPmsCreditCardType();
@@ -1253,9 +1248,8 @@ namespace OperaInterface
                     thisResponse.PmsNationalities = new List<clsPmsNationality>();
                     for (int i = 0; i < thisCount; i++)
                     {
-                        // Every result set needs a LovValue array; a null one throws from Count()
-                        // outside the try.
-                        int thisValueCount = thisOperaResponse.LovQueryResult[i].LovValue.Count();
+                        // A result set without a LovValue array adds no values.
+                        int thisValueCount = thisOperaResponse.LovQueryResult[i].LovValue == null ? 0 : thisOperaResponse.LovQueryResult[i].LovValue.Count();
                         for (int j = 0; j < thisValueCount; j++)
                         {
                             clsPmsNationality tempNationality = new clsPmsNationality();
@@ -1407,9 +1401,8 @@ namespace OperaInterface
                     thisResponse.PmsPreferenceTypes = new List<clsPmsPreferenceType>();
                     for (int i = 0; i < thisCount; i++)
                     {
-                        // Every result set needs a LovValue array; a null one throws from Count()
-                        // outside the try.
-                        int thisValueCount = thisOperaResponse.LovQueryResult[i].LovValue.Count();
+                        // A result set without a LovValue array adds no values.
+                        int thisValueCount = thisOperaResponse.LovQueryResult[i].LovValue == null ? 0 : thisOperaResponse.LovQueryResult[i].LovValue.Count();
                         for (int j = 0; j < thisValueCount; j++)
                         {
                             clsPmsPreferenceType tempPreferenceType = new clsPmsPreferenceType();
@@ -1561,9 +1554,8 @@ namespace OperaInterface
                     thisResponse.PmsMembershipTypes = new List<clsPmsMembershipType>();
                     for (int i = 0; i < thisCount; i++)
                     {
-                        // Every result set needs a LovValue array; a null one throws from Count()
-                        // outside the try.
-                        int thisValueCount = thisOperaResponse.LovQueryResult[i].LovValue.Count();
+                        // A result set without a LovValue array adds no values.
+                        int thisValueCount = thisOperaResponse.LovQueryResult[i].LovValue == null ? 0 : thisOperaResponse.LovQueryResult[i].LovValue.Count();
                         for (int j = 0; j < thisValueCount; j++)
                         {
                             clsPmsMembershipType tempMembershipType = new clsPmsMembershipType();
@@ -1718,9 +1710,8 @@ namespace OperaInterface
                     thisResponse.PmsUDFs = new List<clsPmsUDF>();
                     for (int i = 0; i < thisCount; i++)
                     {
-                        // Every result set needs a LovValue array; a null one throws from Count()
-                        // outside the try.
-                        int thisValueCount = thisOperaResponse.LovQueryResult[i].LovValue.Count();
+                        // A result set without a LovValue array adds no values.
+                        int thisValueCount = thisOperaResponse.LovQueryResult[i].LovValue == null ? 0 : thisOperaResponse.LovQueryResult[i].LovValue.Count();
                         for (int j = 0; j < thisValueCount; j++)
                         {
                             clsPmsUDF tempUDF = new clsPmsUDF();
@@ -1874,9 +1865,8 @@ namespace OperaInterface
                     thisResponse.PmsPreferenceTypePreferenceValues = new List<clsPmsPreferenceTypePreferenceValue>();
                     for (int i = 0; i < thisCount; i++)
                     {
-                        // Every result set needs a LovValue array; a null one throws from Count()
-                        // outside the try.
-                        int thisValueCount = thisOperaResponse.LovQueryResult[i].LovValue.Count();
+                        // A result set without a LovValue array adds no values.
+                        int thisValueCount = thisOperaResponse.LovQueryResult[i].LovValue == null ? 0 : thisOperaResponse.LovQueryResult[i].LovValue.Count();
                         for (int j = 0; j < thisValueCount; j++)
                         {
                             clsPmsPreferenceTypePreferenceValue tempPreferenceTypePreferenceValue = new clsPmsPreferenceTypePreferenceValue();
@@ -2024,9 +2014,8 @@ namespace OperaInterface
                     thisResponse.PmsDocumentTypes = new List<clsPmsDocumentType>();
                     for (int i = 0; i < thisCount; i++)
                     {
-                        // Every result set needs a LovValue array; a null one throws from Count()
-                        // outside the try.
-                        int thisValueCount = thisOperaResponse.LovQueryResult[i].LovValue.Count();
+                        // A result set without a LovValue array adds no values.
+                        int thisValueCount = thisOperaResponse.LovQueryResult[i].LovValue == null ? 0 : thisOperaResponse.LovQueryResult[i].LovValue.Count();
                         for (int j = 0; j < thisValueCount; j++)
                         {
                             clsPmsDocumentType tempDocumentType = new clsPmsDocumentType();
@@ -2173,9 +2162,8 @@ namespace OperaInterface
                     thisResponse.PmsAddressTypes = new List<clsPmsAddressType>();
                     for (int i = 0; i < thisCount; i++)
                     {
-                        // Every result set needs a LovValue array; a null one throws from Count()
-                        // outside the try.
-                        int thisValueCount = thisOperaResponse.LovQueryResult[i].LovValue.Count();
+                        // A result set without a LovValue array adds no values.
+                        int thisValueCount = thisOperaResponse.LovQueryResult[i].LovValue == null ? 0 : thisOperaResponse.LovQueryResult[i].LovValue.Count();
                         for (int j = 0; j < thisValueCount; j++)
                         {
                             clsPmsAddressType tempAddressType = new clsPmsAddressType();
