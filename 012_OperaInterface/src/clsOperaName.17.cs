@@ -93,8 +93,8 @@ namespace OperaInterface
 				// Request Body.
 				ThisFetchPreferenceListRequest.NameID=new UniqueID();
 				// The three ids are checked in this order and each non-empty one overwrites
-				// NameID.Value, so the last non-empty one wins. GuestNoSourceId sets no source, so
-				// its value travels with whatever source an earlier branch set, or with none. A
+				// NameID.Value, so the last non-empty one wins. GuestNoSourceId clears the source, so
+				// its value is always sent with none. A
 				// null argument is not equal to "", so it counts as non-empty here.
 				if (LegNumber!="") {		// Leg Number COULD BE a 1:1 relationship with a Bookings Table record for a booking.
 					ThisFetchPreferenceListRequest.NameID.source="LEGNUMBER";
@@ -107,6 +107,7 @@ namespace OperaInterface
 					ThisFetchPreferenceListRequest.NameID.Value=ResvNameId;
 				};
 				if (GuestNoSourceId!="") {		// Guest Record Id DEFINITELY a 1:1 relationship with a Guests Table record for a guest (regardless of the booking!).
+					ThisFetchPreferenceListRequest.NameID.source=null;
 					ThisFetchPreferenceListRequest.NameID.type=UniqueIDType.INTERNAL;
 					ThisFetchPreferenceListRequest.NameID.Value=GuestNoSourceId;
 				};
