@@ -423,11 +423,11 @@ namespace OperaInterface
                     thisAccessOperaRequest.NameID.Value = ResvNameId;
                 }
 
-                // This block sets only type and Value, not source. A source set above by the
-                // LegNumber or ResvNameId block therefore stays on the request alongside the guest
-                // number.
+                // This block clears source, so a source set above by the LegNumber or ResvNameId
+                // block does not stay on the request alongside the guest number.
                 if (GuestNoSourceId != "")
                 {
+                    thisAccessOperaRequest.NameID.source = null;
                     thisAccessOperaRequest.NameID.type = OperaInterface.OperaName.UniqueIDType.INTERNAL;
                     thisAccessOperaRequest.NameID.Value = GuestNoSourceId;
                 }
