@@ -432,6 +432,7 @@ namespace OperaInterface
                 else if (MembershipNumber != "")
                 {
                     OperaName.NameLookupCriteriaMembership thisNameLookupCriteriaMembership = new OperaName.NameLookupCriteriaMembership();
+                    if (FirstName != "" || LastName != "") thisNameLookupCriteriaMembership.NativeName = new OperaName.NativeName();
                     // In the membership branch, first and last name only narrow the search. They
                     // are never used on their own in this branch.
                     if (MembershipNumber != "") thisNameLookupCriteriaMembership.MembershipNumber = MembershipNumber;
