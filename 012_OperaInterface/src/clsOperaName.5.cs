@@ -467,9 +467,8 @@ namespace OperaInterface
                 myRequest.NameID = new OperaInterface.OperaName.UniqueID();
                 // The three identifiers are applied in order LegNumber, ResvNameId,
                 // GuestNoSourceId, and each non-empty one overwrites the Value set before it, so
-                // the last non-empty one wins. GuestNoSourceId does not set a source, so it keeps
-                // whatever source an earlier branch left: with LegNumber "7", ResvNameId "" and
-                // GuestNoSourceId "55", the request carries source LEGNUMBER with Value 55. If all
+                // the last non-empty one wins. GuestNoSourceId sets no source and clears any
+                // source an earlier branch left. If all
                 // three are empty, an empty NameID is still sent. A null argument is not equal to
                 // "", so it enters its branch and sets Value to null.
                 if (LegNumber != "")
@@ -486,6 +485,7 @@ namespace OperaInterface
                 }
                 if (GuestNoSourceId != "")
                 {
+                    myRequest.NameID.source = null;
                     myRequest.NameID.type = OperaInterface.OperaName.UniqueIDType.INTERNAL;
                     myRequest.NameID.Value = GuestNoSourceId;
                 }
