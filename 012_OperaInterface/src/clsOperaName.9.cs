@@ -71,10 +71,11 @@ namespace OperaInterface
                     thisOperaBookingSearchRequest.NameID.type = OperaName.UniqueIDType.INTERNAL;
                     thisOperaBookingSearchRequest.NameID.Value = ResvNameId;
                 }
-                // This branch sets no source of its own, so the guest identifier is sent as a
+                // This branch clears any source set above, so the guest identifier is sent as a
                 // plain internal id.
                 if (GuestNoSourceId != "")
                 {
+                    thisOperaBookingSearchRequest.NameID.source = null;
                     thisOperaBookingSearchRequest.NameID.type = OperaName.UniqueIDType.INTERNAL;
                     thisOperaBookingSearchRequest.NameID.Value = GuestNoSourceId;
                 }
