@@ -201,8 +201,8 @@ namespace OperaInterface
 			{
 				profileEmailCount = thisProfile.EMails.Count();
 				for (Int32 emailCntr0 = 0; emailCntr0 < profileEmailCount; emailCntr0++) {
-					// Trim is called on each email value, so a null value throws here.
-					string emaxStr0 = thisProfile.EMails[emailCntr0].Value.Trim();
+					// Trim is called on each email value; a null value is treated as blank.
+					string emaxStr0 = (thisProfile.EMails[emailCntr0].Value ?? "").Trim();
 					if (emaxStr0 != "")
 					{
 						// The first non-blank address is kept as a fallback, and any later address
