@@ -589,7 +589,7 @@ namespace OperaInterface
             // For OperaCloud only the arrival time is shifted by the server's local offset from
             // UTC. For example, at UTC+2 an arrival of 14:00 becomes 16:00 before the time of day
             // is taken. Departure is not shifted.
-            if (thesePmsProviderSettings.PmsProviderType == pmsProviderIdType_OperaCloud())
+            if (thesePmsProviderSettings.PmsProviderType == pmsProviderIdType_OperaCloud() && ArrivalTime != thisCompareDate)
             {
                 DateTime thisLocalTime = DateTime.Now;
                 DateTime thisUtcTime = DateTime.UtcNow;
@@ -627,6 +627,7 @@ namespace OperaInterface
             bool resGuestAll = false;
             // An empty or "0" guest id means every guest on the booking is updated.
             if (GuestNoSourceId == "" || GuestNoSourceId == "0") resGuestAll = true;
+            bool[] resGuestMatched = new bool[resGuestCount];
 
             if (!resGuestAll)
             {
@@ -655,6 +656,7 @@ namespace OperaInterface
                                 aptAT = loopGuest;
                                 aptGT = loopProfile;
                                 aptPV = loopProfileID;
+                                resGuestMatched[loopGuest] = true;
                                 // Here the full ArrivalTime is stored. The payload built below
                                 // uses only its time of day, so this value does not reach the
                                 // service.
@@ -706,14 +708,15 @@ namespace OperaInterface
                     if (thisGuest.resGuestRPH > 0) resGuestRPH = thisGuest.resGuestRPH;
 
                     thisHotelReservationGuests.ResGuests[loopResGuest] = new ResGuest();
-                    if (ArrivalTime != thisCompareDate)
+                    bool applyGuest = resGuestAll || aptAT == -1 || resGuestMatched[loopResGuest];
+                    if (applyGuest && ArrivalTime != thisCompareDate)
                     {
                         thisHotelReservationGuests.ResGuests[loopResGuest].arrivalTime = new DateTime(1, 1, 1, ArrivalTime.Hour, ArrivalTime.Minute, ArrivalTime.Second, DateTimeKind.Utc);
                         thisHotelReservationGuests.ResGuests[loopResGuest].arrivalTimeSpecified = true;
                     }
                     else
                         thisHotelReservationGuests.ResGuests[loopResGuest].arrivalTimeSpecified = false;
-                    if (DepartureTime != thisCompareDate)
+                    if (applyGuest && DepartureTime != thisCompareDate)
                     {
                         thisHotelReservationGuests.ResGuests[loopResGuest].departureTime = new DateTime(1, 1, 1, DepartureTime.Hour, DepartureTime.Minute, DepartureTime.Second, DateTimeKind.Utc);
                         thisHotelReservationGuests.ResGuests[loopResGuest].departureTimeSpecified = true;
