@@ -759,7 +759,7 @@ namespace OperaInterface
 				// is there an OperaErrorCode
 				// IM-0023816 - there are times there are no bookings and this comes back as an error
 				// in this case we'll actually return a success with no bookings
-				if (thisWsResponse.Result.OperaErrorCode != null)
+				if (thisWsResponse != null && thisWsResponse.Result != null && thisWsResponse.Result.OperaErrorCode != null)
 				{
 					string thisErrorText = thisWsResponse.Result.OperaErrorCode;
 					if (thisErrorText == "BOOKING_NOT_FOUND")
@@ -769,7 +769,7 @@ namespace OperaInterface
 					thisResponse.thisError.ErrorMessage += thisErrorText + "\r\n";
 				}
 
-				if (thisWsResponse.Result.Text != null)
+				if (thisWsResponse != null && thisWsResponse.Result != null && thisWsResponse.Result.Text != null)
 				{
 					int thisTextCount = Enumerable.Count(thisWsResponse.Result.Text);
 					for (int i = 0; i < thisTextCount; i++)
