@@ -128,6 +128,8 @@ namespace OperaInterface
 
             if (thisFutureBookingSummaryResponse != null && thisFutureBookingSummaryResponse.Result!=null && thisFutureBookingSummaryResponse.Result.resultStatusFlag == ResultStatusFlag.SUCCESS)
             {
+                thisResult.thisError.Success = 1;
+
 			    // A successful response with no HotelReservations element gives zero stubs and an
 			    // empty list, not a null list.
 			    int noOfResults = thisFutureBookingSummaryResponse.HotelReservations != null ? thisFutureBookingSummaryResponse.HotelReservations.Count() : 0;
