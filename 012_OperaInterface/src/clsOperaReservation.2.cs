@@ -97,8 +97,7 @@ namespace OperaInterface
                                     {
                                         // Image and URL items are appended raw with a trailing
                                         // line break. A later Text item trims the whole result,
-                                        // including these lines, and the Text branch also rewalks
-                                        // every element of Items.
+                                        // including these lines.
                                         iReturnValue += (string)thisParagraph.Items[x] + "\r\n";
                                         break;
                                     }
@@ -113,12 +112,10 @@ namespace OperaInterface
                                         string type1Name = type1.ToString();
                                         if (type1Name.IndexOf("System.Object[]") > -1)
                                         {
-                                            // Every element of Items is appended here, not just
-                                            // the one at index x. Each is cast to Text, so a
-                                            // non-Text element throws.
+                                            // Only the element at index x, which is named as Text,
+                                            // is appended here.
                                             object[] itemArray = thisParagraph.Items;
-                                            for (int i = 0, loopTo1 = itemArray.Count() - 1; i <= loopTo1; i++)
-                                                iReturnValue += ((OperaReservation.Text)itemArray[i]).Value.ToString() + "\r\n";
+                                            iReturnValue = iReturnValue.Trim() + "\r\n" + ((OperaReservation.Text)itemArray[x]).Value.ToString() + "\r\n";
                                         }
                                         else
                                         {
