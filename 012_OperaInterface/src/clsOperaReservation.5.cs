@@ -611,12 +611,12 @@ namespace OperaInterface
                 for (int j = thisReservation.UniqueIDList.Count(), k = 0; k < j; k++)
                 {
                     OperaReservation.UniqueID thisUniqueID = thisReservation.UniqueIDList[k];
-                    string thisUniqueIDSource = thisUniqueID.source.Trim();
+                    string thisUniqueIDSource = (thisUniqueID.source ?? "").Trim();
                     string thisUniqueIdValue = thisUniqueID.Value.Trim();
                     string thisUniqueIdType = thisUniqueID.type.ToString();
-                    // The source decides the target: an empty source fills IdNoSource, RESVID
-                    // fills IdResVid, LEGNUMBER and others are ignored. The value must be numeric
-                    // or Convert.ToInt32 throws; a null source or value throws on Trim.
+                    // The source decides the target: an empty or missing source fills IdNoSource,
+                    // RESVID fills IdResVid, LEGNUMBER and others are ignored. The value must be
+                    // numeric or Convert.ToInt32 throws; a null value throws on Trim.
                     switch (thisUniqueIDSource.ToUpper())
                     {
                         case "":
