@@ -347,7 +347,7 @@ namespace OperaInterface
                                  thisRateChangeIndicator, thisSellSeparate, thisTaxIncluded, thisAllowanceValue, thisAllowanceCurrencyCode, thisAmountValue, thisAmountCurrencyCode,
                                  thisPackageAmountValue, thisPackageAmountCurrencyCode, thisTaxAmountValue, thisTaxAmountCurrencyCode,
                                  thisDescription, thisShortDescription, thisLongDescription,
-                                 thisPackage.calculationRule, thisPackage.minAdvanceBookingDays, thisPackage.packageCode, thisPackage.packageGroupCode, thisPackage.packageType, thisPackage.postingRhythm, thisPackage.quantity, thisPackage.source, thisPackage.totalDepositAmount);
+                                 thisPackage.calculationRule, thisMinAdvanceBookingDays, thisPackage.packageCode, thisPackage.packageGroupCode, thisPackage.packageType, thisPackage.postingRhythm, thisQuantity, thisPackage.source, thisTotalDepositAmount);
             // Package codes and details follow the same rule as the bill lists: the list exists
             // only when non-empty, and it is sorted so the result does not depend on the order
             // received.
