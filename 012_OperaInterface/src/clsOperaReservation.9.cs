@@ -391,15 +391,11 @@ namespace OperaInterface
                             }
                             catch
                             {
-                                // Each entry must be a Text. Any other entry type throws an
-                                // InvalidCastException out of this method.
-                                int NoOfTexts = Items.Count();
-                                for (int indx = 0; indx < NoOfTexts; indx++)
-                                {
-                                    OperaInterface.OperaReservation.Text thisText = (OperaInterface.OperaReservation.Text)Items[indx];
-                                    Returnvalue = Returnvalue + thisText.Value;
-                                    Returnvalue = Returnvalue.Trim() + "\r\n";
-                                }
+                                // Only the entry at position i is read here, and it must be a
+                                // Text.
+                                OperaInterface.OperaReservation.Text thisText = (OperaInterface.OperaReservation.Text)Items[i];
+                                Returnvalue = Returnvalue.Trim() + "\r\n" + thisText.Value;
+                                Returnvalue = Returnvalue.Trim() + "\r\n";
                                 Returnvalue = Returnvalue.Trim();
                                 Returnvalue = Returnvalue.Trim();
                             }
@@ -497,7 +493,7 @@ namespace OperaInterface
             clsPmsBase.yesUnknownNoType guestViewable = clsPmsBase.yesUnknownNoType.unknown;
             // The value is trimmed and uppercased, so " yes " and "Y" both map to yes. Any other
             // non-blank value maps to unknown.
-            if (thisComment.globalYn.Trim() != "")
+            if (!string.IsNullOrWhiteSpace(thisComment.globalYn))
             {
                 switch (thisComment.globalYn.Trim().ToUpper())
                 {
@@ -516,7 +512,7 @@ namespace OperaInterface
             }
             clsPmsBase.yesUnknownNoType internalYn = clsPmsBase.yesUnknownNoType.unknown;
             // Same Y/YES/N/NO mapping as above. A blank value leaves unknown.
-            if (thisComment.internalYn.Trim() != "")
+            if (!string.IsNullOrWhiteSpace(thisComment.internalYn))
             {
                 switch (thisComment.internalYn.Trim().ToUpper())
                 {
@@ -534,7 +530,7 @@ namespace OperaInterface
                 }
             }
             clsPmsBase.yesUnknownNoType globalYn = clsPmsBase.yesUnknownNoType.unknown;
-            if (thisComment.globalYn.Trim() != "")
+            if (!string.IsNullOrWhiteSpace(thisComment.globalYn))
             {
                 switch (thisComment.globalYn.Trim().ToUpper())
                 {
