@@ -668,10 +668,10 @@ namespace OperaInterface
             string phoneType = thisPhone.phoneType;
             string phoneRole = thisPhone.phoneRole;
             clsPmsBase.yesUnknownNoType primaryPhone = clsPmsBase.yesUnknownNoType.unknown;
-            // Unlike the other yes/no fields, this takes YES only from the "specified" flag and
-            // never reads the primaryPhone value itself; UNKNOWN is never returned, since an
-            // unspecified flag gives NO.
-            if (thisPhone.primaryPhoneSpecified == true)
+            // Unlike the other yes/no fields, this gives YES only when the flag is specified and
+            // the primaryPhone value is true; UNKNOWN is never returned, since anything else
+            // gives NO.
+            if (thisPhone.primaryPhoneSpecified == true && thisPhone.primaryPhone == true)
                 primaryPhone = clsPmsBase.yesUnknownNoType.yes;
             else primaryPhone = clsPmsBase.yesUnknownNoType.no;
             #endregion
