@@ -291,9 +291,9 @@ namespace OperaInterface
                 switch (objType)
                 {
                     case "VaultedCardType":
-                        // The cast targets the VaultedCardType class from OperaReservation, which
+                        // The cast targets the VaultedCardType class from OperaResvAdvanced, which
                         // must be the actual runtime type for the cast to succeed.
-                        OperaInterface.OperaReservation.VaultedCardType thisVC = (OperaInterface.OperaReservation.VaultedCardType)thisCard.Item;
+                        OperaInterface.OperaResvAdvanced.VaultedCardType thisVC = (OperaInterface.OperaResvAdvanced.VaultedCardType)thisCard.Item;
                         thisVaultedCardID = thisVC.vaultedCardID;
                         thisVaultedCardLastFourDigits = thisVC.lastFourDigits;
                         break;

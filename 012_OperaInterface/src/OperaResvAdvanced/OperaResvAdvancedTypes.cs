@@ -7329,6 +7329,32 @@ namespace OperaInterface.OperaResvAdvanced {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservices.micros.com/og/4.3/Common/")]
     public partial class VaultedCardType : object, System.ComponentModel.INotifyPropertyChanged {
         
+        private string vaultedCardIDField;
+        
+        private string lastFourDigitsField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string vaultedCardID {
+            get {
+                return this.vaultedCardIDField;
+            }
+            set {
+                this.vaultedCardIDField = value;
+                this.RaisePropertyChanged("vaultedCardID");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string lastFourDigits {
+            get {
+                return this.lastFourDigitsField;
+            }
+            set {
+                this.lastFourDigitsField = value;
+                this.RaisePropertyChanged("lastFourDigits");
+            }
+        }
+        
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
