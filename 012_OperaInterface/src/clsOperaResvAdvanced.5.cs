@@ -435,7 +435,15 @@ namespace OperaInterface
 				}
                 // CreditCardInfo.Item holds the card payment chosen for this request.
                 request.CreditCardInfo.Item = cardPayment;
+                var requestBody1 = MakePaymentRequestXml(request);
+                // The stored copy of the body carries masked card details; the request itself keeps the real ones.
+                cardPayment.Item = (CardNumber != null && CardNumber.Length > 4) ? new string('*', CardNumber.Length - 4) + CardNumber.Substring(CardNumber.Length - 4) : "****";
+                cardPayment.cardHolderName = "****";
+                cardPayment.expirationDateSpecified = false;
                 returnStatus.thisError.RequestBody = MakePaymentRequestXml(request);
+                cardPayment.Item = CardNumber;
+                cardPayment.cardHolderName = CardHolderName;
+                cardPayment.expirationDateSpecified = ExpirationDate != thisCompareDate;
                 var responseBody1 = MakePaymentResponseXml(response);
                 var OGHeaderRequest = new OperaResvAdvanced.OGHeader();
                 switch (pmsProviderId)
@@ -459,9 +467,10 @@ namespace OperaInterface
                         returnStatus.thisError.RequestHeader = ResvAdvancedOGHeaderXml(OGHeaderRequest);
                         // The last two arguments name the request element and its first child,
                         // which the envelope builder receives for this operation.
+                        var fullMessage1 = BuildFullXmlMessage(pmsUsername, pmsPassword, returnStatus.thisError.RequestHeader, requestBody1, false, "MakePaymentRequest", "Posting");
                         returnStatus.thisError.RawRequest = BuildFullXmlMessage(pmsUsername, pmsPassword, returnStatus.thisError.RequestHeader, returnStatus.thisError.RequestBody, false, "MakePaymentRequest", "Posting");
                         var usWsdl1 = "http://webservices.micros.com/ows/5.1/" + thisClassName + ".wsdl#MakePayment";
-                        var commResponse1 = PostMessage(lURLString.ToString(), usWsdl1, returnStatus.thisError.RawRequest);
+                        var commResponse1 = PostMessage(lURLString.ToString(), usWsdl1, fullMessage1);
                         returnStatus.thisError.RawResponse = commResponse1.Response;
                         if (commResponse1.RaisedError == 0)
                         {
