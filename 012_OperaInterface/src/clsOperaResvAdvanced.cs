@@ -348,11 +348,16 @@ namespace OperaInterface
             clsPmsUniqueId thisPmsBillNumber = new clsPmsUniqueId();
             if (thisBillHeader.BillNumber != null) thisPmsBillNumber = GetPmsUniqueIdFromUniqueID(thisBillHeader.BillNumber);
 
-            // CurrentBalance is read without a null check, unlike BillNumber and Name, so a bill
-            // header with no balance throws a NullReferenceException here.
-            string currencyText = thisBillHeader.CurrentBalance.currencyText;
-            string currencyCode = thisBillHeader.CurrentBalance.currencyCode;
-            double valueBal = thisBillHeader.CurrentBalance.Value;
+            // A missing CurrentBalance gives -1 with empty currency text and code.
+            string currencyText = "";
+            string currencyCode = "";
+            double valueBal = -1;
+            if (thisBillHeader.CurrentBalance != null)
+            {
+                currencyText = thisBillHeader.CurrentBalance.currencyText;
+                currencyCode = thisBillHeader.CurrentBalance.currencyCode;
+                valueBal = thisBillHeader.CurrentBalance.Value;
+            }
             // -1 marks an unspecified folio view.
             int folioViewNo = -1;
             if (thisBillHeader.FolioViewNoSpecified) folioViewNo = thisBillHeader.FolioViewNo;
@@ -539,10 +544,15 @@ namespace OperaInterface
             // isPercent is always 1 for fixed charges, whatever the source data holds, and
             // transactionText is always empty.
             int isPercent = 1;
-            // Amount is read without a null check, so a fixed charge with no Amount throws here;
-            // TaxesAndFees below is guarded and falls back to 0 with an empty currency.
-            double chargeAmount = thisFixedCharge.Amount.Value;
-            string currencyCode = thisFixedCharge.Amount.currencyCode;
+            // A missing Amount gives -1 with an empty currency; TaxesAndFees below falls back to 0
+            // with an empty currency.
+            double chargeAmount = -1;
+            string currencyCode = "";
+            if (thisFixedCharge.Amount != null)
+            {
+                chargeAmount = thisFixedCharge.Amount.Value;
+                currencyCode = thisFixedCharge.Amount.currencyCode;
+            }
             // Every unspecified numeric field of the charge becomes -1 and every unspecified date
             // becomes thisCompareDate. The frequency becomes unknown when it is not specified.
             double articleId = -1;
