@@ -64,7 +64,7 @@ namespace ProAccessSpaceInterface
 
             tmpKeyProviderAddress = thisKeyProviderSettings.KeyProviderAddress;
             pos = tmpKeyProviderAddress.LastIndexOf(":");
-            if(pos > -1)
+            if(pos > -1 && tmpKeyProviderAddress.IndexOf("://") != pos)
             {
                 Url = tmpKeyProviderAddress.Substring(0, pos);
                 // Convert.ToInt32 throws on a non-numeric tail. That exception is raised before
@@ -74,7 +74,7 @@ namespace ProAccessSpaceInterface
             }else
             {
                 Url = tmpKeyProviderAddress;
-                // With no colon at all, the port falls back to 443 for an https prefix (compared
+                // With no port colon, the port falls back to 443 for an https prefix (compared
                 // case-insensitively) and to 80 otherwise.
                 if (Url.ToLower().StartsWith("https"))
                     Port = 443;
