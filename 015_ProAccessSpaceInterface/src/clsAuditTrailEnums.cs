@@ -89,8 +89,8 @@ namespace ProAccessSpaceInterface
         }
 
         /// <summary>
-        /// Matching is case-sensitive: only "I" and lower-case "o" are tested, so any other text,
-        /// including upper-case "O", yields DirectionEntranceReader.
+        /// Matching is case-sensitive: only "I", upper-case "O" and lower-case "o" are tested, so any
+        /// other text yields DirectionEntranceReader.
         /// </summary>
         public DirectionOfOpening GetDirectionOfOpeningValue(string directionOfOpening)
         {
@@ -100,6 +100,7 @@ namespace ProAccessSpaceInterface
             {
                 case "I":
                     eDirectionOrOpeningRet = DirectionOfOpening.DirectionEntranceReader; break;
+                case "O":
                 case "o":
                     eDirectionOrOpeningRet = DirectionOfOpening.DirectionExitReader; break;
 
