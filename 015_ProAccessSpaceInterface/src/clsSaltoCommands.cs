@@ -60,9 +60,10 @@ namespace ProAccessSpaceInterface
 
             client = new TcpClient();
             Task tsk = client.ConnectAsync(url, port);
-            // Waits up to 5 seconds for the connection, and the outcome is not checked here.
+            // Waits up to 5 seconds for the connection and returns an error if it did not connect.
             // GetStream throws InvalidOperationException if the socket did not connect.
-            tsk.Wait(5000);
+            if (!ConnectWithin(tsk, 5000))
+                return BuildErrorMessage(mError, "server cannot be reached.Please try again later");
             netStream = client.GetStream();
             // The receive buffer is a field sized to the socket's receive buffer. Each command
             // replaces it, and checkResponse reads it after the send completes.
@@ -110,8 +111,8 @@ namespace ProAccessSpaceInterface
             {
                 Console.WriteLine("SendAndReceiveData");
                 
-                // The timeout argument is passed on to checkResponse, which does not use it inside
-                // this class.
+                // The timeout argument is passed on to checkResponse, which uses it to bound the
+                // second read.
                 var lastResponse = await  checkResponse(timeout);
                 // Encoding.Default maps the 0xB3 separators and the STX, ETX and LRC bytes through
                 // the system code page. RawRequest is for display, not for resending.
@@ -1025,6 +1026,19 @@ namespace ProAccessSpaceInterface
         }
 
         /// <summary>
+        /// Waits up to the given milliseconds for the connection. One that failed or did not come
+        /// in time closes the client and gives false.
+        /// </summary>
+        private bool ConnectWithin(Task tsk, int milliseconds)
+        {
+            bool connected;
+            try { connected = tsk.Wait(milliseconds) && client.Connected; } catch (AggregateException) { connected = false; }
+            if (!connected)
+                client.Close();
+            return connected;
+        }
+
+        /// <summary>
         /// Writes the whole frame, then waits for one read into the shared buffer. The returned
         /// count is not used by the callers.
         /// </summary>
@@ -1066,12 +1080,24 @@ namespace ProAccessSpaceInterface
             }
             else
             {
-                // 0x06 is an acknowledgement only. The real result comes in a second read into the
-                // same buffer.
+                // 0x06 is an acknowledgement only. The real result follows it, in the same read or
+                // in a second read into the same buffer.
                 if (bytes[0] == 0x06)
                 {
                     Console.WriteLine("callRecieveFromAsync"); 
-                    await callRecieveFromAsync();
+                    if (bytes.Length > 1 && bytes[1] != 0)
+                    {
+                        Array.Copy(bytes, 1, bytes, 0, bytes.Length - 1);
+                        bytes[bytes.Length - 1] = 0;
+                    }
+                    else
+                    {
+                        Task readTask = callRecieveFromAsync();
+                        if (await Task.WhenAny(readTask, Task.Delay(timeout)) != readTask)
+                        {
+                            return BuildErrorMessage(mError, "server cannot receive the message.Please try again later");
+                        }
+                    }
                    
                     if (bytes == null)
                     {
