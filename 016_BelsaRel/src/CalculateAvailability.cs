@@ -45,7 +45,7 @@ namespace BelsaRel
 		public clsGetFetchAvailabilityResponse GetAvailabilityFromRaw(List<clsPmsRoomType> pmsRoomTypes, List<clsPmsRoom> pmsRooms, List<clsPmsFile> pmsFiles, bool AddOnlineBookingsIntoZenletra)
 		{
 			string strFunctionName = "getAvailabilityFromRaw"; int occupied = 0;
-			OnlineBookingsFolder = PmsProviderSettings.PmsServerAddress + "''WEB\\";
+			OnlineBookingsFolder = PmsProviderSettings.PmsServerAddress + "WEB\\";
 
 			long numDays;
 			clsError clsError = new clsError();
@@ -318,9 +318,9 @@ namespace BelsaRel
 			{
 				clsPmsRoomType currentPmsRoomType = (clsPmsRoomType)roomTypeData[rmType];
 				List<clsPmsAvailability> availabilities = new List<clsPmsAvailability>();
-				// Emits countd days starting at the window start; this indexes past the array when
-				// the window extends beyond the parsed booking dates.
-				for (int day = intGPStartPosDEL; day < intGPStartPosDEL + countd; day++)
+				// Emits countd days starting at the window start, stopping at the last column of
+				// the day arrays.
+				for (int day = intGPStartPosDEL; day < intGPStartPosDEL + countd && day <= availabilityAndOccupancy.GetUpperBound(1); day++)
 				{
 					int availableRooms = availabilityAndOccupancy[rmType + 1, day].available;
 					// Column day corresponds to firstDayValue plus day calendar days.

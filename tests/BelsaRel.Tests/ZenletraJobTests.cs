@@ -110,7 +110,7 @@ namespace BelsaRel.Tests
             {
                 z.WriteRooms();
                 WriteOccupancy(z);
-                z.Write(@"''WEB/W1.RES", ReserveRecord(DateTime.Today.AddDays(5), "W1", 2, 2, 0));
+                z.Write(@"WEB/W1.RES", ReserveRecord(DateTime.Today.AddDays(5), "W1", 2, 2, 0));
                 int t = z.t;
                 var access = new clsAccessZenletra(z.Settings());
 
