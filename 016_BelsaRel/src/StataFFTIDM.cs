@@ -36,10 +36,12 @@ namespace BelsaRel
 				clsZenletraPrimaryOccupancyDataFile.numOfSecondaryRefs = bufferToInt(fullFile, readIndex + 12);
 				dataList.Add(clsZenletraPrimaryOccupancyDataFile);
 			}
-			// Assumes records are in date order and the file holds at least one record; an empty
-			// file throws here.
-			Minima = ((clsZenletraPrimaryOccupancyDataFile)dataList[0]).dateValue;
-			Maxima = ((clsZenletraPrimaryOccupancyDataFile)dataList[(int)(NumRecords - 1)]).dateValue;
+			// Assumes records are in date order; an empty file leaves the bounds unset.
+			if (dataList.Count > 0)
+			{
+				Minima = ((clsZenletraPrimaryOccupancyDataFile)dataList[0]).dateValue;
+				Maxima = ((clsZenletraPrimaryOccupancyDataFile)dataList[(int)(NumRecords - 1)]).dateValue;
+			}
 			CurrentDataRetreived = true;
 			return dataList;
 		}
