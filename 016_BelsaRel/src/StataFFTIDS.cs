@@ -48,8 +48,11 @@ namespace BelsaRel
 
             // Minima and Maxima come from the first and last records by position, not by comparing
             // dates.
-            Minima = ((clsZenletraSecondaryOccupancyDataFile)ret[0]).dateValue;
-            Maxima = ((clsZenletraSecondaryOccupancyDataFile)ret[Convert.ToInt32(NumRecords - 1)]).dateValue;
+            if (ret.Count > 0)
+            {
+                Minima = ((clsZenletraSecondaryOccupancyDataFile)ret[0]).dateValue;
+                Maxima = ((clsZenletraSecondaryOccupancyDataFile)ret[Convert.ToInt32(NumRecords - 1)]).dateValue;
+            }
 
             CurrentDataRetreived = true;
 
