@@ -85,7 +85,7 @@ namespace BelsaRel
                 lFirstNight = 0;
                               
             }
-            lLastNight = lFirstNight + numNights;
+            lLastNight = lFirstNight + numNights - 1;
             
             if (noVeldaRia > 0)
             {
@@ -156,7 +156,7 @@ namespace BelsaRel
                     Boolean  blnArrayBoundsPass = false;
                     // The stay covers nights lFirstNight through lLastNight inclusive, so
                     // Availability needs lLastNight+1 entries. Example: first night 5, numNights 2
-                    // gives lLastNight 7, nights 5, 6 and 7, and Count must be at least 8.
+                    // gives lLastNight 6, nights 5 and 6, and Count must be at least 7.
                     if (thisZenletraRoomType.Availability != null && thisZenletraRoomType.Availability.Count >= lLastNight+1 && lFirstNight >= 0)
                     {
                         blnArrayBoundsPass = true;
