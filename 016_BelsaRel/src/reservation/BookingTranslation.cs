@@ -156,8 +156,8 @@ namespace BelsaRel.Reservation
                 var guestIndex = 0;
                 foreach (var guest in allGuests)
                 {
-                    // The index is 1-based. In the fallback it keeps its final value, which equals
-                    // allGuests.Count, and not the position of the chosen guest.
+                    // The index is 1-based. The fallback passes the 1-based position of the chosen
+                    // guest instead.
                     guestIndex++;
                     if (guest.ResNumber.Equals(reservationNumber))
                         {
@@ -171,7 +171,7 @@ namespace BelsaRel.Reservation
                 for (var i=0; i < allGuests.Count; i++)
                 {
                     if(i == bookingIndex)
-                        return this.ConvertGuestStructToPmsProfile(bookingIndex, allGuests[i], guestIndex, startDate, endDate);
+                        return this.ConvertGuestStructToPmsProfile(bookingIndex, allGuests[i], i + 1, startDate, endDate);
                 }
 
             }
@@ -209,14 +209,19 @@ namespace BelsaRel.Reservation
             //Phone
             if (guestStruct.Phone != null && guestStruct.Phone.Length > 0)
             {
-                // The mobile entry is added only when Phone is non-empty. It is marked primary
-                // even if Mobile is empty.
+                // The landline entry is added only when Phone is non-empty.
                 profile.PmsPhones = new List<clsPmsPhone>();
                 clsPmsPhone phone = new clsPmsPhone();
                 phone.PhoneNumber = guestStruct.Phone;
 
                 profile.PmsPhones.Add(phone);
+            }
 
+            if (guestStruct.Mobile != null && guestStruct.Mobile.Length > 0)
+            {
+                // The mobile entry is added only when Mobile is non-empty, and is marked primary.
+                if (profile.PmsPhones == null)
+                    profile.PmsPhones = new List<clsPmsPhone>();
                 clsPmsPhone mobilePhone = new clsPmsPhone();
                 mobilePhone.PhoneNumber = guestStruct.Mobile;
                 mobilePhone.Primary = clsPmsBase.yesUnknownNoType.yes;
