@@ -344,6 +344,10 @@ namespace BelsaRel.reservation
             tempStruct.Comment[0] = record[12];
             tempStruct.Comment[1] = record[13];
 
+            tempStruct.Rooms = new short[32];
+            tempStruct.Rates = new double[32];
+            tempStruct.Rates2 = new double[32];
+
             // The record is appended to cachedData, not liveLoadedData, so this overload fills the
             // comparison baseline that the byte overload checks against.
             cachedData.Add(tempStruct);
