@@ -212,7 +212,7 @@ namespace SiteMinderInterface
                         {
                             // Surrounding whitespace is trimmed, so an address of spaces alone
                             // counts as blank and is never chosen as the default.
-                            string tempEmailAddress = thisProfileInfo.Profile.Customer.Email[tempEmailLoop].Value.Trim();
+                            string tempEmailAddress = (thisProfileInfo.Profile.Customer.Email[tempEmailLoop].Value ?? "").Trim();
                             if (tempEmailAddress != "")
                             {
                                 // An address replaces the current default when none has been taken
