@@ -205,9 +205,9 @@ namespace SiteMinderInterface
                     int intCount = thisProfileInfo.Profile.Customer.Email.Count();
                     for (int i = 0; i < intCount; i++)
                     {
-                        // Value is trimmed with no null check, so an e-mail element without a
-                        // value throws here.
-                        string thisValue = thisProfileInfo.Profile.Customer.Email[i].Value.Trim();
+                        // Value is trimmed, and an e-mail element without a value is treated as
+                        // blank.
+                        string thisValue = (thisProfileInfo.Profile.Customer.Email[i].Value ?? "").Trim();
                         if (thisValue != "")
                         {
                             // The first non-blank address is kept, and any later address marked as
