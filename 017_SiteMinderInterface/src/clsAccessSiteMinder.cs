@@ -34,11 +34,11 @@ namespace SiteMinderInterface
 				if( pos1 > 0 )
 				{
 					// Takes the prefix together with its colon. For "...<o:Security" with '<' at
-					// 10 and the match at 12, Substring(11, 2) gives "o:". Every occurrence of
-					// that text anywhere in the message then becomes "wsse", so "<o:Security"
+					// 10 and the match at 12, Substring(11, 2) gives "o:". Every start or end tag
+					// name carrying that prefix then has it replaced by "wsse", so "<o:Security"
 					// reads "<wsseSecurity".
 					string field1 = MessageData.Substring( pos1 + 1, pos - pos1);
-					MessageData = MessageData.Replace(field1, "wsse");
+					MessageData = MessageData.Replace("<" + field1, "<wsse").Replace("</" + field1, "</wsse");
 				}
 			}
 			
@@ -53,7 +53,7 @@ namespace SiteMinderInterface
 			// message that already has one is left as it was.
 			if(! s.ToLower().StartsWith("<?xml version")) s = "<?xml version=\"1.0\" encoding=\"utf-8\"?>\r\n" + s;
 			// The result still needs the rest of the pipeline, because the security prefix rewrite
-			// above touched every matching piece of text, not just tag names.
+			// above touched only tag names.
 			return s;
 		}
 				
