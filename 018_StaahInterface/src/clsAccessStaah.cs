@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Globalization;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -229,14 +230,14 @@ namespace StaahInterface
             return (thisContactInfos.ContactInfo.Count);
         }
         /// <summary>
-        /// The coordinates are stored as strings using the current culture. In a culture with a
-        /// decimal comma, 51.5 is written "51,5".
+        /// The coordinates are stored as strings using the invariant culture, so 51.5 is always
+        /// written "51.5".
         /// </summary>
         public int AddPosition(double Latitude, double Longitude)
         {
             // A new clsHotelInfo is built around the position, which replaces any earlier hotel
             // info.
-            thisPosition = new clsPosition(Latitude.ToString(), Longitude.ToString());
+            thisPosition = new clsPosition(Latitude.ToString(CultureInfo.InvariantCulture), Longitude.ToString(CultureInfo.InvariantCulture));
             thisHotelInfo = new clsHotelInfo(thisPosition);
 
 
@@ -385,13 +386,13 @@ namespace StaahInterface
 
 
         /// <summary>
-        /// Stages one room type. Numbers are turned into strings using the current culture, so a
-        /// rate of 99.5 may be sent as "99,5". It replaces any earlier staged room and always
+        /// Stages one room type. The rate is turned into a string using the invariant culture, so a
+        /// rate of 99.5 is sent as "99.5". It replaces any earlier staged room and always
         /// returns 1.
         /// </summary>
         public int AddRoomTypeRoom(int RoomId, int Quantity, decimal RoomRate, string RoomType, int MaxOccupancy, string RoomTypeName, string RoomTypeDescription)
         {
-            thisRoomTypeRoom = new clsRoomTypeRoom(RoomId.ToString(), Quantity.ToString(), RoomRate.ToString(), RoomType);
+            thisRoomTypeRoom = new clsRoomTypeRoom(RoomId.ToString(), Quantity.ToString(), RoomRate.ToString(CultureInfo.InvariantCulture), RoomType);
             thisOccupancy = new clsOccupancy(MaxOccupancy.ToString());
             thisDescription = new clsDescription(RoomTypeName, RoomTypeDescription);
 
