@@ -306,7 +306,7 @@ namespace DalroBex
                                 // Only the first profile of the first guest supplies the profile
                                 // id, name, phone and email. Other guests contribute only to
                                 // numThisGuests.
-                                if (thisPmsBooking.ResGuests != null && thisPmsBooking.ResGuests[0] != null && thisPmsBooking.ResGuests[0].PmsProfiles != null && thisPmsBooking.ResGuests[0].PmsProfiles[0] != null)
+                                if (thisPmsBooking.ResGuests != null && thisPmsBooking.ResGuests.Count() > 0 && thisPmsBooking.ResGuests[0] != null && thisPmsBooking.ResGuests[0].PmsProfiles != null && thisPmsBooking.ResGuests[0].PmsProfiles.Count() > 0 && thisPmsBooking.ResGuests[0].PmsProfiles[0] != null)
                                 {
                                     numThisGuests = thisPmsBooking.ResGuests.Count;
                                     clsPmsBookingGuest thisPmsBookingGuest = thisPmsBooking.ResGuests[0];
