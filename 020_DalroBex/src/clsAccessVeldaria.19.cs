@@ -227,10 +227,10 @@ namespace DalroBex
                         // carry the elapsed time since activityStartTime.
                         theConnection.Log(PropertyId, (int)keyProviderIdType, theConnection.targetType_database(),
                                           theConnection.requestResponseType_request(), errorType, (int)instructionType,
-                                          parameters, methodName, thisResponse.thisError.RawRequest, millisecondsTaken);
+                                          parameters, methodName, (thisResponse != null && thisResponse.thisError != null) ? thisResponse.thisError.RawRequest : null, millisecondsTaken);
                         theConnection.Log(PropertyId, (int)keyProviderIdType, theConnection.targetType_database(),
                                           theConnection.requestResponseType_response(), errorType, (int)instructionType,
-                                          parameters, methodName, thisResponse.thisError.RawResponse, millisecondsTaken);
+                                          parameters, methodName, (thisResponse != null && thisResponse.thisError != null) ? thisResponse.thisError.RawResponse : null, millisecondsTaken);
 
                         // update properties table to say that Last Rooms Sync Date is NOW
                         clsProvider provider = new clsProvider(base.thisDbType, localRecords.dbConnection);
@@ -709,10 +709,10 @@ namespace DalroBex
                         // response, not the titles response.
                         theConnection.Log(PropertyId, (int)pmsProviderIdType, theConnection.targetType_database(),
                                           theConnection.requestResponseType_afterAction(), errorType, (int)instructionType,
-                                          parameters, methodName, thisResponse.thisError.RawRequest, millisecondsTaken);
+                                          parameters, methodName, (thisResponse != null && thisResponse.thisError != null) ? thisResponse.thisError.RawRequest : null, millisecondsTaken);
                         theConnection.Log(PropertyId, (int)pmsProviderIdType, theConnection.targetType_database(),
                                           theConnection.requestResponseType_afterAction(), errorType, (int)instructionType,
-                                          parameters, methodName, thisResponse.thisError.RawResponse, millisecondsTaken);
+                                          parameters, methodName, (thisResponse != null && thisResponse.thisError != null) ? thisResponse.thisError.RawResponse : null, millisecondsTaken);
 
                         // update properties table to say that Last Rooms Sync Date is NOW
                         clsProvider provider = new clsProvider(base.thisDbType, localRecords.dbConnection);
