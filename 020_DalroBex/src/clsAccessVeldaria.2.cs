@@ -571,8 +571,8 @@ namespace DalroBex
             }
         }
         /// <summary>
-        /// String overload for card lists. When parsing fails, the whole input string, including
-        /// any card fields it holds, is written to the log parameters.
+        /// String overload for card lists. When parsing fails, only the length of the input string
+        /// is written to the log parameters, not any card fields it holds.
         /// </summary>
         public List<PmsAbstract.clsPmsCard> PmsAbstractclsPmsCardListFromXml(string thisString)
         {
@@ -590,7 +590,7 @@ namespace DalroBex
                 DateTime dt = DateTime.Now;
                 AppBase.clsParameters p = new AppBase.clsParameters();
                 p.Parameters = new List<AppBase.clsParameter>();
-                p.Parameters.Add(new AppBase.clsParameter("thisclsPmsCard", thisString));
+                p.Parameters.Add(new AppBase.clsParameter("thisclsPmsCard", thisString == null ? "null" : "length " + thisString.Length.ToString()));
                 AppBase.clsAppBase.veldariaSyncInstructionType wsit = AppBase.clsAppBase.veldariaSyncInstructionType.decipherXmlSubString;
                 string s = "PmsAbstractclsPmsCardListFromXml";
                 int ets = base.errorType_noError();
