@@ -437,6 +437,9 @@ namespace DalroBex
 
 
 
+                                // If any room type could not be fetched, the list is not complete.
+                                if (thisSetRoomsResponse.GetRoomsResponses.Any(r => r.thisError.Success != 1)) thisSetRoomsRequest.AllRoomsSent = false;
+
                                 // Make a suitable RoomType array
                                 int size = arlRooms.Count;
                                 // The array is built even when no rooms were collected, so
