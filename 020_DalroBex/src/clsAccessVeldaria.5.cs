@@ -134,10 +134,10 @@ namespace DalroBex
                                 if (cGetRoomsResponse.Rooms[j].PmsRoomId != null)
                                 {
                                     SetRoomsRequest.Room[j].PmsRoomId = cGetRoomsResponse.Rooms[j].PmsRoomId;
-                                    // RoomCode is filled from PmsRoomId here, not from the PMS
-                                    // room code. It stays "" when the id is missing.
-                                    SetRoomsRequest.Room[j].RoomCode = cGetRoomsResponse.Rooms[j].PmsRoomId;
                                 }
+                                // RoomCode is filled from the PMS room code. It stays "" when the
+                                // code is missing.
+                                if (cGetRoomsResponse.Rooms[j].RoomCode != null) SetRoomsRequest.Room[j].RoomCode = cGetRoomsResponse.Rooms[j].RoomCode;
                                 SetRoomsRequest.Room[j].PmsRoomTypeId = "";
                                 if (cGetRoomsResponse.Rooms[j].PmsRoomTypeId != null) SetRoomsRequest.Room[j].PmsRoomTypeId = cGetRoomsResponse.Rooms[j].PmsRoomTypeId;
                                 SetRoomsRequest.Room[j].RoomName = "";
@@ -411,6 +411,8 @@ namespace DalroBex
                 this.Log(PropertyId, pmsType, targetType_pmsProvider, RequestResponseType_Request, errorType, veldariaSyncInstructionType, Parameters, DbLogClassName, cGetRoomsResponse.thisError.RawRequest, DurationOfLogInMilliseconds);
                 this.Log(PropertyId, pmsType, targetType_pmsProvider, RequestResponseType_Request, errorType, veldariaSyncInstructionType, Parameters, DbLogClassName, cGetRoomsResponse.thisError.RawResponse, DurationOfLogInMilliseconds);
                 if (errorType == this.errorType_failure()) this.Log(PropertyId, pmsType, targetType_pmsProvider, RequestResponseType_Request, errorType, veldariaSyncInstructionType, Parameters, DbLogClassName, cGetRoomsResponse.thisError.ErrorMessage, DurationOfLogInMilliseconds);
+                GetRoomsResponse.Rooms = cGetRoomsResponse.Rooms;
+                if (errorType == this.errorType_failure()) { GetRoomsResponse.thisError.Success = cGetRoomsResponse.thisError.Success; GetRoomsResponse.thisError.ErrorMessage = cGetRoomsResponse.thisError.ErrorMessage; }
 
                 // Rooms are only written to the database when the fetch reported success and
                 // returned a list. A failed or empty fetch changes nothing locally.
@@ -540,9 +542,8 @@ namespace DalroBex
             }
             catch (WebException webex) { GetRoomsResponse.thisError.Success = 0; GetRoomsResponse.thisError.ErrorMessage = this.displayError(webex); }
             catch (Exception ex) { GetRoomsResponse.thisError.Success = 0; GetRoomsResponse.thisError.ErrorMessage = this.GetGeneralUsefulErrorData(ex); }
-            // The result of the PMS fetch is not copied into GetRoomsResponse. The caller sees
-            // Success 1 unless an exception escaped to the outer catch, even when the fetch itself
-            // failed and only the log records it.
+            // The rooms and any failure of the PMS fetch are copied into GetRoomsResponse, so the
+            // caller sees a failed fetch as well as an exception that escaped to the outer catch.
             return GetRoomsResponse;
         }
         #endregion
