@@ -686,7 +686,12 @@ namespace DalroBex
                 UpdateAvailabilityToDB(PropertyAuthentication, ThirdPartyAuthentication, PmsProviderSettings, InternetSettings, PropertyId, thisSetAvailabilityResponse.GetAvailabilityResponse);
                 // The pms reference date is passed on because every day offset in the upload is
                 // measured from it.
-                UpdateAvailabilityOnServerFromDB(PropertyAuthentication, ThirdPartyAuthentication, PmsProviderSettings, InternetSettings, PropertyId, thisSetAvailabilityResponse.GetAvailabilityResponse.ReferenceDate);
+                clsSetAvailabilityResponse thisUploadResponse = UpdateAvailabilityOnServerFromDB(PropertyAuthentication, ThirdPartyAuthentication, PmsProviderSettings, InternetSettings, PropertyId, thisSetAvailabilityResponse.GetAvailabilityResponse.ReferenceDate);
+                if ((thisUploadResponse != null) && (thisUploadResponse.thisError != null) && (thisUploadResponse.thisError.Success < 1))
+                {
+                    thisSetAvailabilityResponse.thisError.Success = 0;
+                    thisSetAvailabilityResponse.thisError.ErrorMessage = thisUploadResponse.thisError.ErrorMessage;
+                }
             }
             else
             {
