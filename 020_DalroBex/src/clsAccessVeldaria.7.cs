@@ -78,8 +78,8 @@ namespace DalroBex {
                     // room id 0, and lookups below use that same 0.
                     int iRoomId = 0;
                     int dbRoomTypeId = 0;
-                    // If the room type lookup throws, dbRoomTypeId stays 0 and the availability
-                    // for this type is stored and matched under room type 0.
+                    // If the room type lookup throws, this type is skipped and its availability
+                    // is not stored.
                     try
                     {
                         int getByPmsRoomTypeIdResult = thisDbRoomType.GetByPmsRoomTypeId(thisPmsRoomType.RoomTypeCode);
@@ -88,7 +88,7 @@ namespace DalroBex {
                     }
                     catch (System.Exception)
                     {
-
+                        continue;
                     }
                     if (thisPmsRoomType != null && thisPmsRoomType.Availabilities != null && thisPmsRoomType.Availabilities.Count > 0)
                     {
@@ -226,6 +226,7 @@ namespace DalroBex {
             clsDbVeldariaAvailabilityUpdate thisDbVeldariaAvailabilityUpdate = new clsDbVeldariaAvailabilityUpdate(thisDbType, localRecords.dbConnection);
             thisDbVeldariaAvailabilityUpdate.Add(propertyId, providerId, dateTimeStartOfUpdate.ToString(), dateTimeEndOfUpdate.ToString(), duration, 
                                                  changesMade, success, request, response);
+            thisDbVeldariaAvailabilityUpdate.Save();
             
         }
 
