@@ -49,7 +49,7 @@ namespace DalroBex
                 string PreferenceTypeDescription
             )
         {
-            // This object is what the method returns. Its error is changed only by the outer catch
+            // This object is what the method returns. Its error is changed only by the catch
             // blocks.
             PmsAbstract.clsGetPmsPreferenceTypePreferenceValuesResponse thisGetPmsPreferenceTypesResponse = new PmsAbstract.clsGetPmsPreferenceTypePreferenceValuesResponse();
             thisGetPmsPreferenceTypesResponse.thisError = new clsError();
@@ -131,8 +131,8 @@ namespace DalroBex
                 thisResponses.thisError = new clsError();
                 // Failures of the provider call are caught here and recorded on thisResponses, so
                 // the response logs below are still written. The store step is then skipped
-                // because Success is 0. Only exceptions from the outer block reach the returned
-                // object's error.
+                // because Success is 0. The failure is also copied to the returned object's
+                // error.
                 try
                 {
                     thisResponses = thisOpInfor.QueryHotelInformationPreferenceTypePreferenceValues(
@@ -144,11 +144,15 @@ namespace DalroBex
                 {
                     thisResponses.thisError.Success = 0;
                     thisResponses.thisError.ErrorMessage = displayError(xc_err);
+                    thisGetPmsPreferenceTypesResponse.thisError.Success = 0;
+                    thisGetPmsPreferenceTypesResponse.thisError.ErrorMessage = thisResponses.thisError.ErrorMessage;
                 }
                 catch (System.Exception xc_ex)
                 {
                     thisResponses.thisError.Success = 0;
                     thisResponses.thisError.ErrorMessage = base.GetGeneralUsefulErrorData(xc_ex);
+                    thisGetPmsPreferenceTypesResponse.thisError.Success = 0;
+                    thisGetPmsPreferenceTypesResponse.thisError.ErrorMessage = thisResponses.thisError.ErrorMessage;
                 }
 
                 //this happens as soon as we get the results.
