@@ -70,12 +70,12 @@ namespace DalroBex
                 // The writer encodes as UTF-16, so the bytes are later decoded with
                 // UnicodeEncoding. If either encoding changes, the other must change with it, or
                 // the text comes back garbled.
-                myFileStream = new System.IO.StreamWriter(myMemoryStream, System.Text.Encoding.Unicode);
+                myFileStream = new System.IO.StreamWriter(myMemoryStream, new System.Text.UnicodeEncoding(false, false));
                 System.Xml.Serialization.XmlSerializer mySerializer =
                     new System.Xml.Serialization.XmlSerializer(typeof(VeldariaSync.SetAvailabilityDataRequest));
                 mySerializer.Serialize(myFileStream, SetDataRequest);
-                // The byte count covers the whole buffer, including the writer's two-byte
-                // preamble. For example, a 100-character document gives 2 + 200 = 202 bytes. The
+                // The byte count covers the whole buffer, and the writer emits no preamble. For
+                // example, a 100-character document gives 200 bytes. The
                 // cast to int assumes that the document stays below 2 GB.
                 int count = (int)myMemoryStream.Length;
                 byte[] arr = new byte[count];
@@ -202,7 +202,7 @@ namespace DalroBex
             {
                 myMemoryStream = new System.IO.MemoryStream();
                 // The UTF-16 writer must stay paired with the UnicodeEncoding decoder below.
-                myFileStream = new System.IO.StreamWriter(myMemoryStream, System.Text.Encoding.Unicode);
+                myFileStream = new System.IO.StreamWriter(myMemoryStream, new System.Text.UnicodeEncoding(false, false));
                 System.Xml.Serialization.XmlSerializer mySerializer =
                     new System.Xml.Serialization.XmlSerializer(typeof(VeldariaSync.clsPmsBooking));
                 mySerializer.Serialize(myFileStream, thisclsPmsBooking);
@@ -317,7 +317,7 @@ namespace DalroBex
                 myMemoryStream = new System.IO.MemoryStream();
                 // The writer's encoding and the decoder's encoding must match. Both are UTF-16
                 // here.
-                myFileStream = new System.IO.StreamWriter(myMemoryStream, System.Text.Encoding.Unicode);
+                myFileStream = new System.IO.StreamWriter(myMemoryStream, new System.Text.UnicodeEncoding(false, false));
                 System.Xml.Serialization.XmlSerializer mySerializer =
                     new System.Xml.Serialization.XmlSerializer(typeof(clsPmsBooking));
                 mySerializer.Serialize(myFileStream, thisclsPmsBooking);
@@ -429,7 +429,7 @@ namespace DalroBex
             try
             {
                 myMemoryStream = new System.IO.MemoryStream();
-                myFileStream = new System.IO.StreamWriter(myMemoryStream, System.Text.Encoding.Unicode);
+                myFileStream = new System.IO.StreamWriter(myMemoryStream, new System.Text.UnicodeEncoding(false, false));
                 System.Xml.Serialization.XmlSerializer mySerializer =
                     new System.Xml.Serialization.XmlSerializer(typeof(clsPmsBookingRoomNight));
                 mySerializer.Serialize(myFileStream, thisclsPmsBookingRoomNight);
@@ -541,7 +541,7 @@ namespace DalroBex
             try
             {
                 myMemoryStream = new System.IO.MemoryStream();
-                myFileStream = new System.IO.StreamWriter(myMemoryStream, System.Text.Encoding.Unicode);
+                myFileStream = new System.IO.StreamWriter(myMemoryStream, new System.Text.UnicodeEncoding(false, false));
                 System.Xml.Serialization.XmlSerializer mySerializer =
                     new System.Xml.Serialization.XmlSerializer(typeof(clsPmsProfile));
                 mySerializer.Serialize(myFileStream, thisclsPmsProfile);
@@ -652,7 +652,7 @@ namespace DalroBex
             try
             {
                 myMemoryStream = new System.IO.MemoryStream();
-                myFileStream = new System.IO.StreamWriter(myMemoryStream, System.Text.Encoding.Unicode);
+                myFileStream = new System.IO.StreamWriter(myMemoryStream, new System.Text.UnicodeEncoding(false, false));
                 System.Xml.Serialization.XmlSerializer mySerializer =
                     new System.Xml.Serialization.XmlSerializer(typeof(clsPmsBookingGuest));
                 mySerializer.Serialize(myFileStream, thisclsPmsBookingGuest);
@@ -764,7 +764,7 @@ namespace DalroBex
             try
             {
                 myMemoryStream = new System.IO.MemoryStream();
-                myFileStream = new System.IO.StreamWriter(myMemoryStream, System.Text.Encoding.Unicode);
+                myFileStream = new System.IO.StreamWriter(myMemoryStream, new System.Text.UnicodeEncoding(false, false));
                 System.Xml.Serialization.XmlSerializer mySerializer =
                     new System.Xml.Serialization.XmlSerializer(typeof(List<clsPmsBooking>));
                 // The serializer type must match the List of clsPmsBooking used by the readers
