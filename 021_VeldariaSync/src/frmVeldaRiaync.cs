@@ -2391,12 +2391,13 @@ namespace VeldariaSync
 			int milliseconds = 60000;
 			try
 			{
-				milliseconds = Convert.ToInt32(txtAutoRefreshSeconds.Text)*1000;
+				milliseconds = checked(Convert.ToInt32(txtAutoRefreshSeconds.Text)*1000);
 			}
 			catch(Exception ex)
 			{
 				milliseconds = 60000;	// 60 seconds
 			}
+			if(milliseconds <= 0) milliseconds = 60000;
 			pollTimer.Interval = milliseconds;
 			pollTimer.Enabled = true;
 		}
@@ -2463,7 +2464,7 @@ namespace VeldariaSync
 			clsOperaInformation thisPmsProvider = new clsOperaInformation();
 			clsAppBase.pmsProviderIdType thisPmsProviderIdType = thisPmsProvider.GetpmsProviderIdTypeFromDisplayName(cmbPmsProviderType.Text);
 			clsPmsProviderSettings thisSettings = new clsPmsProviderSettings(thisPmsProviderId,(int) thisPmsProviderIdType,
-				thisPmsProviderUrl, thisPmsProviderUrl,
+				thisPmsProviderUrl, thisPmsProviderDomain,
 				thisPmsProviderUsername, thisPmsProviderPassword,
                 thisPmsProviderOgUsername, thisPmsProviderOgPassword,
                 thisPmsProviderHotelCode, thisPmsProviderChainCode, 
