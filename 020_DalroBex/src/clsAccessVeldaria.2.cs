@@ -105,7 +105,7 @@ namespace DalroBex
                 // says encoding="utf-16", and the bytes are decoded below with the matching
                 // UnicodeEncoding. If one side is changed without the other, the text comes out
                 // garbled.
-                tw = new StreamWriter(ms, System.Text.Encoding.Unicode);
+                tw = new StreamWriter(ms, new UnicodeEncoding(false, false));
                 XmlSerializer x = new XmlSerializer(typeof(List<PmsAbstract.clsPmsBookingRoomNight>));
                 // The length is read right after Serialize. This relies on Serialize having
                 // flushed its output into the MemoryStream. Writing more through tw before the
@@ -221,7 +221,7 @@ namespace DalroBex
             try
             {
                 ms = new MemoryStream();
-                tw = new StreamWriter(ms, System.Text.Encoding.Unicode);
+                tw = new StreamWriter(ms, new UnicodeEncoding(false, false));
                 XmlSerializer x = new XmlSerializer(typeof(PmsAbstract.clsPmsGovernmentId));
                 // Serialize must have flushed before ms.Length is read next, or the output is cut
                 // short.
@@ -319,7 +319,7 @@ namespace DalroBex
             try
             {
                 ms = new MemoryStream();
-                tw = new StreamWriter(ms, System.Text.Encoding.Unicode);
+                tw = new StreamWriter(ms, new UnicodeEncoding(false, false));
                 XmlSerializer x = new XmlSerializer(typeof(PmsAbstract.clsPmsRequest));
                 x.Serialize(tw, thisclsPmsRequest);
                 int c = (int)ms.Length;
@@ -417,7 +417,7 @@ namespace DalroBex
             try
             {
                 ms = new MemoryStream();
-                tw = new StreamWriter(ms, System.Text.Encoding.Unicode);
+                tw = new StreamWriter(ms, new UnicodeEncoding(false, false));
                 XmlSerializer x = new XmlSerializer(typeof(List<PmsAbstract.clsPmsAddress>));
                 x.Serialize(tw, thisclsPmsAddress);
                 int c = (int)ms.Length;
@@ -513,7 +513,7 @@ namespace DalroBex
             try
             {
                 ms = new MemoryStream();
-                tw = new StreamWriter(ms, System.Text.Encoding.Unicode);
+                tw = new StreamWriter(ms, new UnicodeEncoding(false, false));
                 XmlSerializer x = new XmlSerializer(typeof(List<PmsAbstract.clsPmsBookingPreference>));
                 x.Serialize(tw, thisclsPmsBookingPreference);
                 int c = (int)ms.Length;
@@ -610,7 +610,7 @@ namespace DalroBex
             try
             {
                 ms = new MemoryStream();
-                tw = new StreamWriter(ms, System.Text.Encoding.Unicode);
+                tw = new StreamWriter(ms, new UnicodeEncoding(false, false));
                 XmlSerializer x = new XmlSerializer(typeof(List<PmsAbstract.clsPmsCard>));
                 x.Serialize(tw, thisclsPmsCard);
                 int c = (int)ms.Length;

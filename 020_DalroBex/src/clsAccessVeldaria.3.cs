@@ -89,7 +89,7 @@ namespace DalroBex
                 // The writer encodes UTF-16, so the serializer declares encoding="utf-16" and the
                 // bytes must be decoded with UnicodeEncoding below. Changing one without the other
                 // garbles the text.
-                mTextWriter = new StreamWriter(mMemoryStream, Encoding.Unicode);
+                mTextWriter = new StreamWriter(mMemoryStream, new UnicodeEncoding(false, false));
 				XmlSerializer xmlSerializerObject = new XmlSerializer(typeof(List<clsPmsUserDefinedValue>));
 				xmlSerializerObject.Serialize(mTextWriter, thisclsPmsUserDefinedValue);
 				// Length is read only after Serialize has flushed its output through the writer
@@ -99,8 +99,7 @@ namespace DalroBex
 				mMemoryStream.Seek(0, SeekOrigin.Begin);
                 mMemoryStream.Read(buffer, 0, Length);
 				UnicodeEncoding Uni = new UnicodeEncoding();
-				// The buffer starts with the byte-order mark the writer emitted, and GetString
-				// keeps it as a leading character.
+				// The writer emits no byte-order mark, so the text starts with the declaration.
 				string thisString = Uni.GetString(buffer);
 				return(thisString.Trim());
 			}
@@ -188,7 +187,7 @@ namespace DalroBex
 			try
 			{
                 mMemoryStream = new MemoryStream();
-                mTextWriter = new StreamWriter(mMemoryStream, Encoding.Unicode);
+                mTextWriter = new StreamWriter(mMemoryStream, new UnicodeEncoding(false, false));
 				XmlSerializer xmlSerializerObject = new XmlSerializer(typeof(SetBookingsRequest));
 				xmlSerializerObject.Serialize(mTextWriter, thisSetBookingsRequest);
 				int Length = (int)mMemoryStream.Length;
@@ -272,7 +271,7 @@ namespace DalroBex
 			try
 			{
                 mMemoryStream = new MemoryStream();
-                mTextWriter = new StreamWriter(mMemoryStream, Encoding.Unicode);
+                mTextWriter = new StreamWriter(mMemoryStream, new UnicodeEncoding(false, false));
 				XmlSerializer xmlSerializerObject = new XmlSerializer(typeof(clsPmsCheckInComplete));
 				xmlSerializerObject.Serialize(mTextWriter, thisclsPmsCheckInComplete);
 				int Length = (int)mMemoryStream.Length;
@@ -358,7 +357,7 @@ namespace DalroBex
 			try
 			{
                 mMemoryStream = new MemoryStream();
-                mTextWriter = new StreamWriter(mMemoryStream, Encoding.Unicode);
+                mTextWriter = new StreamWriter(mMemoryStream, new UnicodeEncoding(false, false));
 				XmlSerializer xmlSerializerObject = new XmlSerializer(typeof(VeldariaSync.SetBookingsRequest));
 				xmlSerializerObject.Serialize(mTextWriter, thisSetBookingsRequest);
 				int Length = (int)mMemoryStream.Length;
@@ -449,7 +448,7 @@ namespace DalroBex
 			try
 			{
                 mMemoryStream = new MemoryStream();
-                mTextWriter = new StreamWriter(mMemoryStream, Encoding.Unicode);
+                mTextWriter = new StreamWriter(mMemoryStream, new UnicodeEncoding(false, false));
 				XmlSerializer xmlSerializerObject = new XmlSerializer(typeof(VeldariaSync.SetBookingStubsRequest));
 				xmlSerializerObject.Serialize(mTextWriter, thisSetBookingStubsRequest);
 				int Length = (int)mMemoryStream.Length;
@@ -492,7 +491,7 @@ namespace DalroBex
 			try
 			{
                 mMemoryStream = new MemoryStream();
-                mTextWriter = new StreamWriter(mMemoryStream, Encoding.Unicode);
+                mTextWriter = new StreamWriter(mMemoryStream, new UnicodeEncoding(false, false));
 				XmlSerializer xmlSerializerObject = new XmlSerializer(typeof(VeldariaSync.ThirdPartyResponse));
 				xmlSerializerObject.Serialize(mTextWriter, thisThirdPartyResponse);
 				int Length = (int)mMemoryStream.Length;

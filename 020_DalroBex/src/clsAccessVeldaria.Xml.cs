@@ -25,7 +25,7 @@ namespace DalroBex
                 // back with the UnicodeEncoding below. The XML declaration written by the
                 // serializer therefore names utf-16 as its encoding. Both sides must stay on the
                 // same encoding, or the text will come back garbled.
-                textWriter = new StreamWriter(memoryStream, Encoding.Unicode);
+                textWriter = new StreamWriter(memoryStream, new UnicodeEncoding(false, false));
                 XmlSerializer x = new XmlSerializer(typeof(List<PmsAbstract.clsPmsComment>));
                 // Serialize(TextWriter, ...) flushes the writer when it finishes, so by the next
                 // line the memory stream holds the whole document.
@@ -171,7 +171,7 @@ namespace DalroBex
             try
             {
                 memoryStream = new MemoryStream();
-                textWriter = new StreamWriter(memoryStream, Encoding.Unicode);
+                textWriter = new StreamWriter(memoryStream, new UnicodeEncoding(false, false));
                 XmlSerializer x = new XmlSerializer(typeof(List<PmsAbstract.clsPmsEmail>));
                 x.Serialize(textWriter, thisclsPmsEmail);
                 // This is the byte length of the UTF-16 output, which is twice the character
@@ -294,7 +294,7 @@ namespace DalroBex
             try
             {
                 memoryStream = new MemoryStream();
-                textWriter = new StreamWriter(memoryStream, Encoding.Unicode);
+                textWriter = new StreamWriter(memoryStream, new UnicodeEncoding(false, false));
                 XmlSerializer x = new XmlSerializer(typeof(List<PmsAbstract.clsPmsGovernmentId>));
                 x.Serialize(textWriter, thisclsPmsGovernmentId);
                 // UTF-16 bytes, two per character.
@@ -411,7 +411,7 @@ namespace DalroBex
             try
             {
                 memoryStream = new MemoryStream();
-                textWriter = new StreamWriter(memoryStream, Encoding.Unicode);
+                textWriter = new StreamWriter(memoryStream, new UnicodeEncoding(false, false));
                 XmlSerializer x = new XmlSerializer(typeof(List<PmsAbstract.clsPmsMembership>));
                 x.Serialize(textWriter, thisclsPmsMembership);
                 // Byte count, which is twice the number of characters.
@@ -528,7 +528,7 @@ namespace DalroBex
             try
             {
                 memoryStream = new MemoryStream();
-                textWriter = new StreamWriter(memoryStream, Encoding.Unicode);
+                textWriter = new StreamWriter(memoryStream, new UnicodeEncoding(false, false));
                 XmlSerializer x = new XmlSerializer(typeof(List<PmsAbstract.clsPmsPhone>));
                 x.Serialize(textWriter, thisclsPmsPhone);
                 // Byte count, which is twice the number of characters.
@@ -645,7 +645,7 @@ namespace DalroBex
             try
             {
                 memoryStream = new MemoryStream();
-                textWriter = new StreamWriter(memoryStream, Encoding.Unicode);
+                textWriter = new StreamWriter(memoryStream, new UnicodeEncoding(false, false));
                 XmlSerializer x = new XmlSerializer(typeof(List<PmsAbstract.clsPmsPrivacy>));
                 x.Serialize(textWriter, thisclsPmsPrivacy);
                 // Byte count, which is twice the number of characters.
@@ -762,7 +762,7 @@ namespace DalroBex
             try
             {
                 memoryStream = new MemoryStream();
-                textWriter = new StreamWriter(memoryStream, Encoding.Unicode);
+                textWriter = new StreamWriter(memoryStream, new UnicodeEncoding(false, false));
                 XmlSerializer x = new XmlSerializer(typeof(List<PmsAbstract.clsPmsProfile>));
                 x.Serialize(textWriter, thisclsPmsProfile);
                 // Byte count, which is twice the number of characters.
