@@ -310,7 +310,7 @@ namespace DalroBex
                         // Only the first profile of the first guest supplies the lead-guest
                         // identity fields. If any link in that chain is null, the fields keep
                         // their empty or zero defaults.
-                        if (updateBooking.ResGuests != null && updateBooking.ResGuests[0] != null && updateBooking.ResGuests[0].PmsProfiles != null && updateBooking.ResGuests[0].PmsProfiles[0] != null)
+                        if (updateBooking.ResGuests != null && updateBooking.ResGuests.Count() > 0 && updateBooking.ResGuests[0] != null && updateBooking.ResGuests[0].PmsProfiles != null && updateBooking.ResGuests[0].PmsProfiles.Count() > 0 && updateBooking.ResGuests[0].PmsProfiles[0] != null)
                         {
                             clsPmsProfile updateProfile = updateBooking.ResGuests[0].PmsProfiles[0];
                             pmsGuestCount = updateBooking.ResGuests.Count;
