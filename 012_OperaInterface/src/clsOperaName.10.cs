@@ -639,8 +639,7 @@ namespace OperaInterface
                 thisFetchPrivacyOptionRequest.NameID = new UniqueID();
 
                 // These blocks run in order, and later ones overwrite Value. A non-empty
-                // GuestNoSourceId therefore wins, while source keeps whatever an earlier block
-                // set, or stays unset.
+                // GuestNoSourceId therefore wins, and clears any source an earlier block set.
                 if (LegNumber != "")
                 {
                     thisFetchPrivacyOptionRequest.NameID.source = "LEGNUMBER";
@@ -656,6 +655,7 @@ namespace OperaInterface
                 }
                 if (GuestNoSourceId != "")
                 {
+                    thisFetchPrivacyOptionRequest.NameID.source = null;
                     thisFetchPrivacyOptionRequest.NameID.type = UniqueIDType.INTERNAL;
                     thisFetchPrivacyOptionRequest.NameID.Value = GuestNoSourceId;
                 }

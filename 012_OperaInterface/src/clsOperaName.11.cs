@@ -802,10 +802,10 @@ namespace OperaInterface
                     thisRequest.NameID.Value = ResvNameId;
                 }
 
-                // The guest id does not set source. Any source set by a leg number or reservation
-                // id above stays in place. With none of them given, source is left unset.
+                // The guest id clears any source set by a leg number or reservation id above.
                 if (GuestNoSourceId != "")
                 {
+                    thisRequest.NameID.source = null;
                     thisRequest.NameID.type = UniqueIDType.INTERNAL;
                     thisRequest.NameID.Value = GuestNoSourceId;
                 }

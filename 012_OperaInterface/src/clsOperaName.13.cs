@@ -46,10 +46,9 @@ namespace OperaInterface
             try
             {
                 // The id checks run in the order leg, reservation, guest. A later non-empty id
-                // therefore overwrites the value set by an earlier one. The guest id sets only
-                // type and value, so its source stays whatever an earlier branch set, or stays
-                // unset. A null argument is not equal to "", so it counts as supplied and writes a
-                // null value.
+                // therefore overwrites the value set by an earlier one. The guest id clears any
+                // source an earlier branch set. A null argument is not equal to "", so it counts
+                // as supplied and writes a null value.
                 thisOperaRequest.NameID = new UniqueID();
                 if (LegNumber != "")
                 {
@@ -65,6 +64,7 @@ namespace OperaInterface
                 }
                 if (GuestNoSourceId != "")
                 {
+                    thisOperaRequest.NameID.source = null;
                     thisOperaRequest.NameID.type = UniqueIDType.INTERNAL;
                     thisOperaRequest.NameID.Value = GuestNoSourceId;
                 }

@@ -72,11 +72,11 @@ namespace OperaInterface
                     thisRequest.NameID.Value = ResvNameId;
                 }
 
-                // This branch leaves source untouched. If LegNumber or ResvNameId was also set,
-                // their source label stays alongside the guest number. If neither was set, source
-                // stays null.
+                // This branch clears source, so a label set for LegNumber or ResvNameId does not
+                // stay alongside the guest number.
                 if (GuestNoSourceId != "")
                 {
+                    thisRequest.NameID.source = null;
                     thisRequest.NameID.type = OperaInterface.OperaName.UniqueIDType.INTERNAL;
                     thisRequest.NameID.Value = GuestNoSourceId;
                 }

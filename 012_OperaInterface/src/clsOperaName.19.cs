@@ -492,8 +492,8 @@ namespace OperaInterface
 				thisFetchNameRequest.NameID = new UniqueID();
 				// The checks run in order, and each non-empty id overwrites Value, so
 				// GuestNoSourceId wins over ResvNameId, which wins over LegNumber. The
-				// guest-number branch does not reset source, so if ResvNameId is also given the
-				// source stays "RESVID". A null argument is not equal to "" and so counts as
+				// guest-number branch clears source, so a "RESVID" set above is not sent with
+				// it. A null argument is not equal to "" and so counts as
 				// given.
 				if (LegNumber != "")
 				{
@@ -509,6 +509,7 @@ namespace OperaInterface
 				}
 				if (GuestNoSourceId != "")
 				{
+					thisFetchNameRequest.NameID.source = null;
 					thisFetchNameRequest.NameID.type = UniqueIDType.INTERNAL;
 					thisFetchNameRequest.NameID.Value = GuestNoSourceId;
 				}

@@ -56,9 +56,10 @@ namespace OperaInterface {
                     mymessage.NameID.type = OperaInterface.OperaName.UniqueIDType.INTERNAL;
                     mymessage.NameID.Value = ResvNameId;
                 }
-                // This branch sets no source. If ResvNameId or LegNumber was also given, their
-                // source tag stays on the NameID. If neither was given, source is left unset.
+                // This branch clears source, so a tag set for ResvNameId or LegNumber does not
+                // stay on the NameID.
                 if (ResNoSourceId != "") {
+                    mymessage.NameID.source = null;
                     mymessage.NameID.type = OperaInterface.OperaName.UniqueIDType.INTERNAL;
                     mymessage.NameID.Value = ResNoSourceId;
                 }
@@ -229,6 +230,7 @@ namespace OperaInterface {
                 // Zero or a negative number means no guest number was given. LegNumber or
                 // ResvNameId is then used.
                 if (GuestNoSourceId > 0) {
+                    mymessage.NameID.source = null;
                     mymessage.NameID.type = OperaInterface.OperaName.UniqueIDType.INTERNAL;
                     mymessage.NameID.Value = GuestNoSourceId.ToString() ;
                 }

@@ -809,10 +809,11 @@ namespace OperaInterface
                     thisFetchAddressListRequest.NameID.Value = ResvNameId;
                 }
 
-                // GuestNoSourceId sets only the type and value, so it keeps any source set by the
-                // earlier checks. When it is the only id given, no source is set at all.
+                // GuestNoSourceId clears any source set by the earlier checks, so it is always
+                // sent with no source.
                 if (GuestNoSourceId != "")
                 {
+                    thisFetchAddressListRequest.NameID.source = null;
                     thisFetchAddressListRequest.NameID.type = OperaName.UniqueIDType.INTERNAL;
                     thisFetchAddressListRequest.NameID.Value = GuestNoSourceId;
                 }

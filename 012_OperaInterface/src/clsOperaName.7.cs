@@ -374,8 +374,8 @@ namespace OperaInterface
                 thisNameRequest.NameID = new UniqueID();
                 // The ids are applied in order, so a later non-empty one overwrites the value set
                 // by an earlier one. GuestNoSourceId wins over ResvNameId, which wins over
-                // LegNumber. GuestNoSourceId sets no source itself, so any source set by an
-                // earlier branch stays in place. Only an empty string counts as absent here.
+                // LegNumber. GuestNoSourceId clears any source set by an earlier branch. Only an
+                // empty string counts as absent here.
                 if (LegNumber != "")
                 {
                     thisNameRequest.NameID.source = "LEGNUMBER";
@@ -390,6 +390,7 @@ namespace OperaInterface
                 }
                 if (GuestNoSourceId != "")
                 {
+                    thisNameRequest.NameID.source = null;
                     thisNameRequest.NameID.type = UniqueIDType.INTERNAL;
                     thisNameRequest.NameID.Value = GuestNoSourceId;
                 }
