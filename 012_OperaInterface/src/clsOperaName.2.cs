@@ -329,7 +329,7 @@ namespace OperaInterface
                     {
                         // Addresses are trimmed before the emptiness test, so whitespace-only
                         // entries are ignored.
-                        string thisMail = thisProfile.EMails[i].Value.Trim();
+                        string thisMail = (thisProfile.EMails[i].Value ?? "").Trim();
                         if (thisMail != "")
                         {
                             if (emailAddress == "" || (thisProfile.EMails[i].primarySpecified && thisProfile.EMails[i].primary))

@@ -472,10 +472,10 @@ namespace OperaInterface
                                     for (int k = thisProfile.EMails.Count(), l = 0; l < k; l++)
                                     {
                                         //--Is there an primary boolean
-                                        string thisEmailValue = thisProfile.EMails[l].Value.Trim();
+                                        string thisEmailValue = (thisProfile.EMails[l].Value ?? "").Trim();
                                         // The first non-empty e-mail is taken, then replaced by
                                         // any later one flagged primary. With two primaries the
-                                        // last one wins. A null Value throws on Trim.
+                                        // last one wins. A null Value counts as blank.
                                         if (thisEmailValue != "" && (string.IsNullOrEmpty(newStub.PrimaryEmail) || thisProfile.EMails[l].primarySpecified && thisProfile.EMails[l].primary))
                                         {
                                             newStub.PrimaryEmail = thisEmailValue;
