@@ -418,10 +418,9 @@ namespace OperaInterface
 	}
 	string tmpPhoneType = thisPhone.phoneType;
 	string tmpPhoneRole = thisPhone.phoneRole;
-	// The result depends only on whether primaryPhoneSpecified is set, not on the value of the
-	// phone's primary flag.
+	// YES needs primaryPhoneSpecified set and the primaryPhone value true; anything else gives NO.
 	clsPmsBase.yesUnknownNoType tmpPrimaryPhone = clsPmsBase.yesUnknownNoType.unknown;
-	if (thisPhone.primaryPhoneSpecified)
+	if (thisPhone.primaryPhoneSpecified && thisPhone.primaryPhone)
 	    /*Pms YesUnknownNoType*/
 	    tmpPrimaryPhone = clsPmsBase.yesUnknownNoType.yes;
 	else
