@@ -13,8 +13,8 @@ namespace OperaInterface
 
         /// <summary>
         /// Builds an invoice from one bill header. The bill number, name parts and child lists fall
-        /// back to empty or default values when the service leaves them out. CurrentBalance has no
-        /// such guard and is read directly, so a header without it throws here.
+        /// back to empty or default values when the service leaves them out. A missing
+        /// CurrentBalance gives -1 with empty currency text and code.
         /// </summary>
         public clsPmsBookingInvoice GetPmsBookingInvoiceFromBillHeader(OperaReservation.BillHeader thisBillHeader)
         {
@@ -23,9 +23,15 @@ namespace OperaInterface
             clsPmsUniqueId thisBillNumber = new clsPmsUniqueId();
             if (thisBillHeader.BillNumber != null)
                 thisBillNumber = GetPmsUniqueIdFromUniqueID(thisBillHeader.BillNumber);
-            string thisCurrentBalanceText = thisBillHeader.CurrentBalance.currencyText;
-            string thisCurrentBalanceCode = thisBillHeader.CurrentBalance.currencyCode;
-            double thisCurrentBalanceAmount = thisBillHeader.CurrentBalance.Value;
+            string thisCurrentBalanceText = "";
+            string thisCurrentBalanceCode = "";
+            double thisCurrentBalanceAmount = -1;
+            if (thisBillHeader.CurrentBalance != null)
+            {
+                thisCurrentBalanceText = thisBillHeader.CurrentBalance.currencyText;
+                thisCurrentBalanceCode = thisBillHeader.CurrentBalance.currencyCode;
+                thisCurrentBalanceAmount = thisBillHeader.CurrentBalance.Value;
+            }
             // -1 stands for "no folio view sent". The generated proxy reports absence through
             // FolioViewNoSpecified, not through a nullable value, so 0 cannot be used to mean
             // "missing".
@@ -215,10 +221,9 @@ namespace OperaInterface
                 if (thisPackageDetailCharges.restriction) thisRestriction = clsPmsBase.yesUnknownNoType.yes;
                 else thisRestriction = clsPmsBase.yesUnknownNoType.no;
             }
-            // Allowance, Amount and TaxAmount are read without null checks here, so each charge
-            // element must carry all three.
-            var thisPmsBookingPackageDetail = new clsPmsBookingPackageDetail(thisStartDate, thisEndDate, thisQuantityAvailable, thisRateAvailable, thisRestriction, thisPackageDetailCharges.Allowance.Value, thisPackageDetailCharges.Allowance.currencyCode,
-                                            thisPackageDetailCharges.Amount.Value, thisPackageDetailCharges.Amount.currencyCode, thisPackageDetailCharges.TaxAmount.Value, thisPackageDetailCharges.TaxAmount.currencyCode,
+            // A missing Allowance, Amount or TaxAmount gives 0 with an empty currency code.
+            var thisPmsBookingPackageDetail = new clsPmsBookingPackageDetail(thisStartDate, thisEndDate, thisQuantityAvailable, thisRateAvailable, thisRestriction, thisPackageDetailCharges.Allowance != null ? thisPackageDetailCharges.Allowance.Value : 0, thisPackageDetailCharges.Allowance != null ? thisPackageDetailCharges.Allowance.currencyCode : "",
+                                            thisPackageDetailCharges.Amount != null ? thisPackageDetailCharges.Amount.Value : 0, thisPackageDetailCharges.Amount != null ? thisPackageDetailCharges.Amount.currencyCode : "", thisPackageDetailCharges.TaxAmount != null ? thisPackageDetailCharges.TaxAmount.Value : 0, thisPackageDetailCharges.TaxAmount != null ? thisPackageDetailCharges.TaxAmount.currencyCode : "",
                                             thisPackageDetailCharges.dow, thisPackageDetailCharges.Quantity);
             return thisPmsBookingPackageDetail;
         }
