@@ -373,10 +373,9 @@ namespace OperaInterface
             DateTime dtmUpdateDate = thisCompareDate;
             if (thisComment.updateDateSpecified) dtmUpdateDate = thisComment.updateDate;
             clsPmsBase.yesUnknownNoType yesUnknownNoTypeGlobalyn = clsPmsBase.yesUnknownNoType.unknown;
-            // globalYn must not be null here, because Trim is called on it directly. Matching
-            // ignores case and surrounding spaces. "Y"/"YES" give YES, "N"/"NO" give NO, and
-            // anything else or blank gives NONE.
-            if (thisComment.globalYn.Trim() != "")
+            // Matching ignores case and surrounding spaces. "Y"/"YES" give YES, "N"/"NO" give NO,
+            // and anything else, blank or missing gives NONE.
+            if (!string.IsNullOrWhiteSpace(thisComment.globalYn))
             {
                 switch (thisComment.globalYn.Trim().ToUpper())
                 {
@@ -394,8 +393,8 @@ namespace OperaInterface
                 }
             }
             clsPmsBase.yesUnknownNoType yesUnknownNoTypeInternal = clsPmsBase.yesUnknownNoType.unknown;
-            // Same Y/N parsing as above, applied to internalYn; it also needs a non-null value.
-            if (thisComment.internalYn.Trim() != "")
+            // Same Y/N parsing as above, applied to internalYn.
+            if (!string.IsNullOrWhiteSpace(thisComment.internalYn))
             {
                 switch (thisComment.internalYn.Trim().ToUpper())
                 {
@@ -414,7 +413,7 @@ namespace OperaInterface
             }
             clsPmsBase.yesUnknownNoType yesUnknownNoTypePrint = clsPmsBase.yesUnknownNoType.unknown;
             // The print flag is parsed from globalYn, so it always equals the global flag.
-            if (thisComment.globalYn.Trim() != "")
+            if (!string.IsNullOrWhiteSpace(thisComment.globalYn))
             {
                 switch (thisComment.globalYn.Trim().ToUpper())
                 {
