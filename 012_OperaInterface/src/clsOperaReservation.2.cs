@@ -157,9 +157,9 @@ namespace OperaInterface
                     object detailTypeItem = thisTimeSpan.Item;
                     var withBlock = detailTypeItem;
                     // The item's kind is taken from its runtime type name. A string is reported as
-                    // "System.String" and a DateTime as "System.DateTime". A null Item throws
-                    // NullReferenceException here.
-                    switch (withBlock.GetType().ToString())
+                    // "System.String" and a DateTime as "System.DateTime". A null Item matches no
+                    // case.
+                    switch (withBlock == null ? "" : withBlock.GetType().ToString())
                     {
                         case "Duration":
                         case "String":
@@ -196,7 +196,7 @@ namespace OperaInterface
                     var withBlock = detailTypeItem;
                     // Unlike GetDurationFromTimeSpan, "System.String" is not listed, so a string
                     // item matches no case and the default date is returned.
-                    switch (withBlock.GetType().ToString())
+                    switch (withBlock == null ? "" : withBlock.GetType().ToString())
                     {
                         case "Duration":
                         case "String":
