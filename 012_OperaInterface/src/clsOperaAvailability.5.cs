@@ -181,8 +181,9 @@ namespace OperaInterface
         public clsPmsCharge GetPmsChargeFromFixedCharge(FixedCharge thisFixedCharge)
         {
             int thisBillToAx = 1;
-            double thisAmount = thisFixedCharge.Amount.Value;
-            string thisCurrencyCode = thisFixedCharge.Amount.currencyCode;
+            double thisAmount = -1;
+            string thisCurrencyCode = "";
+            if (thisFixedCharge.Amount != null) { thisAmount = thisFixedCharge.Amount.Value; thisCurrencyCode = thisFixedCharge.Amount.currencyCode; };
             double thisArticleID = -1;
             if (thisFixedCharge.articleIdSpecified) { thisArticleID = thisFixedCharge.articleId; };
             DateTime thisBeginDate = thisCompareDate;

@@ -153,9 +153,14 @@ namespace OperaInterface
         public PmsAbstract.clsPmsCharge GetPmsChargeFromFixedCharge(OperaInterface.OperaReservation.FixedCharge thisFixedCharge)
         {
             int isFixed = 1;
-            // Amount is read without a null check, so every FixedCharge must carry one.
-            double Quantity = thisFixedCharge.Amount.Value;
-            string Currency = thisFixedCharge.Amount.currencyCode;
+            // A missing Amount gives -1 with an empty currency.
+            double Quantity = -1;
+            string Currency = "";
+            if (thisFixedCharge.Amount != null)
+            {
+                Quantity = thisFixedCharge.Amount.Value;
+                Currency = thisFixedCharge.Amount.currencyCode;
+            }
             double roomnights = -1;
             if (thisFixedCharge.articleIdSpecified == true)
                 roomnights = thisFixedCharge.articleId;
