@@ -335,10 +335,10 @@ namespace OperaInterface
                         if (thisText.Value != null) sResult = thisText.Value;
                         break;
                     case "textelement":
-                    // The cast below needs an array. The match on "textelement[]" is the one a
-                    // TextElement array produces; a single TextElement gives "textelement".
+                    // A TextElement array gives "textelement[]"; a single TextElement gives
+                    // "textelement" and is read as an array of one.
                     case "textelement[]":
-                        OperaName.TextElement[] thisTextElementArray = (OperaName.TextElement[])thisItem;
+                        OperaName.TextElement[] thisTextElementArray = thisItem as OperaName.TextElement[] ?? new OperaName.TextElement[] { (OperaName.TextElement)thisItem };
                         for (int i1 = 0; i1 < thisTextElementArray.Count(); i1++)
                         {
                             OperaName.TextElement thisTextElement = thisTextElementArray[i1];

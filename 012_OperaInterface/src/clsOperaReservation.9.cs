@@ -298,7 +298,7 @@ namespace OperaInterface
                     // An array's type name ends in "[]", so a TextElement array arrives here as
                     // "textelement[]" after the cut at the last dot.
                     case "textelement[]":
-                        OperaInterface.OperaReservation.TextElement[] thisText2 = (OperaInterface.OperaReservation.TextElement[])thisItem;
+                        OperaInterface.OperaReservation.TextElement[] thisText2 = thisItem as OperaInterface.OperaReservation.TextElement[] ?? new OperaInterface.OperaReservation.TextElement[] { (OperaInterface.OperaReservation.TextElement)thisItem };
                         // Each element that is non-blank after trimming is added with a trailing
                         // CRLF. For example, ["  a ", "", "b"] gives "a\r\nb\r\n", and the
                         // trailing CRLF is kept in what this method returns.
