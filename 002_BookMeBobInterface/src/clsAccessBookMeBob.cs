@@ -36,9 +36,9 @@ namespace BookMeBobInterface
                 {
                     // Takes the prefix plus its colon. For "<o:Security" with "<" at 10 and
                     // ":Security" at 12, Substring(11, 2) is "o:". That prefix is then replaced
-                    // with "wsse" everywhere in the message, not only in the header.
+                    // with "wsse" in every start and end tag name, not in other text.
                     string ReplaceText = MessageData.Substring(LastIndex + 1, index - LastIndex);
-                    MessageData = MessageData.Replace(ReplaceText, "wsse");
+                    MessageData = MessageData.Replace("<" + ReplaceText, "<wsse").Replace("</" + ReplaceText, "</wsse");
                 }
             }
 

@@ -55,10 +55,10 @@ namespace GoogleHotelsInterface {
 					// Example: with "<ab:Security" and "<" at index 5, the colon is at index 8, so
 					// Substring(6, 3) yields "ab:".
 					string OldTagContent = MessageData.Substring(LeftAngleMarkerPos+1, SecurityMarkerPos-LeftAngleMarkerPos);
-                    // The replacement is applied to the whole message, not just the Security tag.
-                    // Every occurrence of the old prefix and its colon (for example "ab:") becomes
-                    // "wsse", so "<ab:Security" turns into "<wsseSecurity".
-                    MessageData = MessageData.Replace(OldTagContent,"wsse"); // ie <$OldTagContent:Security replaced by <wsse:Secuirty
+                    // The replacement is applied to start and end tag names only. Each tag
+                    // carrying the old prefix and its colon (for example "ab:") gets "wsse"
+                    // instead, so "<ab:Security" turns into "<wsseSecurity".
+                    MessageData = MessageData.Replace("<"+OldTagContent,"<wsse").Replace("</"+OldTagContent,"</wsse"); // ie <$OldTagContent:Security replaced by <wsse:Secuirty
 				}
 			}
             

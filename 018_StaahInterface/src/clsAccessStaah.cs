@@ -99,7 +99,7 @@ namespace StaahInterface
         public string UpdateMessage(string MessageData)
         {
             // Finds whatever prefix the sender used for the Security header (for example
-            // "<ns1:Security") and renames every occurrence of it to "wsse".
+            // "<ns1:Security") and renames it to "wsse" in every start and end tag.
             string SecurityNameSpace = ":Security";
             int SecurityLength = SecurityNameSpace.Length;
             int Security = MessageData.IndexOf(SecurityNameSpace);
@@ -114,10 +114,10 @@ namespace StaahInterface
                 {
                     // The length is Security - index, which keeps the colon: for "<ns1:Security"
                     // the index is 0 and Security is 4, so "ns1:" is taken. Replacing "ns1:" with
-                    // "wsse" then yields "wsseSecurity". The rename is a global Replace, so any
-                    // other text containing "ns1:" changes as well.
+                    // "wsse" then yields "wsseSecurity". Only tag names are renamed, so other
+                    // text containing "ns1:" is left as it is.
                     string PrefixUsed = MessageData.Substring(IndexOfLastAllowibleChar + 1, Security - IndexOfLastAllowibleChar);
-                    MessageData = MessageData.Replace(PrefixUsed, "wsse");
+                    MessageData = MessageData.Replace("<" + PrefixUsed, "<wsse").Replace("</" + PrefixUsed, "</wsse");
                 }
             }
 
