@@ -122,7 +122,7 @@ namespace DynamicsInterface
 			UTF8Encoding											utf8							= new UTF8Encoding();
 
 
-			string													contentType						= "text/plain";
+			string													contentType						= "application/json";
 			string													outboundData					= "";
 			if (thisCreateMemberBenefitRequest == null)
 				thisCreateMemberBenefitRequest														= thisMemberBenefitRequest;
@@ -335,7 +335,7 @@ namespace DynamicsInterface
 			UTF8Encoding								utf8								= new UTF8Encoding();
 
 
-			string										contentType							= "text/plain";
+			string										contentType							= "application/json";
 			string										outboundData						= "";
 			if (thisUpdateMembershipSubPaymentRequest == null)
 				thisUpdateMembershipSubPaymentRequest													= UpdateMembershipSubPaymentRequest;
