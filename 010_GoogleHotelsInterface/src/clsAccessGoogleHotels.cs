@@ -732,7 +732,7 @@ namespace GoogleHotelsInterface {
             string thisProcessId = GetLogProcessStem(HotelCode, thissetTypeName);
             thisOTA_HotelInvCountNotifRQ.EchoToken = thisProcessId;
             thisOTA_HotelInvCountNotifRQ.TimeStamp = ToIsoDate(System.DateTime.Now,true,true);
-            thisOTA_HotelInvCountNotifRQ.Version = ServiceVersionNumber.ToString();
+            thisOTA_HotelInvCountNotifRQ.Version = ServiceVersionNumber.ToString(System.Globalization.CultureInfo.InvariantCulture);
             thisOTA_HotelInvCountNotifRQ.POS = new OTA_HotelInvCountNotifRQPOS();
             thisOTA_HotelInvCountNotifRQ.POS.Source = new OTA_HotelInvCountNotifRQPOSSource();
             thisOTA_HotelInvCountNotifRQ.POS.Source.RequestorID = new OTA_HotelInvCountNotifRQPOSSourceRequestorID();
@@ -883,7 +883,7 @@ namespace GoogleHotelsInterface {
             thisOTA_HotelRateAmountNotifRQ.NotifScopeType = "ProductRate";
             thisOTA_HotelRateAmountNotifRQ.NotifType = "Overlay";
             thisOTA_HotelRateAmountNotifRQ.TimeStamp = ToIsoDate(System.DateTime.Now, true, true);
-            thisOTA_HotelRateAmountNotifRQ.Version = ServiceVersionNumber.ToString();
+            thisOTA_HotelRateAmountNotifRQ.Version = ServiceVersionNumber.ToString(System.Globalization.CultureInfo.InvariantCulture);
             thisOTA_HotelRateAmountNotifRQ.POS = new OTA_HotelRateAmountNotifRQPOS();
             thisOTA_HotelRateAmountNotifRQ.POS.Source = new OTA_HotelRateAmountNotifRQPOSSource();
             thisOTA_HotelRateAmountNotifRQ.POS.Source.RequestorID = new OTA_HotelRateAmountNotifRQPOSSourceRequestorID();
@@ -1044,7 +1044,7 @@ namespace GoogleHotelsInterface {
 			string thisProcessId = GetLogProcessStem(HotelCode, thissetTypeName);
 			thisOTA_HotelAvailNotifRQ.EchoToken = thisProcessId;
             thisOTA_HotelAvailNotifRQ.TimeStamp = ToIsoDate(System.DateTime.Now, true, true);
-            thisOTA_HotelAvailNotifRQ.Version = ServiceVersionNumber.ToString();
+            thisOTA_HotelAvailNotifRQ.Version = ServiceVersionNumber.ToString(System.Globalization.CultureInfo.InvariantCulture);
             thisOTA_HotelAvailNotifRQ.POS = new OTA_HotelAvailNotifRQPOS();
             thisOTA_HotelAvailNotifRQ.POS.Source = new OTA_HotelAvailNotifRQPOSSource();
             thisOTA_HotelAvailNotifRQ.POS.Source.RequestorID = new OTA_HotelAvailNotifRQPOSSourceRequestorID();
