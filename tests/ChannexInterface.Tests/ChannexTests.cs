@@ -49,6 +49,9 @@ namespace ChannexInterface.Tests
                 Assert.Equal(new[] { "2025-06-01", "2025-06-02" }, booking["rooms"][0]["days"].Select(d => (string)d["date"]));
                 Assert.Equal(1, (int)booking["rooms"][0]["occupancy"]["children"]);
                 Assert.Equal(2, ((JArray)booking["services"]).Count);
+                // A service added without a room index is linked to no room.
+                Assert.Equal(0, (int)booking["services"][0]["room_index"]);
+                Assert.Null(booking["services"][1]["room_index"]);
                 // Decimal places alone make no virtual-card meta on the guarantee.
                 Assert.Equal(JTokenType.Null, booking["guarantee"]["meta"].Type);
                 Assert.Equal("4111111111111111", (string)booking["guarantee"]["card_number"]);

@@ -59,6 +59,11 @@ namespace OperaInterface.Tests
 
             clsGetNameLookupResponse lookup = name.NameLookup(Settings(providerType), "Anna", "Berg", "", "");
             Assert.Equal("1002", Assert.Single(lookup.Profiles).PmsIdValue);
+            clsGetNameLookupResponse byCard = name.NameLookup(Settings(providerType), "", "Smith", "", "HC-0001");
+            Assert.Equal("1001", Assert.Single(byCard.Profiles).PmsIdValue);
+            // A guest id given with a leg number goes out as a plain guest id.
+            clsGetFetchCommentListResponse comments = name.FetchCommentList(Settings(providerType), "1001", "1", "");
+            Assert.DoesNotContain("LEGNUMBER", comments.thisError.RequestBody);
 
             string city = "Leeds-" + Guid.NewGuid().ToString("N").Substring(0, 8);
             clsPmsAddress address = new clsPmsAddress();
@@ -99,6 +104,24 @@ namespace OperaInterface.Tests
             clsGetAssignRoomResponse assigned = reservation.AssignRoom(Settings(providerType), "5001", "103", "");
             Assert.Equal("103", assigned.RoomNoAssigned);
             Assert.Equal(1, reservation.ReleaseRoom(Settings(providerType), "5001", "").thisError.Success);
+        }
+
+        [Fact]
+        public void BookingPartsWithoutOptionalValuesAreConverted()
+        {
+            clsOperaReservation reservation = new clsOperaReservation();
+            OperaReservation.HotelReservation stubSource = new OperaReservation.HotelReservation();
+            stubSource.UniqueIDList = new[] { new OperaReservation.UniqueID { Value = "85001" } };
+            Assert.Equal(85001, reservation.GetBookingStubFromHotelReservation(stubSource).IdNoSource);
+
+            OperaReservation.Paragraph paragraph = new OperaReservation.Paragraph();
+            paragraph.ItemsElementName = new[] { OperaReservation.ItemsChoiceType.URL, OperaReservation.ItemsChoiceType.Text, OperaReservation.ItemsChoiceType.Text };
+            paragraph.Items = new object[] { "http://hotel/sea", new OperaReservation.Text { Value = "Sea view" }, new OperaReservation.Text { Value = "Balcony" } };
+            Assert.Equal("http://hotel/sea\r\nSea view\r\nBalcony", reservation.GetDescriptionFromParagraph(paragraph));
+
+            OperaReservation.Comment comment = new OperaReservation.Comment();
+            comment.internalYn = "Y";
+            Assert.Equal(clsPmsBase.yesUnknownNoType.yes, reservation.GetPmsCommentFromComment(comment).InternalYN);
         }
 
         [Theory]
@@ -150,6 +173,12 @@ namespace OperaInterface.Tests
             clsGetInvoiceResponse invoice = frontDesk.Invoice(Settings(providerType), "5002");
             Assert.Equal(1, invoice.thisError.Success);
             Assert.Contains(invoice.PmsInvoiceResponse.PmsBookingInvoices[0].BillItems, x => x.Description == item && x.AmountValue == 12.5);
+            // A bill header without a balance, a fixed charge without an amount and a vaulted card still map.
+            Assert.Equal(-1, frontDesk.GetPmsBookingInvoiceFromBillHeader(new OperaResvAdvanced.BillHeader()).CurrentBalanceValue);
+            Assert.Equal(-1, frontDesk.GetPmsChargeFromFixedCharge(new OperaResvAdvanced.FixedCharge()).AmountValue);
+            OperaResvAdvanced.CreditCard vaulted = new OperaResvAdvanced.CreditCard();
+            vaulted.Item = new OperaResvAdvanced.VaultedCardType { vaultedCardID = "V1", lastFourDigits = "1111" };
+            Assert.Equal("1111", frontDesk.GetPmsCardFromCreditCard(vaulted).LastFourDigits);
 
             clsGetCheckInResponse checkIn = frontDesk.CheckIn(Settings(providerType), "5002");
             Assert.Equal(1, checkIn.thisError.Success);
@@ -170,6 +199,14 @@ namespace OperaInterface.Tests
             var free = response.PmsBookingRoomNights.SelectMany(x => x.RoomTypes).ToDictionary(x => x.RoomTypeCode, x => x.NumberOfUnits);
             Assert.Equal(1, free["STE"]);
             Assert.Equal(1, free["TWN"]);
+            // A package charge line without amounts, a time span with neither duration nor end
+            // date, and a paragraph with a URL and two texts still map.
+            Assert.Equal(0, availability.GetPmsBookingPackageDetailFromPackageDetailCharges(new OperaAvailability.PackageDetailCharges()).AmountValue);
+            Assert.Equal("", availability.GetDurationFromTimeSpan(new OperaAvailability.TimeSpan()));
+            OperaAvailability.Paragraph paragraph = new OperaAvailability.Paragraph();
+            paragraph.ItemsElementName = new[] { OperaAvailability.ItemsChoiceType.URL, OperaAvailability.ItemsChoiceType.Text, OperaAvailability.ItemsChoiceType.Text };
+            paragraph.Items = new object[] { "http://pool", new OperaAvailability.Text { Value = "Pool" }, new OperaAvailability.Text { Value = "Gym" } };
+            Assert.Equal("http://pool\r\nPool\r\nGym", availability.GetDescriptionFromParagraph(paragraph));
         }
 
         [Theory]
@@ -201,6 +238,12 @@ namespace OperaInterface.Tests
             string sorted = name.SortXmlResponse(raw, "FetchNameResponse", "");
             Assert.StartsWith("<?xml version=\"1.0\" encoding=\"utf-8\"?>\r\n<FetchNameResponse ><Result xmlns=\"http://webservices.micros.com/ows/5.1/Name.wsdl\" ", sorted);
             Assert.Equal(OperaName.ResultStatusFlag.SUCCESS, name.FetchNameResponseFromXml(sorted, "").Result.resultStatusFlag);
+
+            // A second node with ordinary attributes gets the namespace too, so it is read.
+            string profileRaw = "<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>"
+                + "<FetchProfileResponse xmlns=\"http://webservices.micros.com/ows/5.1/Name.wsdl\"><ProfileDetails languageCode=\"E\" /><Result resultStatusFlag=\"SUCCESS\" /></FetchProfileResponse>"
+                + "</soap:Body></soap:Envelope>";
+            Assert.Equal("E", name.FetchProfileResponseFromXml(name.SortXmlResponse(profileRaw, "FetchProfileResponse", "ProfileDetails"), "").ProfileDetails.languageCode);
         }
 
         [Fact]

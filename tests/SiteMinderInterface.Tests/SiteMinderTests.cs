@@ -251,6 +251,19 @@ namespace SiteMinderInterface.Tests
             Assert.Null(booking.RoomStays[1].Guarantee);
             // No echo token and no ids: the list is there and empty.
             Assert.Empty(booking.ResGlobalInfo.HotelReservationIDs);
+
+            // An e-mail element without text is skipped, in the guest's and the global profiles.
+            string blankEmail = @"<OTA_HotelResNotifRQ xmlns=""http://www.opentravel.org/OTA/2003/05"">
+  <HotelReservations>
+    <HotelReservation ResStatus=""Book"">
+      <ResGuests><ResGuest ResGuestRPH=""1""><Profiles><ProfileInfo><Profile><Customer><Email/><Email>ann@example.com</Email></Customer></Profile></ProfileInfo></Profiles></ResGuest></ResGuests>
+      <ResGlobalInfo><Profiles><ProfileInfo><Profile><Customer><Email/></Customer></Profile></ProfileInfo></Profiles></ResGlobalInfo>
+    </HotelReservation>
+  </HotelReservations>
+</OTA_HotelResNotifRQ>";
+            clsPmsBooking withBlankEmail = Assert.Single(Convert(blankEmail));
+            Assert.Equal("ann@example.com", Assert.Single(Assert.Single(withBlankEmail.ResGuests).PmsProfiles).PrimaryEmail);
+            Assert.Single(withBlankEmail.ResGlobalInfo.Profiles);
         }
     }
 }

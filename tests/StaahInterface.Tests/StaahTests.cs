@@ -41,7 +41,11 @@ namespace StaahInterface.Tests
                 staah.AddContactInfo("PropertyInfo", "notify@example.com");
                 staah.AddName("Bob", "Ray");
                 Assert.Equal(2, staah.AddContactInfo("Availability", "rooms@example.com"));
-                staah.AddPosition(53.96, -1.08);
+                // The position is written with a decimal point whatever the current culture.
+                System.Globalization.CultureInfo culture = System.Globalization.CultureInfo.CurrentCulture;
+                System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+                try { staah.AddPosition(53.96, -1.08); }
+                finally { System.Globalization.CultureInfo.CurrentCulture = culture; }
                 staah.AddFacility("Property", "Parking");
                 staah.AddImage("Front", "https://img.example/front.jpg");
                 staah.SetHotelDescriptiveContent("Hotel One", 20, "Europe/London", "H1", "", "en", "GBP", "New", "LIC-1", "A small hotel");
@@ -62,6 +66,7 @@ namespace StaahInterface.Tests
                 Assert.Equal(JTokenType.Null, contacts[1]["Phones"]["Phone"].Type);
                 Assert.Equal("Parking", (string)content["Facilities"]["Facility"][0]["name"]);
                 Assert.Equal("https://img.example/front.jpg", (string)content["Images"]["Image"][0]["url"]);
+                Assert.Equal(new[] { "53.96", "-1.08" }, new[] { (string)content["HotelInfo"]["Position"]["Latitude"], (string)content["HotelInfo"]["Position"]["Longitude"] });
             }
         }
 
