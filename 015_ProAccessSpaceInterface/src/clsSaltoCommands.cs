@@ -135,7 +135,8 @@ namespace ProAccessSpaceInterface
 
             client = new TcpClient();
             Task tsk = client.ConnectAsync(url, port);
-            tsk.Wait(5000);
+            if (!ConnectWithin(tsk, 5000))
+                return BuildErrorMessage(mError, "server cannot be reached.Please try again later");
             netStream = client.GetStream();
             bytes = new byte[client.ReceiveBufferSize];
             byte[] arrMessageForLRC = Encoding.UTF8.GetBytes(MessageForLRC);
@@ -193,7 +194,8 @@ namespace ProAccessSpaceInterface
 
             client = new TcpClient();
             Task tsk = client.ConnectAsync(url, port);
-            tsk.Wait(5000);
+            if (!ConnectWithin(tsk, 5000))
+                return BuildErrorMessage(mError, "server cannot be reached.Please try again later");
             netStream = client.GetStream();
             bytes = new byte[client.ReceiveBufferSize];
             byte[] arrMessageForLRC = Encoding.UTF8.GetBytes(MessageForLRC);
@@ -250,7 +252,8 @@ namespace ProAccessSpaceInterface
 
             client = new TcpClient();
             Task tsk = client.ConnectAsync(url, port);
-            tsk.Wait(5000);
+            if (!ConnectWithin(tsk, 5000))
+                return BuildErrorMessage(mError, "server cannot be reached.Please try again later");
             netStream = client.GetStream();
             bytes = new byte[client.ReceiveBufferSize];
             byte[] arrMessageForLRC = Encoding.UTF8.GetBytes(MessageForLRC);
@@ -307,7 +310,8 @@ namespace ProAccessSpaceInterface
 
             client = new TcpClient();
             Task tsk = client.ConnectAsync(url, port);
-            tsk.Wait(5000);
+            if (!ConnectWithin(tsk, 5000))
+                return BuildErrorMessage(mError, "server cannot be reached.Please try again later");
             netStream = client.GetStream();
             bytes = new byte[client.ReceiveBufferSize];
             byte[] arrMessageForLRC = Encoding.UTF8.GetBytes(MessageForLRC);
@@ -364,7 +368,8 @@ namespace ProAccessSpaceInterface
 
             client = new TcpClient();
             Task tsk = client.ConnectAsync(url, port);
-            tsk.Wait(5000);
+            if (!ConnectWithin(tsk, 5000))
+                return BuildErrorMessage(mError, "server cannot be reached.Please try again later");
             netStream = client.GetStream();
             bytes = new byte[client.ReceiveBufferSize];
             byte[] arrMessageForLRC = Encoding.UTF8.GetBytes(MessageForLRC);
@@ -421,7 +426,8 @@ namespace ProAccessSpaceInterface
 
             client = new TcpClient();
             Task tsk = client.ConnectAsync(url, port);
-            tsk.Wait(5000);
+            if (!ConnectWithin(tsk, 5000))
+                return BuildErrorMessage(mError, "server cannot be reached.Please try again later");
             netStream = client.GetStream();
             bytes = new byte[client.ReceiveBufferSize];
             byte[] arrMessageForLRC = Encoding.UTF8.GetBytes(MessageForLRC);
@@ -477,7 +483,8 @@ namespace ProAccessSpaceInterface
 
             client = new TcpClient();
             Task tsk = client.ConnectAsync(url, port);
-            tsk.Wait(5000);
+            if (!ConnectWithin(tsk, 5000))
+                return BuildErrorMessage(mError, "server cannot be reached.Please try again later");
             netStream = client.GetStream();
             bytes = new byte[client.ReceiveBufferSize];
             byte[] arrMessageForLRC = Encoding.UTF8.GetBytes(MessageForLRC);
@@ -533,7 +540,8 @@ namespace ProAccessSpaceInterface
             string MessageForLRC = (Command + ETX.ToString());
             client = new TcpClient();
             Task tsk = client.ConnectAsync(url, port);
-            tsk.Wait(5000);
+            if (!ConnectWithin(tsk, 5000))
+                return BuildErrorMessage(mError, "server cannot be reached.Please try again later");
             netStream = client.GetStream();
             bytes = new byte[client.ReceiveBufferSize];
             byte[] arrMessageForLRC = Encoding.UTF8.GetBytes(MessageForLRC);
@@ -592,7 +600,8 @@ namespace ProAccessSpaceInterface
             string MessageForLRC = (Command + ETX.ToString());
             client = new TcpClient();
             Task tsk = client.ConnectAsync(url, port);
-            tsk.Wait(5000);
+            if (!ConnectWithin(tsk, 5000))
+                return BuildErrorMessage(mError, "server cannot be reached.Please try again later");
             netStream = client.GetStream();
             bytes = new byte[client.ReceiveBufferSize];
             byte[] arrMessageForLRC = Encoding.UTF8.GetBytes(MessageForLRC);
@@ -647,7 +656,8 @@ namespace ProAccessSpaceInterface
             string MessageForLRC = (Command + ETX.ToString());
             client = new TcpClient();
             Task tsk = client.ConnectAsync(url, port);
-            tsk.Wait(5000);
+            if (!ConnectWithin(tsk, 5000))
+                return BuildErrorMessage(mError, "server cannot be reached.Please try again later");
             netStream = client.GetStream();
             bytes = new byte[client.ReceiveBufferSize];
             byte[] arrMessageForLRC = Encoding.UTF8.GetBytes(MessageForLRC);
@@ -702,7 +712,8 @@ namespace ProAccessSpaceInterface
             string MessageForLRC = (Command + ETX.ToString());
             client = new TcpClient();
             Task tsk = client.ConnectAsync(url, port);
-            tsk.Wait(5000);
+            if (!ConnectWithin(tsk, 5000))
+                return BuildErrorMessage(mError, "server cannot be reached.Please try again later");
             netStream = client.GetStream();
             bytes = new byte[client.ReceiveBufferSize];
             byte[] arrMessageForLRC = Encoding.UTF8.GetBytes(MessageForLRC);
@@ -759,7 +770,8 @@ namespace ProAccessSpaceInterface
             string MessageForLRC = (Command + ETX.ToString());
             client = new TcpClient();
             Task tsk = client.ConnectAsync(url, port);
-            tsk.Wait(5000);
+            if (!ConnectWithin(tsk, 5000))
+                return BuildErrorMessage(mError, "server cannot be reached.Please try again later");
             netStream = client.GetStream();
             bytes = new byte[client.ReceiveBufferSize];
             byte[] arrMessageForLRC = Encoding.UTF8.GetBytes(MessageForLRC);
@@ -814,7 +826,8 @@ namespace ProAccessSpaceInterface
             string MessageForLRC = (Command + ETX.ToString());
             client = new TcpClient();
             Task tsk = client.ConnectAsync(url, port);
-            tsk.Wait(5000);
+            if (!ConnectWithin(tsk, 5000))
+                return BuildErrorMessage(mError, "server cannot be reached.Please try again later");
             netStream = client.GetStream();
             bytes = new byte[client.ReceiveBufferSize];
             byte[] arrMessageForLRC = Encoding.UTF8.GetBytes(MessageForLRC);
@@ -869,7 +882,8 @@ namespace ProAccessSpaceInterface
             string MessageForLRC = (Command + ETX.ToString());
             client = new TcpClient();
             Task tsk = client.ConnectAsync(url, port);
-            tsk.Wait(5000);
+            if (!ConnectWithin(tsk, 5000))
+                return BuildErrorMessage(mError, "server cannot be reached.Please try again later");
             netStream = client.GetStream();
             bytes = new byte[client.ReceiveBufferSize];
             byte[] arrMessageForLRC = Encoding.UTF8.GetBytes(MessageForLRC);
@@ -924,7 +938,8 @@ namespace ProAccessSpaceInterface
             string MessageForLRC = (Command + ETX.ToString());
             client = new TcpClient();
             Task tsk = client.ConnectAsync(url, port);
-            tsk.Wait(5000);
+            if (!ConnectWithin(tsk, 5000))
+                return BuildErrorMessage(mError, "server cannot be reached.Please try again later");
             netStream = client.GetStream();
             bytes = new byte[client.ReceiveBufferSize];
             byte[] arrMessageForLRC = Encoding.UTF8.GetBytes(MessageForLRC);
@@ -979,7 +994,8 @@ namespace ProAccessSpaceInterface
             string MessageForLRC = (Command + ETX.ToString());
             client = new TcpClient();
             Task tsk = client.ConnectAsync(url, port);
-            tsk.Wait(5000);
+            if (!ConnectWithin(tsk, 5000))
+                return BuildErrorMessage(mError, "server cannot be reached.Please try again later");
             netStream = client.GetStream();
             bytes = new byte[client.ReceiveBufferSize];
             byte[] arrMessageForLRC = Encoding.UTF8.GetBytes(MessageForLRC);
@@ -1245,7 +1261,8 @@ namespace ProAccessSpaceInterface
 
             client = new TcpClient();
             Task tsk = client.ConnectAsync(url, port);
-            tsk.Wait(5000);
+            if (!ConnectWithin(tsk, 5000))
+                return BuildErrorMessage(mError, "server cannot be reached.Please try again later");
             netStream = client.GetStream();
             bytes = new byte[client.ReceiveBufferSize];
             byte[] arrMessageForLRC = Encoding.UTF8.GetBytes(MessageForLRC);
@@ -1341,7 +1358,8 @@ namespace ProAccessSpaceInterface
 
             client = new TcpClient();
             Task tsk = client.ConnectAsync(url, port);
-            tsk.Wait(5000);
+            if (!ConnectWithin(tsk, 5000))
+                return BuildErrorMessage(mError, "server cannot be reached.Please try again later");
             netStream = client.GetStream();
             bytes = new byte[client.ReceiveBufferSize];
             byte[] arrMessageForLRC = Encoding.UTF8.GetBytes(MessageForLRC);
