@@ -198,7 +198,7 @@ namespace ProAccessSpaceInterface
 
             tmpKeyProviderAddress = thisKeyProviderSettings.KeyProviderAddress;
             pos = tmpKeyProviderAddress.LastIndexOf(":");
-            if (pos > -1)
+            if (pos > -1 && tmpKeyProviderAddress.IndexOf("://") != pos)
             {
                 Url = tmpKeyProviderAddress.Substring(0, pos);
                 // A non-numeric port suffix throws here, outside the try block.
@@ -319,7 +319,7 @@ namespace ProAccessSpaceInterface
 
             tmpKeyProviderAddress = thisKeyProviderSettings.KeyProviderAddress;
             pos = tmpKeyProviderAddress.LastIndexOf(":");
-            if (pos > -1)
+            if (pos > -1 && tmpKeyProviderAddress.IndexOf("://") != pos)
             {
                 Url = tmpKeyProviderAddress.Substring(0, pos);
                 Port = Convert.ToInt32(tmpKeyProviderAddress.Substring(pos + 1));
@@ -428,7 +428,7 @@ namespace ProAccessSpaceInterface
 
             tmpKeyProviderAddress = thisKeyProviderSettings.KeyProviderAddress;
             pos = tmpKeyProviderAddress.LastIndexOf(":");
-            if (pos > -1)
+            if (pos > -1 && tmpKeyProviderAddress.IndexOf("://") != pos)
             {
                 Url = tmpKeyProviderAddress.Substring(0, pos);
                 Port = Convert.ToInt32(tmpKeyProviderAddress.Substring(pos + 1));
