@@ -100,6 +100,13 @@ namespace BelsaRel.Tests
                 Assert.Equal(DateTime.Today.AddDays(-1), response.ReferenceDate);
                 Assert.Equal(new[] { "2", "1", "1", "1", "2" }, Enumerable.Range(t, 5).Select(d => Available(response, "DBL", d)));
                 Assert.Equal(new[] { "1", "1", "0", "1", "1" }, Enumerable.Range(t, 5).Select(d => Available(response, "TWN", d)));
+
+                // A look-ahead past the last day of STATAFFT.DAT, and empty index files, still
+                // give availability.
+                Assert.Equal(1, new clsAccessZenletra(z.Settings()).GetAvailability(1, 30, null, false).thisError.Success);
+                z.Write(@"DATA/STATAFFT.IDM");
+                z.Write(@"DATA/STATAFFT.IDS");
+                Assert.Equal("2", Available(new clsAccessZenletra(z.Settings()).GetAvailability(1, 7, null, false), "DBL", t + 1));
             }
         }
 
@@ -173,6 +180,12 @@ namespace BelsaRel.Tests
 
                 Assert.Equal(1, response.thisError.Success);
                 Assert.Empty(response.PmsBookings);
+
+                // A cache file (Reserve.Dat.CSV) holding the same record is compared, not a failure.
+                DateTime later = DateTime.Today.AddDays(60);
+                z.Write(@"DATA/Reserve.Dat", ReserveRecord(later, "1002", 1, 0, 0, 99m));
+                z.Write(@"DATA/Reserve.Dat.CSV", System.Text.Encoding.ASCII.GetBytes(later.Day + "," + later.Month + "," + later.Year + ",1002,0,0,0,0,0,0,1,\0,Late arrival,\r\n"));
+                Assert.Equal(1, new clsAccessZenletra(z.Settings()).GetBookings(DateTime.Today, DateTime.Today.AddDays(30)).thisError.Success);
             }
         }
 

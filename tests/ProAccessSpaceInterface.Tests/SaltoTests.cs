@@ -53,6 +53,10 @@ namespace ProAccessSpaceInterface.Tests
             var unknown = Encode("999");
             Assert.Equal(0, unknown.thisError.Success);
             Assert.StartsWith("Unknown room", unknown.thisError.ErrorMessage);
+
+            // An address with a scheme and no port gives an error response, not an exception.
+            var noPort = new clsKeyProviderSettings { KeyProviderAddress = "http://127.0.0.1" };
+            Assert.Equal(0, salto.EncodeNewGuestCardFromParameters(noPort, 7, 1, EncoderNumber.Encoder3, MotorisedEncoders.EJECTION, L("103"), L(), L(), Start, End, "", "", "").thisError.Success);
         }
 
         [Fact]
@@ -200,6 +204,9 @@ namespace ProAccessSpaceInterface.Tests
         {
             Exchange(s => new clsAccessSalto().CheckOutFromParameters(s, 0, EncoderNumber.Encoder3, new ArrayList { "101" }), new byte[] { 0x06 }, Reply("|CO|"), out var ok);
             Assert.Equal(1, ok.thisError.Success);
+            // The acknowledgement and the reply may come in one read.
+            Exchange(s => new clsAccessSalto().CheckOutFromParameters(s, 0, EncoderNumber.Encoder3, new ArrayList { "101" }), new byte[] { 0x06 }.Concat(Reply("|CO|")).ToArray(), null, out var together);
+            Assert.Equal(1, together.thisError.Success);
 
             Exchange(s => new clsAccessSalto().CheckOutFromParameters(s, 0, EncoderNumber.Encoder3, new ArrayList { "101" }), new byte[] { 0x15 }, null, out var nak);
             Assert.Equal(0, nak.thisError.Success);
