@@ -352,7 +352,7 @@ public partial class Form1 : Form
     /// where none exists. Returns null when pmsResGlobalInfo is null. A null or empty deposit list
     /// is returned as it is.
     /// </summary>
-    private List<clsPmsDepositPayment> modifyPaymentReservationDetailsWithReservationGlobalInfo(clsPmsResGlobalInfo pmsResGlobalInfo)
+    private List<clsPmsDepositPayment> modifyPaymentReservationDetailsWithResourceGlobalInfo(clsPmsResGlobalInfo pmsResGlobalInfo)
     {
         List<clsPmsDepositPayment> pmsDepositPayments = null;
         if (pmsResGlobalInfo != null)
@@ -393,7 +393,7 @@ public partial class Form1 : Form
     }
 
     /// <summary>
-    /// To modify the payment details  without  the reservation global info
+    /// To modify the payment details  without  the resource global info
     /// </summary>
     /// <param name="pmsBookingReservationPayments"></param>
     /// <returns></returns>
@@ -476,11 +476,11 @@ public partial class Form1 : Form
             }
 
             //modify the payment details
-            List<clsPmsDepositPayment> depositPayments = modifyPaymentReservationDetailsWithReservationGlobalInfo(selectedPmsBooking.ResGlobalInfo);
+            List<clsPmsDepositPayment> test = modifyPaymentReservationDetailsWithResourceGlobalInfo(selectedPmsBooking.ResGlobalInfo);
 
 
             if (selectedPmsBooking.ResGlobalInfo != null)
-                selectedPmsBooking.ResGlobalInfo.DepositPayments = depositPayments;
+                selectedPmsBooking.ResGlobalInfo.DepositPayments = test;
 
         }
 
@@ -488,11 +488,11 @@ public partial class Form1 : Form
 
         selectedPmsBookings.Add(selectedPmsBooking);
 
-        CMSInterface.clsAccessCMS accessCMS = new CMSInterface.clsAccessCMS();
+        CMSInterface.clsAccessCMS clsAccessCMDS = new CMSInterface.clsAccessCMS();
         List<clsPmsBooking> pmsBookings = new List<clsPmsBooking>();
 
         pmsBookings.Add(selectedPmsBooking);
-        PmsAbstract.clsGeneralResponse status = accessCMS.ModifyReservationJustInTime(this.GetPmsProviderSettingsFromUI(), PmsBookingId,resGuests);
+        PmsAbstract.clsGeneralResponse status = clsAccessCMDS.ModifyReservationJustInTime(this.GetPmsProviderSettingsFromUI(), PmsBookingId,resGuests);
 
 
         // The raw request and response are shown whatever the outcome.
@@ -501,7 +501,7 @@ public partial class Form1 : Form
 
 
     }
-    private void getPrimaryUserProfile() { }
+    private void gerPrimaryUserProfile() { }
     private void btnCreateReservation_Click_1(object sender, EventArgs e)
     {
         btnCreateReservation_Click(sender, e);
@@ -511,9 +511,9 @@ public partial class Form1 : Form
     private void button4_Click_1(object sender, EventArgs e)
     {
 
-        CMSInterface.clsAccessCMS accessCMS = new CMSInterface.clsAccessCMS();
+        CMSInterface.clsAccessCMS clsAccessCMDS = new CMSInterface.clsAccessCMS();
         // Used as a reachability check. Only its raw request and response are shown.
-        PmsAbstract.clsGetPmsRoomTypesResponse status = accessCMS.CheckServiceIsOnline();
+        PmsAbstract.clsGetPmsRoomTypesResponse status = clsAccessCMDS.CheckServiceIsOnline();
         txtRequest.Text = status.thisError.RawRequest;
         txtResponse.Text = status.thisError.RawResponse;
     }
@@ -523,13 +523,13 @@ public partial class Form1 : Form
 
         String bookingId = this.txtModifyBookingId.Text;
 
-        CMSInterface.clsAccessCMS accessCMS = new CMSInterface.clsAccessCMS();
+        CMSInterface.clsAccessCMS clsAccessCMDS = new CMSInterface.clsAccessCMS();
 
-        System.Collections.Generic.List<global::PmsAbstract.clsPmsBookingGuest> resGuests = null;
+        System.Collections.Generic.List<global::PmsAbstract.clsPmsBookingGuest> mycol = null;
 
 
         // Sends only the typed booking id with a null guest list.
-        PmsAbstract.clsGeneralResponse status = accessCMS.ModifyReservationJustInTime(this.GetPmsProviderSettingsFromUI(), bookingId, resGuests);
+        PmsAbstract.clsGeneralResponse status = clsAccessCMDS.ModifyReservationJustInTime(this.GetPmsProviderSettingsFromUI(), bookingId, mycol);
 
         txtRequest.Text = status.thisError.RawRequest;
         txtResponse.Text = status.thisError.RawResponse;

@@ -622,9 +622,9 @@ namespace OperaInterface
             StringBuilder thisServerUrl = new StringBuilder(thisServerAddress + OWSWebServiceSubFolder + thisClassName);
 
             // define return variable
-            clsGetFetchPrivacyOptionResponse thisGetFetchPrivacyOptionResponse = new clsGetFetchPrivacyOptionResponse();
-            thisGetFetchPrivacyOptionResponse.thisError = new clsError();
-            thisGetFetchPrivacyOptionResponse.thisError.ErrorMessage = "";
+            clsGetFetchPrivacyOptionResponse thisDeleteDocumentResponse = new clsGetFetchPrivacyOptionResponse();
+            thisDeleteDocumentResponse.thisError = new clsError();
+            thisDeleteDocumentResponse.thisError.ErrorMessage = "";
 
             // initialise request and response
             FetchPrivacyOptionRequest thisFetchPrivacyOptionRequest = new FetchPrivacyOptionRequest();
@@ -662,7 +662,7 @@ namespace OperaInterface
 
                 // The body is serialised once, here, before the provider switch, because both
                 // provider branches reuse it.
-                thisGetFetchPrivacyOptionResponse.thisError.RequestBody = FetchPrivacyOptionRequestXml(thisFetchPrivacyOptionRequest);
+                thisDeleteDocumentResponse.thisError.RequestBody = FetchPrivacyOptionRequestXml(thisFetchPrivacyOptionRequest);
 
                 OGHeader thisOgHeader = new OGHeader();
 
@@ -687,14 +687,14 @@ namespace OperaInterface
 
                         // build xml versions of request for error logging
 
-                        thisGetFetchPrivacyOptionResponse.thisError.RequestHeader = NameOGHeaderXml(thisOgHeader);
-                        thisGetFetchPrivacyOptionResponse.thisError.RawRequest = GetRequestFromHeaderAndBody(thisGetFetchPrivacyOptionResponse.thisError.RequestHeader, thisGetFetchPrivacyOptionResponse.thisError.RequestBody);
+                        thisDeleteDocumentResponse.thisError.RequestHeader = NameOGHeaderXml(thisOgHeader);
+                        thisDeleteDocumentResponse.thisError.RawRequest = GetRequestFromHeaderAndBody(thisDeleteDocumentResponse.thisError.RequestHeader, thisDeleteDocumentResponse.thisError.RequestBody);
 
 
                         NameServiceSoapClient nameServiceArray = new NameServiceSoapClient(GetBinding(thisServerUrl.ToString()), nameEndPointAddress);
                         thisFetchPrivacyOptionResponse = nameServiceArray.FetchPrivacyOption(ref thisOgHeader, thisFetchPrivacyOptionRequest);
 
-                        thisGetFetchPrivacyOptionResponse.thisError.RawResponse = this.FetchPrivacyOptionResponseXml(thisFetchPrivacyOptionResponse);
+                        thisDeleteDocumentResponse.thisError.RawResponse = this.FetchPrivacyOptionResponseXml(thisFetchPrivacyOptionResponse);
 
 
                         break;
@@ -708,10 +708,10 @@ namespace OperaInterface
                         thisOgHeader = BuildNameHeader(thisOgUsername, thisOgPassword, thisDomain);
 
                         // build xml versions of request for error logging
-                        thisGetFetchPrivacyOptionResponse.thisError.RequestHeader = NameOGHeaderXml(thisOgHeader);
+                        thisDeleteDocumentResponse.thisError.RequestHeader = NameOGHeaderXml(thisOgHeader);
 
-                        thisGetFetchPrivacyOptionResponse.thisError.RawRequest = BuildFullXmlMessage(thisUsername, thisPassword,
-                                    thisGetFetchPrivacyOptionResponse.thisError.RequestHeader, thisGetFetchPrivacyOptionResponse.thisError.RequestBody,
+                        thisDeleteDocumentResponse.thisError.RawRequest = BuildFullXmlMessage(thisUsername, thisPassword,
+                                    thisDeleteDocumentResponse.thisError.RequestHeader, thisDeleteDocumentResponse.thisError.RequestBody,
                                     thisSilent, thisRequestPayloadTag, thisXmlPrimaryNodeTag);
 
                         break;
@@ -735,14 +735,14 @@ namespace OperaInterface
 
 
                         // updated posting code
-                        clsInitiatedComms thisPost = PostMessage(thisServerUrl.ToString(), fullThisOwsMethod, thisGetFetchPrivacyOptionResponse.thisError.RawRequest);
-                        thisGetFetchPrivacyOptionResponse.thisError.RawResponse = thisPost.Response;
+                        clsInitiatedComms thisPost = PostMessage(thisServerUrl.ToString(), fullThisOwsMethod, thisDeleteDocumentResponse.thisError.RawRequest);
+                        thisDeleteDocumentResponse.thisError.RawResponse = thisPost.Response;
 
                         if (thisPost.RaisedError == 0)
                         {
                             // handle response
 
-                            string thisCutdownResponseString = thisGetFetchPrivacyOptionResponse.thisError.RawResponse;
+                            string thisCutdownResponseString = thisDeleteDocumentResponse.thisError.RawResponse;
                             thisCutdownResponseString = SortXmlResponse(thisCutdownResponseString, thisResponsePayloadTag, thisResponseExceptionRouteTag);
 
 
@@ -754,10 +754,10 @@ namespace OperaInterface
                             // replaced with a FAIL result.
                             if (thisFetchPrivacyOptionResponse == null)
                             {
-                                thisGetFetchPrivacyOptionResponse.thisError.Success = 0;
-                                thisGetFetchPrivacyOptionResponse.thisError.ErrorMessage = thisPost.Error;
-                                if (thisGetFetchPrivacyOptionResponse.thisError.RawResponse == null || thisGetFetchPrivacyOptionResponse.thisError.RawResponse == "")
-                                    thisGetFetchPrivacyOptionResponse.thisError.RawResponse = thisGetFetchPrivacyOptionResponse.thisError.ErrorMessage;
+                                thisDeleteDocumentResponse.thisError.Success = 0;
+                                thisDeleteDocumentResponse.thisError.ErrorMessage = thisPost.Error;
+                                if (thisDeleteDocumentResponse.thisError.RawResponse == null || thisDeleteDocumentResponse.thisError.RawResponse == "")
+                                    thisDeleteDocumentResponse.thisError.RawResponse = thisDeleteDocumentResponse.thisError.ErrorMessage;
 
                                 thisFetchPrivacyOptionResponse = new FetchPrivacyOptionResponse();
                                 thisFetchPrivacyOptionResponse.Result = new GDSResultStatus();
@@ -767,10 +767,10 @@ namespace OperaInterface
                         else
                         {
                             // A failed post forces a FAIL result so Success stays 0 in step 5.
-                            thisGetFetchPrivacyOptionResponse.thisError.Success = 0;
-                            thisGetFetchPrivacyOptionResponse.thisError.ErrorMessage = thisPost.Error;
-                            if (thisGetFetchPrivacyOptionResponse.thisError.RawResponse == null || thisGetFetchPrivacyOptionResponse.thisError.RawResponse == "")
-                                thisGetFetchPrivacyOptionResponse.thisError.RawResponse = thisGetFetchPrivacyOptionResponse.thisError.ErrorMessage;
+                            thisDeleteDocumentResponse.thisError.Success = 0;
+                            thisDeleteDocumentResponse.thisError.ErrorMessage = thisPost.Error;
+                            if (thisDeleteDocumentResponse.thisError.RawResponse == null || thisDeleteDocumentResponse.thisError.RawResponse == "")
+                                thisDeleteDocumentResponse.thisError.RawResponse = thisDeleteDocumentResponse.thisError.ErrorMessage;
 
                             if (thisFetchPrivacyOptionResponse == null)
                                 thisFetchPrivacyOptionResponse = new FetchPrivacyOptionResponse();
@@ -788,24 +788,24 @@ namespace OperaInterface
 
             catch (System.Net.WebException e)
             {
-                thisGetFetchPrivacyOptionResponse.thisError.Success = 0;
-                thisGetFetchPrivacyOptionResponse.thisError.ErrorMessage = base.displayError(e);
+                thisDeleteDocumentResponse.thisError.Success = 0;
+                thisDeleteDocumentResponse.thisError.ErrorMessage = base.displayError(e);
 
-                if (thisGetFetchPrivacyOptionResponse.thisError.RawResponse == null || thisGetFetchPrivacyOptionResponse.thisError.RawResponse == "")
-                    thisGetFetchPrivacyOptionResponse.thisError.RawResponse = thisGetFetchPrivacyOptionResponse.thisError.ErrorMessage;
+                if (thisDeleteDocumentResponse.thisError.RawResponse == null || thisDeleteDocumentResponse.thisError.RawResponse == "")
+                    thisDeleteDocumentResponse.thisError.RawResponse = thisDeleteDocumentResponse.thisError.ErrorMessage;
 
-                return thisGetFetchPrivacyOptionResponse;
+                return thisDeleteDocumentResponse;
             }
 
             catch (Exception e)
             {
-                thisGetFetchPrivacyOptionResponse.thisError.Success = 0;
-                thisGetFetchPrivacyOptionResponse.thisError.ErrorMessage = base.GetGeneralUsefulErrorData(e);
+                thisDeleteDocumentResponse.thisError.Success = 0;
+                thisDeleteDocumentResponse.thisError.ErrorMessage = base.GetGeneralUsefulErrorData(e);
 
-                if (thisGetFetchPrivacyOptionResponse.thisError.RawResponse == null || thisGetFetchPrivacyOptionResponse.thisError.RawResponse == "")
-                    thisGetFetchPrivacyOptionResponse.thisError.RawResponse = thisGetFetchPrivacyOptionResponse.thisError.ErrorMessage;
+                if (thisDeleteDocumentResponse.thisError.RawResponse == null || thisDeleteDocumentResponse.thisError.RawResponse == "")
+                    thisDeleteDocumentResponse.thisError.RawResponse = thisDeleteDocumentResponse.thisError.ErrorMessage;
 
-                return thisGetFetchPrivacyOptionResponse;
+                return thisDeleteDocumentResponse;
             }
 
             // 5.  Deal with retrieved data
@@ -819,7 +819,7 @@ namespace OperaInterface
                     // is present.
                     if (thisFetchPrivacyOptionResponse.Result.resultStatusFlag == ResultStatusFlag.SUCCESS)
                     {
-                        thisGetFetchPrivacyOptionResponse.thisError.Success = 1;
+                        thisDeleteDocumentResponse.thisError.Success = 1;
 
                         if (thisFetchPrivacyOptionResponse.Privacy != null)
                         {
@@ -827,7 +827,7 @@ namespace OperaInterface
 
                             // A new list is created for each successful response, so options from
                             // an earlier call never carry over.
-                            thisGetFetchPrivacyOptionResponse.PmsPrivacyOptions = new List<clsPmsPrivacy>();
+                            thisDeleteDocumentResponse.PmsPrivacyOptions = new List<clsPmsPrivacy>();
 
                             for (int i = 0; i < count; i++)
                             {
@@ -837,40 +837,40 @@ namespace OperaInterface
                                 clsPmsPrivacy thisPrivacyOpion
                                         = GetPmsPrivacyFromPrivacyOptionType(thisPrivacyType);
 
-                                thisGetFetchPrivacyOptionResponse.PmsPrivacyOptions.Add(thisPrivacyOpion);
+                                thisDeleteDocumentResponse.PmsPrivacyOptions.Add(thisPrivacyOpion);
                             }
                         }
                     }
                     else
                     { // fail
 
-                        thisGetFetchPrivacyOptionResponse.thisError.Success = 0;
+                        thisDeleteDocumentResponse.thisError.Success = 0;
                         // On a FAIL flag the raw vendor response is surfaced as the error message.
-                        thisGetFetchPrivacyOptionResponse.thisError.ErrorMessage = thisGetFetchPrivacyOptionResponse.thisError.RawResponse;
-                        if (thisGetFetchPrivacyOptionResponse.thisError.RawResponse == null || thisGetFetchPrivacyOptionResponse.thisError.RawResponse == "")
-                            thisGetFetchPrivacyOptionResponse.thisError.RawResponse = thisGetFetchPrivacyOptionResponse.thisError.ErrorMessage;
+                        thisDeleteDocumentResponse.thisError.ErrorMessage = thisDeleteDocumentResponse.thisError.RawResponse;
+                        if (thisDeleteDocumentResponse.thisError.RawResponse == null || thisDeleteDocumentResponse.thisError.RawResponse == "")
+                            thisDeleteDocumentResponse.thisError.RawResponse = thisDeleteDocumentResponse.thisError.ErrorMessage;
 
 
                     }
                 }
                 else
                 { // fail - no error
-                    thisGetFetchPrivacyOptionResponse.thisError.Success = 0;
-                    thisGetFetchPrivacyOptionResponse.thisError.ErrorMessage = thisGetFetchPrivacyOptionResponse.thisError.RawResponse;
-                    if (thisGetFetchPrivacyOptionResponse.thisError.RawResponse == null || thisGetFetchPrivacyOptionResponse.thisError.RawResponse == "")
-                        thisGetFetchPrivacyOptionResponse.thisError.RawResponse = thisGetFetchPrivacyOptionResponse.thisError.ErrorMessage;
+                    thisDeleteDocumentResponse.thisError.Success = 0;
+                    thisDeleteDocumentResponse.thisError.ErrorMessage = thisDeleteDocumentResponse.thisError.RawResponse;
+                    if (thisDeleteDocumentResponse.thisError.RawResponse == null || thisDeleteDocumentResponse.thisError.RawResponse == "")
+                        thisDeleteDocumentResponse.thisError.RawResponse = thisDeleteDocumentResponse.thisError.ErrorMessage;
                 }
             }
             else
             { // fail - no error
-                thisGetFetchPrivacyOptionResponse.thisError.Success = 0;
-                thisGetFetchPrivacyOptionResponse.thisError.ErrorMessage = thisGetFetchPrivacyOptionResponse.thisError.RawResponse;
-                if (thisGetFetchPrivacyOptionResponse.thisError.RawResponse == null || thisGetFetchPrivacyOptionResponse.thisError.RawResponse == "")
-                    thisGetFetchPrivacyOptionResponse.thisError.RawResponse = thisGetFetchPrivacyOptionResponse.thisError.ErrorMessage;
+                thisDeleteDocumentResponse.thisError.Success = 0;
+                thisDeleteDocumentResponse.thisError.ErrorMessage = thisDeleteDocumentResponse.thisError.RawResponse;
+                if (thisDeleteDocumentResponse.thisError.RawResponse == null || thisDeleteDocumentResponse.thisError.RawResponse == "")
+                    thisDeleteDocumentResponse.thisError.RawResponse = thisDeleteDocumentResponse.thisError.ErrorMessage;
             }
 
             // return response class
-            return thisGetFetchPrivacyOptionResponse;
+            return thisDeleteDocumentResponse;
 
         }
 

@@ -1248,7 +1248,7 @@ namespace DalroBex
                                     if (success)
                                     {
                                     // Now act on the request
-                                    VisiOnlineInterface.clsAccessVisiOnline thisSaltoSadMax = new VisiOnlineInterface.clsAccessVisiOnline();
+                                    VisiOnlineInterface.clsAccessVisiOnline thisVisiOnline = new VisiOnlineInterface.clsAccessVisiOnline();
                                     // All provider clients are created up front, whichever branch
                                     // runs.
                                     ProAccessSpaceInterface.clsAccessSalto thisSalto = new ProAccessSpaceInterface.clsAccessSalto();
@@ -1342,7 +1342,7 @@ namespace DalroBex
                                                                         thisError.Parameters.Add(new AppBase.clsParameter("IsJoiner", isJoiner.ToString()));
                                                                         Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), errorType_notyetStarted(), (int)requestType, thisError, "CreateMobileAccessKeyFromParameters", "Attempt to Create a Key", 0);
                                                                         VisiOnlineInterface.clsCreateKeyResponse thisVisiOnlineResponse = new VisiOnlineInterface.clsCreateKeyResponse();
-                                                                        thisVisiOnlineResponse = thisSaltoSadMax.CreateMobileAccessKeyFromParameters(thisKeyProviderSettings, legNumber, endpointId, delimitedListOfRooms, delimitedListOfCommonRooms, dateStart, dateExpire, isJoiner);
+                                                                        thisVisiOnlineResponse = thisVisiOnline.CreateMobileAccessKeyFromParameters(thisKeyProviderSettings, legNumber, endpointId, delimitedListOfRooms, delimitedListOfCommonRooms, dateStart, dateExpire, isJoiner);
                                                                         // Success below 1 is treated as failure, both for
                                                                         // the log level and, below, for the acknowledgement.
                                                                         if (thisVisiOnlineResponse.thisError.Success < 1) postLogEntry = errorType_failure();
@@ -1393,7 +1393,7 @@ namespace DalroBex
                                                                         thisError.Parameters.Add(new AppBase.clsParameter("ExpireTime", dateExpire.ToString()));
                                                                         Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), errorType_notyetStarted(), (int)requestType, thisError, "RevokeKeyFromParameters", "Attempt to Revoke a Key", 0);
                                                                         VisiOnlineInterface.clsRevokeKeyResponse thisVisiOnlineResponse = new VisiOnlineInterface.clsRevokeKeyResponse();
-                                                                        thisVisiOnlineResponse = thisSaltoSadMax.RevokeKeyFromParameters(thisKeyProviderSettings, credentialId, delimitedListOfRooms, dateExpire);
+                                                                        thisVisiOnlineResponse = thisVisiOnline.RevokeKeyFromParameters(thisKeyProviderSettings, credentialId, delimitedListOfRooms, dateExpire);
                                                                         if (thisVisiOnlineResponse.thisError.Success < 1) postLogEntry = errorType_failure();
                                                                         else postLogEntry = errorType_noError();
                                                                         pmsEndDateTime = System.DateTime.Now;
@@ -1441,27 +1441,27 @@ namespace DalroBex
                                                                         thisError.Parameters.Add(new AppBase.clsParameter("AdditionalInfo", additionalInfo));
                                                                         thisError.Parameters.Add(new AppBase.clsParameter("GuestMessage", guestMessage));
                                                                         Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), errorType_notyetStarted(), (int)requestType, thisError, "CreateMobileAccessKeyFromParameters", "Attempt to Create a Key", 0);
-                                                                        ProAccessSpaceInterface.clsCreateKeyForSaltoAppResponse thisVisiOnlineResponse = new ProAccessSpaceInterface.clsCreateKeyForSaltoAppResponse();
+                                                                        ProAccessSpaceInterface.clsCreateKeyForSaltoAppResponse thisSaltoResponse = new ProAccessSpaceInterface.clsCreateKeyForSaltoAppResponse();
                                                                         // The common-door argument is always null and the
                                                                         // two empty strings are fixed for this call.
-                                                                        thisVisiOnlineResponse = thisSalto.CreateMobileAccessKeyFromParameters(thisKeyProviderSettings, legNumber, phoneNumber, delimitedListOfProfileRooms, null, delimitedListOfUnauthorisedRooms, dateStart, dateExpire, operatorData, additionalInfo, "", "", guestMessage);
+                                                                        thisSaltoResponse = thisSalto.CreateMobileAccessKeyFromParameters(thisKeyProviderSettings, legNumber, phoneNumber, delimitedListOfProfileRooms, null, delimitedListOfUnauthorisedRooms, dateStart, dateExpire, operatorData, additionalInfo, "", "", guestMessage);
 
-                                                                        if (thisVisiOnlineResponse.thisError.Success < 1) postLogEntry = errorType_failure();
+                                                                        if (thisSaltoResponse.thisError.Success < 1) postLogEntry = errorType_failure();
                                                                         else postLogEntry = errorType_noError();
                                                                         pmsEndDateTime = System.DateTime.Now;
                                                                         theApiCallTime = pmsEndDateTime.Subtract(pmsStartDateTime).TotalMilliseconds;
-                                                                        Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisError, "CreateMobileAccessKeyFromParameters", thisVisiOnlineResponse.thisError.RawRequest, theApiCallTime);
-                                                                        Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisError, "CreateMobileAccessKeyFromParameters", thisVisiOnlineResponse.thisError.RawResponse, theApiCallTime);
+                                                                        Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisError, "CreateMobileAccessKeyFromParameters", thisSaltoResponse.thisError.RawRequest, theApiCallTime);
+                                                                        Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisError, "CreateMobileAccessKeyFromParameters", thisSaltoResponse.thisError.RawResponse, theApiCallTime);
 
-                                                                        if (thisVisiOnlineResponse.thisError.Success > 0)
+                                                                        if (thisSaltoResponse.thisError.Success > 0)
                                                                         {
                                                                             thisAcknowledgement.Success = true;
                                                                             int numberOfParameters = 0;
                                                                             string key = "";
-                                                                            if (thisVisiOnlineResponse.thisKeyResponse.credentialId != null)
+                                                                            if (thisSaltoResponse.thisKeyResponse.credentialId != null)
                                                                             {
                                                                                 numberOfParameters = 1;
-                                                                                key = thisVisiOnlineResponse.thisKeyResponse.credentialId;
+                                                                                key = thisSaltoResponse.thisKeyResponse.credentialId;
                                                                             }
 
                                                                             thisAcknowledgement.Success = true;
@@ -1473,12 +1473,12 @@ namespace DalroBex
                                                                                 thisAcknowledgement.Parameter[0].ParameterName = "CredentialId";
                                                                                 thisAcknowledgement.Parameter[0].ParameterValue = key;
                                                                             }
-                                                                            thisAcknowledgement.Message = "Request: " + thisVisiOnlineResponse.thisError.RawRequest + "\r\nResponse: " + thisVisiOnlineResponse.thisError.RawResponse;
+                                                                            thisAcknowledgement.Message = "Request: " + thisSaltoResponse.thisError.RawRequest + "\r\nResponse: " + thisSaltoResponse.thisError.RawResponse;
                                                                         }
                                                                         else
                                                                         {
                                                                             thisAcknowledgement.Success = false;
-                                                                            thisAcknowledgement.Message = "Request: " + thisVisiOnlineResponse.thisError.RawRequest + "\r\nResponse: " + thisVisiOnlineResponse.thisError.RawResponse + "\r\nError: " + thisVisiOnlineResponse.thisError.ErrorMessage;
+                                                                            thisAcknowledgement.Message = "Request: " + thisSaltoResponse.thisError.RawRequest + "\r\nResponse: " + thisSaltoResponse.thisError.RawResponse + "\r\nError: " + thisSaltoResponse.thisError.ErrorMessage;
                                                                         }
                                                                         thisResponseInstructionSet.Add(thisAcknowledgement);
                                                                         break;
@@ -1493,8 +1493,8 @@ namespace DalroBex
                                             {
                                                 // KeyUpdate does not check the key provider type; it
                                                 // always uses the VisiOnline client.
-                                                VisiOnlineInterface.clsCreateKeyResponse thisVisionOnlineResponse = new VisiOnlineInterface.clsCreateKeyResponse();
-                                                VisiOnlineInterface.clsRevokeKeyResponse thisVisionOnlineResponse2 = new VisiOnlineInterface.clsRevokeKeyResponse();
+                                                VisiOnlineInterface.clsCreateKeyResponse thisVisiOnlineResponse = new VisiOnlineInterface.clsCreateKeyResponse();
+                                                VisiOnlineInterface.clsRevokeKeyResponse thisVisiOnlineResponse2 = new VisiOnlineInterface.clsRevokeKeyResponse();
                                                 switch (thisKeyOperationType)
                                                 {
                                                     case clsAppBase.keyOperationType.InsertUpdate:
@@ -1506,23 +1506,23 @@ namespace DalroBex
                                                             thisError.Parameters.Add(new AppBase.clsParameter("ExpireTime", dateExpire.ToString()));
                                                             thisError.Parameters.Add(new AppBase.clsParameter("IsJoiner", isJoiner.ToString()));
                                                             Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), errorType_notyetStarted(), (int)requestType, thisError, "CreateMobileAccessKeyFromParameters", "Attempt to Create a Key", 0);
-                                                            thisVisionOnlineResponse = new VisiOnlineInterface.clsCreateKeyResponse();
-                                                            thisVisionOnlineResponse = thisSaltoSadMax.CreateMobileAccessKeyFromParameters(thisKeyProviderSettings, legNumber, endpointId, delimitedListOfRooms, delimitedListOfCommonRooms, dateStart, dateExpire, isJoiner);
-                                                            if (thisVisionOnlineResponse.thisError.Success < 1) postLogEntry = errorType_failure();
+                                                            thisVisiOnlineResponse = new VisiOnlineInterface.clsCreateKeyResponse();
+                                                            thisVisiOnlineResponse = thisVisiOnline.CreateMobileAccessKeyFromParameters(thisKeyProviderSettings, legNumber, endpointId, delimitedListOfRooms, delimitedListOfCommonRooms, dateStart, dateExpire, isJoiner);
+                                                            if (thisVisiOnlineResponse.thisError.Success < 1) postLogEntry = errorType_failure();
                                                             else postLogEntry = errorType_noError();
                                                             pmsEndDateTime = System.DateTime.Now;
                                                             theApiCallTime = pmsEndDateTime.Subtract(pmsStartDateTime).TotalMilliseconds;
-                                                            Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisError, "CreateMobileAccessKeyFromParameters", thisVisionOnlineResponse.thisError.RawRequest, theApiCallTime);
-                                                            Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisError, "CreateMobileAccessKeyFromParameters", thisVisionOnlineResponse.thisError.RawResponse, theApiCallTime);
-                                                            if (thisVisionOnlineResponse.thisError.Success > 0)
+                                                            Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisError, "CreateMobileAccessKeyFromParameters", thisVisiOnlineResponse.thisError.RawRequest, theApiCallTime);
+                                                            Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisError, "CreateMobileAccessKeyFromParameters", thisVisiOnlineResponse.thisError.RawResponse, theApiCallTime);
+                                                            if (thisVisiOnlineResponse.thisError.Success > 0)
                                                             {
                                                                 thisAcknowledgement.Success = true;
                                                                 int numberOfParameters = 0;
                                                                 string key = "";
-                                                                if (thisVisionOnlineResponse.thisKeyResponse.credentialId != null)
+                                                                if (thisVisiOnlineResponse.thisKeyResponse.credentialId != null)
                                                                 {
                                                                     numberOfParameters = 1;
-                                                                    key = thisVisionOnlineResponse.thisKeyResponse.credentialId;
+                                                                    key = thisVisiOnlineResponse.thisKeyResponse.credentialId;
                                                                 }
                                                                 thisAcknowledgement.Success = true;
                                                                 if (numberOfParameters == 0) thisAcknowledgement.Parameter = null;
@@ -1533,12 +1533,12 @@ namespace DalroBex
                                                                     thisAcknowledgement.Parameter[0].ParameterName = "CredentialId";
                                                                     thisAcknowledgement.Parameter[0].ParameterValue = key;
                                                                 }
-                                                                thisAcknowledgement.Message = "Request: " + thisVisionOnlineResponse.thisError.RawRequest + "\r\nResponse: " + thisVisionOnlineResponse.thisError.RawResponse;
+                                                                thisAcknowledgement.Message = "Request: " + thisVisiOnlineResponse.thisError.RawRequest + "\r\nResponse: " + thisVisiOnlineResponse.thisError.RawResponse;
                                                             }
                                                             else
                                                             {
                                                                 thisAcknowledgement.Success = false;
-                                                                thisAcknowledgement.Message = "Request: " + thisVisionOnlineResponse.thisError.RawRequest + "\r\nResponse: " + thisVisionOnlineResponse.thisError.RawResponse + "\r\nError: " + thisVisionOnlineResponse.thisError.ErrorMessage;
+                                                                thisAcknowledgement.Message = "Request: " + thisVisiOnlineResponse.thisError.RawRequest + "\r\nResponse: " + thisVisiOnlineResponse.thisError.RawResponse + "\r\nError: " + thisVisiOnlineResponse.thisError.ErrorMessage;
                                                             }
                                                             thisResponseInstructionSet.Add(thisAcknowledgement);
                                                             break;
@@ -1550,27 +1550,27 @@ namespace DalroBex
                                                             thisError.Parameters.Add(new AppBase.clsParameter("Doors", ArrayListToDelimitedList(delimitedListOfRooms)));
                                                             thisError.Parameters.Add(new AppBase.clsParameter("ExpireTime", dateExpire.ToString()));
                                                             Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), errorType_notyetStarted(), (int)requestType, thisError, "RevokeKeyFromParameters", "Attempt to Revoke a Key", 0);
-                                                            thisVisionOnlineResponse2 = new VisiOnlineInterface.clsRevokeKeyResponse();
-                                                            thisVisionOnlineResponse2 = thisSaltoSadMax.RevokeKeyFromParameters(thisKeyProviderSettings, credentialId, delimitedListOfRooms, dateExpire);
-                                                            if (thisVisionOnlineResponse2.thisError.Success < 1) postLogEntry = errorType_failure();
+                                                            thisVisiOnlineResponse2 = new VisiOnlineInterface.clsRevokeKeyResponse();
+                                                            thisVisiOnlineResponse2 = thisVisiOnline.RevokeKeyFromParameters(thisKeyProviderSettings, credentialId, delimitedListOfRooms, dateExpire);
+                                                            if (thisVisiOnlineResponse2.thisError.Success < 1) postLogEntry = errorType_failure();
                                                             else postLogEntry = errorType_noError();
                                                             pmsEndDateTime = System.DateTime.Now;
                                                             theApiCallTime = pmsEndDateTime.Subtract(pmsStartDateTime).TotalMilliseconds;
-                                                            Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisError, "RevokeKeyFromParameters", thisVisionOnlineResponse2.thisError.RawRequest, theApiCallTime);
-                                                            Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisError, "RevokeKeyFromParameters", thisVisionOnlineResponse2.thisError.RawResponse, theApiCallTime);
-                                                            if (thisVisionOnlineResponse2.thisError.Success > 0) thisAcknowledgement.Success = true;
+                                                            Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisError, "RevokeKeyFromParameters", thisVisiOnlineResponse2.thisError.RawRequest, theApiCallTime);
+                                                            Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisError, "RevokeKeyFromParameters", thisVisiOnlineResponse2.thisError.RawResponse, theApiCallTime);
+                                                            if (thisVisiOnlineResponse2.thisError.Success > 0) thisAcknowledgement.Success = true;
                                                             else
                                                             {
                                                                 // Of course! If the lock is already revoked, then we don't need to do this...
-                                                                if (thisVisionOnlineResponse2.thisError.RawResponse.Contains("No guest is currently checked in to room"))
+                                                                if (thisVisiOnlineResponse2.thisError.RawResponse.Contains("No guest is currently checked in to room"))
                                                                 {
                                                                     thisAcknowledgement.Success = true;
-                                                                    thisAcknowledgement.Message = "Request: " + thisVisionOnlineResponse2.thisError.RawRequest + "\r\nResponse: " + thisVisionOnlineResponse2.thisError.RawResponse;
+                                                                    thisAcknowledgement.Message = "Request: " + thisVisiOnlineResponse2.thisError.RawRequest + "\r\nResponse: " + thisVisiOnlineResponse2.thisError.RawResponse;
                                                                 }
                                                                 else
                                                                 {
                                                                     thisAcknowledgement.Success = false;
-                                                                    thisAcknowledgement.Message = "Request: " + thisVisionOnlineResponse2.thisError.RawRequest + "\r\nResponse: " + thisVisionOnlineResponse2.thisError.RawResponse + "\r\nError: " + thisVisionOnlineResponse2.thisError.ErrorMessage;
+                                                                    thisAcknowledgement.Message = "Request: " + thisVisiOnlineResponse2.thisError.RawRequest + "\r\nResponse: " + thisVisiOnlineResponse2.thisError.RawResponse + "\r\nError: " + thisVisiOnlineResponse2.thisError.ErrorMessage;
                                                                 }
 
                                                             }
@@ -1589,22 +1589,22 @@ namespace DalroBex
                                                             thisError.Parameters.Add(new AppBase.clsParameter("Encoder", ProAccessSpaceInterface.EncoderNumber.DoNotUse.ToString()));
                                                             thisError.Parameters.Add(new AppBase.clsParameter("RoomNames", delimitedListOfProfileRooms.ToString()));
                                                             Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), errorType_notyetStarted(), (int)requestType, thisError, "CancelLostKeyFromParameters", "Attempt to Cancel a lost key ", 0);
-                                                            ProAccessSpaceInterface.clsGeneralSaltoAppResponse thisVisiOnlineResponse = thisSalto.CancelLostKeyFromParameters(thisKeyProviderSettings, ProAccessSpaceInterface.EncoderNumber.DoNotUse, delimitedListOfProfileRooms);
-                                                            if (thisVisiOnlineResponse.thisError.Success < 1) postLogEntry = errorType_failure();
+                                                            ProAccessSpaceInterface.clsGeneralSaltoAppResponse thisSaltoResponse = thisSalto.CancelLostKeyFromParameters(thisKeyProviderSettings, ProAccessSpaceInterface.EncoderNumber.DoNotUse, delimitedListOfProfileRooms);
+                                                            if (thisSaltoResponse.thisError.Success < 1) postLogEntry = errorType_failure();
                                                             else postLogEntry = errorType_noError();
                                                             pmsEndDateTime = System.DateTime.Now;
                                                             theApiCallTime = pmsEndDateTime.Subtract(pmsStartDateTime).TotalMilliseconds;
-                                                            Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisError, "CancelLostKeyFromParameters", thisVisiOnlineResponse.thisError.RawRequest, theApiCallTime);
-                                                            Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisError, "CancelLostKeyFromParameters", thisVisiOnlineResponse.thisError.RawResponse, theApiCallTime);
-                                                            if (thisVisiOnlineResponse.thisError.Success > 0)
+                                                            Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisError, "CancelLostKeyFromParameters", thisSaltoResponse.thisError.RawRequest, theApiCallTime);
+                                                            Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisError, "CancelLostKeyFromParameters", thisSaltoResponse.thisError.RawResponse, theApiCallTime);
+                                                            if (thisSaltoResponse.thisError.Success > 0)
                                                             {
                                                                 thisAcknowledgement.Success = true;
-                                                                thisAcknowledgement.Message = "Request: " + thisVisiOnlineResponse.thisError.RawRequest + "\r\nResponse: " + thisVisiOnlineResponse.thisError.RawResponse;
+                                                                thisAcknowledgement.Message = "Request: " + thisSaltoResponse.thisError.RawRequest + "\r\nResponse: " + thisSaltoResponse.thisError.RawResponse;
                                                             }
                                                             else
                                                             {
                                                                 thisAcknowledgement.Success = false;
-                                                                thisAcknowledgement.Message = "Request: " + thisVisiOnlineResponse.thisError.RawRequest + "\r\nResponse: " + thisVisiOnlineResponse.thisError.RawResponse + "\r\nError: " + thisVisiOnlineResponse.thisError.ErrorMessage;
+                                                                thisAcknowledgement.Message = "Request: " + thisSaltoResponse.thisError.RawRequest + "\r\nResponse: " + thisSaltoResponse.thisError.RawResponse + "\r\nError: " + thisSaltoResponse.thisError.ErrorMessage;
                                                             }
                                                             thisResponseInstructionSet.Add(thisAcknowledgement);
                                                             break;
@@ -1612,7 +1612,7 @@ namespace DalroBex
                                                     case clsAppBase.pmsProviderIdType.AssaAbloy:
                                                     case clsAppBase.pmsProviderIdType.DevAssaAbloyTest:
                                                         {
-                                                            VisiOnlineInterface.clsRevokeKeyResponse thisVisionOnlineResponse = new VisiOnlineInterface.clsRevokeKeyResponse();
+                                                            VisiOnlineInterface.clsRevokeKeyResponse thisVisiOnlineResponse = new VisiOnlineInterface.clsRevokeKeyResponse();
                                                             switch (thisKeyOperationType)
                                                             {
                                                                 case clsAppBase.keyOperationType.Delete:
@@ -1625,27 +1625,27 @@ namespace DalroBex
                                                                         thisError.Parameters.Add(new AppBase.clsParameter("Doors", ArrayListToDelimitedList(delimitedListOfRooms)));
                                                                         thisError.Parameters.Add(new AppBase.clsParameter("ExpireTime", dateExpire.ToString()));
                                                                         Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), errorType_notyetStarted(), (int)requestType, thisError, "RevokeKeyFromParameters", "Attempt to Revoke a Key", 0);
-                                                                        thisVisionOnlineResponse = new VisiOnlineInterface.clsRevokeKeyResponse();
-                                                                        thisVisionOnlineResponse = thisSaltoSadMax.RevokeKeyFromParameters(thisKeyProviderSettings, credentialId, delimitedListOfRooms, dateExpire);
-                                                                        if (thisVisionOnlineResponse.thisError.Success < 1) postLogEntry = errorType_failure();
+                                                                        thisVisiOnlineResponse = new VisiOnlineInterface.clsRevokeKeyResponse();
+                                                                        thisVisiOnlineResponse = thisVisiOnline.RevokeKeyFromParameters(thisKeyProviderSettings, credentialId, delimitedListOfRooms, dateExpire);
+                                                                        if (thisVisiOnlineResponse.thisError.Success < 1) postLogEntry = errorType_failure();
                                                                         else postLogEntry = errorType_noError();
                                                                         pmsEndDateTime = System.DateTime.Now;
                                                                         theApiCallTime = pmsEndDateTime.Subtract(pmsStartDateTime).TotalMilliseconds;
-                                                                        Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisError, "RevokeKeyFromParameters", thisVisionOnlineResponse.thisError.RawRequest, theApiCallTime);
-                                                                        Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisError, "RevokeKeyFromParameters", thisVisionOnlineResponse.thisError.RawResponse, theApiCallTime);
-                                                                        if (thisVisionOnlineResponse.thisError.Success > 0) thisAcknowledgement.Success = true;
+                                                                        Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisError, "RevokeKeyFromParameters", thisVisiOnlineResponse.thisError.RawRequest, theApiCallTime);
+                                                                        Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisError, "RevokeKeyFromParameters", thisVisiOnlineResponse.thisError.RawResponse, theApiCallTime);
+                                                                        if (thisVisiOnlineResponse.thisError.Success > 0) thisAcknowledgement.Success = true;
                                                                         else
                                                                         {
                                                                             // Of course! If the lock is already revoked, then we don't need to do this...
-                                                                            if (thisVisionOnlineResponse.thisError.RawResponse.Contains("No guest is currently checked in to room"))
+                                                                            if (thisVisiOnlineResponse.thisError.RawResponse.Contains("No guest is currently checked in to room"))
                                                                             {
                                                                                 thisAcknowledgement.Success = true;
-                                                                                thisAcknowledgement.Message = "Request: " + thisVisionOnlineResponse.thisError.RawRequest + "\r\nResponse: " + thisVisionOnlineResponse.thisError.RawResponse;
+                                                                                thisAcknowledgement.Message = "Request: " + thisVisiOnlineResponse.thisError.RawRequest + "\r\nResponse: " + thisVisiOnlineResponse.thisError.RawResponse;
                                                                             }
                                                                             else
                                                                             {
                                                                                 thisAcknowledgement.Success = false;
-                                                                                thisAcknowledgement.Message = "Request: " + thisVisionOnlineResponse.thisError.RawRequest + "\r\nResponse: " + thisVisionOnlineResponse.thisError.RawResponse + "\r\nError: " + thisVisionOnlineResponse.thisError.ErrorMessage;
+                                                                                thisAcknowledgement.Message = "Request: " + thisVisiOnlineResponse.thisError.RawRequest + "\r\nResponse: " + thisVisiOnlineResponse.thisError.RawResponse + "\r\nError: " + thisVisiOnlineResponse.thisError.ErrorMessage;
                                                                             }
 
                                                                         }
@@ -1667,7 +1667,7 @@ namespace DalroBex
                                                 VisiOnlineInterface.clsGetCardsResponse thisVisiOnlineResponse = new VisiOnlineInterface.clsGetCardsResponse();
                                                 // cardHolder filters the query when supplied;
                                                 // doorName comes only from the first room code.
-                                                thisVisiOnlineResponse = thisSaltoSadMax.GetCardsFromParameters(thisKeyProviderSettings, dateStart, doorName, cardHolder);
+                                                thisVisiOnlineResponse = thisVisiOnline.GetCardsFromParameters(thisKeyProviderSettings, dateStart, doorName, cardHolder);
                                                 if (thisVisiOnlineResponse.thisError.Success < 1) postLogEntry = errorType_failure();
                                                 else postLogEntry = errorType_noError();
                                                 pmsEndDateTime = System.DateTime.Now;
@@ -1728,7 +1728,7 @@ namespace DalroBex
                                             {
                                                 thisError.Parameters.Add(new AppBase.clsParameter("CardIdFromKeyProvider", cardIdFromKeyProvider.ToString()));
                                                 Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), errorType_notyetStarted(), (int)requestType, thisError, "GetCardInformationFromParameters", "Attempt to Get Existing Card", 0);
-                                                VisiOnlineInterface.clsGetCardInformationResponse thisVisiOnlineResponse = thisSaltoSadMax.GetCardInformationFromParameters(thisKeyProviderSettings, cardIdFromKeyProvider.ToString());
+                                                VisiOnlineInterface.clsGetCardInformationResponse thisVisiOnlineResponse = thisVisiOnline.GetCardInformationFromParameters(thisKeyProviderSettings, cardIdFromKeyProvider.ToString());
                                                 if (thisVisiOnlineResponse.thisError.Success < 1) postLogEntry = errorType_failure();
                                                 else postLogEntry = errorType_noError();
                                                 pmsEndDateTime = System.DateTime.Now;

@@ -595,8 +595,8 @@ namespace DalroBex
 
 			int PmsCount = thisclsGetPmsRoomTypesResponse.PmsRoomTypes.Count;
 
-			const int AffectOccupancyON = 1;
-			const int AffectOccupancyOFF = 0;
+			const int IsActiveOn = 1;
+			const int IsActiveOff = 0;
 
 			for (int PmsCountIndex = 0; PmsCountIndex < PmsCount; PmsCountIndex++)
 			{
@@ -656,9 +656,9 @@ namespace DalroBex
 						}
 						// A stored row that was deactivated earlier becomes active again as soon
 						// as the PMS lists its code once more.
-						if (tempIsActive !=  AffectOccupancyON)
+						if (tempIsActive !=  IsActiveOn)
 						{
-							thisUpdateclsDbRoomType.AddAttributeToSet(tempDbRoomTypeId, "IsActive", AffectOccupancyON.ToString());
+							thisUpdateclsDbRoomType.AddAttributeToSet(tempDbRoomTypeId, "IsActive", IsActiveOn.ToString());
 						}
 						// Only rows with no first-found time receive one, so an existing
 						// first-found time is kept.
@@ -678,7 +678,7 @@ namespace DalroBex
 					// RoomTypeCode, so the next run's match on PmsRoomTypeId finds it. First-found
 					// and last-found both get this run's timestamp, and the user id and program
 					// name are 0 and "".
-					thisInsertclsDbRoomType.Add(PropertyId, tempPmsRoomTypeCode, tempPmsRoomTypeCode, tempPmsRoomTypeName, tempPmsRoomTypeDescription, AffectOccupancyON, -1, 1, localRecords.DBDateTime(Now), localRecords.DBDateTime(Now), "", "", "", "", LastFoundUserId, LastFoundProgramName);
+					thisInsertclsDbRoomType.Add(PropertyId, tempPmsRoomTypeCode, tempPmsRoomTypeCode, tempPmsRoomTypeName, tempPmsRoomTypeDescription, IsActiveOn, -1, 1, localRecords.DBDateTime(Now), localRecords.DBDateTime(Now), "", "", "", "", LastFoundUserId, LastFoundProgramName);
 					thisInsertclsDbRoomType.Save();
 				}
 			}
@@ -694,7 +694,7 @@ namespace DalroBex
 					{
 						int tempDbRoomTypeId = thisclsDbRoomType.my_DbRoomTypeId(DbCountIndex);
 						clsDbRoomType thisUpdateclsDbRoomType = new clsDbRoomType(thisDbType, localRecords.dbConnection);				
-						thisUpdateclsDbRoomType.SetAttribute(tempDbRoomTypeId, "IsActive", AffectOccupancyOFF.ToString());
+						thisUpdateclsDbRoomType.SetAttribute(tempDbRoomTypeId, "IsActive", IsActiveOff.ToString());
 						thisUpdateclsDbRoomType.Save();
 					}				
 				}

@@ -306,10 +306,10 @@ namespace DalroBex
 
                             // From here on PmsProviderSettings is read without a null check.
                             int PmsProviderType = PmsProviderSettings.PmsProviderType;
-                            int PropertyType = targetType_pmsProvider();
+                            int TargetType = targetType_pmsProvider();
                             int RequestOrResponse = requestResponseType_request();
                             int erType = errorType_notyetStarted();
-                            int Instructionype = veldariaSyncInstructionType_pmsGetRooms();
+                            int InstructionType = veldariaSyncInstructionType_pmsGetRooms();
                             string MethodName = "FetchRoomSetup";
                             string ProcessDescription = "Attempt to Obtain Rooms from Pms for a type";
                             double MsTaken = 0;
@@ -346,7 +346,7 @@ namespace DalroBex
                                     // The request is logged before the PMS call, with zero time
                                     // taken, so an attempt is on record even if the call hangs or
                                     // throws.
-                                    Log(PropertyId, PmsProviderType, PropertyType, RequestOrResponse, erType, Instructionype, thisParameters, MethodName, ProcessDescription, MsTaken);
+                                    Log(PropertyId, PmsProviderType, TargetType, RequestOrResponse, erType, InstructionType, thisParameters, MethodName, ProcessDescription, MsTaken);
 
 
 
@@ -389,10 +389,10 @@ namespace DalroBex
 
                                     // The raw request and raw response are logged as separate
                                     // entries, each with the same timing.
-                                    Log(PropertyId, PmsProviderType, PropertyType, RequestOrResponse, erType, Instructionype, thisParameters, MethodName, thisGetPropertyRoomsResponse.thisError.RawRequest, MsTaken);
-                                    Log(PropertyId, PmsProviderType, PropertyType, RequestOrResponse, erType, Instructionype, thisParameters, MethodName, thisGetPropertyRoomsResponse.thisError.RawResponse, MsTaken);
+                                    Log(PropertyId, PmsProviderType, TargetType, RequestOrResponse, erType, InstructionType, thisParameters, MethodName, thisGetPropertyRoomsResponse.thisError.RawRequest, MsTaken);
+                                    Log(PropertyId, PmsProviderType, TargetType, RequestOrResponse, erType, InstructionType, thisParameters, MethodName, thisGetPropertyRoomsResponse.thisError.RawResponse, MsTaken);
 
-                                    if (erType == errorType_failure()) Log(PropertyId, PmsProviderType, PropertyType, RequestOrResponse, erType, Instructionype, thisParameters, MethodName, thisGetPropertyRoomsResponse.thisError.ErrorMessage, MsTaken);
+                                    if (erType == errorType_failure()) Log(PropertyId, PmsProviderType, TargetType, RequestOrResponse, erType, InstructionType, thisParameters, MethodName, thisGetPropertyRoomsResponse.thisError.ErrorMessage, MsTaken);
 
 
                                     // Every fetch response is kept, including failed ones, so the
@@ -453,10 +453,10 @@ namespace DalroBex
                                 PmsProviderType = PmsProviderSettings.PmsProviderType;
                                 // The log fields are reset for the upload step. The target is now
                                 // the server rather than the PMS.
-                                PropertyType = targetType_veldariaServer();
+                                TargetType = targetType_veldariaServer();
                                 RequestOrResponse = requestResponseType_request();
                                 erType = errorType_notyetStarted();
-                                Instructionype = veldariaSyncInstructionType_setRooms();
+                                InstructionType = veldariaSyncInstructionType_setRooms();
 
                                 thisParameters = new clsParameters();
                                 thisParameters.Parameters = new List<clsParameter>();
@@ -473,7 +473,7 @@ namespace DalroBex
                                 ProcessDescription = "Set Rooms on to Veldaria (from PMS Provider)";
                                 MsTaken = 0;
 
-                                Log(PropertyId, PmsProviderType, PropertyType, RequestOrResponse, erType, Instructionype, thisParameters, MethodName, ProcessDescription, MsTaken);
+                                Log(PropertyId, PmsProviderType, TargetType, RequestOrResponse, erType, InstructionType, thisParameters, MethodName, ProcessDescription, MsTaken);
 
                                 try
                                 {
@@ -502,8 +502,8 @@ namespace DalroBex
                                 ProcessEnd = System.DateTime.Now;
                                 MsTaken = ProcessEnd.Subtract(ProcessStart).TotalMilliseconds;
 
-                                Log(PropertyId, PmsProviderType, PropertyType, RequestOrResponse, erType, Instructionype, thisParameters, MethodName, thisSetRoomsResponse.thisError.RawRequest, MsTaken);
-                                Log(PropertyId, PmsProviderType, PropertyType, RequestOrResponse, erType, Instructionype, thisParameters, MethodName, thisSetRoomsResponse.thisError.RawResponse, MsTaken);
+                                Log(PropertyId, PmsProviderType, TargetType, RequestOrResponse, erType, InstructionType, thisParameters, MethodName, thisSetRoomsResponse.thisError.RawRequest, MsTaken);
+                                Log(PropertyId, PmsProviderType, TargetType, RequestOrResponse, erType, InstructionType, thisParameters, MethodName, thisSetRoomsResponse.thisError.RawResponse, MsTaken);
                             }
                             catch (System.Net.WebException exception)
                             {
@@ -593,10 +593,10 @@ namespace DalroBex
                             clsParameters thisParameters = new clsParameters();
 
                             int PmsProviderType = PmsProviderSettings.PmsProviderType;
-                            int PropertyType = targetType_pmsProvider();
+                            int TargetType = targetType_pmsProvider();
                             int RequestOrResponse = requestResponseType_request();
                             int erType = errorType_notyetStarted();
-                            int Instructionype = veldariaSyncInstructionType_pmsGetRooms();
+                            int InstructionType = veldariaSyncInstructionType_pmsGetRooms();
                             string MethodName = "FetchRoomSetup";
                             string ProcessDescription = "Attempt to Obtain Rooms from Pms for a type";
                             double MsTaken = 0;
@@ -624,7 +624,7 @@ namespace DalroBex
 
                                     MsTaken = 0;
 
-                                    Log(PropertyId, PmsProviderType, PropertyType, RequestOrResponse, erType, Instructionype, thisParameters, MethodName, ProcessDescription, MsTaken);
+                                    Log(PropertyId, PmsProviderType, TargetType, RequestOrResponse, erType, InstructionType, thisParameters, MethodName, ProcessDescription, MsTaken);
 
 
 
@@ -657,10 +657,10 @@ namespace DalroBex
                                     ProcessEnd = System.DateTime.Now;
                                     MsTaken = ProcessEnd.Subtract(ProcessStart).TotalMilliseconds;
 
-                                    Log(PropertyId, PmsProviderType, PropertyType, RequestOrResponse, erType, Instructionype, thisParameters, MethodName, thisGetPropertyRoomsResponse.thisError.RawRequest, MsTaken);
-                                    Log(PropertyId, PmsProviderType, PropertyType, RequestOrResponse, erType, Instructionype, thisParameters, MethodName, thisGetPropertyRoomsResponse.thisError.RawResponse, MsTaken);
+                                    Log(PropertyId, PmsProviderType, TargetType, RequestOrResponse, erType, InstructionType, thisParameters, MethodName, thisGetPropertyRoomsResponse.thisError.RawRequest, MsTaken);
+                                    Log(PropertyId, PmsProviderType, TargetType, RequestOrResponse, erType, InstructionType, thisParameters, MethodName, thisGetPropertyRoomsResponse.thisError.RawResponse, MsTaken);
 
-                                    if (erType == errorType_failure()) Log(PropertyId, PmsProviderType, PropertyType, RequestOrResponse, erType, Instructionype, thisParameters, MethodName, thisGetPropertyRoomsResponse.thisError.ErrorMessage, MsTaken);
+                                    if (erType == errorType_failure()) Log(PropertyId, PmsProviderType, TargetType, RequestOrResponse, erType, InstructionType, thisParameters, MethodName, thisGetPropertyRoomsResponse.thisError.ErrorMessage, MsTaken);
 
 
                                     // Types fetched with Success exactly 1 and holding at least
@@ -703,10 +703,10 @@ namespace DalroBex
 
                                                 ProcessStart = System.DateTime.Now;
                                                 PmsProviderType = PmsProviderSettings.PmsProviderType;
-                                                PropertyType = targetType_veldariaServer();
+                                                TargetType = targetType_veldariaServer();
                                                 RequestOrResponse = requestResponseType_request();
                                                 erType = errorType_notyetStarted();
-                                                Instructionype = veldariaSyncInstructionType_setRooms();
+                                                InstructionType = veldariaSyncInstructionType_setRooms();
 
                                                 thisParameters = new clsParameters();
                                                 thisParameters.Parameters = new List<clsParameter>();
@@ -723,7 +723,7 @@ namespace DalroBex
                                                 ProcessDescription = "Set Rooms on to Veldaria (from PMS Provider)";
                                                 MsTaken = 0;
 
-                                                Log(PropertyId, PmsProviderType, PropertyType, RequestOrResponse, erType, Instructionype, thisParameters, MethodName, ProcessDescription, MsTaken);
+                                                Log(PropertyId, PmsProviderType, TargetType, RequestOrResponse, erType, InstructionType, thisParameters, MethodName, ProcessDescription, MsTaken);
 
                                                 try
                                                 {
@@ -756,8 +756,8 @@ namespace DalroBex
                                                 ProcessEnd = System.DateTime.Now;
                                                 MsTaken = ProcessEnd.Subtract(ProcessStart).TotalMilliseconds;
 
-                                                Log(PropertyId, PmsProviderType, PropertyType, RequestOrResponse, erType, Instructionype, thisParameters, MethodName, thisSetRoomsResponse.thisError.RawRequest, MsTaken);
-                                                Log(PropertyId, PmsProviderType, PropertyType, RequestOrResponse, erType, Instructionype, thisParameters, MethodName, thisSetRoomsResponse.thisError.RawResponse, MsTaken);
+                                                Log(PropertyId, PmsProviderType, TargetType, RequestOrResponse, erType, InstructionType, thisParameters, MethodName, thisSetRoomsResponse.thisError.RawRequest, MsTaken);
+                                                Log(PropertyId, PmsProviderType, TargetType, RequestOrResponse, erType, InstructionType, thisParameters, MethodName, thisSetRoomsResponse.thisError.RawResponse, MsTaken);
                                             }
                                         }
                                     }

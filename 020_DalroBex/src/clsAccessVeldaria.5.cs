@@ -297,7 +297,7 @@ namespace DalroBex
 
             // errorType is still the not-yet-started value set above, because nothing in this
             // method changes it. That value is what is passed on here.
-            this.UpdateLASTRWRFIleForRoonSoft(errorType, PmsProviderSettings);
+            this.UpdateLASTRWRFileForRoonSoft(errorType, PmsProviderSettings);
             return VeldariaSyncSetRoomsResponse;
         }
 

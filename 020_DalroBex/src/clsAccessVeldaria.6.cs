@@ -1001,7 +1001,7 @@ namespace DalroBex
             //update flags for the availabilities which have been uploaded
             UpdateVeldaRiaUpdateId(dbAvailabilityIdsList, thisDbAvailability, webserverLogInsertWebrAvailabUpRowId);
 
-            UpdateLASTRWRFIleForRoonSoft(error, PmsProviderSettings);
+            UpdateLASTRWRFileForRoonSoft(error, PmsProviderSettings);
 
             return thisSetAvailabilityResponse;
         }
@@ -1011,7 +1011,7 @@ namespace DalroBex
         /// <summary>
         /// Nothing runs in this method for any input. It returns straight away.
         /// </summary>
-        private void UpdateLASTRWRFIleForRoonSoft(int ErrorType, clsPmsProviderSettings PmsProviderSettings)
+        private void UpdateLASTRWRFileForRoonSoft(int ErrorType, clsPmsProviderSettings PmsProviderSettings)
         {
             if ((ErrorType == errorType_noError()) && PmsProviderSettings.PmsProviderType == 1)
             {

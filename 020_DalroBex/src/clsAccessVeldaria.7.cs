@@ -391,7 +391,7 @@ namespace DalroBex {
                              parameters, source, clsSetRoomTypesResponse.thisError.ErrorMessage, duration);
 
             // Runs on both success and failure, and is passed the outcome.
-            UpdateLASTRWRFIleForRoonSoft(responseType, PmsProviderSettings);
+            UpdateLASTRWRFileForRoonSoft(responseType, PmsProviderSettings);
             return clsSetRoomTypesResponse;
         }
         public clsSetPreferenceValuesResponse UpdatePreferenceValuesAndPreferenceTypesFromPms(thisVeldariaSyncRequestPropertyAuthentication PropertyAuthentication, thisVeldariaSyncRequestThirdPartyAuthentication ThirdPartyAuthentication,

@@ -8,7 +8,7 @@ namespace VeldariaSync
 		[STAThread]
 		static void Main()
 		{
-			Application.Run(new frmVeldariaSync());
+			Application.Run(new frmVeldaRiaync());
 		}
 	}
 }

@@ -84,7 +84,7 @@ namespace VeldariaSync
 			clsVeldariaPollResponse thisResponse = thisAccessVeldaria.CheckCredentials(thisInternetSettings, txtVeldariaPropertyId.Text, txtVeldariaPassword.Text);
 			if (thisResponse.thisError.Success < 1)
 			{
-				MessageBox.Show("Error:" + thisResponse.thisError.ErrorMessage, frmVeldariaSync.applicationName);
+				MessageBox.Show("Error:" + thisResponse.thisError.ErrorMessage, frmVeldaRiaync.applicationName);
 				return;
 			}
 			string now = DateTime.Now.ToString();

@@ -28,7 +28,7 @@ namespace Programs.Tests
 
         private static void Set(Form window, string textBox, string text)
         {
-            ((Control)typeof(frmVeldariaSync).GetField(textBox, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(window)).Text = text;
+            ((Control)typeof(frmVeldaRiaync).GetField(textBox, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(window)).Text = text;
         }
 
         /// <summary>Runs a button's handler; returns the text of each message box it showed, answered OK.</summary>
@@ -46,7 +46,7 @@ namespace Programs.Tests
                     }
                 };
                 answer.Start();
-                typeof(frmVeldariaSync).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(window, new object[] { null, EventArgs.Empty });
+                typeof(frmVeldaRiaync).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(window, new object[] { null, EventArgs.Empty });
             }
             return shown;
         }
@@ -55,7 +55,7 @@ namespace Programs.Tests
         public void DatabaseConnection_SaveWritesLocalDbAndCheckReadsTheLogThroughIt()
         {
             Assert.True(StandIns.Ready);
-            using (frmVeldariaSync window = new frmVeldariaSync())
+            using (frmVeldaRiaync window = new frmVeldaRiaync())
             {
                 Set(window, "txtConServer", StandIns.SqlServerAddress);
                 Set(window, "txtConDatabase", "VeldariaSync");

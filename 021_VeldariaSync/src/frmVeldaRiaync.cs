@@ -17,7 +17,7 @@ namespace VeldariaSync
 	/// <summary>
 	/// Main settings and status form, shown from the notification area.
 	/// </summary>
-	public class frmVeldariaSync : System.Windows.Forms.Form
+	public class frmVeldaRiaync : System.Windows.Forms.Form
 	{
 		private System.Windows.Forms.Timer pollTimer;
 		private System.Windows.Forms.NotifyIcon notifyIcon;
@@ -201,7 +201,7 @@ namespace VeldariaSync
 		private System.Windows.Forms.Label label43;
 		private System.ComponentModel.IContainer components = null;
 
-		public frmVeldariaSync()
+		public frmVeldaRiaync()
 		{
 			//
 			// Required for Windows Form Designer support
@@ -279,7 +279,7 @@ namespace VeldariaSync
 		private void InitializeComponent()
 		{
 			this.components = new System.ComponentModel.Container();
-			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmVeldariaSync));
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmVeldaRiaync));
 			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
 			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
 			this.pollTimer = new System.Windows.Forms.Timer(this.components);
@@ -2077,7 +2077,7 @@ namespace VeldariaSync
 			this.tabs.Size = new System.Drawing.Size(474, 762);
 			this.tabs.TabIndex = 5;
 			// 
-			// frmVeldariaSync
+			// frmVeldaRiaync
 			// 
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -2089,12 +2089,12 @@ namespace VeldariaSync
 			this.MaximizeBox = false;
 			this.MaximumSize = new System.Drawing.Size(500, 796);
 			this.MinimumSize = new System.Drawing.Size(500, 796);
-			this.Name = "frmVeldariaSync";
+			this.Name = "frmVeldaRiaync";
 			this.ShowInTaskbar = false;
 			this.Text = "Veldaria Sync";
-			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmVeldariaSync_FormClosing);
-			this.Load += new System.EventHandler(this.frmVeldariaSync_Load);
-			this.Resize += new System.EventHandler(this.frmVeldariaSync_Resize);
+			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmVeldaRiaync_FormClosing);
+			this.Load += new System.EventHandler(this.frmVeldaRiaync_Load);
+			this.Resize += new System.EventHandler(this.frmVeldaRiaync_Resize);
 			this.tabInvites.ResumeLayout(false);
 			this.tabPageStatus.ResumeLayout(false);
 			this.tabPageStatus.PerformLayout();
@@ -2128,7 +2128,7 @@ namespace VeldariaSync
 			StartRemoteSupport(sender,e);
 		}
 
-		private void frmVeldariaSync_Load(object sender, System.EventArgs e)
+		private void frmVeldaRiaync_Load(object sender, System.EventArgs e)
 		{
 			clsAppBase thisAppBase = new clsAppBase();
 			string thisAppDb = thisAppBase.readRegKey("LocalDb");
@@ -2151,7 +2151,7 @@ namespace VeldariaSync
 		}
 
 		// Closing the form only minimises it to the notification area unless it is already minimised.
-		private void frmVeldariaSync_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+		private void frmVeldaRiaync_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
 		{
 			if (this.WindowState != FormWindowState.Minimized)
 			{
@@ -2160,7 +2160,7 @@ namespace VeldariaSync
 			}
 		}
 
-		private void frmVeldariaSync_Resize(object sender, System.EventArgs e)
+		private void frmVeldaRiaync_Resize(object sender, System.EventArgs e)
 		{
 			if (this.WindowState == FormWindowState.Minimized)
 			{
@@ -3749,7 +3749,7 @@ namespace VeldariaSync
 					{
 						thisProperty.Remove(Convert.ToInt64(CurrentPropertyId),1,"");
 						thisProperty.Save();
-						this.frmVeldariaSync_Load(null,null);
+						this.frmVeldaRiaync_Load(null,null);
 					}
 				}
 			}
