@@ -18,7 +18,7 @@ namespace SiteMinderInterface
         {
             // This base instance is used only for the enum and name lookup helpers.
             PmsAbstract.clsPmsBase rootAccess = new PmsAbstract.clsPmsBase();
-            string tempOperaId = "";
+            string tempUniqueIdValue = "";
             string tempUniqueIdType = "";
             string tempIdContext = "";
             PmsAbstract.clsPmsUniqueId tempProfilesId = null;
@@ -26,7 +26,7 @@ namespace SiteMinderInterface
             if (thisProfileInfo.UniqueID != null)
             {
                 if (thisProfileInfo.UniqueID.IDSpecified)
-                    tempOperaId = thisProfileInfo.UniqueID.ID.ToString();
+                    tempUniqueIdValue = thisProfileInfo.UniqueID.ID.ToString();
                 if (thisProfileInfo.UniqueID.Type != null)
                 {
                     tempUniqueIdType = thisProfileInfo.UniqueID.Type;
@@ -49,15 +49,15 @@ namespace SiteMinderInterface
                     tempIdContext = thisProfileInfo.UniqueID.ID_Context;
                 // The unique ID holds only context, type and ID. All other fields are blank, and
                 // the ID type enum is 0.
-                tempProfilesId = new PmsAbstract.clsPmsUniqueId(null, tempIdContext, "", "", "", "", tempUniqueIdType, (PmsAbstract.clsPmsBase.pmsUniqueIDType)0, "", tempOperaId);
+                tempProfilesId = new PmsAbstract.clsPmsUniqueId(null, tempIdContext, "", "", "", "", tempUniqueIdType, (PmsAbstract.clsPmsBase.pmsUniqueIDType)0, "", tempUniqueIdValue);
             }
 
-            // These dates start at thisCompareDate, which serves as the "not set" marker. Only the
-            // profile birth date can be replaced from the message, and the other two always stay
-            // at the marker.
+            // These dates start at thisCompareDate, which serves as the "not set" marker, and
+            // always stay at it. Only the profile birth date (tempProfileBirthDate, below) can be
+            // replaced from the message.
             DateTime tempCreateDateTime = this.thisCompareDate;
             DateTime tempLastUpdateDateTime = this.thisCompareDate;
-            DateTime tempBirthDate = this.thisCompareDate;
+            DateTime tempInactiveDate = this.thisCompareDate;
             string tempSoundEx = "";
             string tempMembershipTierList = "";
             PmsAbstract.clsPmsStayHistory tempStayHistory = null;
@@ -147,8 +147,8 @@ namespace SiteMinderInterface
             string tempRateCode = "";
             string tempSourceCode = "";
             string tempMarketCode = "";
-            // The change flag and share-all option code are always 1, and the VIP code is always
-            // -1, whatever the message says. The VIP answer travels in tempVipNo instead.
+            // The change flag and share-all option code are always 1, and the protected flag is
+            // always -1, whatever the message says. The VIP answer travels in tempVipNo.
             PmsAbstract.clsPmsBase.yesUnknownNoType tempChangeFlag = (PmsAbstract.clsPmsBase.yesUnknownNoType)1;
             string tempLanguageCode = "";
             string tempNameReference = "";
@@ -191,7 +191,7 @@ namespace SiteMinderInterface
 
             PmsAbstract.clsPmsBase.yesUnknownNoType tempShareAllOptionCode = (PmsAbstract.clsPmsBase.yesUnknownNoType)1;
             PmsAbstract.clsPmsBase.pmsBlackListFlagType tempToBlackList = (PmsAbstract.clsPmsBase.pmsBlackListFlagType)0;
-            PmsAbstract.clsPmsBase.yesUnknownNoType tempVipCode = (PmsAbstract.clsPmsBase.yesUnknownNoType)(-1);
+            PmsAbstract.clsPmsBase.yesUnknownNoType tempIsProtected = (PmsAbstract.clsPmsBase.yesUnknownNoType)(-1);
             PmsAbstract.clsPmsBase.yesUnknownNoType tempOtherName = (PmsAbstract.clsPmsBase.yesUnknownNoType)0;
             PmsAbstract.clsPmsBase.pmsUserGroupType tempUserGroup = (PmsAbstract.clsPmsBase.pmsUserGroupType)0;
             string tempProductId = "";
@@ -232,11 +232,11 @@ namespace SiteMinderInterface
 
 
             string usePersonNamePhoneticSpell = ""; // Don't have this on the OTA side, or didn't find it
-            string tempPersonNameSuffix = "";
+            string tempNationality = "";
             string tempPersonTitle = "";
             // The argument order must match the clsPmsProfile constructor exactly. Many
             // neighbouring parameters share the type string, so a swap would still compile.
-            PmsAbstract.clsPmsProfile retPmsProfile = new PmsAbstract.clsPmsProfile(tempOperaId, tempUniqueIdType, tempIdContext, tempCreateDateTime, tempLastUpdateDateTime, tempBirthDate, tempSoundEx, tempMembershipTierList, tempStayHistory, tempGovernmentId, tempNameType, tempLanguage, tempFirstName, tempLastName, tempPersonNameFixed, tempOtherForeignName, tempRateCode, tempSourceCode, tempMarketCode, tempChangeFlag, tempLanguageCode, tempNameReference, tempSpouseName, tempChildrenName, tempRoomRemarks, tempRoomType, tempRoomStatus, tempNumberOfAdults, tempSmartRate, tempProfileBirthDate, tempGenderType, tempAverageIncome, tempProfileType, tempCompanyName, tempAffiliateId, tempCompanyCode, tempCompanyType, tempShareAllOptionCode, tempToBlackList, tempVipCode, tempOtherName, tempUserGroup, tempProductId, tempPromotionId, tempPmsProfileDefaultEmailAddress, usePersonNamePhoneticSpell, tempNameTypeName, tempPersonNameSuffix, tempVipNo, tempPersonTitle, tempShareAllInterfaceOptOut, tempShareAllAsMarketSegment, tempValueProfile);
+            PmsAbstract.clsPmsProfile retPmsProfile = new PmsAbstract.clsPmsProfile(tempUniqueIdValue, tempUniqueIdType, tempIdContext, tempCreateDateTime, tempLastUpdateDateTime, tempInactiveDate, tempSoundEx, tempMembershipTierList, tempStayHistory, tempGovernmentId, tempNameType, tempLanguage, tempFirstName, tempLastName, tempPersonNameFixed, tempOtherForeignName, tempRateCode, tempSourceCode, tempMarketCode, tempChangeFlag, tempLanguageCode, tempNameReference, tempSpouseName, tempChildrenName, tempRoomRemarks, tempRoomType, tempRoomStatus, tempNumberOfAdults, tempSmartRate, tempProfileBirthDate, tempGenderType, tempAverageIncome, tempProfileType, tempCompanyName, tempAffiliateId, tempCompanyCode, tempCompanyType, tempShareAllOptionCode, tempToBlackList, tempIsProtected, tempOtherName, tempUserGroup, tempProductId, tempPromotionId, tempPmsProfileDefaultEmailAddress, usePersonNamePhoneticSpell, tempNameTypeName, tempNationality, tempVipNo, tempPersonTitle, tempShareAllInterfaceOptOut, tempShareAllAsMarketSegment, tempValueProfile);
             // Prefix, middle name and suffix are stored as one-element arrays, and only when
             // non-empty. Otherwise those properties keep whatever the constructor gave them.
             if (tempNamePrefix != "")

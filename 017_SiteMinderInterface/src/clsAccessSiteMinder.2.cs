@@ -15,84 +15,84 @@ namespace SiteMinderInterface
 		/// </summary>
 		public clsPmsBooking GetPmsBookingFromHotelReservation(string EchoToken, OTA_HotelResNotifRQHotelReservationsHotelReservation thisReservation)
 		{
-			int nPeopleCount = 0, nChildCount = 0, nGuestCount = 0;
+			int idNoSource = 0, idResVid = 0, idLegNumber = 0;
 
-			var isCancelled = clsPmsBase.yesUnknownNoType.no;
+			var alertExists = clsPmsBase.yesUnknownNoType.no;
 
-			var cancellationNumber = -1;
-			var isWaitlisted = clsPmsBase.yesUnknownNoType.unknown;
-			var isConfirmed = clsPmsBase.yesUnknownNoType.unknown;
-			var ownerCode = "";
+			var alertsCount = -1;
+			var allowPreRegisteration = clsPmsBase.yesUnknownNoType.unknown;
+			var attachPreferenceProfile = clsPmsBase.yesUnknownNoType.unknown;
+			var authorizer = "";
 			// thisCompareDate is the "no date" marker. Every date left unset by the message keeps
 			// this value, so callers can compare against it.
-			var createDateTime = thisCompareDate;
-			var lastModifyDateTime = thisCompareDate;
+			var checkInTime = thisCompareDate;
+			var checkOutTime = thisCompareDate;
 
-			clsPmsBase.yesUnknownNoType EditAllowed = clsPmsBase.yesUnknownNoType.unknown;
-			var sequenceNumber = -1;
-			var resStatus = clsPmsBase.pmsReservationStatusType.unknown;
+			clsPmsBase.yesUnknownNoType commentsExists = clsPmsBase.yesUnknownNoType.unknown;
+			var commentsCount = -1;
+			var computedReservationStatus = clsPmsBase.pmsReservationStatusType.unknown;
 			var myPmsBase = new clsPmsBase();
-			var lastModifyTime = myPmsBase.GetpmsReservationStatusTypeFromName(thisReservation.ResStatus);
-			var itenaryNumber = "";
-			var rqUID = "";
-			var isReservation = clsPmsBase.yesUnknownNoType.unknown;
+			var reservationStatus = myPmsBase.GetpmsReservationStatusTypeFromName(thisReservation.ResStatus);
+			var compRoutingAuthorizer = "";
+			var compRoutingFlag = "";
+			var doNotMoveRoom = clsPmsBase.yesUnknownNoType.unknown;
 			clsPmsECertificate thisECertificate = null;
-			var rulesOverride = clsPmsBase.yesUnknownNoType.unknown;
-			var ownerRequestType = "";
-			var ownerRequestDateTime = thisCompareDate;
-			var createDateTime2 = thisCompareDate;
+			var financialTransactionExists = clsPmsBase.yesUnknownNoType.unknown;
+			var group = "";
+			var inactiveDate = thisCompareDate;
+			var insertDate = thisCompareDate;
 			// The XML serializer sets CreateDateTimeSpecified only when the attribute was present.
 			// Without this check, an absent attribute would bring in DateTime's default value
 			// instead of the "no date" marker.
 			if (thisReservation.CreateDateTimeSpecified)
-				createDateTime2 = thisReservation.CreateDateTime;
+				insertDate = thisReservation.CreateDateTime;
 			var creatorCode = thisReservation.CreatorID;
-			var lastModificationTime = thisCompareDate;
-			var timeLockedUntil = "";
-			clsPmsBase.yesUnknownNoType pBalance = clsPmsBase.yesUnknownNoType.unknown;
-			var pBalanceValue = -1;
+			var keyExpirationDate = thisCompareDate;
+			var marketSegment = "";
+			clsPmsBase.yesUnknownNoType messageExists = clsPmsBase.yesUnknownNoType.unknown;
+			var messagesCount = -1;
 			clsPmsMoreFields thisMoreFields = null;
-			var foreignKey = clsPmsBase.yesUnknownNoType.unknown;
-			clsPmsBase.yesUnknownNoType aDebitCard = clsPmsBase.yesUnknownNoType.unknown;
-			clsPmsBase.yesUnknownNoType aCreditCard = clsPmsBase.yesUnknownNoType.unknown;
-			clsPmsBase.yesUnknownNoType aIndividualOrCompany = clsPmsBase.yesUnknownNoType.unknown;
-			var aInAcceptedDateTime = "";
-			clsPmsBase.yesUnknownNoType aInAcceptedAllocated = clsPmsBase.yesUnknownNoType.unknown;
-			clsPmsBase.yesUnknownNoType aIsShielded = clsPmsBase.yesUnknownNoType.unknown;
-			clsPmsBase.yesUnknownNoType aMCI = clsPmsBase.yesUnknownNoType.unknown;
-			var aMCIType = -1;
-			clsPmsBase.yesUnknownNoType isRouteAgent = clsPmsBase.yesUnknownNoType.unknown;
-			clsPmsBase.yesUnknownNoType vModifyAllowed = clsPmsBase.yesUnknownNoType.unknown;
+			var noPost = clsPmsBase.yesUnknownNoType.unknown;
+			clsPmsBase.yesUnknownNoType onBehalfFlag = clsPmsBase.yesUnknownNoType.unknown;
+			clsPmsBase.yesUnknownNoType optIn = clsPmsBase.yesUnknownNoType.unknown;
+			clsPmsBase.yesUnknownNoType optInComplete = clsPmsBase.yesUnknownNoType.unknown;
+			var originCode = "";
+			clsPmsBase.yesUnknownNoType preRegisterFlag = clsPmsBase.yesUnknownNoType.unknown;
+			clsPmsBase.yesUnknownNoType printRate = clsPmsBase.yesUnknownNoType.unknown;
+			clsPmsBase.yesUnknownNoType queueExists = clsPmsBase.yesUnknownNoType.unknown;
+			var queueNumber = -1;
+			clsPmsBase.yesUnknownNoType redemReservationFlag = clsPmsBase.yesUnknownNoType.unknown;
+			clsPmsBase.yesUnknownNoType remoteCo = clsPmsBase.yesUnknownNoType.unknown;
 			clsPmsResGlobalInfo thisResGlobalInfo = null;
 			// The global info must be converted before the constructor call, because the
 			// constructor receives it rather than it being assigned afterwards. A missing element
 			// stays null.
 			if (thisReservation.ResGlobalInfo != null)
 				thisResGlobalInfo = GetPmsResGlobalInfoFromOTA_HotelResNotifRQHotelReservationsHotelReservationResGlobalInfo(EchoToken, thisReservation.ResGlobalInfo);
-			var rdgActionReservation = clsPmsBase.pmsReservationActionType.unknown;
-			var rdgFlagProvisional = "";
-			clsPmsBase.yesUnknownNoType rdgQaSearched = clsPmsBase.yesUnknownNoType.unknown;
+			var reservationAction = clsPmsBase.pmsReservationActionType.unknown;
+			var referralYN = "";
+			clsPmsBase.yesUnknownNoType returningGuest = clsPmsBase.yesUnknownNoType.unknown;
 			clsPmsHistory thisPmsHistory = null;
-			clsPmsBase.yesUnknownNoType rdgShowHistory = clsPmsBase.yesUnknownNoType.unknown;
-			var rdgShowTimes = -1;
-			clsPmsBase.yesUnknownNoType subSource = clsPmsBase.yesUnknownNoType.unknown;
-			var timbreOfLastChange = "";
-			clsPmsBase.yesUnknownNoType timbreOfLastChangeSpecified = clsPmsBase.yesUnknownNoType.unknown;
-			var totalGuestCount = -1;
-			double totalValue = -1;
-			clsPmsBase.yesUnknownNoType totalValueSpecified = clsPmsBase.yesUnknownNoType.unknown;
-			var totalPoints = -1;
-			clsPmsBase.yesUnknownNoType totalPointsSpecified = clsPmsBase.yesUnknownNoType.unknown;
-			var lastModifyDateTime2 = thisCompareDate;
+			clsPmsBase.yesUnknownNoType roomPreferenceExists = clsPmsBase.yesUnknownNoType.unknown;
+			var roomPreferencesCount = -1;
+			clsPmsBase.yesUnknownNoType shareExists = clsPmsBase.yesUnknownNoType.unknown;
+			var sourceCode = "";
+			clsPmsBase.yesUnknownNoType specialsExists = clsPmsBase.yesUnknownNoType.unknown;
+			var specialsCount = -1;
+			double totalCreditCardSurcharges = -1;
+			clsPmsBase.yesUnknownNoType tracesExists = clsPmsBase.yesUnknownNoType.unknown;
+			var tracesCount = -1;
+			clsPmsBase.yesUnknownNoType walkIn = clsPmsBase.yesUnknownNoType.unknown;
+			var updateDate = thisCompareDate;
 			// The same Specified rule applies as for the create date. An absent LastModifyDateTime
 			// keeps thisCompareDate.
 			if (thisReservation.LastModifyDateTimeSpecified)
-				lastModifyDateTime2 = thisReservation.LastModifyDateTime;
+				updateDate = thisReservation.LastModifyDateTime;
 			var lastModifierCode = thisReservation.LastModifierID;
 			clsPmsConfirmation thisPmsConfirmation = null;
 			// The constructor takes these arguments by position, and many neighbours share a type.
 			// Reordering or inserting an argument compiles silently but fills the wrong fields.
-			var thisPmsBooking = new clsPmsBooking(nPeopleCount, nChildCount, nGuestCount, ownerRequestDateTime, createDateTime2, lastModificationTime, lastModifyDateTime2, creatorCode, lastModifierCode, isCancelled, cancellationNumber, isWaitlisted, isConfirmed, ownerCode, createDateTime, lastModifyDateTime, EditAllowed, sequenceNumber, itenaryNumber, rqUID, resStatus, lastModifyTime, isReservation, thisECertificate, rulesOverride, ownerRequestType, timeLockedUntil, pBalance, pBalanceValue, thisMoreFields, foreignKey, aDebitCard, aCreditCard, aIndividualOrCompany, aInAcceptedDateTime, aInAcceptedAllocated, aIsShielded, aMCI, aMCIType, isRouteAgent, rdgFlagProvisional, vModifyAllowed, rdgActionReservation, thisResGlobalInfo, rdgQaSearched, thisPmsHistory, rdgShowHistory, rdgShowTimes, subSource, timbreOfLastChange, timbreOfLastChangeSpecified, totalGuestCount, totalValue, totalValueSpecified, totalPoints, totalPointsSpecified, thisPmsConfirmation);
+			var thisPmsBooking = new clsPmsBooking(idNoSource, idResVid, idLegNumber, inactiveDate, insertDate, keyExpirationDate, updateDate, creatorCode, lastModifierCode, alertExists, alertsCount, allowPreRegisteration, attachPreferenceProfile, authorizer, checkInTime, checkOutTime, commentsExists, commentsCount, compRoutingAuthorizer, compRoutingFlag, computedReservationStatus, reservationStatus, doNotMoveRoom, thisECertificate, financialTransactionExists, group, marketSegment, messageExists, messagesCount, thisMoreFields, noPost, onBehalfFlag, optIn, optInComplete, originCode, preRegisterFlag, printRate, queueExists, queueNumber, redemReservationFlag, referralYN, remoteCo, reservationAction, thisResGlobalInfo, returningGuest, thisPmsHistory, roomPreferenceExists, roomPreferencesCount, shareExists, sourceCode, specialsExists, specialsCount, totalCreditCardSurcharges, tracesExists, tracesCount, walkIn, thisPmsConfirmation);
 			// The POS list is only replaced when the message has at least one source. A null or
 			// empty array leaves whatever the constructor set. The Count check runs after the null
 			// check because Count() throws on null.
@@ -303,24 +303,24 @@ namespace SiteMinderInterface
 		/// </summary>
 		public clsPmsPos GetPmsPosFromOTA_HotelResNotifRQHotelReservationsHotelReservationSource(OTA_HotelResNotifRQHotelReservationsHotelReservationSource thisOTA_HotelResNotifRQHotelReservationsHotelReservationSource)
 		{
-			var AgentDNSName = "";
+			var AgentDutyCode = "";
 			var AgentSine = "";
-			var DestinationSystemCode = "";
-			var EspecialDNSName = "";
+			var AirlineVendorID = "";
+			var AirportCode = "";
 			clsPmsBookingChannel thisPmsBookingChannel = null;
 			if (thisOTA_HotelResNotifRQHotelReservationsHotelReservationSource.BookingChannel != null)
 				thisPmsBookingChannel = GetPmsBookingChannelFromOTA_HotelResNotifRQHotelReservationsHotelReservationSourceBookingChannel(thisOTA_HotelResNotifRQHotelReservationsHotelReservationSource.BookingChannel);
-			var Invalid_Dates = "";
-			var BirthDate = "";
-			var Gender = "";
-			var Name_Prefix = "";
+			var Ersp_UserId = "";
+			var FirstDepartPoint = "";
+			var IsoCountry = "";
+			var IsoCurrency = "";
 			clsPmsPosPosition thisPmsPosPosition = null;
-			var Username = "";
+			var PseudoCityCode = "";
 			clsPmsPosRequestorId thisPmsPosRequestorId = null;
 			if (thisOTA_HotelResNotifRQHotelReservationsHotelReservationSource.RequestorID != null)
 				thisPmsPosRequestorId = GetPmsPosRequestorIdFromOTA_HotelResNotifRQHotelReservationsHotelReservationSourceRequestorID(thisOTA_HotelResNotifRQHotelReservationsHotelReservationSource.RequestorID);
-			var Organization_Details = "";
-			var thisPmsPos = new clsPmsPos(AgentDNSName, AgentSine, DestinationSystemCode, EspecialDNSName, thisPmsBookingChannel, Invalid_Dates, BirthDate, Gender, Name_Prefix, thisPmsPosPosition, Username, thisPmsPosRequestorId, Organization_Details);
+			var TerminalId = "";
+			var thisPmsPos = new clsPmsPos(AgentDutyCode, AgentSine, AirlineVendorID, AirportCode, thisPmsBookingChannel, Ersp_UserId, FirstDepartPoint, IsoCountry, IsoCurrency, thisPmsPosPosition, PseudoCityCode, thisPmsPosRequestorId, TerminalId);
 			return thisPmsPos;
 		}
 
@@ -333,21 +333,21 @@ namespace SiteMinderInterface
 			clsPmsCard thisPmsCard = null;
 			if (thisOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayGuaranteeGuaranteeAccepted.PaymentCard != null)
 				thisPmsCard = GetPmsCardFromOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayGuaranteeGuaranteeAcceptedPaymentCard(thisOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayGuaranteeGuaranteeAccepted.PaymentCard);
-			clsPmsUniqueId UniqueID1 = null;
-			clsPmsUniqueId UniqueID2 = null;
-			var PaymentTransactionTypeCode = "";
+			clsPmsUniqueId GuaranteeTravelAgent = null;
+			clsPmsUniqueId GuaranteeCompany = null;
+			var AgentPhone = "";
 			clsPmsVoucher thisPmsVoucher = null;
 			if (thisOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayGuaranteeGuaranteeAccepted.Voucher != null)
 				thisPmsVoucher = GetPmsVoucherFromOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayGuaranteeGuaranteeAcceptedVoucher(thisOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayGuaranteeGuaranteeAccepted.Voucher);
 			clsPmsDirectBill thisPmsDirectBill = null;
 			if (thisOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayGuaranteeGuaranteeAccepted.DirectBill != null)
 				thisPmsDirectBill = GetPmsDirectBillFromOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayGuaranteeGuaranteeAcceptedDirectBill(thisOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayGuaranteeGuaranteeAccepted.DirectBill);
-			// The message's PaymentTransactionTypeCode is what fills the Type argument. The
-			// separate PaymentTransactionTypeCode argument is always passed as an empty string.
-			var Type = "";
+			// The message's PaymentTransactionTypeCode fills the PaymentTransactionTypeCode
+			// argument. The AgentPhone argument before it is always passed as an empty string.
+			var PaymentTransactionTypeCode = "";
 			if (thisOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayGuaranteeGuaranteeAccepted.PaymentTransactionTypeCode != null)
-				Type = thisOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayGuaranteeGuaranteeAccepted.PaymentTransactionTypeCode;
-			var thisPmsGuaranteeAccepted = new clsPmsGuaranteeAccepted(thisPmsCard, thisPmsVoucher, thisPmsDirectBill, UniqueID1, UniqueID2, PaymentTransactionTypeCode, Type);
+				PaymentTransactionTypeCode = thisOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayGuaranteeGuaranteeAccepted.PaymentTransactionTypeCode;
+			var thisPmsGuaranteeAccepted = new clsPmsGuaranteeAccepted(thisPmsCard, thisPmsVoucher, thisPmsDirectBill, GuaranteeTravelAgent, GuaranteeCompany, AgentPhone, PaymentTransactionTypeCode);
 			return thisPmsGuaranteeAccepted;
 		}
 	}

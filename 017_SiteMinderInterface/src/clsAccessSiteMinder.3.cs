@@ -18,14 +18,14 @@ namespace SiteMinderInterface
             clsPmsCard thisPmsCard = null;
             if (thisOTA_HotelResNotifRQHotelReservationsHotelReservationResGlobalInfoGuaranteeGuaranteeAccepted.PaymentCard != null)
                 thisPmsCard = GetPmsCardFromOTA_HotelResNotifRQHotelReservationsHotelReservationResGlobalInfoGuaranteeGuaranteeAcceptedPaymentCard(thisOTA_HotelResNotifRQHotelReservationsHotelReservationResGlobalInfoGuaranteeGuaranteeAccepted.PaymentCard);
-            // Nothing in the message feeds the payment id or tender id, so both are always passed
-            // on as null.
-            clsPmsUniqueId thisPmsPaymentId = null;
-            clsPmsUniqueId thisPmsPaymentTenderId = null;
-            // The code argument is never filled here and always reaches the constructor as an
-            // empty string. The incoming PaymentTransactionTypeCode goes into the value argument
-            // below instead.
-            String thisPaymentTransactionTypeCode = "";
+            // Nothing in the message feeds the travel agent or company id, so both are always
+            // passed on as null.
+            clsPmsUniqueId thisGuaranteeTravelAgent = null;
+            clsPmsUniqueId thisGuaranteeCompany = null;
+            // The agent phone argument is never filled here and always reaches the constructor as
+            // an empty string. The incoming PaymentTransactionTypeCode goes into the
+            // paymentTransactionTypeCode argument below.
+            String thisAgentPhone = "";
             clsPmsVoucher thisPmsVoucher = null;
             if (thisOTA_HotelResNotifRQHotelReservationsHotelReservationResGlobalInfoGuaranteeGuaranteeAccepted.Voucher != null)
                 thisPmsVoucher = GetPmsVoucherFromOTA_HotelResNotifRQHotelReservationsHotelReservationResGlobalInfoGuaranteeGuaranteeAcceptedVoucher(thisOTA_HotelResNotifRQHotelReservationsHotelReservationResGlobalInfoGuaranteeGuaranteeAccepted.Voucher);
@@ -34,10 +34,10 @@ namespace SiteMinderInterface
                 thisPmsDirectBill = GetPmsDirectBillFromOTA_HotelResNotifRQHotelReservationsHotelReservationResGlobalInfoGuaranteeGuaranteeAcceptedDirectBill(thisOTA_HotelResNotifRQHotelReservationsHotelReservationResGlobalInfoGuaranteeGuaranteeAccepted.DirectBill);
             // An absent PaymentTransactionTypeCode becomes an empty string, so the constructor
             // never receives null for it.
-            String thisPaymentTransactionTypeValue = "";
+            String thisPaymentTransactionTypeCode = "";
             if (thisOTA_HotelResNotifRQHotelReservationsHotelReservationResGlobalInfoGuaranteeGuaranteeAccepted.PaymentTransactionTypeCode != null)
-                thisPaymentTransactionTypeValue = thisOTA_HotelResNotifRQHotelReservationsHotelReservationResGlobalInfoGuaranteeGuaranteeAccepted.PaymentTransactionTypeCode;
-            clsPmsGuaranteeAccepted thisGuaranteeAccepted = new clsPmsGuaranteeAccepted(thisPmsCard, thisPmsVoucher, thisPmsDirectBill, thisPmsPaymentId, thisPmsPaymentTenderId, thisPaymentTransactionTypeCode, thisPaymentTransactionTypeValue);
+                thisPaymentTransactionTypeCode = thisOTA_HotelResNotifRQHotelReservationsHotelReservationResGlobalInfoGuaranteeGuaranteeAccepted.PaymentTransactionTypeCode;
+            clsPmsGuaranteeAccepted thisGuaranteeAccepted = new clsPmsGuaranteeAccepted(thisPmsCard, thisPmsVoucher, thisPmsDirectBill, thisGuaranteeTravelAgent, thisGuaranteeCompany, thisAgentPhone, thisPaymentTransactionTypeCode);
             return thisGuaranteeAccepted;
         }
 

@@ -285,7 +285,7 @@ namespace SiteMinderInterface
 
             return lClsPmsTax;
         }
-        public clsPmsBookingRoomRateRate GetPmsBookingRoomRateRateFromOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayRoomRate(OTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayRoomRateRate thisOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayRoomRateRate)
+        public clsPmsBookingRoomRateRate GetPmsBookingRoomRateRateFromOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayRoomRateRate(OTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayRoomRateRate thisOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayRoomRateRate)
         {
             // "effectiveDateSpecified"
             DateTime lEffectiveDate = thisCompareDate;

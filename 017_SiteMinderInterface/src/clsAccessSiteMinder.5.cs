@@ -77,7 +77,7 @@ namespace SiteMinderInterface
 
                 for (int ii = 0, loopTo2 = thisOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayRoomRate.Rates.Count(); ii < loopTo2; ii++)
                 {
-                    clsPmsBookingRoomRateRate thisPmsBookingRoomRateRate = GetPmsBookingRoomRateRateFromOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayRoomRate(
+                    clsPmsBookingRoomRateRate thisPmsBookingRoomRateRate = GetPmsBookingRoomRateRateFromOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayRoomRateRate(
                                         thisOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayRoomRate.Rates[ii]);
                     thisPmsBookingRoomRate.RoomRateRates.Add(thisPmsBookingRoomRateRate);
                 }

@@ -214,8 +214,8 @@ namespace SiteMinderInterface
             string pmsRoomNumber = "";
             // -1 marks the room size as not given, since 0 could be a real value.
             double pmsAllocatedRoomSizeMin = -1;
-            System.DateTime pmsDateChanged = this.thisCompareDate;
-            System.DateTime pmsTimeChanged = this.thisCompareDate;
+            System.DateTime effectiveDate = this.thisCompareDate;
+            System.DateTime expirationDate = this.thisCompareDate;
 
             clsPmsBase.yesUnknownNoType smokingRequested = clsPmsBase.yesUnknownNoType.no;
             clsPmsBase.yesUnknownNoType activeYN = clsPmsBase.yesUnknownNoType.no;
@@ -232,19 +232,19 @@ namespace SiteMinderInterface
             string pmsMembershipDescription = "";
             string hotelCode = "";
 
-            // AccountID is passed in the resCreateID position of the constructor; an absent value
+            // AccountID is passed in the membershipNumber position of the constructor; an absent value
             // becomes an empty string.
-            string resCreateID = "";
+            string membershipNumber = "";
             if (thisMembership.AccountID != null)
-                resCreateID = thisMembership.AccountID;
+                membershipNumber = thisMembership.AccountID;
 
-            // ProgramCode is passed in the cancellationNumber position; an absent value becomes an
+            // ProgramCode is passed in the membershipType position; an absent value becomes an
             // empty string.
-            string cancellationNumber = "";
+            string membershipType = "";
             if (thisMembership.ProgramCode != null)
-                cancellationNumber = thisMembership.ProgramCode;
+                membershipType = thisMembership.ProgramCode;
 
-            string nrOfGuests = "";
+            string pointsLabel = "";
             string cancelledYN = "";
 
             // This is the 27-argument constructor; the order must match its parameter list
@@ -252,8 +252,8 @@ namespace SiteMinderInterface
             // compile.
             clsPmsMembership thisPmsMembership = new clsPmsMembership(
                 pmsResIDGlobalSubPart, pmsUniqueIDGlobalSubPart, yesUnknownNoType, roomNumber, checkInDate, expectedCheckOutDate, checkOutDate, pmsAreaCode, pmsRoomNumber,
-                pmsAllocatedRoomSizeMin, pmsDateChanged, pmsTimeChanged, smokingRequested, activeYN, blockRoomYN, maintenanceYN, housekeepingStatus, clearYN,
-                pmsMembershipGlobalID, pmsMembershipResSubPart, pmsMembershipID, pmsMembershipDescription, hotelCode, resCreateID, cancellationNumber, nrOfGuests, cancelledYN);
+                pmsAllocatedRoomSizeMin, effectiveDate, expirationDate, smokingRequested, activeYN, blockRoomYN, maintenanceYN, housekeepingStatus, clearYN,
+                pmsMembershipGlobalID, pmsMembershipResSubPart, pmsMembershipID, pmsMembershipDescription, hotelCode, membershipNumber, membershipType, pointsLabel, cancelledYN);
 
             return (thisPmsMembership);
         } // GetPmsMembershipFromOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayMembership
@@ -280,8 +280,8 @@ namespace SiteMinderInterface
             string pmsAreaCode = "";
             string pmsRoomNumber = "";
             double pmsAllocatedRoomSizeMin = -1;
-            System.DateTime pmsDateChanged = this.thisCompareDate;
-            System.DateTime pmsTimeChanged = this.thisCompareDate;
+            System.DateTime effectiveDate = this.thisCompareDate;
+            System.DateTime expirationDate = this.thisCompareDate;
 
             clsPmsBase.yesUnknownNoType smokingRequested = clsPmsBase.yesUnknownNoType.no;
             clsPmsBase.yesUnknownNoType activeYN = clsPmsBase.yesUnknownNoType.no;
@@ -296,25 +296,25 @@ namespace SiteMinderInterface
             string pmsMembershipDescription = "";
             string hotelCode = "";
 
-            // AccountID goes into the resCreateID slot, as in the room-stay version.
-            string resCreateID = "";
+            // AccountID goes into the membershipNumber slot, as in the room-stay version.
+            string membershipNumber = "";
             if (thisMembership.AccountID != null)
-                resCreateID = thisMembership.AccountID;
+                membershipNumber = thisMembership.AccountID;
 
-            // ProgramCode goes into the cancellationNumber slot, as in the room-stay version.
-            string cancellationNumber = "";
+            // ProgramCode goes into the membershipType slot, as in the room-stay version.
+            string membershipType = "";
             if (thisMembership.ProgramCode != null)
-                cancellationNumber = thisMembership.ProgramCode;
+                membershipType = thisMembership.ProgramCode;
 
-            string nrOfGuests = "";
+            string pointsLabel = "";
             string cancelledYN = "";
 
             // The argument order must match the 27-argument constructor; adjacent strings would
             // compile even if swapped.
             clsPmsMembership thisPmsMembership = new clsPmsMembership(
                 pmsResIDGlobalSubPart, pmsUniqueIDGlobalSubPart, yesUnknownNoType, roomNumber, checkInDate, expectedCheckOutDate, checkOutDate, pmsAreaCode, pmsRoomNumber,
-                pmsAllocatedRoomSizeMin, pmsDateChanged, pmsTimeChanged, smokingRequested, activeYN, blockRoomYN, maintenanceYN, housekeepingStatus, clearYN,
-                pmsMembershipGlobalID, pmsMembershipResSubPart, pmsMembershipID, pmsMembershipDescription, hotelCode, resCreateID, cancellationNumber, nrOfGuests, cancelledYN);
+                pmsAllocatedRoomSizeMin, effectiveDate, expirationDate, smokingRequested, activeYN, blockRoomYN, maintenanceYN, housekeepingStatus, clearYN,
+                pmsMembershipGlobalID, pmsMembershipResSubPart, pmsMembershipID, pmsMembershipDescription, hotelCode, membershipNumber, membershipType, pointsLabel, cancelledYN);
 
             return (thisPmsMembership);
         } // GetPmsMembershipFromOTA_HotelResNotifRQHotelReservationsHotelReservationResGlobalInfoMembership
@@ -342,15 +342,15 @@ namespace SiteMinderInterface
             string pmsAreaCode = "";
             string pmsRoomNumber = "";
             double pmsAllocatedRoomSizeMin = -1;
-            // EffectiveDate is stored in pmsDateChanged, with thisCompareDate when the attribute
+            // EffectiveDate is stored in effectiveDate, with thisCompareDate when the attribute
             // is absent.
-            DateTime pmsDateChanged = thisCompareDate;
+            DateTime effectiveDate = thisCompareDate;
             if (thisMembership.EffectiveDateSpecified)
-                pmsDateChanged = thisMembership.EffectiveDate;
-            // ExpireDate is stored in pmsTimeChanged, with the same fallback.
-            DateTime pmsTimeChanged = thisCompareDate;
+                effectiveDate = thisMembership.EffectiveDate;
+            // ExpireDate is stored in expirationDate, with the same fallback.
+            DateTime expirationDate = thisCompareDate;
             if (thisMembership.ExpireDateSpecified)
-                pmsTimeChanged = thisMembership.ExpireDate;
+                expirationDate = thisMembership.ExpireDate;
 
             clsPmsBase.yesUnknownNoType smokingRequested = clsPmsBase.yesUnknownNoType.no;
             // activeYN and blockRoomYN are Unknown here, while the membership mappers pass No.
@@ -377,19 +377,19 @@ namespace SiteMinderInterface
             string pmsMembershipDescription = "";
             string hotelCode = "";
 
-            string cancellationNumber = "";
-            // LoyalLevel is carried in the cancellationNumber slot; an absent value becomes an
+            string membershipLevel = "";
+            // LoyalLevel is carried in the membershipLevel slot; an absent value becomes an
             // empty string.
             if (thisMembership.LoyalLevel != null)
-                cancellationNumber = thisMembership.LoyalLevel;
+                membershipLevel = thisMembership.LoyalLevel;
 
-            string resCreateID = "";
+            string membershipNextLevel = "";
 
-            string nrOfGuests = "";
-			// ProgramID is carried in the nrOfGuests slot; an absent value becomes an empty
+            string membershipType = "";
+			// ProgramID is carried in the membershipType slot; an absent value becomes an empty
 			// string.
 			if (thisMembership.ProgramID != null)
-                nrOfGuests = thisMembership.ProgramID;
+                membershipType = thisMembership.ProgramID;
 
             string cancelledYN = "";
 
@@ -410,13 +410,13 @@ namespace SiteMinderInterface
             if (thisMembership.Remark != null)
                 pmsMembershipLoyaltyRemark = thisMembership.Remark;
 
-            // This 31-argument overload takes description, hotelCode, cancellationNumber,
-            // resCreateID and pmsMembershipID in an order that differs from the 27-argument call
+            // This 31-argument overload takes description, hotelCode, membershipLevel,
+            // membershipNextLevel and pmsMembershipID in an order that differs from the 27-argument call
             // above, so check positions against this overload, not the earlier one.
             clsPmsMembership thisPmsMembership = new clsPmsMembership(
                 pmsResIDGlobalSubPart, pmsUniqueIDGlobalSubPart, yesUnknownNoType, roomNumber, checkInDate, expectedCheckOutDate, checkOutDate, pmsAreaCode, pmsRoomNumber,
-                pmsAllocatedRoomSizeMin, pmsDateChanged, pmsTimeChanged, smokingRequested, activeYN, blockRoomYN, maintenanceYN, housekeepingStatus, clearYN,
-                pmsMembershipGlobalID, pmsMembershipDescription, hotelCode, cancellationNumber, resCreateID, pmsMembershipID, nrOfGuests, cancelledYN, 
+                pmsAllocatedRoomSizeMin, effectiveDate, expirationDate, smokingRequested, activeYN, blockRoomYN, maintenanceYN, housekeepingStatus, clearYN,
+                pmsMembershipGlobalID, pmsMembershipDescription, hotelCode, membershipLevel, membershipNextLevel, pmsMembershipID, membershipType, cancelledYN, 
                 pmsMembershipProgramCode, pmsMembershipLoyaltyLevelCode, pmsMembershipSignUpDate, pmsMembershipLoyaltyRemark);
 
 			return (thisPmsMembership);
@@ -443,14 +443,14 @@ namespace SiteMinderInterface
             string pmsAreaCode = "";
             string pmsRoomNumber = "";
             double pmsAllocatedRoomSizeMin = -1;
-            // EffectiveDate goes into pmsDateChanged and ExpireDate into pmsTimeChanged, each
+            // EffectiveDate goes into effectiveDate and ExpireDate into expirationDate, each
             // falling back to thisCompareDate.
-            DateTime pmsDateChanged = thisCompareDate;
+            DateTime effectiveDate = thisCompareDate;
             if (thisMembership.EffectiveDateSpecified)
-                pmsDateChanged = thisMembership.EffectiveDate;
-            DateTime pmsTimeChanged = thisCompareDate;
+                effectiveDate = thisMembership.EffectiveDate;
+            DateTime expirationDate = thisCompareDate;
             if (thisMembership.ExpireDateSpecified)
-                pmsTimeChanged = thisMembership.ExpireDate;
+                expirationDate = thisMembership.ExpireDate;
 
             clsPmsBase.yesUnknownNoType smokingRequested = clsPmsBase.yesUnknownNoType.no;
             clsPmsBase.yesUnknownNoType activeYN = clsPmsBase.yesUnknownNoType.unknown;
@@ -474,17 +474,17 @@ namespace SiteMinderInterface
             string pmsMembershipDescription = "";
             string hotelCode = "";
 
-            string cancellationNumber = "";
-            // LoyalLevel fills cancellationNumber and ProgramID fills nrOfGuests, as in the
+            string membershipLevel = "";
+            // LoyalLevel fills membershipLevel and ProgramID fills membershipType, as in the
             // guest-profile version.
             if (thisMembership.LoyalLevel != null)
-                cancellationNumber = thisMembership.LoyalLevel;
+                membershipLevel = thisMembership.LoyalLevel;
 
-            string resCreateID = "";
+            string membershipNextLevel = "";
 
-            string nrOfGuests = "";
+            string membershipType = "";
 			if (thisMembership.ProgramID != null)
-                nrOfGuests = thisMembership.ProgramID;
+                membershipType = thisMembership.ProgramID;
 
             string cancelledYN = "";
 
@@ -506,8 +506,8 @@ namespace SiteMinderInterface
             // the guest-profile mapper above.
             clsPmsMembership thisPmsMembership = new clsPmsMembership(
                 pmsResIDGlobalSubPart, pmsUniqueIDGlobalSubPart, yesUnknownNoType, roomNumber, checkInDate, expectedCheckOutDate, checkOutDate, pmsAreaCode, pmsRoomNumber,
-                pmsAllocatedRoomSizeMin, pmsDateChanged, pmsTimeChanged, smokingRequested, activeYN, blockRoomYN, maintenanceYN, housekeepingStatus, clearYN,
-                pmsMembershipGlobalID, pmsMembershipDescription, hotelCode, cancellationNumber, resCreateID, pmsMembershipID, nrOfGuests, cancelledYN, 
+                pmsAllocatedRoomSizeMin, effectiveDate, expirationDate, smokingRequested, activeYN, blockRoomYN, maintenanceYN, housekeepingStatus, clearYN,
+                pmsMembershipGlobalID, pmsMembershipDescription, hotelCode, membershipLevel, membershipNextLevel, pmsMembershipID, membershipType, cancelledYN, 
                 pmsMembershipProgramCode, pmsMembershipLoyaltyLevelCode, pmsMembershipSignUpDate, pmsMembershipLoyaltyRemark);
 
 			return (thisPmsMembership);

@@ -14,20 +14,20 @@ namespace SiteMinderInterface
         /// child list in source order. Expects a non-null argument, since its members are read
         /// without a check.
         /// </summary>
-        public clsPmsBookingRoomNight GetPmsBookingRoomNightFromOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStay(OTA_HotelResNotifRQHotelReservationsHotelReservationRoomStay thisDiscount)
+        public clsPmsBookingRoomNight GetPmsBookingRoomNightFromOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStay(OTA_HotelResNotifRQHotelReservationsHotelReservationRoomStay thisRoomStay)
         {
             clsPmsHotelContact thisPmsHotelContact = null;
             clsPmsExtendedHotelInfo thisPmsExtendedHotelInfo = null;
-            var thisMemberRate = clsPmsBase.yesUnknownNoType.unknown;
+            var thisGuestCountsIsPerRoom = clsPmsBase.yesUnknownNoType.unknown;
             clsPmsDailyChargeList thisPmsDailyChargeList = null;
-            double thisDefaultValue = 0;
-            string thisDefaultCode = "";
+            double thisCurrentBalanceValue = 0;
+            string thisCurrentBalanceCurrencyCode = "";
             double thisAmount = 0;
             string thisCurrencyCode = "";
             clsPmsTotal thisPmsTotal = null;
-            if (thisDiscount.Total != null)
+            if (thisRoomStay.Total != null)
             {
-                thisPmsTotal = this.GetPmsTotalFromOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayTotal(thisDiscount.Total);
+                thisPmsTotal = this.GetPmsTotalFromOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayTotal(thisRoomStay.Total);
                 // A zero AmountAfterTax leaves thisAmount at 0, so a missing total and a zero
                 // total give the same result; the currency is copied only when it is non-null and
                 // otherwise stays "".
@@ -40,65 +40,61 @@ namespace SiteMinderInterface
             clsPmsPayment thisPmsPayment = null;
             // When the stay has no TimeSpan, both dates keep thisCompareDate, so downstream code
             // can compare against that value to detect "not supplied".
-            DateTime thisUpdateDate = thisCompareDate;
-            string thisUpdateType = "";
-            DateTime thisOriginalDate = thisCompareDate;
-            if (thisDiscount.TimeSpan != null)
+            DateTime thisStartDate = thisCompareDate;
+            DateTime thisEndDate = thisCompareDate;
+            if (thisRoomStay.TimeSpan != null)
             {
-                var thisTimeSpan = thisDiscount.TimeSpan;
-                var thisStart = thisTimeSpan.Start;
-                // The stay start becomes the first date argument (thisUpdateDate) and the stay end
-                // becomes the second (thisOriginalDate) of clsPmsBookingRoomNight, so that
+                var thisTimeSpan = thisRoomStay.TimeSpan;
+                // The stay start becomes the first date argument (thisStartDate) and the stay end
+                // becomes the second (thisEndDate) of clsPmsBookingRoomNight, so that
                 // constructor's date order must stay in step with this mapping.
-                thisUpdateDate = thisTimeSpan.Start;
-                var thisEnd = thisTimeSpan.End;
-                thisOriginalDate = thisTimeSpan.End;
-                thisUpdateType = "";
+                thisStartDate = thisTimeSpan.Start;
+                thisEndDate = thisTimeSpan.End;
             }
             clsPmsGuarantee thisPmsGuarantee = null;
-            if (thisDiscount.Guarantee != null) thisPmsGuarantee = this.GetPmsGuaranteeFromOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayGuarantee(thisDiscount.Guarantee);
+            if (thisRoomStay.Guarantee != null) thisPmsGuarantee = this.GetPmsGuaranteeFromOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayGuarantee(thisRoomStay.Guarantee);
             clsPmsHotelReference thisPmsHotelReference = null;
-            string thisExternalSouceCode = "";
-            // MarketCode feeds the external source code and SourceOfBusiness feeds the market
-            // type; a null in either becomes "".
-            if (thisDiscount.MarketCode != null) thisExternalSouceCode = thisDiscount.MarketCode;
-            string thisMarketType = "";
-            if (thisDiscount.SourceOfBusiness != null) thisMarketType = thisDiscount.SourceOfBusiness;
+            string thisMarketCode = "";
+            // MarketCode feeds the market code and SourceOfBusiness feeds the source of
+            // business; a null in either becomes "".
+            if (thisRoomStay.MarketCode != null) thisMarketCode = thisRoomStay.MarketCode;
+            string thisSourceOfBusiness = "";
+            if (thisRoomStay.SourceOfBusiness != null) thisSourceOfBusiness = thisRoomStay.SourceOfBusiness;
             string thisPromotionCode = "";
-            if (thisDiscount.PromotionCode != null) thisPromotionCode = thisDiscount.PromotionCode;
+            if (thisRoomStay.PromotionCode != null) thisPromotionCode = thisRoomStay.PromotionCode;
             // Every sub-object not mapped here (contact, hotel info, cancel terms, payment and the
             // rest) is passed as null, and the flags are passed as unknown; callers must allow
             // for those nulls.
-            var thisResult = new clsPmsBookingRoomNight(thisUpdateDate, thisOriginalDate, thisPmsDailyChargeList, thisPmsGuarantee, thisPmsHotelContact, thisPmsExtendedHotelInfo, thisPmsHotelReference, thisPmsCancelTerm, thisPmsMemberAwardInfo, thisPmsPayment, thisPmsGdsTotalPricing, thisPmsTotal, thisMemberRate, clsPmsBase.yesUnknownNoType.unknown, thisDefaultValue, thisDefaultCode, thisAmount, thisCurrencyCode, thisExternalSouceCode, thisMarketType, thisPromotionCode);
+            var thisResult = new clsPmsBookingRoomNight(thisStartDate, thisEndDate, thisPmsDailyChargeList, thisPmsGuarantee, thisPmsHotelContact, thisPmsExtendedHotelInfo, thisPmsHotelReference, thisPmsCancelTerm, thisPmsMemberAwardInfo, thisPmsPayment, thisPmsGdsTotalPricing, thisPmsTotal, thisGuestCountsIsPerRoom, clsPmsBase.yesUnknownNoType.unknown, thisCurrentBalanceValue, thisCurrentBalanceCurrencyCode, thisAmount, thisCurrencyCode, thisMarketCode, thisSourceOfBusiness, thisPromotionCode);
             // Each optional list is created only when the source list has entries, so a booking
             // without deposits leaves DepositPayments unassigned rather than empty.
-            if (thisDiscount.DepositPayments != null && thisDiscount.DepositPayments.Count() > 0)
+            if (thisRoomStay.DepositPayments != null && thisRoomStay.DepositPayments.Count() > 0)
             {
-                var thisCount = thisDiscount.DepositPayments.Count();
+                var thisCount = thisRoomStay.DepositPayments.Count();
                 thisResult.DepositPayments = new List<clsPmsDepositPayment>();
                 for (var i = 0; i < thisCount; i++)
                 {
-                    var thisDepositPayment = this.GetPmsDepositPaymentFromOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayGuaranteePayment(thisDiscount.DepositPayments[i]);
+                    var thisDepositPayment = this.GetPmsDepositPaymentFromOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayGuaranteePayment(thisRoomStay.DepositPayments[i]);
                     thisResult.DepositPayments.Add(thisDepositPayment);
                 }
             }
-            if (thisDiscount.Discount != null && thisDiscount.Discount.Count() > 0)
+            if (thisRoomStay.Discount != null && thisRoomStay.Discount.Count() > 0)
             {
-                var thisCount = thisDiscount.Discount.Count();
+                var thisCount = thisRoomStay.Discount.Count();
                 thisResult.Discounts = new List<clsPmsDiscount>();
                 for (int i = 0; i < thisCount; i++)
                 {
-                    var thisMembership = this.GetPmsDiscountFromOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayDiscount(thisDiscount.Discount[i]);
-                    thisResult.Discounts.Add(thisMembership);
+                    var thisPmsDiscount = this.GetPmsDiscountFromOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayDiscount(thisRoomStay.Discount[i]);
+                    thisResult.Discounts.Add(thisPmsDiscount);
                 }
             }
-            if (thisDiscount.Memberships != null && thisDiscount.Memberships.Count() > 0)
+            if (thisRoomStay.Memberships != null && thisRoomStay.Memberships.Count() > 0)
             {
-                var thisCount = thisDiscount.Memberships.Count();
+                var thisCount = thisRoomStay.Memberships.Count();
                 thisResult.Memberships = new List<clsPmsMembership>();
                 for (var i = 0; i < thisCount; i++)
                 {
-                    var thisMembershipTemp = thisDiscount.Memberships[i];
+                    var thisMembershipTemp = thisRoomStay.Memberships[i];
                     var thisMembership = this.GetPmsMembershipFromOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayMembership(thisMembershipTemp);
                     thisResult.Memberships.Add(thisMembership);
                 }
@@ -106,25 +102,25 @@ namespace SiteMinderInterface
             }
             // Unlike most lists here, Comments is checked only for null, so an empty source array
             // still yields an empty list rather than leaving the property unassigned.
-            if (thisDiscount.Comments != null)
+            if (thisRoomStay.Comments != null)
             {
-                var thisCount = thisDiscount.Comments.Count();
+                var thisCount = thisRoomStay.Comments.Count();
                 thisResult.Comments = new List<clsPmsComment>();
                 for (int i = 0; i < thisCount; i++)
                 {
-                    var thisComment = thisDiscount.Comments[i];
+                    var thisComment = thisRoomStay.Comments[i];
                     var thisPmsComment = this.GetPmsCommentFromOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayComment(thisComment);
                     thisResult.Comments.Add(thisPmsComment);
                 }
                 thisResult.Comments.OrderBy(x => x.OperaId).ThenBy(x => x.ExternalId).ThenBy(x => x.CommentId).ThenBy(x => x.CommentTitle).ThenBy(x => x.CommentItems);
             }
-            if (thisDiscount.RatePlans != null && thisDiscount.RatePlans.Count() > 0)
+            if (thisRoomStay.RatePlans != null && thisRoomStay.RatePlans.Count() > 0)
             {
-                var thisCount = thisDiscount.RatePlans.Count();
+                var thisCount = thisRoomStay.RatePlans.Count();
                 thisResult.RatePlans = new List<clsPmsBookingRatePlan>();
                 for (var i = 0; i < thisCount; i++)
                 {
-                    var thisRatePlan = thisDiscount.RatePlans[i];
+                    var thisRatePlan = thisRoomStay.RatePlans[i];
                     var thisPmsRatePlan = this.GetPmsBookingRatePlanFromOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayRatePlan(thisRatePlan);
                     thisResult.RatePlans.Add(thisPmsRatePlan);
 
@@ -133,63 +129,62 @@ namespace SiteMinderInterface
             }
             // ResGuestRPHs also checks only for null, so an empty source array gives an empty
             // list.
-            if (thisDiscount.ResGuestRPHs != null)
+            if (thisRoomStay.ResGuestRPHs != null)
             {
-                var thisCount = thisDiscount.ResGuestRPHs.Count();
+                var thisCount = thisRoomStay.ResGuestRPHs.Count();
                 thisResult.ResGuestRPHs = new List<clsPmsGuestRph>();
                 for (var i = 0; i < thisCount; i++)
                 {
 
-                    var thisResGuestRPH = thisDiscount.ResGuestRPHs[i];
+                    var thisResGuestRPH = thisRoomStay.ResGuestRPHs[i];
                     var thisPmsResGuestRph = this.GetPmsResGuestRphFromOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayResGuestRPH(thisResGuestRPH);
                     thisResult.ResGuestRPHs.Add(thisPmsResGuestRph);
                 }
             }
-            if (thisDiscount.RoomRates != null && thisDiscount.RoomRates.Count() > 0)
+            if (thisRoomStay.RoomRates != null && thisRoomStay.RoomRates.Count() > 0)
             {
-                var thisCount = thisDiscount.RoomRates.Count();
+                var thisCount = thisRoomStay.RoomRates.Count();
                 thisResult.RoomRates = new List<clsPmsBookingRoomRate>();
                 for (var i = 0; i < thisCount; i++)
                 {
-                    var thisEffectiveDate = thisCompareDate;
-                    var thisRoomRate = thisDiscount.RoomRates[i];
+                    var thisRoomRate = thisRoomStay.RoomRates[i];
                     var thisPmsRoomRate = this.GetPmsBookingRoomRateFromOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayRoomRate(thisRoomRate);
                     thisResult.RoomRates.Add(thisPmsRoomRate);
                 }
                 thisResult.RoomRates.OrderBy(x => x.EffectiveDate).ThenBy(x => x.ExpirationDate).ThenBy(x => x.TotalValue).ThenBy(x => x.TotalCurrencyCode).ThenBy(x => x.TotalPoints);
             }
-            if (thisDiscount.RoomTypes != null && thisDiscount.RoomTypes.Count() > 0)
+            if (thisRoomStay.RoomTypes != null && thisRoomStay.RoomTypes.Count() > 0)
             {
-                var thisCount = thisDiscount.RoomTypes.Count();
+                var thisCount = thisRoomStay.RoomTypes.Count();
                 thisResult.RoomTypes = new List<clsPmsBookingRoomNightRoomType>();
                 for (var i = 0; i < thisCount; i++)
                 {
-                    var thisRoomType = thisDiscount.RoomTypes[i];
+                    var thisRoomType = thisRoomStay.RoomTypes[i];
                     var thisPmsRoomNightRoomType = this.GetPmsBookingRoomNightRoomTypeFromOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayRoomType(thisRoomType);
                     thisResult.RoomTypes.Add(thisPmsRoomNightRoomType);
                 }
                 thisResult.RoomTypes.OrderBy(x => x.EffectiveDate).ThenBy(x => x.ExpirationDate).ThenBy(x => x.IsRoom).ThenBy(x => x.PseudoRoom).ThenBy(x => x.RoomNumber).ThenBy(x => x.NumberOfUnits);
             }
-            if (thisDiscount.SpecialRequests != null && thisDiscount.SpecialRequests.Count() > 0)
+            if (thisRoomStay.SpecialRequests != null && thisRoomStay.SpecialRequests.Count() > 0)
             {
                 thisResult.SpecialRequests = new List<clsPmsSpecialRequest>();
-                for (int i = 0; i < thisDiscount.SpecialRequests.Count(); i++)
+                for (int i = 0; i < thisRoomStay.SpecialRequests.Count(); i++)
                 {
-                    var thisSpecialRequests = thisDiscount.SpecialRequests[i];
+                    var thisSpecialRequests = thisRoomStay.SpecialRequests[i];
                     var thisPmsSpecialRequest = this.GetPmsSpecialRequestFromOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStaySpecialRequest(thisSpecialRequests);
                     thisResult.SpecialRequests.Add(thisPmsSpecialRequest);
                 }
                 thisResult.SpecialRequests.OrderBy(x => x.SpecialRequestId).ThenBy(x => x.SpecialRequestCode).ThenBy(x => x.SpecialRequestItems);
             }
-            if (thisDiscount.GuestCounts != null && thisDiscount.GuestCounts.Count() > 0)
+            if (thisRoomStay.GuestCounts != null && thisRoomStay.GuestCounts.Count() > 0)
             {
                 // GuestCountsIsPerRoom is set to unknown only when guest counts are present;
                 // otherwise it keeps whatever clsPmsBookingRoomNight sets by default.
                 thisResult.GuestCountsIsPerRoom = clsPmsBase.yesUnknownNoType.unknown;
                 thisResult.GuestCounts = new List<clsPmsGuestCount>();
-                for (int i = 0; i < thisDiscount.GuestCounts.Count(); i++)
+                for (int i = 0; i < thisRoomStay.GuestCounts.Count(); i++)
                 {
-                    var thisGuestCount = thisDiscount.GuestCounts[i];
+                    var thisGuestCount = thisRoomStay.GuestCounts[i];
                     thisResult.GuestCounts.Add(this.GetPmsGuestCountFromOTA_HotelResNotifRQHotelReservationsHotelReservationRoomStayGuestCount(thisGuestCount));
                 }
                 thisResult.GuestCounts.OrderBy(x => x.AgeQualifyingCode).ThenBy(x => x.OtherAgeQualifyingCode).ThenBy(x => x.Age).ThenBy(x => x.Count);
