@@ -1,7 +1,7 @@
 #!/usr/bin/env python3
 """Stand-in for the CMS PMS web service (OpenTravel 2003/05 SOAP with the CMS_* extensions).
 
-A plain replacement so that 004_CMSInterface (clsAccessCMS) and the 005 CMSTest window can run
+A plain replacement so that CMSInterface (clsAccessCMS) and the CMSTest window can run
 here: it answers every SOAP operation of OTAServiceSoap that the code calls, from its own small
 data file (cms_data.json beside it: hotel, room types and rooms, rate plans, sellable items,
 tours, guest profiles and reservations). Availability, rates, totals, balances, search results

@@ -1,6 +1,6 @@
 #!/usr/bin/env python3
 """Stand-in for the Oracle Hospitality OPERA Web Services (OWS 5.1: Name, Reservation,
-ResvAdvanced, Information and Availability) that 012_OperaInterface calls.
+ResvAdvanced, Information and Availability) that OperaInterface calls.
 
 It is not Opera. It answers, from its own small data file (hotel.json: a hotel's room types,
 rooms, lookup lists, a few profiles and bookings), each operation the interface sends, on both

@@ -87,7 +87,7 @@ namespace CMSInterface.Tests
         [Fact]
         public void SyncSearchFindsTheGuestsBookingsInTheWindow()
         {
-            // The form of the call the booking sync makes (020_DalroBex).
+            // The form of the call the booking sync makes (DalroBex).
             clsGetFutureBookingsSummaryResponse found = cms.SearchForReservation(CmsStandIn.Settings(), "2034295", "1", "Y", "Y", "Y",
                 "2030-03-01", "2030-03-31", new[] { CmsEnumerations.OtaCmsReservationTypeStatus.MODIFIED }, "201");
             Assert.Equal(1, found.thisError.Success);
