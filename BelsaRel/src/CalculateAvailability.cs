@@ -25,7 +25,7 @@ namespace BelsaRel
 		private ArrayList secondaryBookingData;
 		private ArrayList tertiaryBookingData;
 		private DataParser room1Parser;
-		private DataParser staffDatParser;
+		private DataParser stataFftDatParser;
 		public int[,] bookingsByRoomIndex = new int[1, 1];
 		private string OnlineBookingsFolder = "";
 
@@ -60,14 +60,14 @@ namespace BelsaRel
 			long maxRoomNumber = room1Parser.Maxima;
 			// The day range spans from the earliest start date to the latest end date in the
 			// tertiary booking file, so index 0 of every day axis is firstDayValue.
-			long firstDayValue = staffDatParser.Minima;
-			clsDaysBetween daysBetween = zenletraBase.daysBetween(firstDayValue, staffDatParser.Maxima);
+			long firstDayValue = stataFftDatParser.Minima;
+			clsDaysBetween daysBetween = zenletraBase.daysBetween(firstDayValue, stataFftDatParser.Maxima);
 			if (daysBetween.errDescription.success)
 				numDays = daysBetween.daysBetween;
 			else
 			{
 				zenletraBase.LogThis(DateTime.Now, "numDays out of Range", daysBetween.errDescription.errorForUser, strFunctionName, "firstDayValue = " + firstDayValue.ToString() +
-	" zenletraFiles[zenletraRawFileType_statafftDat()].maxima = " + staffDatParser.Maxima.ToString());
+	" zenletraFiles[zenletraRawFileType_statafftDat()].maxima = " + stataFftDatParser.Maxima.ToString());
 				// With numDays at 0 the day arrays have no columns, so every later per-day write
 				// is skipped or indexes out of range.
 				numDays = 0;
@@ -301,26 +301,25 @@ namespace BelsaRel
 					}
 				}
 			}
-			DateTime refaTBEG = DateTime.Now;
 			// Start of the output window: today minus lookBehindDays, truncated to midnight.
-			long refrenceameb = GetStartDayId();
-			long intLookAhead = zenletraBase.FromDateToMasterValue(DateTime.Now.AddDays(lookAheadDays));
-			long countd = 0;
-			clsDaysBetween ccdays = zenletraBase.daysBetween(refrenceameb, intLookAhead);
-			if (ccdays.errDescription.success)
-				countd = ccdays.daysBetween;
+			long windowStartDayValue = GetStartDayId();
+			long lookAheadDayValue = zenletraBase.FromDateToMasterValue(DateTime.Now.AddDays(lookAheadDays));
+			long windowDayCount = 0;
+			clsDaysBetween windowDaysBetween = zenletraBase.daysBetween(windowStartDayValue, lookAheadDayValue);
+			if (windowDaysBetween.errDescription.success)
+				windowDayCount = windowDaysBetween.daysBetween;
 			// Converts the window start into a column index of the day arrays; if daysBetween
 			// fails this is 0.
-			int intGPStartPosDEL = GetGapsDayCounter(firstDayValue, refrenceameb);
+			int windowStartIndex = GetGapsDayCounter(firstDayValue, windowStartDayValue);
 			DateTime dateTimeStart = zenletraBase.FromMasterValueToDateTime(firstDayValue);
 			List<clsPmsRoomType> pmsRoomTypeList = new List<clsPmsRoomType>();
 			for (int rmType = 0; rmType < roomTypesTotal; rmType++)
 			{
 				clsPmsRoomType currentPmsRoomType = (clsPmsRoomType)roomTypeData[rmType];
 				List<clsPmsAvailability> availabilities = new List<clsPmsAvailability>();
-				// Emits countd days starting at the window start, stopping at the last column of
-				// the day arrays.
-				for (int day = intGPStartPosDEL; day < intGPStartPosDEL + countd && day <= availabilityAndOccupancy.GetUpperBound(1); day++)
+				// Emits windowDayCount days starting at the window start, stopping at the last
+				// column of the day arrays.
+				for (int day = windowStartIndex; day < windowStartIndex + windowDayCount && day <= availabilityAndOccupancy.GetUpperBound(1); day++)
 				{
 					int availableRooms = availabilityAndOccupancy[rmType + 1, day].available;
 					// Column day corresponds to firstDayValue plus day calendar days.
@@ -329,11 +328,10 @@ namespace BelsaRel
 					clsPmsAvailability availability = WrapAvailabilityData(dayValueforSQL, availableRooms.ToString() ?? "", PmsProviderSettings.PmsProviderType, PmsProviderSettings.ProviderId);
 					availabilities.Add(availability);
 				}
-				clsPmsRoomType roomTypeData1 = WrapAvailabilityDataForServer(currentPmsRoomType.RoomTypeCode, currentPmsRoomType.RoomTypeName, "", currentPmsRoomType.PmsRoomTypeId ?? "", currentPmsRoomType.NumberOfRooms, currentPmsRoomType.AffectOccupancy, availabilities);
-				pmsRoomTypeList.Add(roomTypeData1);
+				pmsRoomTypeList.Add(WrapAvailabilityDataForServer(currentPmsRoomType.RoomTypeCode, currentPmsRoomType.RoomTypeName, "", currentPmsRoomType.PmsRoomTypeId ?? "", currentPmsRoomType.NumberOfRooms, currentPmsRoomType.AffectOccupancy, availabilities));
 			}
 			Console.WriteLine("roomTypeList " + pmsRoomTypeList);
-			return GetPmsAvailability(pmsRoomTypeList, roomData.Cast<clsPmsRoom>().ToList(), zenletraFiles, clsError, refrenceameb);
+			return GetPmsAvailability(pmsRoomTypeList, roomData.Cast<clsPmsRoom>().ToList(), zenletraFiles, clsError, windowStartDayValue);
 		}
 
 		private void CheckFileStatus(string roomTypeFileLastModifiedDate, string availabilityIdsLastModifiedDate, string availabilityIdMLastModifiedDate, DateTime availabilityDatLastModifiedDate)
@@ -361,7 +359,7 @@ namespace BelsaRel
 			DataParser secondaryBookingDataParser = new StataFFTIDS();
 			// Kept as a field because its Minima and Maxima define the day range of the whole
 			// calculation.
-			staffDatParser = new StataFFTDAT();
+			stataFftDatParser = new StataFFTDAT();
 
 
 			byte[] roomTypeBytes = zenletraBase.ReadFile(ZenletraFileNameConstants.GetRoomTypeFullFileName(PmsProviderSettings));
@@ -374,7 +372,7 @@ namespace BelsaRel
 			roomData = room1Parser.ParseData(room1Bytes);
 			primaryBookingData = primaryBookingDataParser.ParseData(FFTIDMBytes);
 			secondaryBookingData = secondaryBookingDataParser.ParseData(FFTIDSBytes);
-			tertiaryBookingData = staffDatParser.ParseData(FFTDATBytes);
+			tertiaryBookingData = stataFftDatParser.ParseData(FFTDATBytes);
 		}
 
 		private List<clsPmsFile> GetAllFiles()
@@ -391,21 +389,15 @@ namespace BelsaRel
 
 			// The room-type file history is added twice, so the returned list holds five entries
 			// covering four distinct files.
-			var currenctStatus = fileHistory.GetFileHistory(RM1TYPE2bin);
+			zenletraFiles.Add(fileHistory.GetFileHistory(RM1TYPE2bin));
 
-			zenletraFiles.Add(currenctStatus);
+			zenletraFiles.Add(fileHistory.GetFileHistory(RM1TYPEbin));
 
-			var currenctStatus1 = fileHistory.GetFileHistory(RM1TYPEbin);
-			zenletraFiles.Add(currenctStatus1);
+			zenletraFiles.Add(fileHistory.GetFileHistory(FFTIDMbin));
 
-			var currenctStatus2 = fileHistory.GetFileHistory(FFTIDMbin);
-			zenletraFiles.Add(currenctStatus2);
+			zenletraFiles.Add(fileHistory.GetFileHistory(FFTIDSbin));
 
-			var currenctStatus3 = fileHistory.GetFileHistory(FFTIDSbin);
-			zenletraFiles.Add(currenctStatus3);
-
-			var currenctStatus4 = fileHistory.GetFileHistory(FFTDATbin);
-			zenletraFiles.Add(currenctStatus4);
+			zenletraFiles.Add(fileHistory.GetFileHistory(FFTDATbin));
 
 			return zenletraFiles;
 		}
@@ -438,16 +430,16 @@ namespace BelsaRel
 		/// </summary>
 		private int GetGapsDayCounter(long firstDayValue, long requiredStartDayId)
 		{
-			int intGPStartPos = 0;
+			int startIndex = 0;
 			clsDaysBetween clsDaysBetween = zenletraBase.daysBetween(firstDayValue, requiredStartDayId);
 			if (clsDaysBetween.errDescription.success)
-				intGPStartPos = (int)clsDaysBetween.daysBetween;
-			return intGPStartPos;
+				startIndex = (int)clsDaysBetween.daysBetween;
+			return startIndex;
 		}
 
 		public clsPmsAvailability WrapAvailabilityData(int dayId, string availableRoomsValue, int propertyId, int providerId)
 		{
-			var equalResult = new clsPmsAvailability
+			return new clsPmsAvailability
 			{
 				DayId = dayId,
 				WorksheetSetType = clsPmsBase.worksheetSetType.totalRoomsAvailable,
@@ -455,12 +447,11 @@ namespace BelsaRel
 				PropertyId = propertyId,
 				ProviderId = providerId
 			};
-			return equalResult;
 		}
 
 		public clsPmsRoomType WrapAvailabilityDataForServer(string roomTypeCode, string roomTypeName, string roomTypeDescription, string roomTypeId, int numberOfRooms, int affectOccupancy, List<clsPmsAvailability> pmsAvailabilities)
 		{
-			var equalResult = new clsPmsRoomType
+			return new clsPmsRoomType
 			{
 				RoomTypeCode = roomTypeCode,
 				RoomTypeName = roomTypeName,
@@ -470,21 +461,20 @@ namespace BelsaRel
 				AffectOccupancy = affectOccupancy,
 				Availabilities = pmsAvailabilities
 			};
-			return equalResult;
 		}
 
 		/// <summary>
 		/// ReferenceDate is the start of the look-behind window, converted back from a master day
 		/// value.
 		/// </summary>
-		private clsGetFetchAvailabilityResponse GetPmsAvailability(List<clsPmsRoomType> roomTypeList, List<clsPmsRoom> roomList, List<clsPmsFile> fileList, clsError error, long refereneDayMillis)
+		private clsGetFetchAvailabilityResponse GetPmsAvailability(List<clsPmsRoomType> roomTypeList, List<clsPmsRoom> roomList, List<clsPmsFile> fileList, clsError error, long referenceDayValue)
 		{
 			var pmsAvailabilityData = new clsGetFetchAvailabilityResponse();
 			pmsAvailabilityData.PmsRoomTypes = roomTypeList;
 			pmsAvailabilityData.PmsRooms = roomList;
 			pmsAvailabilityData.PmsFiles = fileList;
 			pmsAvailabilityData.thisError = error;
-			pmsAvailabilityData.ReferenceDate = FromMasterValueToDateTime(refereneDayMillis);
+			pmsAvailabilityData.ReferenceDate = FromMasterValueToDateTime(referenceDayValue);
 			return pmsAvailabilityData;
 		}
 	}

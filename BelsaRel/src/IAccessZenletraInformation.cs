@@ -12,7 +12,7 @@ namespace BelsaRel
         public abstract PmsAbstract.clsGetPmsRoomTypesResponse GetRoomTypes();
         public abstract clsGetRooms0Response GetRooms();
         public abstract PmsAbstract.clsGetRoomsResponse GetRooms1(string RoomTypeCode);
-        public abstract PmsAbstract.clsGetFutureBookingsSummaryResponse GetBookings(DateTime lookBehind, DateTime loohAhead);
+        public abstract PmsAbstract.clsGetFutureBookingsSummaryResponse GetBookings(DateTime lookBehind, DateTime lookAhead);
         public abstract void GetGuests();
         public abstract PmsAbstract.clsGetFetchAvailabilityResponse GetAvailability(int lookBehindDays, int lookAheadDays, List<PmsAbstract.clsPmsFile> pmsFiles, bool AddOnlineBookingsIntoZenletra);
         public abstract void AddBookingsToPMS();

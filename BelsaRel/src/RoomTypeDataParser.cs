@@ -9,18 +9,18 @@ namespace BelsaRel
 	public class RoomTypeDataParser : DataParser
 	{
 		private const int RoomTypeNameReadStartIndex = 0;
-		private const int RoomTypeNameReadEndIndex = 20;
+		private const int RoomTypeNameReadLength = 20;
 
 		private const int RoomTypeCodeReadStartIndex = 52;
-		private const int RoomTypeCodeReadEndIndex = 4;
+		private const int RoomTypeCodeReadLength = 4;
 
-		private const int RoomTypAffectOccupancyReadStartIndex = 54;
-		private const int RoomTypAffectOccupancyReadEndIndex = 1;
+		private const int RoomTypeAffectOccupancyReadStartIndex = 54;
+		private const int RoomTypeAffectOccupancyReadLength = 1;
 
 		public RoomTypeDataParser()
 		{
 			Filename = "RMTYPE1.DAT";
-			// Records are 60 bytes; the EndIndex constants are substring lengths, not end
+			// Records are 60 bytes; the Length constants are substring lengths, not end
 			// positions.
 			RecordLength = 60;
 			CurrentDataRetreived = false;
@@ -49,11 +49,11 @@ namespace BelsaRel
 						int readIndex = i * RecordLength;
 						clsPmsRoomType clsPmsRoomType = new clsPmsRoomType();
 						// Read data and convert it to the corresponding type
-						clsPmsRoomType.RoomTypeName = SanitiseString(strTotalRecords.Substring(readIndex + RoomTypeNameReadStartIndex, RoomTypeNameReadEndIndex));
-						clsPmsRoomType.RoomTypeCode = SanitiseString(strTotalRecords.Substring(readIndex + RoomTypeCodeReadStartIndex, RoomTypeCodeReadEndIndex));
+						clsPmsRoomType.RoomTypeName = SanitiseString(strTotalRecords.Substring(readIndex + RoomTypeNameReadStartIndex, RoomTypeNameReadLength));
+						clsPmsRoomType.RoomTypeCode = SanitiseString(strTotalRecords.Substring(readIndex + RoomTypeCodeReadStartIndex, RoomTypeCodeReadLength));
 						// Ids here are zero-based, while room records refer to types one-based.
 						clsPmsRoomType.PmsRoomTypeId = i.ToString() ?? "";
-						if (strTotalRecords.Substring(readIndex + RoomTypAffectOccupancyReadStartIndex, RoomTypAffectOccupancyReadEndIndex).Trim().ToUpper() == "Y")
+						if (strTotalRecords.Substring(readIndex + RoomTypeAffectOccupancyReadStartIndex, RoomTypeAffectOccupancyReadLength).Trim().ToUpper() == "Y")
 							clsPmsRoomType.AffectOccupancy = 1;
 						else
 							clsPmsRoomType.AffectOccupancy = 0;

@@ -48,7 +48,7 @@ namespace BelsaRel
 				int roomNumber = bufferToShort(fullFile, readIndex + RoomNumberReadIndex);
 				clsPmsRoom.AliasSt = SanitiseString(strTotalRecords.Substring(readIndex + AliasStReadIndex, AliasStReadLength)).Trim();
 				short roomTypeNumber = bufferToShort(fullFile, readIndex + RoomTypeStartByte);
-				clsPmsRoom.AffectOccupancyFromRooms1Dat = SanitiseString(strTotalRecords.Substring(readIndex + 127, 1));
+				clsPmsRoom.AffectOccupancyFromRooms1Dat = SanitiseString(strTotalRecords.Substring(readIndex + AffectOccupancyFromRooms1DatReadIndex, AffectOccupancyFromRooms1DatReadIndexLength));
 				clsPmsRoom.Number = roomNumber;
 				clsPmsRoom.PmsSuiteType = roomNumber.ToString() ?? "";
 				clsPmsRoom.PmsRoomId = roomNumber.ToString() ?? "";

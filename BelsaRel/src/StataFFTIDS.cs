@@ -26,11 +26,11 @@ namespace BelsaRel
 
             for (Int32 i = 0; i < NumRecords; i++)
             {
-                Int32 elementID = i * RecordLength;
+                Int32 readIndex = i * RecordLength;
 
                 clsZenletraSecondaryOccupancyDataFile d = new clsZenletraSecondaryOccupancyDataFile();
 
-                Int32 date = bufferToInt(fullFile, (elementID + 0));
+                Int32 date = bufferToInt(fullFile, (readIndex + 0));
 
                 // A date that converts to DateTime.MinValue counts as invalid and is replaced by
                 // the fallback.
@@ -39,9 +39,9 @@ namespace BelsaRel
                 else
                     d.dateValue = GetMasterValidationDateTime();
 
-                d.nextSecondaryRef = bufferToInt(fullFile, (elementID + 4));
-                d.prevSecondaryRef = bufferToInt(fullFile, (elementID + 8));
-                d.tertiaryRef = bufferToInt(fullFile, (elementID + 12));
+                d.nextSecondaryRef = bufferToInt(fullFile, (readIndex + 4));
+                d.prevSecondaryRef = bufferToInt(fullFile, (readIndex + 8));
+                d.tertiaryRef = bufferToInt(fullFile, (readIndex + 12));
 
                 ret.Add(d);
             }

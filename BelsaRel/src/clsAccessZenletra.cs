@@ -7,7 +7,7 @@ namespace BelsaRel
     using AppBase;
     using GetPmsRoomTypesResponse = PmsAbstract.clsGetPmsRoomTypesResponse;
     using GetFutureBookingsSummaryResponse = PmsAbstract.clsGetFutureBookingsSummaryResponse;
-    using GetFetchAvailabelityResponse = PmsAbstract.clsGetFetchAvailabilityResponse;
+    using GetFetchAvailabilityResponse = PmsAbstract.clsGetFetchAvailabilityResponse;
     using GetRoomsResponse = PmsAbstract.clsGetRoomsResponse;
     using System.IO;
     using System.Linq;
@@ -35,7 +35,7 @@ namespace BelsaRel
             return calculateAvailability.GetAvailabilityFromRaw(null, null, pmsFiles, AddOnlineBookingsIntoZenletra);
         }
 
-        public override PmsAbstract.clsGetFutureBookingsSummaryResponse GetBookings(DateTime lookBehind, DateTime loohAhead)
+        public override PmsAbstract.clsGetFutureBookingsSummaryResponse GetBookings(DateTime lookBehind, DateTime lookAhead)
         {
             var getBookingsResponse = new PmsAbstract.clsGetFutureBookingsSummaryResponse();
             // RawRequest is set before the try so that a failed load still reports the bookings
@@ -44,7 +44,7 @@ namespace BelsaRel
 
             try {
                 PrepareDataBookingSync prepareDataBookingSync = new PrepareDataBookingSync(PmsProviderSettings, this);
-                var result = prepareDataBookingSync.LoadData(lookBehind, loohAhead);
+                var result = prepareDataBookingSync.LoadData(lookBehind, lookAhead);
                 // Only a null result counts as failure: a period with no bookings is an empty
                 // success, so the booking sync goes on to the days after it.
                 if (result != null) {
@@ -83,8 +83,7 @@ namespace BelsaRel
             // every call to fill RawResponse.
             if (Rooms == null) {
                 Rooms1DataParser rooms1DataParser = new Rooms1DataParser(RoomsDataType.DATA_TYPE_ROOMS);
-                var arrayListRooms = rooms1DataParser.ParseData(totalBytes);
-                Rooms = arrayListRooms;
+                Rooms = rooms1DataParser.ParseData(totalBytes);
             }
             // A null room type becomes "", which only matches rooms whose RoomCode is also empty.
             // Since empty codes are skipped, a null type ends in Success 0.
@@ -106,11 +105,11 @@ namespace BelsaRel
             var getRooms0Response = new clsGetRooms0Response();
             try {
                 // This reads ROOMS0.DAT, unlike GetRooms1 and GetRoomTypes, which read ROOMS1.DAT.
-                string rooms1File = PmsProviderSettings.PmsServerAddress + dataSubFolder + "ROOMS0.DAT";
-                Byte[] totalBytes = ReadFile(rooms1File);
+                string rooms0File = PmsProviderSettings.PmsServerAddress + dataSubFolder + "ROOMS0.DAT";
+                Byte[] totalBytes = ReadFile(rooms0File);
                 string unicodeData = GetUnicodeData(totalBytes);
                 string totalRecords = GetTotalRecordFromUnicodeData(unicodeData);
-                getRooms0Response.thisError.RawRequest = rooms1File;
+                getRooms0Response.thisError.RawRequest = rooms0File;
                 getRooms0Response.thisError.RawResponse = totalRecords;
 
                 Rooms0DataParser rooms0DataParser = new Rooms0DataParser();

@@ -72,12 +72,12 @@ namespace OpenKeyInterface
             string AccountName = KeyProviderSettings.KeyProviderAccountName;
             string Username = KeyProviderSettings.KeyProviderUsername;
             string Password = KeyProviderSettings.KeyProviderPassword;
-            clsFullBookingResponse thisFullGetRoomsResponse = new clsFullBookingResponse();
-            thisFullGetRoomsResponse.thisError = new clsError();
-            thisFullGetRoomsResponse.thisError.ErrorMessage = "";
-            thisFullGetRoomsResponse.thisError.Success = 1;
-            thisFullGetRoomsResponse.thisError.ErrorMessage = "";
-            thisFullGetRoomsResponse.thisBookingResponse = new clsBookingResponse();
+            clsFullBookingResponse thisFullBookingResponse = new clsFullBookingResponse();
+            thisFullBookingResponse.thisError = new clsError();
+            thisFullBookingResponse.thisError.ErrorMessage = "";
+            thisFullBookingResponse.thisError.Success = 1;
+            thisFullBookingResponse.thisError.ErrorMessage = "";
+            thisFullBookingResponse.thisBookingResponse = new clsBookingResponse();
             try
             {
                 // A null KeyProviderAddress throws here instead of reaching the else branch; the
@@ -88,30 +88,30 @@ namespace OpenKeyInterface
                     // first, or Guests[0] throws and the general catch turns it into Success = 0.
                     // Dates go out as "yyyy-MM-dd", so any time of day in StartTime and ExpireTime
                     // is dropped.
-                    clsBookingCreateRequest thisCreateBooking = new clsBookingCreateRequest(Guests[0], BookingId, Status, StartTime.ToString("yyyy-MM-dd"), ExpireTime.ToString("yyyy-MM-dd"), Door);
+                    clsBookingCreateRequest thisBookingCreateRequest = new clsBookingCreateRequest(Guests[0], BookingId, Status, StartTime.ToString("yyyy-MM-dd"), ExpireTime.ToString("yyyy-MM-dd"), Door);
                     // This replaces the response built above with the one CreateBooking builds, so
                     // its error fields are the ones the caller sees.
-                    thisFullGetRoomsResponse = CreateBooking(KeyProviderSettings, thisCreateBooking);
+                    thisFullBookingResponse = CreateBooking(KeyProviderSettings, thisBookingCreateRequest);
                 }
                 else
                 {
-                    thisFullGetRoomsResponse.thisError.Success = 0;
-                    thisFullGetRoomsResponse.thisError.ErrorMessage = "Please check your initial value for KeyProviderAddress: " + KeyProviderAddress;
+                    thisFullBookingResponse.thisError.Success = 0;
+                    thisFullBookingResponse.thisError.ErrorMessage = "Please check your initial value for KeyProviderAddress: " + KeyProviderAddress;
                 }
             }
             catch (WebException ex)
             {
-                thisFullGetRoomsResponse.thisError.Success = 0;
-                thisFullGetRoomsResponse.thisError.ErrorMessage = displayError(ex);
-                return thisFullGetRoomsResponse;
+                thisFullBookingResponse.thisError.Success = 0;
+                thisFullBookingResponse.thisError.ErrorMessage = displayError(ex);
+                return thisFullBookingResponse;
             }
             catch (Exception ex)
             {
-                thisFullGetRoomsResponse.thisError.Success = 0;
-                thisFullGetRoomsResponse.thisError.ErrorMessage = GetGeneralUsefulErrorData(ex);
-                return thisFullGetRoomsResponse;
+                thisFullBookingResponse.thisError.Success = 0;
+                thisFullBookingResponse.thisError.ErrorMessage = GetGeneralUsefulErrorData(ex);
+                return thisFullBookingResponse;
             }
-            return thisFullGetRoomsResponse;
+            return thisFullBookingResponse;
         } // CreateBookingFromParameters
 
         /// <summary>
@@ -122,10 +122,10 @@ namespace OpenKeyInterface
         public clsFullBookingResponse CreateBooking(clsKeyProviderSettings KeyProviderSettings,
                                                     clsBookingCreateRequest BookingCreateRequest)
         {
-            clsFullBookingResponse thisFullGetRoomsResponse = new clsFullBookingResponse();
-            thisFullGetRoomsResponse.thisError = new clsError();
-            thisFullGetRoomsResponse.thisError.ErrorMessage = "";
-            thisFullGetRoomsResponse.thisError.Success = 1; 
+            clsFullBookingResponse thisFullBookingResponse = new clsFullBookingResponse();
+            thisFullBookingResponse.thisError = new clsError();
+            thisFullBookingResponse.thisError.ErrorMessage = "";
+            thisFullBookingResponse.thisError.Success = 1; 
             
             string ApiUrl = "/pms/json/v5/push.json";
             string ContentType = "application/json";
@@ -135,7 +135,7 @@ namespace OpenKeyInterface
             DateTime thisTimeStamp = DateTime.Now;
             clsInitiatedComms thisCall = new clsInitiatedComms(method, KeyProviderSettings.KeyProviderAddress, ApiUrl, ContentType, ContentType);
             thisCall.AddBasicAuthorization(KeyProviderSettings.KeyProviderUsername, KeyProviderSettings.KeyProviderPassword);
-            thisFullGetRoomsResponse.thisError.RequestBody = body;
+            thisFullBookingResponse.thisError.RequestBody = body;
 
             try
             {
@@ -145,31 +145,31 @@ namespace OpenKeyInterface
                 // and the response.
                 if (thisCall.RaisedError < 1)
                 {
-                    thisFullGetRoomsResponse.thisError.RawResponse = responseString;
+                    thisFullBookingResponse.thisError.RawResponse = responseString;
                     // A body that is not valid JSON for clsBookingResponse throws here and is
                     // reported by the general catch, with RawResponse already filled.
-                    thisFullGetRoomsResponse.thisBookingResponse = JsonConvert.DeserializeObject<clsBookingResponse>(thisFullGetRoomsResponse.thisError.RawResponse);
+                    thisFullBookingResponse.thisBookingResponse = JsonConvert.DeserializeObject<clsBookingResponse>(thisFullBookingResponse.thisError.RawResponse);
                 }
                 else
                 {
-                    thisFullGetRoomsResponse.thisError.Success = 0;
-                    thisFullGetRoomsResponse.thisError.ErrorMessage = responseString;
-                    thisFullGetRoomsResponse.thisError.RawResponse = responseString;
+                    thisFullBookingResponse.thisError.Success = 0;
+                    thisFullBookingResponse.thisError.ErrorMessage = responseString;
+                    thisFullBookingResponse.thisError.RawResponse = responseString;
                 }
             }
             catch (WebException ex)
             {
-                thisFullGetRoomsResponse.thisError.Success = 0;
-                thisFullGetRoomsResponse.thisError.ErrorMessage = displayError(ex);
-                return thisFullGetRoomsResponse;
+                thisFullBookingResponse.thisError.Success = 0;
+                thisFullBookingResponse.thisError.ErrorMessage = displayError(ex);
+                return thisFullBookingResponse;
             }
             catch (Exception ex)
             {
-                thisFullGetRoomsResponse.thisError.Success = 0;
-                thisFullGetRoomsResponse.thisError.ErrorMessage = GetGeneralUsefulErrorData(ex);
-                return thisFullGetRoomsResponse;
+                thisFullBookingResponse.thisError.Success = 0;
+                thisFullBookingResponse.thisError.ErrorMessage = GetGeneralUsefulErrorData(ex);
+                return thisFullBookingResponse;
             }
-            return thisFullGetRoomsResponse;
+            return thisFullBookingResponse;
         } // CreateBooking
 
         #endregion CreateOpenKeyBooking

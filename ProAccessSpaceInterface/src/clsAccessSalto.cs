@@ -60,7 +60,7 @@ namespace ProAccessSpaceInterface
             string UnauthorisedDoorsParameter;
             string StartTimeParameter;
             string ExpireTimeParameter;
-            clsCreateKeyForSaltoAppResponse thisHotelRoomStatusResponse = new clsCreateKeyForSaltoAppResponse();
+            clsCreateKeyForSaltoAppResponse thisSaltoResponse = new clsCreateKeyForSaltoAppResponse();
 
             tmpKeyProviderAddress = thisKeyProviderSettings.KeyProviderAddress;
             pos = tmpKeyProviderAddress.LastIndexOf(":");
@@ -117,13 +117,13 @@ namespace ProAccessSpaceInterface
 
             // The response and its error object are built again here. Success starts at 1, so any
             // path that never sets it reports success.
-            thisHotelRoomStatusResponse = new clsCreateKeyForSaltoAppResponse();
-            thisHotelRoomStatusResponse.thisError = new clsError();
-            thisHotelRoomStatusResponse.thisError.ErrorMessage = "";
-            thisHotelRoomStatusResponse.thisError.Success = 1;
-            thisHotelRoomStatusResponse.thisError.ErrorMessage = "";
+            thisSaltoResponse = new clsCreateKeyForSaltoAppResponse();
+            thisSaltoResponse.thisError = new clsError();
+            thisSaltoResponse.thisError.ErrorMessage = "";
+            thisSaltoResponse.thisError.Success = 1;
+            thisSaltoResponse.thisError.ErrorMessage = "";
             
-            thisHotelRoomStatusResponse.thisKeyResponse = new clsKeyResponse();
+            thisSaltoResponse.thisKeyResponse = new clsKeyResponse();
 
 
             try
@@ -135,15 +135,15 @@ namespace ProAccessSpaceInterface
                 // exception inside surfaces unwrapped to the catch blocks below.
                 var tmpResult = Task.Run(() => thisSaltoCommands.encodeNewGuestCard(Url, Port, NumberOfCopies, EncoderNumberValue, Utils.GetMotorisedEncoderValue(RetentionMode), RoomNamesParameter + "||||", AuthorisedDoorsParameter, UnauthorisedDoorsParameter, StartTimeParameter, ExpireTimeParameter, OperatorData, AdditionalInfo, SerialNumberRequestCode)).GetAwaiter().GetResult();
 
-                thisHotelRoomStatusResponse.thisError.RawRequest = tmpResult.RawRequest;
-                thisHotelRoomStatusResponse.thisError.RawResponse = tmpResult.RawResponse;
+                thisSaltoResponse.thisError.RawRequest = tmpResult.RawRequest;
+                thisSaltoResponse.thisError.RawResponse = tmpResult.RawResponse;
                 // Success 0 copies the server's error text. Success 1 parses the reply. Any other
                 // value is treated as success with an empty message.
                 switch (tmpResult.Success)
                 {
                     case 0:
-                        thisHotelRoomStatusResponse.thisError.ErrorMessage = tmpResult.ErrorMessage;
-                        thisHotelRoomStatusResponse.thisError.Success = tmpResult.Success;
+                        thisSaltoResponse.thisError.ErrorMessage = tmpResult.ErrorMessage;
+                        thisSaltoResponse.thisError.Success = tmpResult.Success;
                         break;
                     case 1:
                         // The reply is split on '?', and the third field (index 2) is taken as the
@@ -152,30 +152,30 @@ namespace ProAccessSpaceInterface
                         if (arrResponse != null && arrResponse.Length > 0)
                         {
                             string credentialId = arrResponse[2];
-                            thisHotelRoomStatusResponse.thisKeyResponse.credentialId = credentialId;
+                            thisSaltoResponse.thisKeyResponse.credentialId = credentialId;
                         }
-                        thisHotelRoomStatusResponse.thisError.Success = tmpResult.Success;
+                        thisSaltoResponse.thisError.Success = tmpResult.Success;
                         break;
                     default:
-                        thisHotelRoomStatusResponse.thisError.Success = 1;
-                        thisHotelRoomStatusResponse.thisError.ErrorMessage = "";
+                        thisSaltoResponse.thisError.Success = 1;
+                        thisSaltoResponse.thisError.ErrorMessage = "";
                         break;
                 }
 
             }
             catch (WebException e)
             {
-                thisHotelRoomStatusResponse.thisError.Success = 0;
-                thisHotelRoomStatusResponse.thisError.ErrorMessage = base.displayError(e);
-                return thisHotelRoomStatusResponse;
+                thisSaltoResponse.thisError.Success = 0;
+                thisSaltoResponse.thisError.ErrorMessage = base.displayError(e);
+                return thisSaltoResponse;
             }
             catch (Exception e)
             {
-                thisHotelRoomStatusResponse.thisError.Success = 0;
-                thisHotelRoomStatusResponse.thisError.ErrorMessage = base.GetGeneralUsefulErrorData(e);
-                return thisHotelRoomStatusResponse;
+                thisSaltoResponse.thisError.Success = 0;
+                thisSaltoResponse.thisError.ErrorMessage = base.GetGeneralUsefulErrorData(e);
+                return thisSaltoResponse;
             }
-            return thisHotelRoomStatusResponse;
+            return thisSaltoResponse;
         }
 
         /// <summary>
@@ -194,7 +194,7 @@ namespace ProAccessSpaceInterface
             string UnauthorisedDoorsParameter;
             string StartTimeParameter;
             string ExpireTimeParameter;
-            clsCreateKeyForSaltoAppResponse thisHotelRoomStatusResponse = new clsCreateKeyForSaltoAppResponse();
+            clsCreateKeyForSaltoAppResponse thisSaltoResponse = new clsCreateKeyForSaltoAppResponse();
 
             tmpKeyProviderAddress = thisKeyProviderSettings.KeyProviderAddress;
             pos = tmpKeyProviderAddress.LastIndexOf(":");
@@ -241,13 +241,13 @@ namespace ProAccessSpaceInterface
             if (SerialNumberRequestCode == "")
                 SerialNumberRequestCode = "Serial Code";
 
-            thisHotelRoomStatusResponse = new clsCreateKeyForSaltoAppResponse();
-            thisHotelRoomStatusResponse.thisError = new clsError();
-            thisHotelRoomStatusResponse.thisError.ErrorMessage = "";
-            thisHotelRoomStatusResponse.thisError.Success = 1;
-            thisHotelRoomStatusResponse.thisError.ErrorMessage = "";
+            thisSaltoResponse = new clsCreateKeyForSaltoAppResponse();
+            thisSaltoResponse.thisError = new clsError();
+            thisSaltoResponse.thisError.ErrorMessage = "";
+            thisSaltoResponse.thisError.Success = 1;
+            thisSaltoResponse.thisError.ErrorMessage = "";
 
-            thisHotelRoomStatusResponse.thisKeyResponse = new clsKeyResponse();
+            thisSaltoResponse.thisKeyResponse = new clsKeyResponse();
 
 
             try
@@ -257,16 +257,16 @@ namespace ProAccessSpaceInterface
                 // The room field gets the same four "|" padding as a new card.
                 var tmpResult = Task.Run(() => thisSaltoCommands.copyGuestCard(Url, Port, NumberOfCopies, EncoderNumberValue, Utils.GetMotorisedEncoderValue(RetentionMode), RoomNamesParameter + "||||", AuthorisedDoorsParameter, UnauthorisedDoorsParameter, StartTimeParameter, ExpireTimeParameter, OperatorData, AdditionalInfo, SerialNumberRequestCode)).GetAwaiter().GetResult();
 
-                thisHotelRoomStatusResponse.thisError.RawRequest = tmpResult.RawRequest;
-                thisHotelRoomStatusResponse.thisError.RawResponse = tmpResult.RawResponse;
+                thisSaltoResponse.thisError.RawRequest = tmpResult.RawRequest;
+                thisSaltoResponse.thisError.RawResponse = tmpResult.RawResponse;
                 switch (tmpResult.Success)
                 {
                     case 0:
-                        thisHotelRoomStatusResponse.thisError.ErrorMessage = tmpResult.ErrorMessage;
-                        thisHotelRoomStatusResponse.thisError.Success = tmpResult.Success;
+                        thisSaltoResponse.thisError.ErrorMessage = tmpResult.ErrorMessage;
+                        thisSaltoResponse.thisError.Success = tmpResult.Success;
                         break;
                     case 1:
-                        thisHotelRoomStatusResponse.thisError.Success = tmpResult.Success;
+                        thisSaltoResponse.thisError.Success = tmpResult.Success;
                         // Success is recorded before the reply is parsed, so the value still reads
                         // 1 if indexing the split reply throws and control moves to the general
                         // catch, which then overwrites it with 0.
@@ -274,29 +274,29 @@ namespace ProAccessSpaceInterface
                         if (arrResponse != null && arrResponse.Length > 0)
                         {
                             string credentialId = arrResponse[2];
-                            thisHotelRoomStatusResponse.thisKeyResponse.credentialId = credentialId;
+                            thisSaltoResponse.thisKeyResponse.credentialId = credentialId;
                         }
                         break;
                     default:
-                        thisHotelRoomStatusResponse.thisError.Success = 1;
-                        thisHotelRoomStatusResponse.thisError.ErrorMessage = "";
+                        thisSaltoResponse.thisError.Success = 1;
+                        thisSaltoResponse.thisError.ErrorMessage = "";
                         break;
                 }
 
             }
             catch (WebException e)
             {
-                thisHotelRoomStatusResponse.thisError.Success = 0;
-                thisHotelRoomStatusResponse.thisError.ErrorMessage = base.displayError(e);
-                return thisHotelRoomStatusResponse;
+                thisSaltoResponse.thisError.Success = 0;
+                thisSaltoResponse.thisError.ErrorMessage = base.displayError(e);
+                return thisSaltoResponse;
             }
             catch (Exception e)
             {
-                thisHotelRoomStatusResponse.thisError.Success = 0;
-                thisHotelRoomStatusResponse.thisError.ErrorMessage = base.GetGeneralUsefulErrorData(e);
-                return thisHotelRoomStatusResponse;
+                thisSaltoResponse.thisError.Success = 0;
+                thisSaltoResponse.thisError.ErrorMessage = base.GetGeneralUsefulErrorData(e);
+                return thisSaltoResponse;
             }
-            return thisHotelRoomStatusResponse;
+            return thisSaltoResponse;
         }
 
         /// <summary>
@@ -315,7 +315,7 @@ namespace ProAccessSpaceInterface
             string UnauthorisedDoorsParameter;
             string StartTimeParameter;
             string ExpireTimeParameter;
-            clsCreateKeyForSaltoAppResponse thisHotelRoomStatusResponse = new clsCreateKeyForSaltoAppResponse();
+            clsCreateKeyForSaltoAppResponse thisSaltoResponse = new clsCreateKeyForSaltoAppResponse();
 
             tmpKeyProviderAddress = thisKeyProviderSettings.KeyProviderAddress;
             pos = tmpKeyProviderAddress.LastIndexOf(":");
@@ -359,12 +359,12 @@ namespace ProAccessSpaceInterface
             if (message == "")
                 message = "test message";
 
-            thisHotelRoomStatusResponse = new clsCreateKeyForSaltoAppResponse();
-            thisHotelRoomStatusResponse.thisError = new clsError();
-            thisHotelRoomStatusResponse.thisError.ErrorMessage = "";
-            thisHotelRoomStatusResponse.thisError.Success = 1;
-            thisHotelRoomStatusResponse.thisError.ErrorMessage = "";
-            thisHotelRoomStatusResponse.thisKeyResponse = new clsKeyResponse();
+            thisSaltoResponse = new clsCreateKeyForSaltoAppResponse();
+            thisSaltoResponse.thisError = new clsError();
+            thisSaltoResponse.thisError.ErrorMessage = "";
+            thisSaltoResponse.thisError.Success = 1;
+            thisSaltoResponse.thisError.ErrorMessage = "";
+            thisSaltoResponse.thisKeyResponse = new clsKeyResponse();
 
 
             try
@@ -375,37 +375,37 @@ namespace ProAccessSpaceInterface
                 // check-in-for-mobile path, which sizes the padding to the room count.
                 var tmpResult = Task.Run(() => thisSaltoCommands.copyGuestCardForMobileApps(Url, Port, phoneNumber, RoomNamesParameter + "||||", AuthorisedDoorsParameter, UnauthorisedDoorsParameter, StartTimeParameter, ExpireTimeParameter, OperatorData, AdditionalInfo, message)).GetAwaiter().GetResult();
 
-                thisHotelRoomStatusResponse.thisError.RawRequest = tmpResult.RawRequest;
-                thisHotelRoomStatusResponse.thisError.RawResponse = tmpResult.RawResponse;
+                thisSaltoResponse.thisError.RawRequest = tmpResult.RawRequest;
+                thisSaltoResponse.thisError.RawResponse = tmpResult.RawResponse;
                 switch (tmpResult.Success)
                 {
                     case 0:
-                        thisHotelRoomStatusResponse.thisError.ErrorMessage = tmpResult.ErrorMessage;
-                        thisHotelRoomStatusResponse.thisError.Success = tmpResult.Success;
+                        thisSaltoResponse.thisError.ErrorMessage = tmpResult.ErrorMessage;
+                        thisSaltoResponse.thisError.Success = tmpResult.Success;
                         break;
                     case 1:
-                        thisHotelRoomStatusResponse.thisError.Success = tmpResult.Success;
+                        thisSaltoResponse.thisError.Success = tmpResult.Success;
                         break;
                     default:
-                        thisHotelRoomStatusResponse.thisError.Success = 1;
-                        thisHotelRoomStatusResponse.thisError.ErrorMessage = "";
+                        thisSaltoResponse.thisError.Success = 1;
+                        thisSaltoResponse.thisError.ErrorMessage = "";
                         break;
                 }
 
             }
             catch (WebException e)
             {
-                thisHotelRoomStatusResponse.thisError.Success = 0;
-                thisHotelRoomStatusResponse.thisError.ErrorMessage = base.displayError(e);
-                return thisHotelRoomStatusResponse;
+                thisSaltoResponse.thisError.Success = 0;
+                thisSaltoResponse.thisError.ErrorMessage = base.displayError(e);
+                return thisSaltoResponse;
             }
             catch (Exception e)
             {
-                thisHotelRoomStatusResponse.thisError.Success = 0;
-                thisHotelRoomStatusResponse.thisError.ErrorMessage = base.GetGeneralUsefulErrorData(e);
-                return thisHotelRoomStatusResponse;
+                thisSaltoResponse.thisError.Success = 0;
+                thisSaltoResponse.thisError.ErrorMessage = base.GetGeneralUsefulErrorData(e);
+                return thisSaltoResponse;
             }
-            return thisHotelRoomStatusResponse;
+            return thisSaltoResponse;
         }
 
         /// <summary>
@@ -424,7 +424,7 @@ namespace ProAccessSpaceInterface
             string StartTimeParameter;
             string ExpireTimeParameter;
             string emptyRoomNameParameter;
-            clsCreateKeyForSaltoAppResponse thisHotelRoomStatusResponse = new clsCreateKeyForSaltoAppResponse();
+            clsCreateKeyForSaltoAppResponse thisSaltoResponse = new clsCreateKeyForSaltoAppResponse();
 
             tmpKeyProviderAddress = thisKeyProviderSettings.KeyProviderAddress;
             pos = tmpKeyProviderAddress.LastIndexOf(":");
@@ -472,12 +472,12 @@ namespace ProAccessSpaceInterface
             if (GuestMessage == "")
                 GuestMessage = "Here is a key";
 
-            thisHotelRoomStatusResponse = new clsCreateKeyForSaltoAppResponse();
-            thisHotelRoomStatusResponse.thisError = new clsError();
-            thisHotelRoomStatusResponse.thisError.ErrorMessage = "";
-            thisHotelRoomStatusResponse.thisError.Success = 1;
-            thisHotelRoomStatusResponse.thisError.ErrorMessage = "";
-            thisHotelRoomStatusResponse.thisKeyResponse = new clsKeyResponse();
+            thisSaltoResponse = new clsCreateKeyForSaltoAppResponse();
+            thisSaltoResponse.thisError = new clsError();
+            thisSaltoResponse.thisError.ErrorMessage = "";
+            thisSaltoResponse.thisError.Success = 1;
+            thisSaltoResponse.thisError.ErrorMessage = "";
+            thisSaltoResponse.thisKeyResponse = new clsKeyResponse();
 
 
             try
@@ -488,44 +488,44 @@ namespace ProAccessSpaceInterface
                 // keeps a constant number of separators whatever the number of rooms.
                 var tmpResult = Task.Run(() => thisSaltoCommands.checkInForMobile(Url, Port, PhoneNumber, RoomNamesParameter + emptyRoomNameParameter, AuthorisedDoorsParameter, UnauthorisedDoorsParameter, StartTimeParameter, ExpireTimeParameter, OperatorData, AdditionalInfo, AdditionalInfoTrackTwo, AdditionalInfoTrackThree, GuestMessage)).GetAwaiter().GetResult();
 
-                thisHotelRoomStatusResponse.thisError.RawRequest = tmpResult.RawRequest;
-                thisHotelRoomStatusResponse.thisError.RawResponse = tmpResult.RawResponse;
+                thisSaltoResponse.thisError.RawRequest = tmpResult.RawRequest;
+                thisSaltoResponse.thisError.RawResponse = tmpResult.RawResponse;
                 switch (tmpResult.Success)
                 {
                     case 0:
-                        thisHotelRoomStatusResponse.thisError.ErrorMessage = tmpResult.ErrorMessage;
-                        thisHotelRoomStatusResponse.thisError.Success = tmpResult.Success;
+                        thisSaltoResponse.thisError.ErrorMessage = tmpResult.ErrorMessage;
+                        thisSaltoResponse.thisError.Success = tmpResult.Success;
                         break;
                     case 1:
-                        thisHotelRoomStatusResponse.thisError.Success = tmpResult.Success;
+                        thisSaltoResponse.thisError.Success = tmpResult.Success;
                         // The third '?' field (index 2) is stored as the phone number.
                         string[] arrResponse = tmpResult.RawResponse.Split('?');
                         if (arrResponse != null && arrResponse.Length > 0)
                         {
                             string phoneNumber = arrResponse[2];
-                            thisHotelRoomStatusResponse.thisKeyResponse.phoneNumber = phoneNumber;
+                            thisSaltoResponse.thisKeyResponse.phoneNumber = phoneNumber;
                         }
                         break;
                     default:
-                        thisHotelRoomStatusResponse.thisError.Success = 1;
-                        thisHotelRoomStatusResponse.thisError.ErrorMessage = "";
+                        thisSaltoResponse.thisError.Success = 1;
+                        thisSaltoResponse.thisError.ErrorMessage = "";
                         break;
                 }
 
             }
             catch (WebException e)
             {
-                thisHotelRoomStatusResponse.thisError.Success = 0;
-                thisHotelRoomStatusResponse.thisError.ErrorMessage = base.displayError(e);
-                return thisHotelRoomStatusResponse;
+                thisSaltoResponse.thisError.Success = 0;
+                thisSaltoResponse.thisError.ErrorMessage = base.displayError(e);
+                return thisSaltoResponse;
             }
             catch (Exception e)
             {
-                thisHotelRoomStatusResponse.thisError.Success = 0;
-                thisHotelRoomStatusResponse.thisError.ErrorMessage = base.GetGeneralUsefulErrorData(e);
-                return thisHotelRoomStatusResponse;
+                thisSaltoResponse.thisError.Success = 0;
+                thisSaltoResponse.thisError.ErrorMessage = base.GetGeneralUsefulErrorData(e);
+                return thisSaltoResponse;
             }
-            return thisHotelRoomStatusResponse;
+            return thisSaltoResponse;
         }
 
         /// <summary>
@@ -554,12 +554,12 @@ namespace ProAccessSpaceInterface
             if (GuestMessage == "")
                 GuestMessage = "Here is a key";
 
-            clsCreateKeyForSaltoAppResponse thisHotelRoomStatusResponse = new clsCreateKeyForSaltoAppResponse();
-            thisHotelRoomStatusResponse.thisError = new clsError();
-            thisHotelRoomStatusResponse.thisError.ErrorMessage = "";
-            thisHotelRoomStatusResponse.thisError.Success = 1;
-            thisHotelRoomStatusResponse.thisError.ErrorMessage = "";
-            thisHotelRoomStatusResponse.thisKeyResponse = new clsKeyResponse();
+            clsCreateKeyForSaltoAppResponse thisSaltoResponse = new clsCreateKeyForSaltoAppResponse();
+            thisSaltoResponse.thisError = new clsError();
+            thisSaltoResponse.thisError.ErrorMessage = "";
+            thisSaltoResponse.thisError.Success = 1;
+            thisSaltoResponse.thisError.ErrorMessage = "";
+            thisSaltoResponse.thisKeyResponse = new clsKeyResponse();
 
 
             try
@@ -569,16 +569,16 @@ namespace ProAccessSpaceInterface
                 // The room padding is recomputed from RoomNames inside the call.
                 var tmpResult = Task.Run(() => thisSaltoCommands.getBinaryDataForGuestCardForMobileApps(Url, Port, PhoneNumber, RoomNamesParameter + GetDelimiterForEmptyRooms(RoomNames), AuthorisedDoorsParameter, UnauthorisedDoorsParameter, StartTimeParameter, ExpireTimeParameter, OperatorData, AdditionalInfo, AdditionalInfoOnTrackTwo, AdditionalInfoOnTrackThree)).GetAwaiter().GetResult();
 
-                thisHotelRoomStatusResponse.thisError.RawRequest = tmpResult.RawRequest;
-                thisHotelRoomStatusResponse.thisError.RawResponse = tmpResult.RawResponse;
+                thisSaltoResponse.thisError.RawRequest = tmpResult.RawRequest;
+                thisSaltoResponse.thisError.RawResponse = tmpResult.RawResponse;
                 switch (tmpResult.Success)
                 {
                     case 0:
-                        thisHotelRoomStatusResponse.thisError.ErrorMessage = tmpResult.ErrorMessage;
-                        thisHotelRoomStatusResponse.thisError.Success = tmpResult.Success;
+                        thisSaltoResponse.thisError.ErrorMessage = tmpResult.ErrorMessage;
+                        thisSaltoResponse.thisError.Success = tmpResult.Success;
                         break;
                     case 1:
-                        thisHotelRoomStatusResponse.thisError.Success = tmpResult.Success;
+                        thisSaltoResponse.thisError.Success = tmpResult.Success;
                         // Index 2 of the '?'-split reply is the phone number and index 3 is the
                         // credential id.
                         string[] arrResponse = tmpResult.RawResponse.Split('?');
@@ -586,13 +586,13 @@ namespace ProAccessSpaceInterface
                         {
                             string phoneNumber = arrResponse[2];
                             string credentialId = arrResponse[3];
-                            thisHotelRoomStatusResponse.thisKeyResponse.credentialId = credentialId;
-                            thisHotelRoomStatusResponse.thisKeyResponse.phoneNumber = phoneNumber;
+                            thisSaltoResponse.thisKeyResponse.credentialId = credentialId;
+                            thisSaltoResponse.thisKeyResponse.phoneNumber = phoneNumber;
                         }
                         break;
                     default:
-                        thisHotelRoomStatusResponse.thisError.Success = 1;
-                        thisHotelRoomStatusResponse.thisError.ErrorMessage = "";
+                        thisSaltoResponse.thisError.Success = 1;
+                        thisSaltoResponse.thisError.ErrorMessage = "";
                         break;
                 }
 
@@ -601,15 +601,15 @@ namespace ProAccessSpaceInterface
             {
                 // The helper sets Success to 0 and fills the message, but only when the error
                 // object is not null.
-                GetWebExceptionLog(thisHotelRoomStatusResponse.thisError, e);
-                return thisHotelRoomStatusResponse;
+                GetWebExceptionLog(thisSaltoResponse.thisError, e);
+                return thisSaltoResponse;
             }
             catch (Exception e)
             {
-                GetGeneralExceptionLog(thisHotelRoomStatusResponse.thisError, e);
-                return thisHotelRoomStatusResponse;
+                GetGeneralExceptionLog(thisSaltoResponse.thisError, e);
+                return thisSaltoResponse;
             }
-            return thisHotelRoomStatusResponse;
+            return thisSaltoResponse;
         }
 
         /// <summary>
@@ -889,11 +889,11 @@ namespace ProAccessSpaceInterface
 
             string EncoderNumberValue = Utils.GetEncoderNumber(EncoderNumber);
 
-            clsGeneralSaltoAppResponse thisHotelRoomStatusResponse = new clsGeneralSaltoAppResponse();
-            thisHotelRoomStatusResponse.thisError = new clsError();
-            thisHotelRoomStatusResponse.thisError.ErrorMessage = "";
-            thisHotelRoomStatusResponse.thisError.Success = 1;
-            thisHotelRoomStatusResponse.thisError.ErrorMessage = "";
+            clsGeneralSaltoAppResponse thisSaltoResponse = new clsGeneralSaltoAppResponse();
+            thisSaltoResponse.thisError = new clsError();
+            thisSaltoResponse.thisError.ErrorMessage = "";
+            thisSaltoResponse.thisError.Success = 1;
+            thisSaltoResponse.thisError.ErrorMessage = "";
 
 
             try
@@ -903,35 +903,35 @@ namespace ProAccessSpaceInterface
                 // The room field uses the fixed four-separator padding.
                 var tmpResult = Task.Run(() => thisSaltoCommands.encodeSingleOpeningCard(Url, Port, NumCopies, EncoderNumberValue, Utils.GetMotorisedEncoderValue(RetentionMode), RoomNamesParameter + "||||", OperatorData, SerialNumberRequestCode)).GetAwaiter().GetResult();
 
-                thisHotelRoomStatusResponse.thisError.RawRequest = tmpResult.RawRequest;
-                thisHotelRoomStatusResponse.thisError.RawResponse = tmpResult.RawResponse;
+                thisSaltoResponse.thisError.RawRequest = tmpResult.RawRequest;
+                thisSaltoResponse.thisError.RawResponse = tmpResult.RawResponse;
                 switch (tmpResult.Success)
                 {
                     case 0:
-                        thisHotelRoomStatusResponse.thisError.ErrorMessage = tmpResult.ErrorMessage;
-                        thisHotelRoomStatusResponse.thisError.Success = tmpResult.Success;
+                        thisSaltoResponse.thisError.ErrorMessage = tmpResult.ErrorMessage;
+                        thisSaltoResponse.thisError.Success = tmpResult.Success;
                         break;
                     case 1:
-                        thisHotelRoomStatusResponse.thisError.Success = tmpResult.Success;
+                        thisSaltoResponse.thisError.Success = tmpResult.Success;
                         break;
                     default:
-                        thisHotelRoomStatusResponse.thisError.Success = 1;
-                        thisHotelRoomStatusResponse.thisError.ErrorMessage = "";
+                        thisSaltoResponse.thisError.Success = 1;
+                        thisSaltoResponse.thisError.ErrorMessage = "";
                         break;
                 }
 
             }
             catch (WebException e)
             {
-                GetWebExceptionLog(thisHotelRoomStatusResponse.thisError, e);
-                return thisHotelRoomStatusResponse;
+                GetWebExceptionLog(thisSaltoResponse.thisError, e);
+                return thisSaltoResponse;
             }
             catch (Exception e)
             {
-                GetGeneralExceptionLog(thisHotelRoomStatusResponse.thisError, e);
-                return thisHotelRoomStatusResponse;
+                GetGeneralExceptionLog(thisSaltoResponse.thisError, e);
+                return thisSaltoResponse;
             }
-            return thisHotelRoomStatusResponse;
+            return thisSaltoResponse;
         }
 
         /// <summary>
@@ -951,11 +951,11 @@ namespace ProAccessSpaceInterface
 
             string EncoderNumberValue = Utils.GetEncoderNumber(EncoderNumber);
                       
-            clsGeneralSaltoAppResponse thisHotelRoomStatusResponse = new clsGeneralSaltoAppResponse();
-            thisHotelRoomStatusResponse.thisError = new clsError();
-            thisHotelRoomStatusResponse.thisError.ErrorMessage = "";
-            thisHotelRoomStatusResponse.thisError.Success = 1;
-            thisHotelRoomStatusResponse.thisError.ErrorMessage = "";
+            clsGeneralSaltoAppResponse thisSaltoResponse = new clsGeneralSaltoAppResponse();
+            thisSaltoResponse.thisError = new clsError();
+            thisSaltoResponse.thisError.ErrorMessage = "";
+            thisSaltoResponse.thisError.Success = 1;
+            thisSaltoResponse.thisError.ErrorMessage = "";
 
 
             try
@@ -966,35 +966,35 @@ namespace ProAccessSpaceInterface
                 // than null.
                 var tmpResult = Task.Run(() => thisSaltoCommands.cancelLostKey(Url, Port, EncoderNumberValue, RoomNamesParameter ?? "")).GetAwaiter().GetResult();
 
-                thisHotelRoomStatusResponse.thisError.RawRequest = tmpResult.RawRequest;
-                thisHotelRoomStatusResponse.thisError.RawResponse = tmpResult.RawResponse;
+                thisSaltoResponse.thisError.RawRequest = tmpResult.RawRequest;
+                thisSaltoResponse.thisError.RawResponse = tmpResult.RawResponse;
                 switch (tmpResult.Success)
                 {
                     case 0:
-                        thisHotelRoomStatusResponse.thisError.ErrorMessage = tmpResult.ErrorMessage;
-                        thisHotelRoomStatusResponse.thisError.Success = tmpResult.Success;
+                        thisSaltoResponse.thisError.ErrorMessage = tmpResult.ErrorMessage;
+                        thisSaltoResponse.thisError.Success = tmpResult.Success;
                         break;
                     case 1:
-                        thisHotelRoomStatusResponse.thisError.Success = tmpResult.Success;
+                        thisSaltoResponse.thisError.Success = tmpResult.Success;
                         break;
                     default:
-                        thisHotelRoomStatusResponse.thisError.Success = 1;
-                        thisHotelRoomStatusResponse.thisError.ErrorMessage = "";
+                        thisSaltoResponse.thisError.Success = 1;
+                        thisSaltoResponse.thisError.ErrorMessage = "";
                         break;
                 }
 
             }
             catch (WebException e)
             {
-                GetWebExceptionLog(thisHotelRoomStatusResponse.thisError, e);
-                return thisHotelRoomStatusResponse;
+                GetWebExceptionLog(thisSaltoResponse.thisError, e);
+                return thisSaltoResponse;
             }
             catch (Exception e)
             {
-                GetGeneralExceptionLog(thisHotelRoomStatusResponse.thisError, e);
-                return thisHotelRoomStatusResponse;
+                GetGeneralExceptionLog(thisSaltoResponse.thisError, e);
+                return thisSaltoResponse;
             }
-            return thisHotelRoomStatusResponse;
+            return thisSaltoResponse;
         }
 
         /// <summary>
@@ -1015,11 +1015,11 @@ namespace ProAccessSpaceInterface
             string EncoderNumberValue = Utils.GetEncoderNumber(EncoderNumber);
             
 
-            clsGeneralSaltoAppResponse thisHotelRoomStatusResponse = new clsGeneralSaltoAppResponse();
-            thisHotelRoomStatusResponse.thisError = new clsError();
-            thisHotelRoomStatusResponse.thisError.ErrorMessage = "";
-            thisHotelRoomStatusResponse.thisError.Success = 1;
-            thisHotelRoomStatusResponse.thisError.ErrorMessage = "";
+            clsGeneralSaltoAppResponse thisSaltoResponse = new clsGeneralSaltoAppResponse();
+            thisSaltoResponse.thisError = new clsError();
+            thisSaltoResponse.thisError.ErrorMessage = "";
+            thisSaltoResponse.thisError.Success = 1;
+            thisSaltoResponse.thisError.ErrorMessage = "";
 
 
             try
@@ -1029,36 +1029,36 @@ namespace ProAccessSpaceInterface
                 // Checkout pads the room field with four separators, like card encoding.
                 var tmpResult = Task.Run(() => thisSaltoCommands.checkout(Url, Port, EncoderNumberValue, RoomNamesParameter + "||||")).GetAwaiter().GetResult();
 
-                thisHotelRoomStatusResponse.thisError.RawRequest = tmpResult.RawRequest;
-                thisHotelRoomStatusResponse.thisError.RawResponse = tmpResult.RawResponse;
+                thisSaltoResponse.thisError.RawRequest = tmpResult.RawRequest;
+                thisSaltoResponse.thisError.RawResponse = tmpResult.RawResponse;
                 switch (tmpResult.Success)
                 {
                     case 0:
-                        thisHotelRoomStatusResponse.thisError.ErrorMessage = tmpResult.ErrorMessage;
-                        thisHotelRoomStatusResponse.thisError.Success = tmpResult.Success;
+                        thisSaltoResponse.thisError.ErrorMessage = tmpResult.ErrorMessage;
+                        thisSaltoResponse.thisError.Success = tmpResult.Success;
                         break;
                     case 1:
-                        thisHotelRoomStatusResponse.thisError.Success = tmpResult.Success;
+                        thisSaltoResponse.thisError.Success = tmpResult.Success;
                         break;
                     default:
-                        thisHotelRoomStatusResponse.thisError.Success = 1;
-                        thisHotelRoomStatusResponse.thisError.ErrorMessage = "";
+                        thisSaltoResponse.thisError.Success = 1;
+                        thisSaltoResponse.thisError.ErrorMessage = "";
                         break;
                 }
 
             }
             catch (WebException e)
             {
-                GetWebExceptionLog(thisHotelRoomStatusResponse.thisError, e);
-                return thisHotelRoomStatusResponse;
+                GetWebExceptionLog(thisSaltoResponse.thisError, e);
+                return thisSaltoResponse;
             }
             catch (Exception e)
             {
-                GetGeneralExceptionLog(thisHotelRoomStatusResponse.thisError, e);
-                return thisHotelRoomStatusResponse;
+                GetGeneralExceptionLog(thisSaltoResponse.thisError, e);
+                return thisSaltoResponse;
             }
             
-            return thisHotelRoomStatusResponse;
+            return thisSaltoResponse;
         }
        
         /// <summary>
@@ -1078,11 +1078,11 @@ namespace ProAccessSpaceInterface
             // Only the expiry is sent. The start time of the stay is not changed by this call.
             string ExpireTimeParameter = SaltoDateTime(ExpireTime);
 
-            clsGeneralSaltoAppResponse thisHotelRoomStatusResponse = new clsGeneralSaltoAppResponse();
-            thisHotelRoomStatusResponse.thisError = new clsError();
-            thisHotelRoomStatusResponse.thisError.ErrorMessage = "";
-            thisHotelRoomStatusResponse.thisError.Success = 1;
-            thisHotelRoomStatusResponse.thisError.ErrorMessage = "";
+            clsGeneralSaltoAppResponse thisSaltoResponse = new clsGeneralSaltoAppResponse();
+            thisSaltoResponse.thisError = new clsError();
+            thisSaltoResponse.thisError.ErrorMessage = "";
+            thisSaltoResponse.thisError.Success = 1;
+            thisSaltoResponse.thisError.ErrorMessage = "";
 
 
             try
@@ -1091,36 +1091,36 @@ namespace ProAccessSpaceInterface
 
                 var tmpResult = Task.Run(() => thisSaltoCommands.modifyCheckInData(Url, Port, RoomNamesParameter, NewRoomNamesParameter, ExpireTimeParameter)).GetAwaiter().GetResult();
 
-                thisHotelRoomStatusResponse.thisError.RawRequest = tmpResult.RawRequest;
-                thisHotelRoomStatusResponse.thisError.RawResponse = tmpResult.RawResponse;
+                thisSaltoResponse.thisError.RawRequest = tmpResult.RawRequest;
+                thisSaltoResponse.thisError.RawResponse = tmpResult.RawResponse;
                 switch (tmpResult.Success)
                 {
                     case 0:
-                        thisHotelRoomStatusResponse.thisError.ErrorMessage = tmpResult.ErrorMessage;
-                        thisHotelRoomStatusResponse.thisError.Success = tmpResult.Success;
+                        thisSaltoResponse.thisError.ErrorMessage = tmpResult.ErrorMessage;
+                        thisSaltoResponse.thisError.Success = tmpResult.Success;
                         break;
                     case 1:
-                        thisHotelRoomStatusResponse.thisError.Success = tmpResult.Success;
+                        thisSaltoResponse.thisError.Success = tmpResult.Success;
                         break;
                     default:
-                        thisHotelRoomStatusResponse.thisError.Success = 1;
-                        thisHotelRoomStatusResponse.thisError.ErrorMessage = "";
+                        thisSaltoResponse.thisError.Success = 1;
+                        thisSaltoResponse.thisError.ErrorMessage = "";
                         break;
                 }
 
             }
             catch (WebException e)
             {
-                GetWebExceptionLog(thisHotelRoomStatusResponse.thisError, e);
-                return thisHotelRoomStatusResponse;
+                GetWebExceptionLog(thisSaltoResponse.thisError, e);
+                return thisSaltoResponse;
             }
             catch (Exception e)
             {
-                GetGeneralExceptionLog(thisHotelRoomStatusResponse.thisError, e);
-                return thisHotelRoomStatusResponse;
+                GetGeneralExceptionLog(thisSaltoResponse.thisError, e);
+                return thisSaltoResponse;
             }
 
-            return thisHotelRoomStatusResponse;
+            return thisSaltoResponse;
         }
 
         /// <summary>
@@ -1135,11 +1135,11 @@ namespace ProAccessSpaceInterface
 
             string EncoderNumberValue = Utils.GetEncoderNumber(EncoderNumber);
             
-            clsGeneralSaltoAppResponse thisHotelRoomStatusResponse = new clsGeneralSaltoAppResponse();
-            thisHotelRoomStatusResponse.thisError = new clsError();
-            thisHotelRoomStatusResponse.thisError.ErrorMessage = "";
-            thisHotelRoomStatusResponse.thisError.Success = 1;
-            thisHotelRoomStatusResponse.thisError.ErrorMessage = "";
+            clsGeneralSaltoAppResponse thisSaltoResponse = new clsGeneralSaltoAppResponse();
+            thisSaltoResponse.thisError = new clsError();
+            thisSaltoResponse.thisError.ErrorMessage = "";
+            thisSaltoResponse.thisError.Success = 1;
+            thisSaltoResponse.thisError.ErrorMessage = "";
 
 
             try
@@ -1148,36 +1148,36 @@ namespace ProAccessSpaceInterface
 
                 var tmpResult = Task.Run(() => thisSaltoCommands.writeInformation_Track1(Url, Port, EncoderNumberValue, Utils.GetMotorisedEncoderValue(RetentionMode), Message)).GetAwaiter().GetResult();
 
-                thisHotelRoomStatusResponse.thisError.RawRequest = tmpResult.RawRequest;
-                thisHotelRoomStatusResponse.thisError.RawResponse = tmpResult.RawResponse;
+                thisSaltoResponse.thisError.RawRequest = tmpResult.RawRequest;
+                thisSaltoResponse.thisError.RawResponse = tmpResult.RawResponse;
                 switch (tmpResult.Success)
                 {
                     case 0:
-                        thisHotelRoomStatusResponse.thisError.ErrorMessage = tmpResult.ErrorMessage;
-                        thisHotelRoomStatusResponse.thisError.Success = tmpResult.Success;
+                        thisSaltoResponse.thisError.ErrorMessage = tmpResult.ErrorMessage;
+                        thisSaltoResponse.thisError.Success = tmpResult.Success;
                         break;
                     case 1:
-                        thisHotelRoomStatusResponse.thisError.Success = tmpResult.Success;
+                        thisSaltoResponse.thisError.Success = tmpResult.Success;
                         break;
                     default:
-                        thisHotelRoomStatusResponse.thisError.Success = 1;
-                        thisHotelRoomStatusResponse.thisError.ErrorMessage = "";
+                        thisSaltoResponse.thisError.Success = 1;
+                        thisSaltoResponse.thisError.ErrorMessage = "";
                         break;
                 }
 
             }
             catch (WebException e)
             {
-                GetWebExceptionLog(thisHotelRoomStatusResponse.thisError, e);
-                return thisHotelRoomStatusResponse;
+                GetWebExceptionLog(thisSaltoResponse.thisError, e);
+                return thisSaltoResponse;
             }
             catch (Exception e)
             {
-                GetGeneralExceptionLog(thisHotelRoomStatusResponse.thisError, e);
-                return thisHotelRoomStatusResponse;
+                GetGeneralExceptionLog(thisSaltoResponse.thisError, e);
+                return thisSaltoResponse;
             }
 
-            return thisHotelRoomStatusResponse;
+            return thisSaltoResponse;
         }
 
         /// <summary>
@@ -1191,11 +1191,11 @@ namespace ProAccessSpaceInterface
 
             string EncoderNumberValue = Utils.GetEncoderNumber(EncoderNumber);
 
-            clsGeneralSaltoAppResponse thisHotelRoomStatusResponse = new clsGeneralSaltoAppResponse();
-            thisHotelRoomStatusResponse.thisError = new clsError();
-            thisHotelRoomStatusResponse.thisError.ErrorMessage = "";
-            thisHotelRoomStatusResponse.thisError.Success = 1;
-            thisHotelRoomStatusResponse.thisError.ErrorMessage = "";
+            clsGeneralSaltoAppResponse thisSaltoResponse = new clsGeneralSaltoAppResponse();
+            thisSaltoResponse.thisError = new clsError();
+            thisSaltoResponse.thisError.ErrorMessage = "";
+            thisSaltoResponse.thisError.Success = 1;
+            thisSaltoResponse.thisError.ErrorMessage = "";
 
 
             try
@@ -1204,36 +1204,36 @@ namespace ProAccessSpaceInterface
 
                 var tmpResult = Task.Run(() => thisSaltoCommands.writeInformation_Track2(Url, Port, EncoderNumberValue, Utils.GetMotorisedEncoderValue(RetentionMode), Message)).GetAwaiter().GetResult();
 
-                thisHotelRoomStatusResponse.thisError.RawRequest = tmpResult.RawRequest;
-                thisHotelRoomStatusResponse.thisError.RawResponse = tmpResult.RawResponse;
+                thisSaltoResponse.thisError.RawRequest = tmpResult.RawRequest;
+                thisSaltoResponse.thisError.RawResponse = tmpResult.RawResponse;
                 switch (tmpResult.Success)
                 {
                     case 0:
-                        thisHotelRoomStatusResponse.thisError.ErrorMessage = tmpResult.ErrorMessage;
-                        thisHotelRoomStatusResponse.thisError.Success = tmpResult.Success;
+                        thisSaltoResponse.thisError.ErrorMessage = tmpResult.ErrorMessage;
+                        thisSaltoResponse.thisError.Success = tmpResult.Success;
                         break;
                     case 1:
-                        thisHotelRoomStatusResponse.thisError.Success = tmpResult.Success;
+                        thisSaltoResponse.thisError.Success = tmpResult.Success;
                         break;
                     default:
-                        thisHotelRoomStatusResponse.thisError.Success = 1;
-                        thisHotelRoomStatusResponse.thisError.ErrorMessage = "";
+                        thisSaltoResponse.thisError.Success = 1;
+                        thisSaltoResponse.thisError.ErrorMessage = "";
                         break;
                 }
 
             }
             catch (WebException e)
             {
-                GetWebExceptionLog(thisHotelRoomStatusResponse.thisError, e);
-                return thisHotelRoomStatusResponse;
+                GetWebExceptionLog(thisSaltoResponse.thisError, e);
+                return thisSaltoResponse;
             }
             catch (Exception e)
             {
-                GetGeneralExceptionLog(thisHotelRoomStatusResponse.thisError, e);
-                return thisHotelRoomStatusResponse;
+                GetGeneralExceptionLog(thisSaltoResponse.thisError, e);
+                return thisSaltoResponse;
             }
 
-            return thisHotelRoomStatusResponse;
+            return thisSaltoResponse;
         }
 
         /// <summary>
@@ -1248,11 +1248,11 @@ namespace ProAccessSpaceInterface
 
             string EncoderNumberValue = Utils.GetEncoderNumber(EncoderNumber);
             
-            clsGeneralSaltoAppResponse thisHotelRoomStatusResponse = new clsGeneralSaltoAppResponse();
-            thisHotelRoomStatusResponse.thisError = new clsError();
-            thisHotelRoomStatusResponse.thisError.ErrorMessage = "";
-            thisHotelRoomStatusResponse.thisError.Success = 1;
-            thisHotelRoomStatusResponse.thisError.ErrorMessage = "";
+            clsGeneralSaltoAppResponse thisSaltoResponse = new clsGeneralSaltoAppResponse();
+            thisSaltoResponse.thisError = new clsError();
+            thisSaltoResponse.thisError.ErrorMessage = "";
+            thisSaltoResponse.thisError.Success = 1;
+            thisSaltoResponse.thisError.ErrorMessage = "";
 
 
             try
@@ -1261,36 +1261,36 @@ namespace ProAccessSpaceInterface
 
                 var tmpResult = Task.Run(() => thisSaltoCommands.writeInformation_Track_X(Url, Port, TrackNumber, EncoderNumberValue, Utils.GetMotorisedEncoderValue(RetentionMode), Message)).GetAwaiter().GetResult();
 
-                thisHotelRoomStatusResponse.thisError.RawRequest = tmpResult.RawRequest;
-                thisHotelRoomStatusResponse.thisError.RawResponse = tmpResult.RawResponse;
+                thisSaltoResponse.thisError.RawRequest = tmpResult.RawRequest;
+                thisSaltoResponse.thisError.RawResponse = tmpResult.RawResponse;
                 switch (tmpResult.Success)
                 {
                     case 0:
-                        thisHotelRoomStatusResponse.thisError.ErrorMessage = tmpResult.ErrorMessage;
-                        thisHotelRoomStatusResponse.thisError.Success = tmpResult.Success;
+                        thisSaltoResponse.thisError.ErrorMessage = tmpResult.ErrorMessage;
+                        thisSaltoResponse.thisError.Success = tmpResult.Success;
                         break;
                     case 1:
-                        thisHotelRoomStatusResponse.thisError.Success = tmpResult.Success;
+                        thisSaltoResponse.thisError.Success = tmpResult.Success;
                         break;
                     default:
-                        thisHotelRoomStatusResponse.thisError.Success = 1;
-                        thisHotelRoomStatusResponse.thisError.ErrorMessage = "";
+                        thisSaltoResponse.thisError.Success = 1;
+                        thisSaltoResponse.thisError.ErrorMessage = "";
                         break;
                 }
 
             }
             catch (WebException e)
             {
-                GetWebExceptionLog(thisHotelRoomStatusResponse.thisError, e);
-                return thisHotelRoomStatusResponse;
+                GetWebExceptionLog(thisSaltoResponse.thisError, e);
+                return thisSaltoResponse;
             }
             catch (Exception e)
             {
-                GetGeneralExceptionLog(thisHotelRoomStatusResponse.thisError, e);
-                return thisHotelRoomStatusResponse;
+                GetGeneralExceptionLog(thisSaltoResponse.thisError, e);
+                return thisSaltoResponse;
             }
 
-            return thisHotelRoomStatusResponse;
+            return thisSaltoResponse;
         }
 
 

@@ -94,19 +94,19 @@ namespace ProAccessSpaceInterface
         /// </summary>
         public DirectionOfOpening GetDirectionOfOpeningValue(string directionOfOpening)
         {
-            DirectionOfOpening eDirectionOrOpeningRet = DirectionOfOpening.DirectionEntranceReader;
+            DirectionOfOpening eDirectionOfOpeningRet = DirectionOfOpening.DirectionEntranceReader;
 
             switch (directionOfOpening)
             {
                 case "I":
-                    eDirectionOrOpeningRet = DirectionOfOpening.DirectionEntranceReader; break;
+                    eDirectionOfOpeningRet = DirectionOfOpening.DirectionEntranceReader; break;
                 case "O":
                 case "o":
-                    eDirectionOrOpeningRet = DirectionOfOpening.DirectionExitReader; break;
+                    eDirectionOfOpeningRet = DirectionOfOpening.DirectionExitReader; break;
 
             }
 
-            return eDirectionOrOpeningRet;
+            return eDirectionOfOpeningRet;
         }
 
 

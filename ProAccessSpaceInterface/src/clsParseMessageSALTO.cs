@@ -15,7 +15,7 @@ namespace ProAccessSpaceInterface
         /// Member names must equal the wire codes exactly, because parseMessage matches them by
         /// name with Enum.TryParse. Renaming a member changes which replies are recognised.
         /// </summary>
-        public enum CommanndCode
+        public enum CommandCode
         {
             CN,
             CC,
@@ -47,7 +47,7 @@ namespace ProAccessSpaceInterface
 
 
         /// <summary>
-        /// Names double as wire codes as well. No name may also appear in CommanndCode, since the
+        /// Names double as wire codes as well. No name may also appear in CommandCode, since the
         /// command enum is tried first and would win.
         /// </summary>
         public enum ErrorCode
@@ -277,7 +277,7 @@ namespace ProAccessSpaceInterface
 
             string errormsg = "";
             ErrorCode codeenum;
-            CommanndCode cCommand;
+            CommandCode cCommand;
             clsError cError = new clsError();
 
             // Enum.TryParse also accepts numeric text, so a reply such as "3" parses as the fourth
@@ -289,105 +289,105 @@ namespace ProAccessSpaceInterface
                 cError.Success = 1;
                 switch (cCommand)
                 {
-                    case CommanndCode.CN:
+                    case CommandCode.CN:
                         Console.WriteLine("encode a new guest card. : ");
                         errormsg = "encoded a new guest card."; break;
-                    case CommanndCode.CC:
+                    case CommandCode.CC:
                         Console.WriteLine("copy guest card");
                         errormsg = "copy guest card"; break;
 
-                    case CommanndCode.CNB:
+                    case CommandCode.CNB:
                         Console.WriteLine("get binary data for a new guest card");
                         errormsg = "get binary data for a new guest card"; break;
 
-                    case CommanndCode.CCB:
+                    case CommandCode.CCB:
                         Console.WriteLine("get binary data for a copy guest card");
                         errormsg = "get binary data for a copy guest card"; break;
 
-                    case CommanndCode.CNM:
+                    case CommandCode.CNM:
                         Console.WriteLine("check-in for mobile apps");
                         errormsg = "check-in for mobile apps"; break;
 
-                    case CommanndCode.CCM:
+                    case CommandCode.CCM:
                         Console.WriteLine("copy guest card for mobile apps");
                         errormsg = "copy guest card for mobile apps"; break;
 
-                    case CommanndCode.CNMB:
+                    case CommandCode.CNMB:
                         Console.WriteLine("get binary data for a new guest card for mobile apps");
                         errormsg = "get binary data for a new guest card for mobile apps"; break;
 
-                    case CommanndCode.CCMB:
+                    case CommandCode.CCMB:
                         Console.WriteLine("get binary data for a copy guest card for mobile apps");
                         errormsg = "get binary data for a copy guest card for mobile apps"; break;
 
 
-                    case CommanndCode.CNMBX:
+                    case CommandCode.CNMBX:
                         Console.WriteLine("an extended version of ‘CNMB’ ");
                         errormsg = "an extended version of ‘CNMB’ ."; break;
 
-                    case CommanndCode.CCMBX:
+                    case CommandCode.CCMBX:
                         Console.WriteLine("an extended version of ‘CCMB’");
                         errormsg = "an extended version of ‘CCMB’"; break;
 
-                    case CommanndCode.CA:
+                    case CommandCode.CA:
                         Console.WriteLine("single opening card ");
                         errormsg = " single opening card "; break;
 
-                    case CommanndCode.CO:
+                    case CommandCode.CO:
                         Console.WriteLine("checkout");
                         errormsg = "checkout"; break;
 
-                    case CommanndCode.MC:
+                    case CommandCode.MC:
                         Console.WriteLine("modify check-in data ");
                         errormsg = "modify check-in data "; break;
 
-                    case CommanndCode.LT:
+                    case CommandCode.LT:
                         Console.WriteLine("read the content of a card ");
                         errormsg = "read the content of a card "; break;
 
-                    case CommanndCode.P1:
+                    case CommandCode.P1:
                         Console.WriteLine(" write information on track #1");
                         errormsg = " write information on track #1"; break;
 
-                    case CommanndCode.P2:
+                    case CommandCode.P2:
                         Console.WriteLine(" write information on track #2");
                         errormsg = " write information on track #2"; break;
 
-                    case CommanndCode.P3:
+                    case CommandCode.P3:
                         Console.WriteLine("write information on track #3 ");
                         errormsg = "write information on track #3 "; break;
 
-                    case CommanndCode.L1:
+                    case CommandCode.L1:
                         Console.WriteLine(" read information on track #1");
                         errormsg = "  read information on track #1"; break;
 
-                    case CommanndCode.L2:
+                    case CommandCode.L2:
                         Console.WriteLine(" read information on track #2");
                         errormsg = "  read information on track #2"; break;
 
-                    case CommanndCode.L3:
+                    case CommandCode.L3:
                         Console.WriteLine(" read information on track #3");
                         errormsg = "  read information on track #3"; break;
 
-                    case CommanndCode.CP:
+                    case CommandCode.CP:
                         Console.WriteLine("cancel lost key ");
                         errormsg = "cancel lost key "; break;
 
-                    case CommanndCode.EX:
+                    case CommandCode.EX:
                         Console.WriteLine("abort task ");
                         errormsg = " abort task"; break;
 
                     // Audit-trail replies return the raw event data in ErrorMessage instead of a
                     // description, so callers read the event from that field.
-                    case CommanndCode.WF:
+                    case CommandCode.WF:
                         Console.WriteLine("Oldest audit trail event");
                         errormsg = responseData; break;
 
-                    case CommanndCode.WN:
+                    case CommandCode.WN:
                         Console.WriteLine("Next audit trail event");
                         errormsg = responseData; break;
 
-                    case CommanndCode.WR:
+                    case CommandCode.WR:
                         Console.WriteLine("resend the last requested audit trail event");
                         errormsg = responseData; break;
 

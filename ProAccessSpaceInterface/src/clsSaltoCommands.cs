@@ -1134,7 +1134,7 @@ namespace ProAccessSpaceInterface
                         {
                             
                             int countLines = 0;
-                            List<byte> comapreResult = new List<byte>();
+                            List<byte> compareResult = new List<byte>();
                             List<byte> fullResult = new List<byte>();
                             List<byte> listResultCodeByteValues = new List<byte>();
                             
@@ -1147,7 +1147,7 @@ namespace ProAccessSpaceInterface
                                     if(value == 0x06)
                                     {
                                         fullResult.Add(value);
-                                        comapreResult.Add(value);
+                                        compareResult.Add(value);
                                         continue;
                                     }
                                     
@@ -1168,11 +1168,11 @@ namespace ProAccessSpaceInterface
                                         listResultCodeByteValues.Add(value);
                                     }
                                    
-                                    // comapreResult keeps bytes up to and including the third
+                                    // compareResult keeps bytes up to and including the third
                                     // separator. After that, only fullResult grows.
                                     if (countLines < 3)
                                     {
-                                        comapreResult.Add(value);
+                                        compareResult.Add(value);
                                         if (value == 179)
                                         {
                                             countLines++;
@@ -1182,9 +1182,9 @@ namespace ProAccessSpaceInterface
                                
                                 // A reply with at most one byte before the third separator skips
                                 // parsing and ends in the generic error at the bottom.
-                                if (comapreResult.Count>1)
+                                if (compareResult.Count>1)
                                 {
-                                    foreach (var result in comapreResult.ToArray())
+                                    foreach (var result in compareResult.ToArray())
                                     {
 
                                         Console.WriteLine("result : " + result.ToString());
@@ -1433,57 +1433,57 @@ namespace ProAccessSpaceInterface
                      * 9: copy number of the card, can be blank if not used
                      */
 
-                    string[] testValues = response.Split(new Char[] { '?', '|' });
+                    string[] tokens = response.Split(new Char[] { '?', '|' });
                     // Split never returns an empty array, so this block always runs for a
                     // non-empty response.
-                    if (testValues != null && testValues.Length > 0)
+                    if (tokens != null && tokens.Length > 0)
                     {
                         audit = new Model.AuditTrail();
                         int i = 0;
                         clsAuditTrailEnums clsAuditTrailEnums = new clsAuditTrailEnums();
-                        for (i = 0; i < testValues.Length; i++)
+                        for (i = 0; i < tokens.Length; i++)
                         {
                             // The first and last tokens are never mapped. A response that begins
                             // and ends with a separator yields empty tokens at those positions.
-                            if (i != 0 && i != testValues.Length - 1)
+                            if (i != 0 && i != tokens.Length - 1)
                             {
                                 // Positions follow the numbered list above. Tokens past position 9
                                 // are logged but not stored.
                                 switch (i)
                                 {
                                     case 1:
-                                        audit.CommandName = testValues[i];
+                                        audit.CommandName = tokens[i];
                                         
                                         break;
                                     case 2:
-                                        audit.Door = testValues[i];
+                                        audit.Door = tokens[i];
                                         break;
                                     case 3:
-                                        audit.Date = testValues[i];
+                                        audit.Date = tokens[i];
                                         break;
                                     case 4:
-                                        audit.Time = testValues[i];
+                                        audit.Time = tokens[i];
                                         break;
                                     case 5:
                                         
                                         // Codes for incidence type, direction and copy number are
                                         // converted by clsAuditTrailEnums.
-                                        audit.IncidenceType = clsAuditTrailEnums.GetTypeOfIncidence(testValues[i]);
+                                        audit.IncidenceType = clsAuditTrailEnums.GetTypeOfIncidence(tokens[i]);
                                         break;
                                     case 6:
-                                        audit.DirectionOfOpening = clsAuditTrailEnums.GetDirectionOfOpeningValue(testValues[i]);
+                                        audit.DirectionOfOpening = clsAuditTrailEnums.GetDirectionOfOpeningValue(tokens[i]);
                                         break;
                                     case 7:
-                                        audit.CardIdentification = testValues[i];
+                                        audit.CardIdentification = tokens[i];
                                         break;
                                     case 8:
-                                        audit.NameOfStaff = testValues[i];
+                                        audit.NameOfStaff = tokens[i];
                                         break;
                                     case 9:
-                                        audit.CopyNumberOfCard = clsAuditTrailEnums.GetCopyNumberOfCardValue(testValues[i]);
+                                        audit.CopyNumberOfCard = clsAuditTrailEnums.GetCopyNumberOfCardValue(tokens[i]);
                                         break;
                                 }
-                                Console.WriteLine("Token Value " + testValues[i]);
+                                Console.WriteLine("Token Value " + tokens[i]);
                             }
 
 

@@ -297,12 +297,12 @@ namespace BelsaRel.Reservation
                 }
                 else
                 {
-                    var expiryArrayString = guestStruct.ExpiryDate;
+                    var expiryString = guestStruct.ExpiryDate;
                     // For the 4-character form, "0926" splits into month "09" and year "26".
-                    if (expiryArrayString.Length == 4)
+                    if (expiryString.Length == 4)
                     {
-                        var month = expiryArrayString.Substring(0, 2);
-                        var year = expiryArrayString.Substring(2, 2);
+                        var month = expiryString.Substring(0, 2);
+                        var year = expiryString.Substring(2, 2);
                         // This call has no try, so a non-numeric or out-of-range month throws
                         // straight out of the mapping.
                         card.ExpirationDate = this.GetCardExpiry(month, year);
@@ -361,13 +361,13 @@ namespace BelsaRel.Reservation
         /// Matches the room type whose PmsRoomTypeId equals the index as a decimal string. Returns
         /// null when nothing matches.
         /// </summary>
-        private clsPmsRoomType GetRoomTypeInformation(int RTYPE)
+        private clsPmsRoomType GetRoomTypeInformation(int roomTypeIndex)
         {
             if(this.pmsRoomTypeList != null && this.pmsRoomTypeList.Count > 0)
             {
                 foreach(var roomType in this.pmsRoomTypeList)
                 {
-                    if(roomType.PmsRoomTypeId.Equals(RTYPE.ToString()??""))
+                    if(roomType.PmsRoomTypeId.Equals(roomTypeIndex.ToString()??""))
                     {
                         return roomType;
                     }
