@@ -52,7 +52,7 @@ namespace DalroBex
         /// When false, the two create methods skip all logging and also skip the RoomNames fallback
         /// to Doors; EditCheckInRoom and DeleteORCancelLostKey always log.
         /// </summary>
-        public void setDislayLogs(bool displayLogs)
+        public void setDisplayLogs(bool displayLogs)
         {
             this.displayLogs = displayLogs; 
         }

@@ -57,8 +57,8 @@ namespace DalroBex
                 thisVeldariaSyncRequestPropertyAuthentication thisPropertyAuthentication = thisProperty.my_PropertyAuthentication(propertyCounter);
                 AppBase.clsKeyProviderSettings thisKeyProviderSettings = thisProperty.my_KeyProviderSettings(propertyCounter);
                 AppBase.clsPmsProviderSettings thisPmsProviderSettings = thisProperty.my_PmsProviderSettings(propertyCounter);
-                AppBase.clsParameters thisError = new AppBase.clsParameters();
-                thisError.Parameters = new List<AppBase.clsParameter>();
+                AppBase.clsParameters thisParameters = new AppBase.clsParameters();
+                thisParameters.Parameters = new List<AppBase.clsParameter>();
 
                 // A property whose settings have never been validated is skipped entirely: no
                 // poll, no log entry beyond the opening ones.
@@ -1223,10 +1223,10 @@ namespace DalroBex
                                                     // An unknown parameter is only logged. The
                                                     // instruction still counts as successful and goes on
                                                     // to be carried out.
-                                                    thisError = new AppBase.clsParameters();
-                                                    thisError.Parameters = new List<AppBase.clsParameter>();
-                                                    thisError.Parameters.Add(new AppBase.clsParameter(thisParameterName, thisParameterValue));
-                                                    Log(thisPropertyId, 0, targetType_veldariaServer(), requestResponseType_response(), errorType_failure(), 0, thisError, "PriberaPollResult", "Could not find Parameter", 0);
+                                                    thisParameters = new AppBase.clsParameters();
+                                                    thisParameters.Parameters = new List<AppBase.clsParameter>();
+                                                    thisParameters.Parameters.Add(new AppBase.clsParameter(thisParameterName, thisParameterValue));
+                                                    Log(thisPropertyId, 0, targetType_veldariaServer(), requestResponseType_response(), errorType_failure(), 0, thisParameters, "PriberaPollResult", "Could not find Parameter", 0);
                                                     break;
                                                 }
 
@@ -1239,10 +1239,10 @@ namespace DalroBex
                                             // read. errorText keeps the last exception only.
                                             success = false;
                                             errorText = GetGeneralUsefulErrorData(parameterException);
-                                            thisError = new AppBase.clsParameters();
-                                            thisError.Parameters = new List<AppBase.clsParameter>();
-                                            thisError.Parameters.Add(new AppBase.clsParameter(thisParameterName, thisParameterValue));
-                                            Log(thisPropertyId, 0, targetType_veldariaServer(), requestResponseType_response(), errorType_exception(), 0, thisError, "PriberaPollResult", errorText, 0);
+                                            thisParameters = new AppBase.clsParameters();
+                                            thisParameters.Parameters = new List<AppBase.clsParameter>();
+                                            thisParameters.Parameters.Add(new AppBase.clsParameter(thisParameterName, thisParameterValue));
+                                            Log(thisPropertyId, 0, targetType_veldariaServer(), requestResponseType_response(), errorType_exception(), 0, thisParameters, "PriberaPollResult", errorText, 0);
                                         }
                                     }
                                     if (success)
@@ -1255,8 +1255,8 @@ namespace DalroBex
                                     OperaInterface.clsOperaName thisOperaName = new OperaInterface.clsOperaName();
                                     OperaInterface.clsOperaReservation thisOperaReservation = new OperaInterface.clsOperaReservation();
                                     OperaInterface.clsOperaResvAdvanced thisOperaResvAdvanced = new OperaInterface.clsOperaResvAdvanced();
-                                    thisError = new AppBase.clsParameters();
-                                    thisError.Parameters = new List<AppBase.clsParameter>();
+                                    thisParameters = new AppBase.clsParameters();
+                                    thisParameters.Parameters = new List<AppBase.clsParameter>();
                                     // The call timer restarts here, so each logged duration covers
                                     // one provider call plus its setup.
                                     pmsStartDateTime = System.DateTime.Now;
@@ -1334,13 +1334,13 @@ namespace DalroBex
                                                             {
                                                                 case clsAppBase.keyOperationType.InsertUpdate:
                                                                     {
-                                                                        thisError.Parameters.Add(new AppBase.clsParameter("EndpointId", endpointId));
-                                                                        thisError.Parameters.Add(new AppBase.clsParameter("Doors", ArrayListToDelimitedList(delimitedListOfRooms)));
-                                                                        thisError.Parameters.Add(new AppBase.clsParameter("CommonDoors", ArrayListToDelimitedList(delimitedListOfCommonRooms)));
-                                                                        thisError.Parameters.Add(new AppBase.clsParameter("StartTime", dateStart.ToString()));
-                                                                        thisError.Parameters.Add(new AppBase.clsParameter("ExpireTime", dateExpire.ToString()));
-                                                                        thisError.Parameters.Add(new AppBase.clsParameter("IsJoiner", isJoiner.ToString()));
-                                                                        Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), errorType_notyetStarted(), (int)requestType, thisError, "CreateMobileAccessKeyFromParameters", "Attempt to Create a Key", 0);
+                                                                        thisParameters.Parameters.Add(new AppBase.clsParameter("EndpointId", endpointId));
+                                                                        thisParameters.Parameters.Add(new AppBase.clsParameter("Doors", ArrayListToDelimitedList(delimitedListOfRooms)));
+                                                                        thisParameters.Parameters.Add(new AppBase.clsParameter("CommonDoors", ArrayListToDelimitedList(delimitedListOfCommonRooms)));
+                                                                        thisParameters.Parameters.Add(new AppBase.clsParameter("StartTime", dateStart.ToString()));
+                                                                        thisParameters.Parameters.Add(new AppBase.clsParameter("ExpireTime", dateExpire.ToString()));
+                                                                        thisParameters.Parameters.Add(new AppBase.clsParameter("IsJoiner", isJoiner.ToString()));
+                                                                        Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), errorType_notyetStarted(), (int)requestType, thisParameters, "CreateMobileAccessKeyFromParameters", "Attempt to Create a Key", 0);
                                                                         VisiOnlineInterface.clsCreateKeyResponse thisVisiOnlineResponse = new VisiOnlineInterface.clsCreateKeyResponse();
                                                                         thisVisiOnlineResponse = thisVisiOnline.CreateMobileAccessKeyFromParameters(thisKeyProviderSettings, legNumber, endpointId, delimitedListOfRooms, delimitedListOfCommonRooms, dateStart, dateExpire, isJoiner);
                                                                         // Success below 1 is treated as failure, both for
@@ -1351,8 +1351,8 @@ namespace DalroBex
                                                                         theApiCallTime = pmsEndDateTime.Subtract(pmsStartDateTime).TotalMilliseconds;
                                                                         // Both the raw request and the raw response are
                                                                         // logged, each with the same duration and outcome.
-                                                                        Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisError, "CreateMobileAccessKeyFromParameters", thisVisiOnlineResponse.thisError.RawRequest, theApiCallTime);
-                                                                        Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisError, "CreateMobileAccessKeyFromParameters", thisVisiOnlineResponse.thisError.RawResponse, theApiCallTime);
+                                                                        Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisParameters, "CreateMobileAccessKeyFromParameters", thisVisiOnlineResponse.thisError.RawRequest, theApiCallTime);
+                                                                        Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisParameters, "CreateMobileAccessKeyFromParameters", thisVisiOnlineResponse.thisError.RawResponse, theApiCallTime);
                                                                         if (thisVisiOnlineResponse.thisError.Success > 0)
                                                                         {
                                                                             thisAcknowledgement.Success = true;
@@ -1388,18 +1388,18 @@ namespace DalroBex
                                                                 case clsAppBase.keyOperationType.Delete:
                                                                 case clsAppBase.keyOperationType.Cancel:
                                                                     {
-                                                                        thisError.Parameters.Add(new AppBase.clsParameter("CredentialId", credentialId.ToString()));
-                                                                        thisError.Parameters.Add(new AppBase.clsParameter("Doors", ArrayListToDelimitedList(delimitedListOfRooms)));
-                                                                        thisError.Parameters.Add(new AppBase.clsParameter("ExpireTime", dateExpire.ToString()));
-                                                                        Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), errorType_notyetStarted(), (int)requestType, thisError, "RevokeKeyFromParameters", "Attempt to Revoke a Key", 0);
+                                                                        thisParameters.Parameters.Add(new AppBase.clsParameter("CredentialId", credentialId.ToString()));
+                                                                        thisParameters.Parameters.Add(new AppBase.clsParameter("Doors", ArrayListToDelimitedList(delimitedListOfRooms)));
+                                                                        thisParameters.Parameters.Add(new AppBase.clsParameter("ExpireTime", dateExpire.ToString()));
+                                                                        Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), errorType_notyetStarted(), (int)requestType, thisParameters, "RevokeKeyFromParameters", "Attempt to Revoke a Key", 0);
                                                                         VisiOnlineInterface.clsRevokeKeyResponse thisVisiOnlineResponse = new VisiOnlineInterface.clsRevokeKeyResponse();
                                                                         thisVisiOnlineResponse = thisVisiOnline.RevokeKeyFromParameters(thisKeyProviderSettings, credentialId, delimitedListOfRooms, dateExpire);
                                                                         if (thisVisiOnlineResponse.thisError.Success < 1) postLogEntry = errorType_failure();
                                                                         else postLogEntry = errorType_noError();
                                                                         pmsEndDateTime = System.DateTime.Now;
                                                                         theApiCallTime = pmsEndDateTime.Subtract(pmsStartDateTime).TotalMilliseconds;
-                                                                        Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisError, "RevokeKeyFromParameters", thisVisiOnlineResponse.thisError.RawRequest, theApiCallTime);
-                                                                        Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisError, "RevokeKeyFromParameters", thisVisiOnlineResponse.thisError.RawResponse, theApiCallTime);
+                                                                        Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisParameters, "RevokeKeyFromParameters", thisVisiOnlineResponse.thisError.RawRequest, theApiCallTime);
+                                                                        Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisParameters, "RevokeKeyFromParameters", thisVisiOnlineResponse.thisError.RawResponse, theApiCallTime);
                                                                         if (thisVisiOnlineResponse.thisError.Success > 0) thisAcknowledgement.Success = true;
                                                                         else
                                                                         {
@@ -1431,16 +1431,16 @@ namespace DalroBex
 
                                                                         if ((delimitedListOfProfileRooms.Count == 0) && (delimitedListOfRooms.Count > 0)) delimitedListOfProfileRooms = delimitedListOfRooms;
 
-                                                                        thisError.Parameters.Add(new AppBase.clsParameter("Phonenumber", phoneNumber));
-                                                                        thisError.Parameters.Add(new AppBase.clsParameter("RoomNames", ArrayListToDelimitedList(delimitedListOfProfileRooms)));
-                                                                        thisError.Parameters.Add(new AppBase.clsParameter("Doors", ArrayListToDelimitedList(delimitedListOfRooms)));
-                                                                        thisError.Parameters.Add(new AppBase.clsParameter("UnauthorisedDoors", ArrayListToDelimitedList(delimitedListOfUnauthorisedRooms)));
-                                                                        thisError.Parameters.Add(new AppBase.clsParameter("StartTime", dateStart.ToString()));
-                                                                        thisError.Parameters.Add(new AppBase.clsParameter("ExpireTime", dateExpire.ToString()));
-                                                                        thisError.Parameters.Add(new AppBase.clsParameter("OperatorData", operatorData));
-                                                                        thisError.Parameters.Add(new AppBase.clsParameter("AdditionalInfo", additionalInfo));
-                                                                        thisError.Parameters.Add(new AppBase.clsParameter("GuestMessage", guestMessage));
-                                                                        Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), errorType_notyetStarted(), (int)requestType, thisError, "CreateMobileAccessKeyFromParameters", "Attempt to Create a Key", 0);
+                                                                        thisParameters.Parameters.Add(new AppBase.clsParameter("Phonenumber", phoneNumber));
+                                                                        thisParameters.Parameters.Add(new AppBase.clsParameter("RoomNames", ArrayListToDelimitedList(delimitedListOfProfileRooms)));
+                                                                        thisParameters.Parameters.Add(new AppBase.clsParameter("Doors", ArrayListToDelimitedList(delimitedListOfRooms)));
+                                                                        thisParameters.Parameters.Add(new AppBase.clsParameter("UnauthorisedDoors", ArrayListToDelimitedList(delimitedListOfUnauthorisedRooms)));
+                                                                        thisParameters.Parameters.Add(new AppBase.clsParameter("StartTime", dateStart.ToString()));
+                                                                        thisParameters.Parameters.Add(new AppBase.clsParameter("ExpireTime", dateExpire.ToString()));
+                                                                        thisParameters.Parameters.Add(new AppBase.clsParameter("OperatorData", operatorData));
+                                                                        thisParameters.Parameters.Add(new AppBase.clsParameter("AdditionalInfo", additionalInfo));
+                                                                        thisParameters.Parameters.Add(new AppBase.clsParameter("GuestMessage", guestMessage));
+                                                                        Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), errorType_notyetStarted(), (int)requestType, thisParameters, "CreateMobileAccessKeyFromParameters", "Attempt to Create a Key", 0);
                                                                         ProAccessSpaceInterface.clsCreateKeyForSaltoAppResponse thisSaltoResponse = new ProAccessSpaceInterface.clsCreateKeyForSaltoAppResponse();
                                                                         // The common-door argument is always null and the
                                                                         // two empty strings are fixed for this call.
@@ -1450,8 +1450,8 @@ namespace DalroBex
                                                                         else postLogEntry = errorType_noError();
                                                                         pmsEndDateTime = System.DateTime.Now;
                                                                         theApiCallTime = pmsEndDateTime.Subtract(pmsStartDateTime).TotalMilliseconds;
-                                                                        Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisError, "CreateMobileAccessKeyFromParameters", thisSaltoResponse.thisError.RawRequest, theApiCallTime);
-                                                                        Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisError, "CreateMobileAccessKeyFromParameters", thisSaltoResponse.thisError.RawResponse, theApiCallTime);
+                                                                        Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisParameters, "CreateMobileAccessKeyFromParameters", thisSaltoResponse.thisError.RawRequest, theApiCallTime);
+                                                                        Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisParameters, "CreateMobileAccessKeyFromParameters", thisSaltoResponse.thisError.RawResponse, theApiCallTime);
 
                                                                         if (thisSaltoResponse.thisError.Success > 0)
                                                                         {
@@ -1499,21 +1499,21 @@ namespace DalroBex
                                                 {
                                                     case clsAppBase.keyOperationType.InsertUpdate:
                                                         {
-                                                            thisError.Parameters.Add(new AppBase.clsParameter("EndpointId", endpointId));
-                                                            thisError.Parameters.Add(new AppBase.clsParameter("Doors", ArrayListToDelimitedList(delimitedListOfRooms)));
-                                                            thisError.Parameters.Add(new AppBase.clsParameter("CommonDoors", ArrayListToDelimitedList(delimitedListOfCommonRooms)));
-                                                            thisError.Parameters.Add(new AppBase.clsParameter("StartTime", dateStart.ToString()));
-                                                            thisError.Parameters.Add(new AppBase.clsParameter("ExpireTime", dateExpire.ToString()));
-                                                            thisError.Parameters.Add(new AppBase.clsParameter("IsJoiner", isJoiner.ToString()));
-                                                            Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), errorType_notyetStarted(), (int)requestType, thisError, "CreateMobileAccessKeyFromParameters", "Attempt to Create a Key", 0);
+                                                            thisParameters.Parameters.Add(new AppBase.clsParameter("EndpointId", endpointId));
+                                                            thisParameters.Parameters.Add(new AppBase.clsParameter("Doors", ArrayListToDelimitedList(delimitedListOfRooms)));
+                                                            thisParameters.Parameters.Add(new AppBase.clsParameter("CommonDoors", ArrayListToDelimitedList(delimitedListOfCommonRooms)));
+                                                            thisParameters.Parameters.Add(new AppBase.clsParameter("StartTime", dateStart.ToString()));
+                                                            thisParameters.Parameters.Add(new AppBase.clsParameter("ExpireTime", dateExpire.ToString()));
+                                                            thisParameters.Parameters.Add(new AppBase.clsParameter("IsJoiner", isJoiner.ToString()));
+                                                            Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), errorType_notyetStarted(), (int)requestType, thisParameters, "CreateMobileAccessKeyFromParameters", "Attempt to Create a Key", 0);
                                                             thisVisiOnlineResponse = new VisiOnlineInterface.clsCreateKeyResponse();
                                                             thisVisiOnlineResponse = thisVisiOnline.CreateMobileAccessKeyFromParameters(thisKeyProviderSettings, legNumber, endpointId, delimitedListOfRooms, delimitedListOfCommonRooms, dateStart, dateExpire, isJoiner);
                                                             if (thisVisiOnlineResponse.thisError.Success < 1) postLogEntry = errorType_failure();
                                                             else postLogEntry = errorType_noError();
                                                             pmsEndDateTime = System.DateTime.Now;
                                                             theApiCallTime = pmsEndDateTime.Subtract(pmsStartDateTime).TotalMilliseconds;
-                                                            Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisError, "CreateMobileAccessKeyFromParameters", thisVisiOnlineResponse.thisError.RawRequest, theApiCallTime);
-                                                            Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisError, "CreateMobileAccessKeyFromParameters", thisVisiOnlineResponse.thisError.RawResponse, theApiCallTime);
+                                                            Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisParameters, "CreateMobileAccessKeyFromParameters", thisVisiOnlineResponse.thisError.RawRequest, theApiCallTime);
+                                                            Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisParameters, "CreateMobileAccessKeyFromParameters", thisVisiOnlineResponse.thisError.RawResponse, theApiCallTime);
                                                             if (thisVisiOnlineResponse.thisError.Success > 0)
                                                             {
                                                                 thisAcknowledgement.Success = true;
@@ -1546,18 +1546,18 @@ namespace DalroBex
                                                     case clsAppBase.keyOperationType.Delete:
                                                     case clsAppBase.keyOperationType.Cancel:
                                                         {
-                                                            thisError.Parameters.Add(new AppBase.clsParameter("CredentialId", credentialId.ToString()));
-                                                            thisError.Parameters.Add(new AppBase.clsParameter("Doors", ArrayListToDelimitedList(delimitedListOfRooms)));
-                                                            thisError.Parameters.Add(new AppBase.clsParameter("ExpireTime", dateExpire.ToString()));
-                                                            Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), errorType_notyetStarted(), (int)requestType, thisError, "RevokeKeyFromParameters", "Attempt to Revoke a Key", 0);
+                                                            thisParameters.Parameters.Add(new AppBase.clsParameter("CredentialId", credentialId.ToString()));
+                                                            thisParameters.Parameters.Add(new AppBase.clsParameter("Doors", ArrayListToDelimitedList(delimitedListOfRooms)));
+                                                            thisParameters.Parameters.Add(new AppBase.clsParameter("ExpireTime", dateExpire.ToString()));
+                                                            Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), errorType_notyetStarted(), (int)requestType, thisParameters, "RevokeKeyFromParameters", "Attempt to Revoke a Key", 0);
                                                             thisVisiOnlineResponse2 = new VisiOnlineInterface.clsRevokeKeyResponse();
                                                             thisVisiOnlineResponse2 = thisVisiOnline.RevokeKeyFromParameters(thisKeyProviderSettings, credentialId, delimitedListOfRooms, dateExpire);
                                                             if (thisVisiOnlineResponse2.thisError.Success < 1) postLogEntry = errorType_failure();
                                                             else postLogEntry = errorType_noError();
                                                             pmsEndDateTime = System.DateTime.Now;
                                                             theApiCallTime = pmsEndDateTime.Subtract(pmsStartDateTime).TotalMilliseconds;
-                                                            Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisError, "RevokeKeyFromParameters", thisVisiOnlineResponse2.thisError.RawRequest, theApiCallTime);
-                                                            Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisError, "RevokeKeyFromParameters", thisVisiOnlineResponse2.thisError.RawResponse, theApiCallTime);
+                                                            Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisParameters, "RevokeKeyFromParameters", thisVisiOnlineResponse2.thisError.RawRequest, theApiCallTime);
+                                                            Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisParameters, "RevokeKeyFromParameters", thisVisiOnlineResponse2.thisError.RawResponse, theApiCallTime);
                                                             if (thisVisiOnlineResponse2.thisError.Success > 0) thisAcknowledgement.Success = true;
                                                             else
                                                             {
@@ -1586,16 +1586,16 @@ namespace DalroBex
                                                 {
                                                     case clsAppBase.pmsProviderIdType.Salto:
                                                         {
-                                                            thisError.Parameters.Add(new AppBase.clsParameter("Encoder", ProAccessSpaceInterface.EncoderNumber.DoNotUse.ToString()));
-                                                            thisError.Parameters.Add(new AppBase.clsParameter("RoomNames", delimitedListOfProfileRooms.ToString()));
-                                                            Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), errorType_notyetStarted(), (int)requestType, thisError, "CancelLostKeyFromParameters", "Attempt to Cancel a lost key ", 0);
+                                                            thisParameters.Parameters.Add(new AppBase.clsParameter("Encoder", ProAccessSpaceInterface.EncoderNumber.DoNotUse.ToString()));
+                                                            thisParameters.Parameters.Add(new AppBase.clsParameter("RoomNames", delimitedListOfProfileRooms.ToString()));
+                                                            Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), errorType_notyetStarted(), (int)requestType, thisParameters, "CancelLostKeyFromParameters", "Attempt to Cancel a lost key ", 0);
                                                             ProAccessSpaceInterface.clsGeneralSaltoAppResponse thisSaltoResponse = thisSalto.CancelLostKeyFromParameters(thisKeyProviderSettings, ProAccessSpaceInterface.EncoderNumber.DoNotUse, delimitedListOfProfileRooms);
                                                             if (thisSaltoResponse.thisError.Success < 1) postLogEntry = errorType_failure();
                                                             else postLogEntry = errorType_noError();
                                                             pmsEndDateTime = System.DateTime.Now;
                                                             theApiCallTime = pmsEndDateTime.Subtract(pmsStartDateTime).TotalMilliseconds;
-                                                            Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisError, "CancelLostKeyFromParameters", thisSaltoResponse.thisError.RawRequest, theApiCallTime);
-                                                            Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisError, "CancelLostKeyFromParameters", thisSaltoResponse.thisError.RawResponse, theApiCallTime);
+                                                            Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisParameters, "CancelLostKeyFromParameters", thisSaltoResponse.thisError.RawRequest, theApiCallTime);
+                                                            Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisParameters, "CancelLostKeyFromParameters", thisSaltoResponse.thisError.RawResponse, theApiCallTime);
                                                             if (thisSaltoResponse.thisError.Success > 0)
                                                             {
                                                                 thisAcknowledgement.Success = true;
@@ -1621,18 +1621,18 @@ namespace DalroBex
                                                                 case clsAppBase.keyOperationType.InsertUpdate:
                                                                 case clsAppBase.keyOperationType.Cancel:
                                                                     {
-                                                                        thisError.Parameters.Add(new AppBase.clsParameter("CredentialId", credentialId.ToString()));
-                                                                        thisError.Parameters.Add(new AppBase.clsParameter("Doors", ArrayListToDelimitedList(delimitedListOfRooms)));
-                                                                        thisError.Parameters.Add(new AppBase.clsParameter("ExpireTime", dateExpire.ToString()));
-                                                                        Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), errorType_notyetStarted(), (int)requestType, thisError, "RevokeKeyFromParameters", "Attempt to Revoke a Key", 0);
+                                                                        thisParameters.Parameters.Add(new AppBase.clsParameter("CredentialId", credentialId.ToString()));
+                                                                        thisParameters.Parameters.Add(new AppBase.clsParameter("Doors", ArrayListToDelimitedList(delimitedListOfRooms)));
+                                                                        thisParameters.Parameters.Add(new AppBase.clsParameter("ExpireTime", dateExpire.ToString()));
+                                                                        Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), errorType_notyetStarted(), (int)requestType, thisParameters, "RevokeKeyFromParameters", "Attempt to Revoke a Key", 0);
                                                                         thisVisiOnlineResponse = new VisiOnlineInterface.clsRevokeKeyResponse();
                                                                         thisVisiOnlineResponse = thisVisiOnline.RevokeKeyFromParameters(thisKeyProviderSettings, credentialId, delimitedListOfRooms, dateExpire);
                                                                         if (thisVisiOnlineResponse.thisError.Success < 1) postLogEntry = errorType_failure();
                                                                         else postLogEntry = errorType_noError();
                                                                         pmsEndDateTime = System.DateTime.Now;
                                                                         theApiCallTime = pmsEndDateTime.Subtract(pmsStartDateTime).TotalMilliseconds;
-                                                                        Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisError, "RevokeKeyFromParameters", thisVisiOnlineResponse.thisError.RawRequest, theApiCallTime);
-                                                                        Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisError, "RevokeKeyFromParameters", thisVisiOnlineResponse.thisError.RawResponse, theApiCallTime);
+                                                                        Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisParameters, "RevokeKeyFromParameters", thisVisiOnlineResponse.thisError.RawRequest, theApiCallTime);
+                                                                        Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisParameters, "RevokeKeyFromParameters", thisVisiOnlineResponse.thisError.RawResponse, theApiCallTime);
                                                                         if (thisVisiOnlineResponse.thisError.Success > 0) thisAcknowledgement.Success = true;
                                                                         else
                                                                         {
@@ -1661,9 +1661,9 @@ namespace DalroBex
 
                                         case clsAppBase.veldariaSyncInstructionType.KeyGetInformation:
                                             {
-                                                thisError.Parameters.Add(new AppBase.clsParameter("Door", doorName));
-                                                thisError.Parameters.Add(new AppBase.clsParameter("StartTime", dateStart.ToString()));
-                                                Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), errorType_notyetStarted(), (int)requestType, thisError, "GetCardsFromParameters", "Attempt to Get Existing Keys", 0);
+                                                thisParameters.Parameters.Add(new AppBase.clsParameter("Door", doorName));
+                                                thisParameters.Parameters.Add(new AppBase.clsParameter("StartTime", dateStart.ToString()));
+                                                Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), errorType_notyetStarted(), (int)requestType, thisParameters, "GetCardsFromParameters", "Attempt to Get Existing Keys", 0);
                                                 VisiOnlineInterface.clsGetCardsResponse thisVisiOnlineResponse = new VisiOnlineInterface.clsGetCardsResponse();
                                                 // cardHolder filters the query when supplied;
                                                 // doorName comes only from the first room code.
@@ -1672,8 +1672,8 @@ namespace DalroBex
                                                 else postLogEntry = errorType_noError();
                                                 pmsEndDateTime = System.DateTime.Now;
                                                 theApiCallTime = pmsEndDateTime.Subtract(pmsStartDateTime).TotalMilliseconds;
-                                                Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisError, "GetCardsFromParameters", thisVisiOnlineResponse.thisError.RawRequest, theApiCallTime);
-                                                Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisError, "GetCardsFromParameters", thisVisiOnlineResponse.thisError.RawResponse, theApiCallTime);
+                                                Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisParameters, "GetCardsFromParameters", thisVisiOnlineResponse.thisError.RawRequest, theApiCallTime);
+                                                Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisParameters, "GetCardsFromParameters", thisVisiOnlineResponse.thisError.RawResponse, theApiCallTime);
                                                 if (thisVisiOnlineResponse.thisError.Success > 0)
                                                 {
                                                     int numberOfParameters = 0;
@@ -1726,15 +1726,15 @@ namespace DalroBex
                                             }
                                         case clsAppBase.veldariaSyncInstructionType.KeyGetCardInformation:
                                             {
-                                                thisError.Parameters.Add(new AppBase.clsParameter("CardIdFromKeyProvider", cardIdFromKeyProvider.ToString()));
-                                                Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), errorType_notyetStarted(), (int)requestType, thisError, "GetCardInformationFromParameters", "Attempt to Get Existing Card", 0);
+                                                thisParameters.Parameters.Add(new AppBase.clsParameter("CardIdFromKeyProvider", cardIdFromKeyProvider.ToString()));
+                                                Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), errorType_notyetStarted(), (int)requestType, thisParameters, "GetCardInformationFromParameters", "Attempt to Get Existing Card", 0);
                                                 VisiOnlineInterface.clsGetCardInformationResponse thisVisiOnlineResponse = thisVisiOnline.GetCardInformationFromParameters(thisKeyProviderSettings, cardIdFromKeyProvider.ToString());
                                                 if (thisVisiOnlineResponse.thisError.Success < 1) postLogEntry = errorType_failure();
                                                 else postLogEntry = errorType_noError();
                                                 pmsEndDateTime = System.DateTime.Now;
                                                 theApiCallTime = pmsEndDateTime.Subtract(pmsStartDateTime).TotalMilliseconds;
-                                                Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisError, "GetCardInformationFromParameters", thisVisiOnlineResponse.thisError.RawRequest, theApiCallTime);
-                                                Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisError, "GetCardInformationFromParameters", thisVisiOnlineResponse.thisError.RawResponse, theApiCallTime);
+                                                Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisParameters, "GetCardInformationFromParameters", thisVisiOnlineResponse.thisError.RawRequest, theApiCallTime);
+                                                Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisParameters, "GetCardInformationFromParameters", thisVisiOnlineResponse.thisError.RawResponse, theApiCallTime);
                                                 if (thisVisiOnlineResponse.thisError.Success > 0)
                                                 {
                                                     int numberOfParameters = 0;
@@ -1899,8 +1899,8 @@ namespace DalroBex
                                             // This branch and the ones after it have no braces, so
                                             // their locals share the switch scope and must keep
                                             // distinct names.
-                                            thisError.Parameters.Add(new AppBase.clsParameter("Door", doorName.ToString()));
-                                            Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), errorType_notyetStarted(), (int)requestType, thisError, "SetRoomsOnServerFromKeyProvider", "Attempt to Set Rooms", 0);
+                                            thisParameters.Parameters.Add(new AppBase.clsParameter("Door", doorName.ToString()));
+                                            Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), errorType_notyetStarted(), (int)requestType, thisParameters, "SetRoomsOnServerFromKeyProvider", "Attempt to Set Rooms", 0);
                                             clsSetRoomsResponse thisSetRoomsResponse = new clsSetRoomsResponse();
                                             // Room data is pushed from the key provider to the
                                             // server; doorName appears only in the log.
@@ -1909,8 +1909,8 @@ namespace DalroBex
                                             else postLogEntry = errorType_noError();
                                             pmsEndDateTime = System.DateTime.Now;
                                             theApiCallTime = pmsEndDateTime.Subtract(pmsStartDateTime).TotalMilliseconds;
-                                            Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisError, "SetRoomsOnServerFromKeyProvider", thisSetRoomsResponse.thisError.RawRequest, theApiCallTime);
-                                            Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisError, "SetRoomsOnServerFromKeyProvider", thisSetRoomsResponse.thisError.RawResponse, theApiCallTime);
+                                            Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisParameters, "SetRoomsOnServerFromKeyProvider", thisSetRoomsResponse.thisError.RawRequest, theApiCallTime);
+                                            Log(thisPropertyId, thisKeyProviderType, targetType_keyProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisParameters, "SetRoomsOnServerFromKeyProvider", thisSetRoomsResponse.thisError.RawResponse, theApiCallTime);
                                             if (thisSetRoomsResponse.thisError.Success > 0)
                                             {
                                                 thisAcknowledgement.Success = true;
@@ -1935,8 +1935,8 @@ namespace DalroBex
                                             else postLogEntry = errorType_noError();
                                             pmsEndDateTime = System.DateTime.Now;
                                             theApiCallTime = pmsEndDateTime.Subtract(pmsStartDateTime).TotalMilliseconds;
-                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisError, "SetRoomTypesOnServerFromPms", thisSetRoomTypesResponse.thisError.RawRequest, theApiCallTime);
-                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisError, "SetRoomTypesOnServerFromPms", thisSetRoomTypesResponse.thisError.RawResponse, theApiCallTime);
+                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisParameters, "SetRoomTypesOnServerFromPms", thisSetRoomTypesResponse.thisError.RawRequest, theApiCallTime);
+                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisParameters, "SetRoomTypesOnServerFromPms", thisSetRoomTypesResponse.thisError.RawResponse, theApiCallTime);
                                             if (thisSetRoomTypesResponse.thisError.Success > 0)
                                             {
                                                 thisAcknowledgement.Success = true;
@@ -1958,8 +1958,8 @@ namespace DalroBex
                                             else postLogEntry = errorType_noError();
                                             pmsEndDateTime = System.DateTime.Now;
                                             theApiCallTime = pmsEndDateTime.Subtract(pmsStartDateTime).TotalMilliseconds;
-                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisError, "NameLookup", thisNameLookupResponse.thisError.RawResponse, theApiCallTime);
-                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisError, "NameLookup", thisNameLookupResponse.thisError.RawResponse, theApiCallTime);
+                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisParameters, "NameLookup", thisNameLookupResponse.thisError.RawResponse, theApiCallTime);
+                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisParameters, "NameLookup", thisNameLookupResponse.thisError.RawResponse, theApiCallTime);
                                             if (thisNameLookupResponse.thisError.Success > 0)
                                             {
                                                 thisAcknowledgement.Success = true;
@@ -1996,8 +1996,8 @@ namespace DalroBex
                                             else postLogEntry = errorType_noError();
                                             pmsEndDateTime = System.DateTime.Now;
                                             theApiCallTime = pmsEndDateTime.Subtract(pmsStartDateTime).TotalMilliseconds;
-                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisError, "FetchBooking", thisGeneralBookingResponse.thisError.RawRequest, theApiCallTime);
-                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisError, "FetchBooking", thisGeneralBookingResponse.thisError.RawResponse, theApiCallTime);
+                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisParameters, "FetchBooking", thisGeneralBookingResponse.thisError.RawRequest, theApiCallTime);
+                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisParameters, "FetchBooking", thisGeneralBookingResponse.thisError.RawResponse, theApiCallTime);
                                             if (thisGeneralBookingResponse.thisError.Success > 0)
                                             {
                                                 thisAcknowledgement.Success = true;
@@ -2065,8 +2065,8 @@ namespace DalroBex
                                             else postLogEntry = errorType_noError();
                                             pmsEndDateTime = System.DateTime.Now;
                                             theApiCallTime = pmsEndDateTime.Subtract(pmsStartDateTime).TotalMilliseconds;
-                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisError, "AssignRoom", thisGetAssignRoomResponse.thisError.RawRequest, theApiCallTime);
-                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisError, "AssignRoom", thisGetAssignRoomResponse.thisError.RawResponse, theApiCallTime);
+                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisParameters, "AssignRoom", thisGetAssignRoomResponse.thisError.RawRequest, theApiCallTime);
+                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisParameters, "AssignRoom", thisGetAssignRoomResponse.thisError.RawResponse, theApiCallTime);
                                             if (thisGetAssignRoomResponse.thisError.Success > 0)
                                             {
                                                 thisAcknowledgement.Success = true;
@@ -2125,8 +2125,8 @@ namespace DalroBex
                                             else postLogEntry = errorType_noError();
                                             pmsEndDateTime = System.DateTime.Now;
                                             theApiCallTime = pmsEndDateTime.Subtract(pmsStartDateTime).TotalMilliseconds;
-                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisError, "CheckIn", thisGetCheckInResponse.thisError.RawRequest, theApiCallTime);
-                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisError, "CheckIn", thisGetCheckInResponse.thisError.RawResponse, theApiCallTime);
+                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisParameters, "CheckIn", thisGetCheckInResponse.thisError.RawRequest, theApiCallTime);
+                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisParameters, "CheckIn", thisGetCheckInResponse.thisError.RawResponse, theApiCallTime);
                                             if (thisGetCheckInResponse.thisError.Success > 0)
                                             {
                                                 thisAcknowledgement.Success = true;
@@ -2165,8 +2165,8 @@ namespace DalroBex
                                             else postLogEntry = errorType_noError();
                                             pmsEndDateTime = System.DateTime.Now;
                                             theApiCallTime = pmsEndDateTime.Subtract(pmsStartDateTime).TotalMilliseconds;
-                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisError, "UpdateEmail", thisGetResvUpdateEmailResponse.thisError.RawRequest, theApiCallTime);
-                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisError, "UpdateEmail", thisGetResvUpdateEmailResponse.thisError.RawResponse, theApiCallTime);
+                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisParameters, "UpdateEmail", thisGetResvUpdateEmailResponse.thisError.RawRequest, theApiCallTime);
+                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisParameters, "UpdateEmail", thisGetResvUpdateEmailResponse.thisError.RawResponse, theApiCallTime);
                                             if (thisGetResvUpdateEmailResponse.thisError.Success > 0)
                                             {
                                                 thisAcknowledgement.Success = true;
@@ -2219,8 +2219,8 @@ namespace DalroBex
                                             else postLogEntry = errorType_noError();
                                             pmsEndDateTime = System.DateTime.Now;
                                             theApiCallTime = pmsEndDateTime.Subtract(pmsStartDateTime).TotalMilliseconds;
-                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisError, "InsertEmail", thisGetResvInsertEmailResponse.thisError.RawRequest, theApiCallTime);
-                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisError, "InsertEmail", thisGetResvInsertEmailResponse.thisError.RawResponse, theApiCallTime);
+                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisParameters, "InsertEmail", thisGetResvInsertEmailResponse.thisError.RawRequest, theApiCallTime);
+                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisParameters, "InsertEmail", thisGetResvInsertEmailResponse.thisError.RawResponse, theApiCallTime);
                                             if (thisGetResvInsertEmailResponse.thisError.Success > 0)
                                             {
                                                 thisAcknowledgement.Success = true;
@@ -2271,8 +2271,8 @@ namespace DalroBex
                                             else postLogEntry = errorType_noError();
                                             pmsEndDateTime = System.DateTime.Now;
                                             theApiCallTime = pmsEndDateTime.Subtract(pmsStartDateTime).TotalMilliseconds;
-                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisError, "UpdatePhone", thisGetResvUpdatePhoneResponse.thisError.RawRequest, theApiCallTime);
-                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisError, "UpdatePhone", thisGetResvUpdatePhoneResponse.thisError.RawResponse, theApiCallTime);
+                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisParameters, "UpdatePhone", thisGetResvUpdatePhoneResponse.thisError.RawRequest, theApiCallTime);
+                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisParameters, "UpdatePhone", thisGetResvUpdatePhoneResponse.thisError.RawResponse, theApiCallTime);
                                             if (thisGetResvUpdatePhoneResponse.thisError.Success > 0)
                                             {
                                                 thisAcknowledgement.Success = true;
@@ -2326,8 +2326,8 @@ namespace DalroBex
                                             else postLogEntry = errorType_noError();
                                             pmsEndDateTime = System.DateTime.Now;
                                             theApiCallTime = pmsEndDateTime.Subtract(pmsStartDateTime).TotalMilliseconds;
-                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisError, "InsertPhone", thisGetResvInsertPhoneResponse.thisError.RawRequest, theApiCallTime);
-                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisError, "InsertPhone", thisGetResvInsertPhoneResponse.thisError.RawResponse, theApiCallTime);
+                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisParameters, "InsertPhone", thisGetResvInsertPhoneResponse.thisError.RawRequest, theApiCallTime);
+                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisParameters, "InsertPhone", thisGetResvInsertPhoneResponse.thisError.RawResponse, theApiCallTime);
                                             if (thisGetResvInsertPhoneResponse.thisError.Success > 0)
                                             {
                                                 thisAcknowledgement.Success = true;
@@ -2379,8 +2379,8 @@ namespace DalroBex
                                             else postLogEntry = errorType_noError();
                                             pmsEndDateTime = System.DateTime.Now;
                                             theApiCallTime = pmsEndDateTime.Subtract(pmsStartDateTime).TotalMilliseconds;
-                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisError, "UpdateAddress", thisGetResvUpdateAddressResponse.thisError.RawRequest, theApiCallTime);
-                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisError, "UpdateAddress", thisGetResvUpdateAddressResponse.thisError.RawResponse, theApiCallTime);
+                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisParameters, "UpdateAddress", thisGetResvUpdateAddressResponse.thisError.RawRequest, theApiCallTime);
+                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisParameters, "UpdateAddress", thisGetResvUpdateAddressResponse.thisError.RawResponse, theApiCallTime);
                                             if (thisGetResvUpdateAddressResponse.thisError.Success > 0)
                                             {
                                                 thisAcknowledgement.Success = true;
@@ -2432,8 +2432,8 @@ namespace DalroBex
                                             else postLogEntry = errorType_noError();
                                             pmsEndDateTime = System.DateTime.Now;
                                             theApiCallTime = pmsEndDateTime.Subtract(pmsStartDateTime).TotalMilliseconds;
-                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisError, "InsertAddress", thisGetResvInsertAddressResponse.thisError.RawRequest, theApiCallTime);
-                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisError, "InsertAddress", thisGetResvInsertAddressResponse.thisError.RawResponse, theApiCallTime);
+                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisParameters, "InsertAddress", thisGetResvInsertAddressResponse.thisError.RawRequest, theApiCallTime);
+                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisParameters, "InsertAddress", thisGetResvInsertAddressResponse.thisError.RawResponse, theApiCallTime);
                                             if (thisGetResvInsertAddressResponse.thisError.Success > 0)
                                             {
                                                 thisAcknowledgement.Success = true;
@@ -2485,8 +2485,8 @@ namespace DalroBex
                                             else postLogEntry = errorType_noError();
                                             pmsEndDateTime = System.DateTime.Now;
                                             theApiCallTime = pmsEndDateTime.Subtract(pmsStartDateTime).TotalMilliseconds;
-                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisError, "DeleteAddress", thisGetResvDeleteAddressResponse.thisError.RawRequest, theApiCallTime);
-                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisError, "DeleteAddress", thisGetResvDeleteAddressResponse.thisError.RawResponse, theApiCallTime);
+                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisParameters, "DeleteAddress", thisGetResvDeleteAddressResponse.thisError.RawRequest, theApiCallTime);
+                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisParameters, "DeleteAddress", thisGetResvDeleteAddressResponse.thisError.RawResponse, theApiCallTime);
                                             if (thisGetResvDeleteAddressResponse.thisError.Success > 0)
                                             {
                                                 thisAcknowledgement.Success = true;
@@ -2541,8 +2541,8 @@ namespace DalroBex
                                             else postLogEntry = errorType_noError();
                                             pmsEndDateTime = System.DateTime.Now;
                                             theApiCallTime = pmsEndDateTime.Subtract(pmsStartDateTime).TotalMilliseconds;
-                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisError, "UpdateMembership", thisGetResvUpdateLoyaltyMembershipResponse.thisError.RawRequest, theApiCallTime);
-                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisError, "UpdateMembership", thisGetResvUpdateLoyaltyMembershipResponse.thisError.RawResponse, theApiCallTime);
+                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisParameters, "UpdateMembership", thisGetResvUpdateLoyaltyMembershipResponse.thisError.RawRequest, theApiCallTime);
+                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisParameters, "UpdateMembership", thisGetResvUpdateLoyaltyMembershipResponse.thisError.RawResponse, theApiCallTime);
                                             if (thisGetResvUpdateLoyaltyMembershipResponse.thisError.Success > 0)
                                             {
                                                 thisAcknowledgement.Success = true;
@@ -2596,8 +2596,8 @@ namespace DalroBex
                                             else postLogEntry = errorType_noError();
                                             pmsEndDateTime = System.DateTime.Now;
                                             theApiCallTime = pmsEndDateTime.Subtract(pmsStartDateTime).TotalMilliseconds;
-                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisError, "InsertMembership", thisGetResvInsertLoyaltyMembershipResponse.thisError.RawRequest, theApiCallTime);
-                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisError, "InsertMembership", thisGetResvInsertLoyaltyMembershipResponse.thisError.RawResponse, theApiCallTime);
+                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisParameters, "InsertMembership", thisGetResvInsertLoyaltyMembershipResponse.thisError.RawRequest, theApiCallTime);
+                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisParameters, "InsertMembership", thisGetResvInsertLoyaltyMembershipResponse.thisError.RawResponse, theApiCallTime);
                                             if (thisGetResvInsertLoyaltyMembershipResponse.thisError.Success > 0)
                                             {
                                                 thisAcknowledgement.Success = true;
@@ -2652,8 +2652,8 @@ namespace DalroBex
                                             else postLogEntry = errorType_noError();
                                             pmsEndDateTime = System.DateTime.Now;
                                             theApiCallTime = pmsEndDateTime.Subtract(pmsStartDateTime).TotalMilliseconds;
-                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisError, "UpdateDocument", thisGetResvUpdateGovernmentIdResponse.thisError.RawRequest, theApiCallTime);
-                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisError, "UpdateDocument", thisGetResvUpdateGovernmentIdResponse.thisError.RawResponse, theApiCallTime);
+                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisParameters, "UpdateDocument", thisGetResvUpdateGovernmentIdResponse.thisError.RawRequest, theApiCallTime);
+                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisParameters, "UpdateDocument", thisGetResvUpdateGovernmentIdResponse.thisError.RawResponse, theApiCallTime);
                                             if (thisGetResvUpdateGovernmentIdResponse.thisError.Success > 0)
                                             {
                                                 thisAcknowledgement.Success = true;
@@ -2705,8 +2705,8 @@ namespace DalroBex
                                             else postLogEntry = errorType_noError();
                                             pmsEndDateTime = System.DateTime.Now;
                                             theApiCallTime = pmsEndDateTime.Subtract(pmsStartDateTime).TotalMilliseconds;
-                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisError, "InsertDocument", thisGetResvInsertGovernmentIdResponse.thisError.RawRequest, theApiCallTime);
-                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisError, "InsertDocument", thisGetResvInsertGovernmentIdResponse.thisError.RawResponse, theApiCallTime);
+                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisParameters, "InsertDocument", thisGetResvInsertGovernmentIdResponse.thisError.RawRequest, theApiCallTime);
+                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisParameters, "InsertDocument", thisGetResvInsertGovernmentIdResponse.thisError.RawResponse, theApiCallTime);
                                             if (thisGetResvInsertGovernmentIdResponse.thisError.Success > 0)
                                             {
                                                 thisAcknowledgement.Success = true;
@@ -2760,8 +2760,8 @@ namespace DalroBex
                                             else postLogEntry = errorType_noError();
                                             pmsEndDateTime = System.DateTime.Now;
                                             theApiCallTime = pmsEndDateTime.Subtract(pmsStartDateTime).TotalMilliseconds;
-                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisError, "InsertComment", thisGetResvInsertCommentResponse.thisError.RawRequest, theApiCallTime);
-                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisError, "InsertComment", thisGetResvInsertCommentResponse.thisError.RawResponse, theApiCallTime);
+                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisParameters, "InsertComment", thisGetResvInsertCommentResponse.thisError.RawRequest, theApiCallTime);
+                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisParameters, "InsertComment", thisGetResvInsertCommentResponse.thisError.RawResponse, theApiCallTime);
                                             if (thisGetResvInsertCommentResponse.thisError.Success > 0)
                                             {
                                                 thisAcknowledgement.Success = true;
@@ -2813,8 +2813,8 @@ namespace DalroBex
                                             else postLogEntry = errorType_noError();
                                             pmsEndDateTime = System.DateTime.Now;
                                             theApiCallTime = pmsEndDateTime.Subtract(pmsStartDateTime).TotalMilliseconds;
-                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisError, "InsertRequest", thisGetResvInsertSpecialRequestResponse.thisError.RawRequest, theApiCallTime);
-                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisError, "InsertRequest", thisGetResvInsertSpecialRequestResponse.thisError.RawResponse, theApiCallTime);
+                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisParameters, "InsertRequest", thisGetResvInsertSpecialRequestResponse.thisError.RawRequest, theApiCallTime);
+                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisParameters, "InsertRequest", thisGetResvInsertSpecialRequestResponse.thisError.RawResponse, theApiCallTime);
                                             if (thisGetResvInsertSpecialRequestResponse.thisError.Success > 0)
                                             {
                                                 thisAcknowledgement.Success = true;
@@ -2860,8 +2860,8 @@ namespace DalroBex
                                             else postLogEntry = errorType_noError();
                                             pmsEndDateTime = System.DateTime.Now;
                                             theApiCallTime = pmsEndDateTime.Subtract(pmsStartDateTime).TotalMilliseconds;
-                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisError, "DeleteRequest", thisGetResvDeleteSpecialRequestResponse.thisError.RawRequest, theApiCallTime);
-                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisError, "DeleteRequest", thisGetResvDeleteSpecialRequestResponse.thisError.RawResponse, theApiCallTime);
+                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisParameters, "DeleteRequest", thisGetResvDeleteSpecialRequestResponse.thisError.RawRequest, theApiCallTime);
+                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisParameters, "DeleteRequest", thisGetResvDeleteSpecialRequestResponse.thisError.RawResponse, theApiCallTime);
                                             if (thisGetResvDeleteSpecialRequestResponse.thisError.Success > 0)
                                             {
                                                 thisAcknowledgement.Success = true;
@@ -2905,8 +2905,8 @@ namespace DalroBex
                                             else postLogEntry = errorType_noError();
                                             pmsEndDateTime = System.DateTime.Now;
                                             theApiCallTime = pmsEndDateTime.Subtract(pmsStartDateTime).TotalMilliseconds;
-                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisError, "InsertPreference", thisGetResvInsertPreferenceResponse.thisError.RawRequest, theApiCallTime);
-                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisError, "InsertPreference", thisGetResvInsertPreferenceResponse.thisError.RawResponse, theApiCallTime);
+                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisParameters, "InsertPreference", thisGetResvInsertPreferenceResponse.thisError.RawRequest, theApiCallTime);
+                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisParameters, "InsertPreference", thisGetResvInsertPreferenceResponse.thisError.RawResponse, theApiCallTime);
                                             if (thisGetResvInsertPreferenceResponse.thisError.Success > 0)
                                             {
                                                 thisAcknowledgement.Success = true;
@@ -2958,8 +2958,8 @@ namespace DalroBex
                                             else postLogEntry = errorType_noError();
                                             pmsEndDateTime = System.DateTime.Now;
                                             theApiCallTime = pmsEndDateTime.Subtract(pmsStartDateTime).TotalMilliseconds;
-                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisError, "DeletePreference", thisGetResvDeletePreferenceResponse.thisError.RawRequest, theApiCallTime);
-                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisError, "DeletePreference", thisGetResvDeletePreferenceResponse.thisError.RawResponse, theApiCallTime);
+                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisParameters, "DeletePreference", thisGetResvDeletePreferenceResponse.thisError.RawRequest, theApiCallTime);
+                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisParameters, "DeletePreference", thisGetResvDeletePreferenceResponse.thisError.RawResponse, theApiCallTime);
                                             if (thisGetResvDeletePreferenceResponse.thisError.Success > 0)
                                             {
                                                 thisAcknowledgement.Success = true;
@@ -3014,8 +3014,8 @@ namespace DalroBex
                                             else postLogEntry = errorType_noError();
                                             pmsEndDateTime = System.DateTime.Now;
                                             theApiCallTime = pmsEndDateTime.Subtract(pmsStartDateTime).TotalMilliseconds;
-                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisError, "UpdateGuestDetails", thisGetResvUpdateGuestProfileResponse.thisError.RawRequest, theApiCallTime);
-                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisError, "UpdateGuestDetails", thisGetResvUpdateGuestProfileResponse.thisError.RawResponse, theApiCallTime);
+                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisParameters, "UpdateGuestDetails", thisGetResvUpdateGuestProfileResponse.thisError.RawRequest, theApiCallTime);
+                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisParameters, "UpdateGuestDetails", thisGetResvUpdateGuestProfileResponse.thisError.RawResponse, theApiCallTime);
                                             if (thisGetResvUpdateGuestProfileResponse.thisError.Success > 0)
                                             {
                                                 thisAcknowledgement.Success = true;
@@ -3068,8 +3068,8 @@ namespace DalroBex
                                             else postLogEntry = errorType_noError();
                                             pmsEndDateTime = System.DateTime.Now;
                                             theApiCallTime = pmsEndDateTime.Subtract(pmsStartDateTime).TotalMilliseconds;
-                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisError, "InsertGuestDetails", thisGetResvInsertGuestProfileResponse.thisError.RawRequest, theApiCallTime);
-                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisError, "InsertGuestDetails", thisGetResvInsertGuestProfileResponse.thisError.RawResponse, theApiCallTime);
+                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisParameters, "InsertGuestDetails", thisGetResvInsertGuestProfileResponse.thisError.RawRequest, theApiCallTime);
+                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisParameters, "InsertGuestDetails", thisGetResvInsertGuestProfileResponse.thisError.RawResponse, theApiCallTime);
                                             if (thisGetResvInsertGuestProfileResponse.thisError.Success > 0)
                                             {
                                                 thisAcknowledgement.Success = true;
@@ -3125,8 +3125,8 @@ namespace DalroBex
                                             else postLogEntry = errorType_noError();
                                             pmsEndDateTime = System.DateTime.Now;
                                             theApiCallTime = pmsEndDateTime.Subtract(pmsStartDateTime).TotalMilliseconds;
-                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisError, "UpdateBookingModify", thisGetUpdateBookingResponse.thisError.RawRequest, theApiCallTime);
-                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisError, "UpdateBookingModify", thisGetUpdateBookingResponse.thisError.RawResponse, theApiCallTime);
+                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisParameters, "UpdateBookingModify", thisGetUpdateBookingResponse.thisError.RawRequest, theApiCallTime);
+                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisParameters, "UpdateBookingModify", thisGetUpdateBookingResponse.thisError.RawResponse, theApiCallTime);
                                             if (thisGetUpdateBookingResponse.thisError.Success > 0)
                                             {
                                                 thisAcknowledgement.Success = true;
@@ -3154,8 +3154,8 @@ namespace DalroBex
                                             else postLogEntry = errorType_noError();
                                             pmsEndDateTime = System.DateTime.Now;
                                             theApiCallTime = pmsEndDateTime.Subtract(pmsStartDateTime).TotalMilliseconds;
-                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisError, "PostCharge", thisPostChargeResponse.thisError.RawRequest, theApiCallTime);
-                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisError, "PostCharge", thisPostChargeResponse.thisError.RawResponse, theApiCallTime);
+                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisParameters, "PostCharge", thisPostChargeResponse.thisError.RawRequest, theApiCallTime);
+                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisParameters, "PostCharge", thisPostChargeResponse.thisError.RawResponse, theApiCallTime);
                                             if (thisPostChargeResponse.thisError.Success > 0)
                                             {
                                                 thisAcknowledgement.Success = true;
@@ -3207,8 +3207,8 @@ namespace DalroBex
                                             else postLogEntry = errorType_noError();
                                             pmsEndDateTime = System.DateTime.Now;
                                             theApiCallTime = pmsEndDateTime.Subtract(pmsStartDateTime).TotalMilliseconds;
-                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisError, "MakePayment", thisMakePaymentResponse.thisError.RawRequest, theApiCallTime);
-                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisError, "MakePayment", thisMakePaymentResponse.thisError.RawResponse, theApiCallTime);
+                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisParameters, "MakePayment", thisMakePaymentResponse.thisError.RawRequest, theApiCallTime);
+                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisParameters, "MakePayment", thisMakePaymentResponse.thisError.RawResponse, theApiCallTime);
                                             if (thisMakePaymentResponse.thisError.Success > 0)
                                             {
                                                 thisAcknowledgement.Success = true;
@@ -3261,8 +3261,8 @@ namespace DalroBex
                                             else postLogEntry = errorType_noError();
                                             pmsEndDateTime = System.DateTime.Now;
                                             theApiCallTime = pmsEndDateTime.Subtract(pmsStartDateTime).TotalMilliseconds;
-                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisError, "UpdatePrivacyOption", thisGetResvUpdatePrivacyOptionResponse.thisError.RawRequest, theApiCallTime);
-                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisError, "UpdatePrivacyOption", thisGetResvUpdatePrivacyOptionResponse.thisError.RawResponse, theApiCallTime);
+                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisParameters, "UpdatePrivacyOption", thisGetResvUpdatePrivacyOptionResponse.thisError.RawRequest, theApiCallTime);
+                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisParameters, "UpdatePrivacyOption", thisGetResvUpdatePrivacyOptionResponse.thisError.RawResponse, theApiCallTime);
                                             if (thisGetResvUpdatePrivacyOptionResponse.thisError.Success > 0)
                                             {
                                                 thisAcknowledgement.Success = true;
@@ -3288,8 +3288,8 @@ namespace DalroBex
                                             else postLogEntry = errorType_noError();
                                             pmsEndDateTime = System.DateTime.Now;
                                             theApiCallTime = pmsEndDateTime.Subtract(pmsStartDateTime).TotalMilliseconds;
-                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisError, "InsertPrivacyOption", thisGetResvInsertPrivacyOptionResponse.thisError.RawRequest, theApiCallTime);
-                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisError, "InsertPrivacyOption", thisGetResvInsertPrivacyOptionResponse.thisError.RawResponse, theApiCallTime);
+                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_request(), postLogEntry, (int)requestType, thisParameters, "InsertPrivacyOption", thisGetResvInsertPrivacyOptionResponse.thisError.RawRequest, theApiCallTime);
+                                            Log(thisPropertyId, thisPmsProviderType, targetType_pmsProvider(), requestResponseType_response(), postLogEntry, (int)requestType, thisParameters, "InsertPrivacyOption", thisGetResvInsertPrivacyOptionResponse.thisError.RawResponse, theApiCallTime);
                                             if (thisGetResvInsertPrivacyOptionResponse.thisError.Success > 0)
                                             {
                                                 thisAcknowledgement.Success = true;
@@ -3307,7 +3307,7 @@ namespace DalroBex
                                             thisResponseInstructionSet.Add(thisAcknowledgement);
                                             break;
                                         case clsAppBase.veldariaSyncInstructionType.keyCreateSaltoPullBinary:
-                                            clsAccessSaltoKeyCommands clsAccessSaltoKeyCommands = new clsAccessSaltoKeyCommands(this, thisError, (int)requestType, thisPropertyId, thisKeyProviderId, thisKeyProviderType, thisPmsProviderType, thisKeyProviderSettings);
+                                            clsAccessSaltoKeyCommands clsAccessSaltoKeyCommands = new clsAccessSaltoKeyCommands(this, thisParameters, (int)requestType, thisPropertyId, thisKeyProviderId, thisKeyProviderType, thisPmsProviderType, thisKeyProviderSettings);
                                             // These Salto commands build their own
                                             // acknowledgement, including the logging and success
                                             // state, and that replaces the one prepared here.
@@ -3317,7 +3317,7 @@ namespace DalroBex
                                             thisResponseInstructionSet.Add(thisAcknowledgement);
                                             break;
                                         case clsAppBase.veldariaSyncInstructionType.keyCreateSaltoMobileApp:
-                                            clsAccessSaltoKeyCommands = new clsAccessSaltoKeyCommands(this, thisError, (int)requestType, thisPropertyId, thisKeyProviderId, thisKeyProviderType, thisPmsProviderType, thisKeyProviderSettings);
+                                            clsAccessSaltoKeyCommands = new clsAccessSaltoKeyCommands(this, thisParameters, (int)requestType, thisPropertyId, thisKeyProviderId, thisKeyProviderType, thisPmsProviderType, thisKeyProviderSettings);
                                             thisAcknowledgement = clsAccessSaltoKeyCommands.CreateSaltoKeyForJustInMobileApp(phoneNumber, delimitedListOfProfileRooms, delimitedListOfRooms, delimitedListOfUnauthorisedRooms, dateStart, dateExpire, operatorData, additionalInfo, "", "", guestMessage, legNumber, pmsStartDateTime);
                                             thisAcknowledgement.InstructionId = thisInstructionId;
                                             thisAcknowledgement.InstructionType = (int)requestType;
@@ -3336,8 +3336,8 @@ namespace DalroBex
 
                                 }
                                 int numberOfResponseInstructions = thisResponseInstructionSet.Count;
-                                thisError = new AppBase.clsParameters();
-                                thisError.Parameters = new List<AppBase.clsParameter>();
+                                thisParameters = new AppBase.clsParameters();
+                                thisParameters.Parameters = new List<AppBase.clsParameter>();
                                 if (numberOfResponseInstructions > 0)
                                 {
                                     // The acknowledgements become the payload of the next poll.
@@ -3347,33 +3347,33 @@ namespace DalroBex
                                     for (int instructionCounter = 0; instructionCounter < numberOfResponseInstructions; instructionCounter++)
                                     {
                                         thisInstructionSet[instructionCounter] = (thisVeldariaSyncRequestAcknowledgeInstruction)thisResponseInstructionSet[instructionCounter];
-                                        thisError.Parameters.Add(new AppBase.clsParameter("InstructionId", thisInstructionSet[instructionCounter].InstructionId.ToString()));
-                                        thisError.Parameters.Add(new AppBase.clsParameter("InstructionType", thisInstructionSet[instructionCounter].InstructionType.ToString()));
+                                        thisParameters.Parameters.Add(new AppBase.clsParameter("InstructionId", thisInstructionSet[instructionCounter].InstructionId.ToString()));
+                                        thisParameters.Parameters.Add(new AppBase.clsParameter("InstructionType", thisInstructionSet[instructionCounter].InstructionType.ToString()));
                                         string thisMessage = "(null)";
                                         if (thisInstructionSet[instructionCounter].Message != null) thisMessage = thisInstructionSet[instructionCounter].Message;
                                         // A null message is left out of the log instead of being
                                         // written as "(null)".
-                                        if (thisInstructionSet[instructionCounter].Message != null) thisError.Parameters.Add(new AppBase.clsParameter("Message", thisMessage));
+                                        if (thisInstructionSet[instructionCounter].Message != null) thisParameters.Parameters.Add(new AppBase.clsParameter("Message", thisMessage));
                                         if (thisInstructionSet[instructionCounter].Parameter != null)
                                         {
                                             int parameterCount = thisInstructionSet[instructionCounter].Parameter.Count();
                                             for (int parameterCounter = 0; parameterCounter < parameterCount; parameterCounter++)
                                             {
-                                                thisError.Parameters.Add(new AppBase.clsParameter(thisInstructionSet[instructionCounter].Parameter[parameterCounter].ParameterName, thisInstructionSet[instructionCounter].Parameter[parameterCounter].ParameterValue));
+                                                thisParameters.Parameters.Add(new AppBase.clsParameter(thisInstructionSet[instructionCounter].Parameter[parameterCounter].ParameterName, thisInstructionSet[instructionCounter].Parameter[parameterCounter].ParameterValue));
                                             }
                                         }
                                         else
                                         {
                                             thisMessage = "(null)";
-                                            thisError.Parameters.Add(new AppBase.clsParameter("Parameter", thisMessage));
+                                            thisParameters.Parameters.Add(new AppBase.clsParameter("Parameter", thisMessage));
                                         }
-                                        thisError.Parameters.Add(new AppBase.clsParameter("Success", thisInstructionSet[instructionCounter].Success.ToString()));
+                                        thisParameters.Parameters.Add(new AppBase.clsParameter("Success", thisInstructionSet[instructionCounter].Success.ToString()));
                                     }
                                 }
                                 else thisInstructionSet = null;
                                 // Logs what will be acknowledged; the acknowledgements themselves
                                 // go out with the next poll.
-                                Log(thisPropertyId, 0, targetType_veldariaServer(), requestResponseType_request(), errorType_notyetStarted(), veldariaSyncInstructionType_none(), thisError, "AcknowledgeInstructions", "Acknowledge Instructions", 0);
+                                Log(thisPropertyId, 0, targetType_veldariaServer(), requestResponseType_request(), errorType_notyetStarted(), veldariaSyncInstructionType_none(), thisParameters, "AcknowledgeInstructions", "Acknowledge Instructions", 0);
                                 // Returning here stops every remaining property, and the
                                 // acknowledgements just built are not sent in this cycle.
                                 if (somethingBadHasHappened == true) return -1;

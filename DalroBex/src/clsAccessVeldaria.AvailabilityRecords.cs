@@ -278,7 +278,7 @@ namespace DalroBex {
             try
             {
                 clsDbRoomType thisDbRoomType = new clsDbRoomType(thisDbType, localRecords.dbConnection);
-                int count = thisDbRoomType.GetByPropertyIdIsActive(PropertyId,1);
+                int count = thisDbRoomType.GetByPropertyIdIsActive(PropertyId,(int)RecordActiveType.Active);
                 // With no active room types, no call is made. The response logs below still run
                 // with the first set of parameters and the "noError" type.
                 if (count > 0)
@@ -419,7 +419,7 @@ namespace DalroBex {
             clsDbPreferenceType thisDbPreferenceType = new clsDbPreferenceType(thisDbType, localRecords.dbConnection);
             // Selects only the active preference types of this property that are flagged for
             // preference-value checking.
-            int total = thisDbPreferenceType.GetByPropertyIdIsActiveCheckPreferenceValues(PropertyId,1, 1);
+            int total = thisDbPreferenceType.GetByPropertyIdIsActiveCheckPreferenceValues(PropertyId,(int)RecordActiveType.Active, 1);
 
             InternetSettings.ApplyInternetSettings();
 

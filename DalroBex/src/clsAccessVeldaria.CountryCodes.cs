@@ -46,7 +46,7 @@ namespace DalroBex
                 AppBase.clsDbAddressType thisDbAddressType = new AppBase.clsDbAddressType(thisDbType, localRecords.dbConnection);
                 // Only active rows are loaded, and their count sizes the request array, so
                 // positions 0 to count-1 line up with the rows just loaded.
-                int DbAddressTypeCount = thisDbAddressType.GetByPropertyIdIsActive(PropertyId, 1);
+                int DbAddressTypeCount = thisDbAddressType.GetByPropertyIdIsActive(PropertyId, (int)RecordActiveType.Active);
                 // With no active rows nothing is sent and the result keeps Success = 1 with no
                 // SetAddressTypes result, so an empty table reads as success.
                 if (DbAddressTypeCount > 0)
@@ -248,8 +248,8 @@ namespace DalroBex
                             thisDbCountryCode2.SetAttribute(DbCountryCodeId, "DateTimeLastFound", localRecords.DBDateTime(FinishLogTimer));
                             if (PmsCountryCodeDescription != DbCountryCodeDescription)
                                 thisDbCountryCode2.AddAttributeToSet(DbCountryCodeId, "CountryCodeDescription", PmsCountryCodeDescription);
-                            if (DbIsActive != 1)
-                                thisDbCountryCode2.AddAttributeToSet(DbCountryCodeId, "IsActive", "1");
+                            if (DbIsActive != (int)RecordActiveType.Active)
+                                thisDbCountryCode2.AddAttributeToSet(DbCountryCodeId, "IsActive", ((int)RecordActiveType.Active).ToString());
                             // An empty first-found value is filled in here with this run's time,
                             // so rows added with no first-found date get one the first time they
                             // are matched.
@@ -264,7 +264,7 @@ namespace DalroBex
                         // A new row is added as active, with this run's time as both first-found
                         // and last-found; PmsCountryCodeId and PmsCountryCodeReference are still 0
                         // and "" here.
-                        thisDbCountryCode2.Add(PropertyId, PmsCountryCodeName, PmsCountryCodeDescription, 1, localRecords.DBDateTime(FinishLogTimer), localRecords.DBDateTime(FinishLogTimer), PmsCountryCodeId, PmsCountryCodeReference);
+                        thisDbCountryCode2.Add(PropertyId, PmsCountryCodeName, PmsCountryCodeDescription, (int)RecordActiveType.Active, localRecords.DBDateTime(FinishLogTimer), localRecords.DBDateTime(FinishLogTimer), PmsCountryCodeId, PmsCountryCodeReference);
                         thisDbCountryCode2.Save();
                     }
                 }
@@ -281,7 +281,7 @@ namespace DalroBex
                         {
                             int DbCountryCodeId = thisDbCountryCode.my_DbCountryCodeId(DbCountryCodeIndex);
                             AppBase.clsDbCountryCode thisDbCountryCode2 = new AppBase.clsDbCountryCode(thisDbType, localRecords.dbConnection);
-                            thisDbCountryCode2.SetAttribute(DbCountryCodeId, "IsActive", "0");
+                            thisDbCountryCode2.SetAttribute(DbCountryCodeId, "IsActive", ((int)RecordActiveType.InActive).ToString());
                             thisDbCountryCode2.Save();
                         }
                     }
@@ -336,7 +336,7 @@ namespace DalroBex
                 AppBase.clsDbCountryCode thisDbCountryCode = new AppBase.clsDbCountryCode(thisDbType, localRecords.dbConnection);
                 // Only active rows are loaded, and their count sizes the request array, so
                 // positions 0 to count-1 line up with the rows just loaded.
-                int DbCountryCodeCount = thisDbCountryCode.GetByPropertyIdIsActive(PropertyId, 1);
+                int DbCountryCodeCount = thisDbCountryCode.GetByPropertyIdIsActive(PropertyId, (int)RecordActiveType.Active);
                 // With no active rows nothing is sent and the result keeps Success = 1 with no
                 // SetCountryCodes result, so an empty table reads as success.
                 if (DbCountryCodeCount > 0)
@@ -528,8 +528,8 @@ namespace DalroBex
                             thisDbCreditCardType2.SetAttribute(DbCreditCardTypeId, "DateTimeLastFound", localRecords.DBDateTime(FinishLogTimer));
                             if (PmsCreditCardTypeDescription != DbCreditCardTypeDescription)
                                 thisDbCreditCardType2.AddAttributeToSet(DbCreditCardTypeId, "CreditCardTypeDescription", PmsCreditCardTypeDescription);
-                            if (DbIsActive != 1)
-                                thisDbCreditCardType2.AddAttributeToSet(DbCreditCardTypeId, "IsActive", "1");
+                            if (DbIsActive != (int)RecordActiveType.Active)
+                                thisDbCreditCardType2.AddAttributeToSet(DbCreditCardTypeId, "IsActive", ((int)RecordActiveType.Active).ToString());
                             // An empty first-found value is filled in here with this run's time,
                             // so rows added with no first-found date get one the first time they
                             // are matched.
@@ -544,7 +544,7 @@ namespace DalroBex
                         // A new row is added as active, with this run's time as both first-found
                         // and last-found; PmsCreditCardTypeId and PmsCreditCardTypeReference are
                         // still 0 and "" here.
-                        thisDbCreditCardType2.Add(PropertyId, PmsCreditCardTypeName, PmsCreditCardTypeDescription, 1, localRecords.DBDateTime(FinishLogTimer), localRecords.DBDateTime(FinishLogTimer), PmsCreditCardTypeId, PmsCreditCardTypeReference);
+                        thisDbCreditCardType2.Add(PropertyId, PmsCreditCardTypeName, PmsCreditCardTypeDescription, (int)RecordActiveType.Active, localRecords.DBDateTime(FinishLogTimer), localRecords.DBDateTime(FinishLogTimer), PmsCreditCardTypeId, PmsCreditCardTypeReference);
                         thisDbCreditCardType2.Save();
                     }
                 }
@@ -556,7 +556,7 @@ namespace DalroBex
                         {
                             int DbCreditCardTypeId = thisDbCreditCardType.my_DbCreditCardTypeId(DbCreditCardTypeIndex);
                             AppBase.clsDbCreditCardType thisDbCreditCardType2 = new AppBase.clsDbCreditCardType(thisDbType, localRecords.dbConnection);
-                            thisDbCreditCardType2.SetAttribute(DbCreditCardTypeId, "IsActive", "0");
+                            thisDbCreditCardType2.SetAttribute(DbCreditCardTypeId, "IsActive", ((int)RecordActiveType.InActive).ToString());
                             thisDbCreditCardType2.Save();
                         }
                     }

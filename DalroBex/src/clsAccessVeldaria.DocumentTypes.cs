@@ -67,7 +67,7 @@ namespace DalroBex
             try
             {
                 AppBase.clsDbCreditCardType thisClsDbCreditCardType = new AppBase.clsDbCreditCardType(thisDbType, localRecords.dbConnection);
-                int PropertyNumDbRecord = thisClsDbCreditCardType.GetByPropertyIdIsActive(PropertyId, 1);
+                int PropertyNumDbRecord = thisClsDbCreditCardType.GetByPropertyIdIsActive(PropertyId, (int)RecordActiveType.Active);
                 // With no active credit card types no call is made at all. The response keeps
                 // Success = 1 and has no result.
                 if (PropertyNumDbRecord > 0)
@@ -338,9 +338,9 @@ namespace DalroBex
                             {
                                 NewClsDatabaseDocumentType.AddAttributeToSet(DbDocumentTypeId, "DocumentTypeDescription", DocumentTypeDescription);
                             }
-                            if (DbIsActive != 1)
+                            if (DbIsActive != (int)RecordActiveType.Active)
                             {
-                                NewClsDatabaseDocumentType.AddAttributeToSet(DbDocumentTypeId, "IsActive", "1");
+                                NewClsDatabaseDocumentType.AddAttributeToSet(DbDocumentTypeId, "IsActive", ((int)RecordActiveType.Active).ToString());
                             }
                             // DateTimeFirstFound is only filled when it is empty, so the first
                             // sighting time is never overwritten.
@@ -360,7 +360,7 @@ namespace DalroBex
                         NewClsDatabaseDocumentType.Add(PropertyId,
                             DocumentTypeName,
                             DocumentTypeDescription,
-                            1,
+                            (int)RecordActiveType.Active,
                             localRecords.DBDateTime(DateTimeFunctionEnded),
                             localRecords.DBDateTime(DateTimeFunctionEnded),
                             UserId,
@@ -381,7 +381,7 @@ namespace DalroBex
                             // Types that are no longer reported are only marked inactive, never
                             // deleted. Their ids and DateTimeFirstFound survive, and a later match
                             // turns them on again.
-                            NewClsDatabaseDocumentType.SetAttribute(DbDocumentTypeId, "IsActive", "0");
+                            NewClsDatabaseDocumentType.SetAttribute(DbDocumentTypeId, "IsActive", ((int)RecordActiveType.InActive).ToString());
                             NewClsDatabaseDocumentType.Save();
                         }
                     }
@@ -454,7 +454,7 @@ namespace DalroBex
             try
             {
                 AppBase.clsDbDocumentType thisClsDbDocumentType = new AppBase.clsDbDocumentType(thisDbType, localRecords.dbConnection);
-                int PropertyNumDbRecord = thisClsDbDocumentType.GetByPropertyIdIsActive(PropertyId, 1);
+                int PropertyNumDbRecord = thisClsDbDocumentType.GetByPropertyIdIsActive(PropertyId, (int)RecordActiveType.Active);
                 // With no active document types no call is made. The response keeps Success = 1
                 // and has no result.
                 if (PropertyNumDbRecord > 0)
@@ -699,9 +699,9 @@ namespace DalroBex
                             {
                                 NewClsDatabaseMembershipType.AddAttributeToSet(DbMembershipTypeId, "MembershipTypeDescription", MembershipTypeDescription);
                             }
-                            if (DbIsActive != 1)
+                            if (DbIsActive != (int)RecordActiveType.Active)
                             {
-                                NewClsDatabaseMembershipType.AddAttributeToSet(DbMembershipTypeId, "IsActive", "1");
+                                NewClsDatabaseMembershipType.AddAttributeToSet(DbMembershipTypeId, "IsActive", ((int)RecordActiveType.Active).ToString());
                             }
                             // The first-seen time is kept once set.
                             if (DbDateTimeFirstFound == "")
@@ -720,7 +720,7 @@ namespace DalroBex
                         NewClsDatabaseMembershipType.Add(PropertyId,
                             MembershipTypeName,
                             MembershipTypeDescription,
-                            1,
+                            (int)RecordActiveType.Active,
                             localRecords.DBDateTime(DateTimeFunctionEnded),
                             localRecords.DBDateTime(DateTimeFunctionEnded),
                             UserId,
@@ -738,7 +738,7 @@ namespace DalroBex
                             int DbMembershipTypeId = ThisClsDatabaseMembershipType.my_DbMembershipTypeId(i);
                             AppBase.clsDbMembershipType NewClsDatabaseMembershipType = new AppBase.clsDbMembershipType(thisDbType, localRecords.dbConnection);
                             // Missing membership types are marked inactive, not deleted.
-                            NewClsDatabaseMembershipType.SetAttribute(DbMembershipTypeId, "IsActive", "0");
+                            NewClsDatabaseMembershipType.SetAttribute(DbMembershipTypeId, "IsActive", ((int)RecordActiveType.InActive).ToString());
                             NewClsDatabaseMembershipType.Save();
                         }
                     }

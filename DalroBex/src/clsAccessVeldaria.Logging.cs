@@ -62,7 +62,7 @@ namespace DalroBex
                     // the binding and the call.
                     InternetSettings.ApplyInternetSettings();
                     AppBase.VeldariaSync.VeldariaSyncSoapClient thisVeldariaSyncClient =
-                                                    new AppBase.VeldariaSync.VeldariaSyncSoapClient((System.ServiceModel.Channels.Binding)thisAppBase.GetBinding(GetVeldariaUrl()),
+                                                    new AppBase.VeldariaSync.VeldariaSyncSoapClient(thisAppBase.GetBinding(GetVeldariaUrl()),
                                                                 thisEndpointAddress);
 
 

@@ -57,7 +57,7 @@ namespace DalroBex
 			try
 			{
 				clsDbMembershipType thisDbMembershipType = new clsDbMembershipType(thisDbType, localRecords.dbConnection);
-				var membershipTypeRowCount = thisDbMembershipType.GetByPropertyIdIsActive(PropertyId, 1);
+				var membershipTypeRowCount = thisDbMembershipType.GetByPropertyIdIsActive(PropertyId, (int)RecordActiveType.Active);
 				// When there are no active rows, no service call is made and Success stays 1, so
 				// "nothing to send" is reported as success.
 				if (membershipTypeRowCount > 0)
@@ -264,7 +264,7 @@ namespace DalroBex
 							// row is written with one Save.
 							thisDbNationality2.SetAttribute(DbId, "DateTimeLastFound", localRecords.DBDateTime(LogStartDateTimeEnd));
 							if (NationalityDescription != DbDescription) thisDbNationality2.AddAttributeToSet(DbId, "NationalityDescription", NationalityDescription);
-							if (IsActive != 1) thisDbNationality2.AddAttributeToSet(DbId, "IsActive", "1");
+							if (IsActive != (int)RecordActiveType.Active) thisDbNationality2.AddAttributeToSet(DbId, "IsActive", ((int)RecordActiveType.Active).ToString());
 							// An empty first-found value means the row has never been seen before,
 							// so it gets the same timestamp as last-found.
 							if (DbFirstFound == "") thisDbNationality2.AddAttributeToSet(DbId, "DateTimeFirstFound", localRecords.DBDateTime(LogStartDateTimeEnd));
@@ -277,7 +277,7 @@ namespace DalroBex
 						// A name with no stored match is added as active, with both timestamps set
 						// to the end of the query. The cancellation policy id is 0 and the
 						// definition is empty.
-						thisDbNationality2.Add(PropertyId, NationalityName, NationalityDescription, 1, localRecords.DBDateTime(LogStartDateTimeEnd), localRecords.DBDateTime(LogStartDateTimeEnd), CancellationPolicyId, CancellationDefinition);
+						thisDbNationality2.Add(PropertyId, NationalityName, NationalityDescription, (int)RecordActiveType.Active, localRecords.DBDateTime(LogStartDateTimeEnd), localRecords.DBDateTime(LogStartDateTimeEnd), CancellationPolicyId, CancellationDefinition);
 						thisDbNationality2.Save();
 					}
 				}
@@ -292,7 +292,7 @@ namespace DalroBex
 						{
 							var DbId = thisDbNationality.my_DbNationalityId(z);
 							clsDbNationality thisDbNationality2 = new clsDbNationality(thisDbType, localRecords.dbConnection);
-							thisDbNationality2.SetAttribute(DbId, "IsActive", "0");
+							thisDbNationality2.SetAttribute(DbId, "IsActive", ((int)RecordActiveType.InActive).ToString());
 							thisDbNationality2.Save();
 						}
 					}
@@ -347,7 +347,7 @@ namespace DalroBex
 			try
 			{
 				clsDbNationality thisDbNationality = new clsDbNationality(thisDbType, localRecords.dbConnection);
-				var NationalityRowCount = thisDbNationality.GetByPropertyIdIsActive(PropertyId, 1);
+				var NationalityRowCount = thisDbNationality.GetByPropertyIdIsActive(PropertyId, (int)RecordActiveType.Active);
 				// With zero active nationalities, nothing is sent and Success stays 1.
 				if (NationalityRowCount > 0)
 				{

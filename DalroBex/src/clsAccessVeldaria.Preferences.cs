@@ -244,8 +244,8 @@ namespace DalroBex
 
                                 // A value that is offered again is reactivated, which undoes an
                                 // earlier deactivation.
-                                if (thatIsActive != 1)
-                                    updDbrPreferenceValue.AddAttributeToSet(thatDbPreferenceValueId, "IsActive", "1");
+                                if (thatIsActive != (int)RecordActiveType.Active)
+                                    updDbrPreferenceValue.AddAttributeToSet(thatDbPreferenceValueId, "IsActive", ((int)RecordActiveType.Active).ToString());
 
                                 // DateTimeFirstFound is filled only while it is still empty, so a
                                 // value seen again keeps its original first-seen time.
@@ -269,7 +269,7 @@ namespace DalroBex
                                 , PreferenceTypeDescription
                                 , DbPreferenceValueName
                                 , DbPreferenceValueDescription
-                                , 1
+                                , (int)RecordActiveType.Active
                                 , localRecords.DBDateTime(pmsProviderEndTime)
                                 , localRecords.DBDateTime(pmsProviderEndTime)
                                 , thisSessionId, s_OpTime);
@@ -284,9 +284,9 @@ namespace DalroBex
                         {
                             if (bFound[i] == false)
                             {
-                                int thiseDbPreferenceValueId = thisDbPreferenceValue.my_DbPreferenceValueId(i);
+                                int thisDbPreferenceValueId = thisDbPreferenceValue.my_DbPreferenceValueId(i);
                                 clsDbPreferenceValue updDbrPreferenceValue = new clsDbPreferenceValue(thisDbType, localRecords.dbConnection);
-                                updDbrPreferenceValue.SetAttribute(thiseDbPreferenceValueId, "IsActive", "0");
+                                updDbrPreferenceValue.SetAttribute(thisDbPreferenceValueId, "IsActive", ((int)RecordActiveType.InActive).ToString());
                                 updDbrPreferenceValue.Save();
                             }
                         }
@@ -374,7 +374,7 @@ namespace DalroBex
                 thisDbPreferenceValue.AddOrderByColumns("DbPreferenceTypeId", true);
                 // Only active values are sent, so values deactivated during the download never
                 // reach the server.
-                int iDbPreferenceValuesCount = thisDbPreferenceValue.GetByPropertyIdIsActive(PropertyId, 1);
+                int iDbPreferenceValuesCount = thisDbPreferenceValue.GetByPropertyIdIsActive(PropertyId, (int)RecordActiveType.Active);
                 int iDbPreferenceTypesCount = 0;
                 int thisDbPreferenceTypeId;
                 // -1 serves as the "no type yet" marker, so the first row always starts a new
@@ -745,8 +745,8 @@ namespace DalroBex
                                     updDbrPreferenceType.AddAttributeToSet(thatDbPreferenceTypeId, "PreferenceTypeDescription", PreferenceTypeDescription);
 
                                 // A type that is offered again is reactivated.
-                                if (thatIsActive != 1)
-                                    updDbrPreferenceType.AddAttributeToSet(thatDbPreferenceTypeId, "IsActive", "1");
+                                if (thatIsActive != (int)RecordActiveType.Active)
+                                    updDbrPreferenceType.AddAttributeToSet(thatDbPreferenceTypeId, "IsActive", ((int)RecordActiveType.Active).ToString());
 
                                 // The first-seen time is written only when none is stored yet.
                                 if (thatDateTimeFirstFound == "")
@@ -768,7 +768,7 @@ namespace DalroBex
                                 , PreferenceTypeDescription
                                 , 1
                                 , -1
-                                , 1
+                                , (int)RecordActiveType.Active
                                 , localRecords.DBDateTime(pmsProviderEndTime)
                                 , localRecords.DBDateTime(pmsProviderEndTime)
                                 , ""
@@ -787,9 +787,9 @@ namespace DalroBex
                         {
                             if (bFound[i] == false)
                             {
-                                int thiseDbPreferenceTypeId = thisDbPreferenceType.my_DbPreferenceTypeId(i);
+                                int thisDbPreferenceTypeId = thisDbPreferenceType.my_DbPreferenceTypeId(i);
                                 clsDbPreferenceType updDbrPreferenceType = new clsDbPreferenceType(thisDbType, localRecords.dbConnection);
-                                updDbrPreferenceType.SetAttribute(thiseDbPreferenceTypeId, "IsActive", "0");
+                                updDbrPreferenceType.SetAttribute(thisDbPreferenceTypeId, "IsActive", ((int)RecordActiveType.InActive).ToString());
                                 updDbrPreferenceType.Save();
                             }
                         }

@@ -83,7 +83,7 @@ namespace DalroBex
                 clsDbRoom thisDbRoom = new clsDbRoom(thisDbType, localRecords.dbConnection);
                 // The 1 limits the load to active rooms, and the count gives the size of the
                 // request array.
-                int NumberOfRooms = thisDbRoom.GetByPropertyIdIsActive(PropertyId, 1);
+                int NumberOfRooms = thisDbRoom.GetByPropertyIdIsActive(PropertyId, (int)RecordActiveType.Active);
 
 
                 if (NumberOfRooms > 0)
@@ -506,8 +506,8 @@ namespace DalroBex
                             if (PmsRoomTypeDescription != VeldariaServerRoomTypeDescription)
                                 thisDbRoomTypeUpdate.AddAttributeToSet(VeldariaServerRoomTypeId, "RoomTypeDescription", PmsRoomTypeDescription);
 
-                            if (VeldariaServerRoomTypeIsActive != 1)
-                                thisDbRoomTypeUpdate.AddAttributeToSet(VeldariaServerRoomTypeId, "IsActive", "1");
+                            if (VeldariaServerRoomTypeIsActive != (int)RecordActiveType.Active)
+                                thisDbRoomTypeUpdate.AddAttributeToSet(VeldariaServerRoomTypeId, "IsActive", ((int)RecordActiveType.Active).ToString());
 
                             // DateTimeFirstFound is filled in only when the stored value is empty,
                             // so an existing first-found time is never overwritten.
@@ -535,7 +535,7 @@ namespace DalroBex
                             PmsRoomTypeDescription,
                             1,
                             PmsNumRooms,
-                            1,
+                            (int)RecordActiveType.Active,
                             localRecords.DBDateTime(LogDateTime),
                             localRecords.DBDateTime(LogDateTime),
                             "", "", "", "",
@@ -558,7 +558,7 @@ namespace DalroBex
                         {
                             int VeldariaServerRoomTypeId = thisDbRoomType.my_DbRoomTypeId(j);
                             clsDbRoomType thisDbRoomTypeUpdate = new clsDbRoomType(thisDbType, localRecords.dbConnection);
-                            thisDbRoomTypeUpdate.SetAttribute(VeldariaServerRoomTypeId, "IsActive", "0");
+                            thisDbRoomTypeUpdate.SetAttribute(VeldariaServerRoomTypeId, "IsActive", ((int)RecordActiveType.InActive).ToString());
                             thisDbRoomTypeUpdate.Save();
                         }
                     }

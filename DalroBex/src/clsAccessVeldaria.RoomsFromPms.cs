@@ -36,7 +36,7 @@ namespace DalroBex
             clsAppBase ClsAppBase = new clsAppBase();
             InternetSettings.ApplyInternetSettings();
             EndpointAddress ConfiguredEndpoint = new EndpointAddress(GetVeldariaUrl());
-            AppBase.VeldariaSync.VeldariaSyncSoapClient ClientConnection = new AppBase.VeldariaSync.VeldariaSyncSoapClient((System.ServiceModel.Channels.Binding)ClsAppBase.GetBinding(GetVeldariaUrl()), ConfiguredEndpoint);
+            AppBase.VeldariaSync.VeldariaSyncSoapClient ClientConnection = new AppBase.VeldariaSync.VeldariaSyncSoapClient(ClsAppBase.GetBinding(GetVeldariaUrl()), ConfiguredEndpoint);
             AppBase.VeldariaSync.thisSetRoomsRequest SetRoomsRequest = new AppBase.VeldariaSync.thisSetRoomsRequest();
             SetRoomsRequest.PropertyAuthentication = new AppBase.VeldariaSync.thisSetRoomsRequestPropertyAuthentication();
             SetRoomsRequest.PropertyAuthentication.PropertyId = PropertyAuthentication.PropertyId;
@@ -62,15 +62,15 @@ namespace DalroBex
             string DbLogFunctionName = "";
             string postText = "";
             int pmsType = 0;
-            int RequestResponseType_Request = 0;
+            int RequestResponseType = 0;
             int errorType = 0;
-            int targetType_pmsProvider = 0;
+            int TargetType = 0;
             int veldariaSyncInstructionType = 0;
             double DurationOfLogInMilliseconds = 0;
 
             pmsType = PmsProviderSettings.PmsProviderType;
-            targetType_pmsProvider = this.targetType_pmsProvider();
-            RequestResponseType_Request = this.requestResponseType_request();
+            TargetType = this.targetType_pmsProvider();
+            RequestResponseType = this.requestResponseType_request();
             errorType = this.errorType_notyetStarted();
             veldariaSyncInstructionType = this.veldariaSyncInstructionType_pmsGetRooms();
             DbLogClassName = "FetchRoomSetup";
@@ -93,7 +93,7 @@ namespace DalroBex
                 Parameters.Parameters.Add(new clsParameter("PmsPassword", "********"));
                 Parameters.Parameters.Add(new clsParameter("ProviderId", PmsProviderSettings.ProviderId.ToString()));
                 DurationOfLogInMilliseconds = 0;
-                this.Log(PropertyId, pmsType, targetType_pmsProvider, RequestResponseType_Request, errorType, veldariaSyncInstructionType, Parameters, DbLogClassName, postText, DurationOfLogInMilliseconds);
+                this.Log(PropertyId, pmsType, TargetType, RequestResponseType, errorType, veldariaSyncInstructionType, Parameters, DbLogClassName, postText, DurationOfLogInMilliseconds);
                 clsGetRoomsResponse cGetRoomsResponse = new clsGetRoomsResponse();
                 cGetRoomsResponse.thisError = new clsError();
                 try
@@ -103,15 +103,15 @@ namespace DalroBex
                 catch (WebException webex) { cGetRoomsResponse.thisError.Success = 0; cGetRoomsResponse.thisError.ErrorMessage = this.displayError(webex); }
                 catch (Exception ex) { cGetRoomsResponse.thisError.Success = 0; cGetRoomsResponse.thisError.ErrorMessage = this.GetGeneralUsefulErrorData(ex); }
                 
-                RequestResponseType_Request = this.requestResponseType_response();
+                RequestResponseType = this.requestResponseType_response();
                 //error as returned from previous
                 if (cGetRoomsResponse.thisError.Success < 1) errorType = this.errorType_failure(); else errorType = this.errorType_noError();
 
                 logdatetimeend = DateTime.Now;
                 DurationOfLogInMilliseconds = logdatetimeend.Subtract(logdatetimestart).TotalMilliseconds;
-                this.Log(PropertyId, pmsType, targetType_pmsProvider, RequestResponseType_Request, errorType, veldariaSyncInstructionType, Parameters, DbLogClassName, cGetRoomsResponse.thisError.RawRequest, DurationOfLogInMilliseconds);
-                this.Log(PropertyId, pmsType, targetType_pmsProvider, RequestResponseType_Request, errorType, veldariaSyncInstructionType, Parameters, DbLogClassName, cGetRoomsResponse.thisError.RawResponse, DurationOfLogInMilliseconds);
-                if (errorType == this.errorType_failure()) this.Log(PropertyId, pmsType, targetType_pmsProvider, RequestResponseType_Request, errorType, veldariaSyncInstructionType, Parameters, DbLogClassName, cGetRoomsResponse.thisError.ErrorMessage, DurationOfLogInMilliseconds);
+                this.Log(PropertyId, pmsType, TargetType, RequestResponseType, errorType, veldariaSyncInstructionType, Parameters, DbLogClassName, cGetRoomsResponse.thisError.RawRequest, DurationOfLogInMilliseconds);
+                this.Log(PropertyId, pmsType, TargetType, RequestResponseType, errorType, veldariaSyncInstructionType, Parameters, DbLogClassName, cGetRoomsResponse.thisError.RawResponse, DurationOfLogInMilliseconds);
+                if (errorType == this.errorType_failure()) this.Log(PropertyId, pmsType, TargetType, RequestResponseType, errorType, veldariaSyncInstructionType, Parameters, DbLogClassName, cGetRoomsResponse.thisError.ErrorMessage, DurationOfLogInMilliseconds);
 
                 // Only a Success of exactly 1 leads to the push. A failed fetch, or one with no
                 // rooms, sends nothing and leaves this method's own error at Success 1.
@@ -149,10 +149,10 @@ namespace DalroBex
 
                             logdatetimestart = DateTime.Now;
                             pmsType = PmsProviderSettings.PmsProviderType;
-                            // The variable keeps its name but now holds the remote-service target,
-                            // so the push is logged against that service and not the PMS.
-                            targetType_pmsProvider = this.targetType_veldariaServer();
-                            RequestResponseType_Request = this.requestResponseType_request();
+                            // The target now becomes the remote service, so the push is logged
+                            // against that service and not the PMS.
+                            TargetType = this.targetType_veldariaServer();
+                            RequestResponseType = this.requestResponseType_request();
                             errorType = this.errorType_notyetStarted();
                             veldariaSyncInstructionType = this.veldariaSyncInstructionType_setRooms();
                             Parameters = new clsParameters();
@@ -169,7 +169,7 @@ namespace DalroBex
                             DbLogFunctionName = "SetRooms";
                             postText = "Set Rooms on to Veldaria (from PMS Provider)";
                             DurationOfLogInMilliseconds = 0;
-                            this.Log(PropertyId, pmsType, targetType_pmsProvider, RequestResponseType_Request, errorType, veldariaSyncInstructionType, Parameters, DbLogFunctionName, postText, DurationOfLogInMilliseconds);
+                            this.Log(PropertyId, pmsType, TargetType, RequestResponseType, errorType, veldariaSyncInstructionType, Parameters, DbLogFunctionName, postText, DurationOfLogInMilliseconds);
                             
                             //set Rooms for property on Veldaria
                             try
@@ -181,12 +181,12 @@ namespace DalroBex
                             catch (WebException webex) { VeldariaSyncSetRoomsResponse.thisError.Success = 0; VeldariaSyncSetRoomsResponse.thisError.ErrorMessage = this.displayError(webex); }
                             catch (Exception ex) { VeldariaSyncSetRoomsResponse.thisError.Success = 0; VeldariaSyncSetRoomsResponse.thisError.ErrorMessage = this.GetGeneralUsefulErrorData(ex); }
 
-                            RequestResponseType_Request = this.requestResponseType_response();
+                            RequestResponseType = this.requestResponseType_response();
                             if (VeldariaSyncSetRoomsResponse.thisError.Success < 1) errorType = this.errorType_failure(); else errorType = this.errorType_noError();
                             logdatetimeend = DateTime.Now;
                             DurationOfLogInMilliseconds = logdatetimeend.Subtract(logdatetimestart).TotalMilliseconds;
-                            this.Log(PropertyId, pmsType, targetType_pmsProvider, RequestResponseType_Request, errorType, veldariaSyncInstructionType, Parameters, DbLogFunctionName, VeldariaSyncSetRoomsResponse.thisError.RawRequest, DurationOfLogInMilliseconds);
-                            this.Log(PropertyId, pmsType, targetType_pmsProvider, RequestResponseType_Request, errorType, veldariaSyncInstructionType, Parameters, DbLogFunctionName, VeldariaSyncSetRoomsResponse.thisError.RawResponse, DurationOfLogInMilliseconds);
+                            this.Log(PropertyId, pmsType, TargetType, RequestResponseType, errorType, veldariaSyncInstructionType, Parameters, DbLogFunctionName, VeldariaSyncSetRoomsResponse.thisError.RawRequest, DurationOfLogInMilliseconds);
+                            this.Log(PropertyId, pmsType, TargetType, RequestResponseType, errorType, veldariaSyncInstructionType, Parameters, DbLogFunctionName, VeldariaSyncSetRoomsResponse.thisError.RawResponse, DurationOfLogInMilliseconds);
                         }
                     }//pmsGetRooms              
                 // The PMS result is attached whether or not it succeeded, so the caller can read
@@ -205,9 +205,9 @@ namespace DalroBex
         /// </summary>
         public clsSetRoomsResponse UpdateRoomsAndRoomTypesFromPms(AppBase.VeldariaSync.thisVeldariaSyncRequestPropertyAuthentication PropertyAuthentication, AppBase.VeldariaSync.thisVeldariaSyncRequestThirdPartyAuthentication ThirdPartyAuthentication, clsPmsProviderSettings PmsProviderSettings, clsInternetSettings InternetSettings, int PropertyId)
         {
-            clsSetRoomTypesResponse VeldariaSyncSetRoomsResponse = UpdateRoomTypesOnServerFromPms(PropertyAuthentication, ThirdPartyAuthentication, PmsProviderSettings, InternetSettings, PropertyId);
+            clsSetRoomTypesResponse VeldariaSyncSetRoomTypesResponse = UpdateRoomTypesOnServerFromPms(PropertyAuthentication, ThirdPartyAuthentication, PmsProviderSettings, InternetSettings, PropertyId);
             clsSetRoomsResponse thisSetRoomsResponse = UpdateRoomsFromPms(PropertyAuthentication, ThirdPartyAuthentication, PmsProviderSettings, InternetSettings, PropertyId);
-            if (VeldariaSyncSetRoomsResponse.thisError.Success != 1) thisSetRoomsResponse.thisError = VeldariaSyncSetRoomsResponse.thisError;
+            if (VeldariaSyncSetRoomTypesResponse.thisError.Success != 1) thisSetRoomsResponse.thisError = VeldariaSyncSetRoomTypesResponse.thisError;
             return thisSetRoomsResponse;
         }
 
@@ -227,11 +227,11 @@ namespace DalroBex
             clsDbRoomType thisDbRoomType1 = new clsDbRoomType(this.thisDbType, localRecords.dbConnection);
             // nor is the number of room types loaded. If it is 0, no fetch is made, but the push
             // from the database below still runs.
-            int nor = thisDbRoomType1.GetByPropertyIdIsActiveCheckRooms(PropertyId, 1, 1);//types for this property
+            int nor = thisDbRoomType1.GetByPropertyIdIsActiveCheckRooms(PropertyId, (int)RecordActiveType.Active, 1);//types for this property
 
             InternetSettings.ApplyInternetSettings();
             EndpointAddress ConfiguredEndpoint = new EndpointAddress(GetVeldariaUrl());
-            AppBase.VeldariaSync.VeldariaSyncSoapClient ClientConnection = new AppBase.VeldariaSync.VeldariaSyncSoapClient((System.ServiceModel.Channels.Binding)ClsAppBase.GetBinding(GetVeldariaUrl()), ConfiguredEndpoint);
+            AppBase.VeldariaSync.VeldariaSyncSoapClient ClientConnection = new AppBase.VeldariaSync.VeldariaSyncSoapClient(ClsAppBase.GetBinding(GetVeldariaUrl()), ConfiguredEndpoint);
             
             AppBase.VeldariaSync.thisSetRoomsRequest SetRoomsRequest = new AppBase.VeldariaSync.thisSetRoomsRequest();
             SetRoomsRequest.PropertyAuthentication = new AppBase.VeldariaSync.thisSetRoomsRequestPropertyAuthentication();
@@ -255,15 +255,15 @@ namespace DalroBex
             string DbLogFunctionName = "";
             string postText = "";
             int pmsType = 0;
-            int RequestResponseType_Request = 0;
+            int RequestResponseType = 0;
             int errorType = 0;
-            int targetType_pmsProvider = 0;
+            int TargetType = 0;
             int veldariaSyncInstructionType = 0;
             double DurationOfLogInMilliseconds = 0;
 
             pmsType = PmsProviderSettings.PmsProviderType;
-            targetType_pmsProvider = this.targetType_pmsProvider();
-            RequestResponseType_Request = this.requestResponseType_request();
+            TargetType = this.targetType_pmsProvider();
+            RequestResponseType = this.requestResponseType_request();
             errorType = this.errorType_notyetStarted();
             veldariaSyncInstructionType = this.veldariaSyncInstructionType_pmsGetRooms();
             DbLogClassName = "FetchRoomSetup";
@@ -324,7 +324,7 @@ namespace DalroBex
                 
             InternetSettings.ApplyInternetSettings();
             EndpointAddress ConfiguredEndpoint = new EndpointAddress(GetVeldariaUrl());
-            AppBase.VeldariaSync.VeldariaSyncSoapClient ClientConnection = new AppBase.VeldariaSync.VeldariaSyncSoapClient((System.ServiceModel.Channels.Binding)ClsAppBase.GetBinding(GetVeldariaUrl()), ConfiguredEndpoint);
+            AppBase.VeldariaSync.VeldariaSyncSoapClient ClientConnection = new AppBase.VeldariaSync.VeldariaSyncSoapClient(ClsAppBase.GetBinding(GetVeldariaUrl()), ConfiguredEndpoint);
             
             AppBase.VeldariaSync.thisSetRoomsRequest SetRoomsRequest = new AppBase.VeldariaSync.thisSetRoomsRequest();
             SetRoomsRequest.PropertyAuthentication = new AppBase.VeldariaSync.thisSetRoomsRequestPropertyAuthentication();
@@ -345,15 +345,15 @@ namespace DalroBex
             string DbLogFunctionName = "";
             string postText = "";
             int pmsType = 0;
-            int RequestResponseType_Request = 0;
+            int RequestResponseType = 0;
             int errorType = 0;
-            int targetType_pmsProvider = 0;
+            int TargetType = 0;
             int veldariaSyncInstructionType = 0;
             double DurationOfLogInMilliseconds = 0;
 
             pmsType = PmsProviderSettings.PmsProviderType;
-            targetType_pmsProvider = this.targetType_pmsProvider();
-            RequestResponseType_Request = this.requestResponseType_request();
+            TargetType = this.targetType_pmsProvider();
+            RequestResponseType = this.requestResponseType_request();
             errorType = this.errorType_notyetStarted();
             veldariaSyncInstructionType = this.veldariaSyncInstructionType_pmsGetRooms();
             DbLogClassName = "FetchRoomSetup";
@@ -378,7 +378,7 @@ namespace DalroBex
                 Parameters.Parameters.Add(new clsParameter("PmsPassword", "********"));
                 Parameters.Parameters.Add(new clsParameter("ProviderId", PmsProviderSettings.ProviderId.ToString()));
                 DurationOfLogInMilliseconds = 0;
-                this.Log(PropertyId, pmsType, targetType_pmsProvider, RequestResponseType_Request, errorType, veldariaSyncInstructionType, Parameters, DbLogClassName, postText, DurationOfLogInMilliseconds);
+                this.Log(PropertyId, pmsType, TargetType, RequestResponseType, errorType, veldariaSyncInstructionType, Parameters, DbLogClassName, postText, DurationOfLogInMilliseconds);
                 clsGetRoomsResponse cGetRoomsResponse = new clsGetRoomsResponse();
                 cGetRoomsResponse.thisError = new clsError();
                 try
@@ -402,15 +402,15 @@ namespace DalroBex
                 catch (WebException webex) { cGetRoomsResponse.thisError.Success = 0; cGetRoomsResponse.thisError.ErrorMessage = this.displayError(webex); }
                 catch (Exception ex) { cGetRoomsResponse.thisError.Success = 0; cGetRoomsResponse.thisError.ErrorMessage = this.GetGeneralUsefulErrorData(ex); }
                 
-                RequestResponseType_Request = this.requestResponseType_response();
+                RequestResponseType = this.requestResponseType_response();
                 //error as returned from previous
                 if (cGetRoomsResponse.thisError.Success < 1) errorType = this.errorType_failure(); else errorType = this.errorType_noError();
 
                 logdatetimeend = DateTime.Now;
                 DurationOfLogInMilliseconds = logdatetimeend.Subtract(logdatetimestart).TotalMilliseconds;
-                this.Log(PropertyId, pmsType, targetType_pmsProvider, RequestResponseType_Request, errorType, veldariaSyncInstructionType, Parameters, DbLogClassName, cGetRoomsResponse.thisError.RawRequest, DurationOfLogInMilliseconds);
-                this.Log(PropertyId, pmsType, targetType_pmsProvider, RequestResponseType_Request, errorType, veldariaSyncInstructionType, Parameters, DbLogClassName, cGetRoomsResponse.thisError.RawResponse, DurationOfLogInMilliseconds);
-                if (errorType == this.errorType_failure()) this.Log(PropertyId, pmsType, targetType_pmsProvider, RequestResponseType_Request, errorType, veldariaSyncInstructionType, Parameters, DbLogClassName, cGetRoomsResponse.thisError.ErrorMessage, DurationOfLogInMilliseconds);
+                this.Log(PropertyId, pmsType, TargetType, RequestResponseType, errorType, veldariaSyncInstructionType, Parameters, DbLogClassName, cGetRoomsResponse.thisError.RawRequest, DurationOfLogInMilliseconds);
+                this.Log(PropertyId, pmsType, TargetType, RequestResponseType, errorType, veldariaSyncInstructionType, Parameters, DbLogClassName, cGetRoomsResponse.thisError.RawResponse, DurationOfLogInMilliseconds);
+                if (errorType == this.errorType_failure()) this.Log(PropertyId, pmsType, TargetType, RequestResponseType, errorType, veldariaSyncInstructionType, Parameters, DbLogClassName, cGetRoomsResponse.thisError.ErrorMessage, DurationOfLogInMilliseconds);
                 GetRoomsResponse.Rooms = cGetRoomsResponse.Rooms;
                 if (errorType == this.errorType_failure()) { GetRoomsResponse.thisError.Success = cGetRoomsResponse.thisError.Success; GetRoomsResponse.thisError.ErrorMessage = cGetRoomsResponse.thisError.ErrorMessage; }
 
@@ -493,7 +493,7 @@ namespace DalroBex
                                         }
                                         if (RoomName != RoomName1) thisDbRoom1.AddAttributeToSet((long)DbRoomId1, "RoomName", RoomName);
                                         if (PmsSuiteType != PmsSuiteType1) thisDbRoom1.AddAttributeToSet((long)DbRoomId1, "PmsSuiteType", PmsSuiteType);
-                                        if (IsActive1 != 1) thisDbRoom1.AddAttributeToSet((long)DbRoomId1, "IsActive", "1");
+                                        if (IsActive1 != (int)RecordActiveType.Active) thisDbRoom1.AddAttributeToSet((long)DbRoomId1, "IsActive", ((int)RecordActiveType.Active).ToString());
                                         // An empty DateTimeFirstFound means the row was never
                                         // stamped, so the first sighting is filled in once and
                                         // later runs keep it.
@@ -510,7 +510,7 @@ namespace DalroBex
                                     // same timestamp for first and last found describe a room seen
                                     // for the first time. User id 0 and an empty logon are
                                     // recorded as the modifier.
-                                    thisDbRoom1.Add(PropertyId, DbRoomTypeId, RoomTypeCode, RoomTypeCode, RoomTypeName, "", "", PmsRoomId, RoomCode, RoomName, PmsSuiteType, 1
+                                    thisDbRoom1.Add(PropertyId, DbRoomTypeId, RoomTypeCode, RoomTypeCode, RoomTypeName, "", "", PmsRoomId, RoomCode, RoomName, PmsSuiteType, (int)RecordActiveType.Active
                                         , localRecords.DBDateTime(logdatetimeend), localRecords.DBDateTime(logdatetimeend), DbModifyUserUserId, DbUserlogon);
                                     thisDbRoom1.Save();
                                 }
@@ -532,7 +532,7 @@ namespace DalroBex
                                         int DbRoomId1 = thisDbRoom.my_DbRoomId(j1);
                                         
                                         clsDbRoom thisDbRoom1 = new clsDbRoom(this.thisDbType, localRecords.dbConnection);
-                                        thisDbRoom1.SetAttribute((long)DbRoomId1, "IsActive", "0");
+                                        thisDbRoom1.SetAttribute((long)DbRoomId1, "IsActive", ((int)RecordActiveType.InActive).ToString());
                                         thisDbRoom1.Save();
                                     
                                     }

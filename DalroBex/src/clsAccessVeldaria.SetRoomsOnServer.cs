@@ -160,7 +160,7 @@ namespace DalroBex
                         if (r_roomsuitetype != dbPmsSuiteType) thisDbRoom2.AddAttributeToSet(dbRoomId, "PmsSuiteType", r_roomsuitetype);
                         // A room that was inactive is reactivated as soon as it appears in a reply
                         // again.
-                        if (dbIsActive != 1) thisDbRoom2.AddAttributeToSet(dbRoomId, "IsActive", "1");
+                        if (dbIsActive != (int)RecordActiveType.Active) thisDbRoom2.AddAttributeToSet(dbRoomId, "IsActive", ((int)RecordActiveType.Active).ToString());
                         // The first-found time is filled only when it is empty, so an existing
                         // value is never overwritten.
                         if (dbDateTimeFirstFound == "") thisDbRoom2.AddAttributeToSet(dbRoomId, "DateTimeFirstFound", localRecords.DBDateTime(ProcessTime));
@@ -187,7 +187,7 @@ namespace DalroBex
                             r_roomcode,
                             r_roomname,
                             r_roomsuitetype,
-                            1,
+                            (int)RecordActiveType.Active,
                             localRecords.DBDateTime(ProcessTime),
                             localRecords.DBDateTime(ProcessTime),
                             processEventId,
@@ -206,7 +206,7 @@ namespace DalroBex
                     {
                         int dbRoomId = thisDbRoom.my_DbRoomId(DbRoomSubscript);
                         clsDbRoom thisDbRoom2 = new clsDbRoom(thisDbType, localRecords.dbConnection);
-                        thisDbRoom2.SetAttribute(dbRoomId, "IsActive", "0");
+                        thisDbRoom2.SetAttribute(dbRoomId, "IsActive", ((int)RecordActiveType.InActive).ToString());
                         thisDbRoom2.Save();
                     }
                 }
@@ -267,7 +267,7 @@ namespace DalroBex
 
                             var endpointAddress = new EndpointAddress(GetVeldariaUrl());
 
-                            VeldariaSyncSoapClient thisVeldariaSyncSoapClient = new VeldariaSyncSoapClient((Binding)thisAppBase.GetBinding(GetVeldariaUrl()), endpointAddress);
+                            VeldariaSyncSoapClient thisVeldariaSyncSoapClient = new VeldariaSyncSoapClient(thisAppBase.GetBinding(GetVeldariaUrl()), endpointAddress);
 
                             thisSetRoomsRequest thisSetRoomsRequest = new thisSetRoomsRequest();
                             thisSetRoomsRequest.PropertyAuthentication = new thisSetRoomsRequestPropertyAuthentication();
@@ -561,7 +561,7 @@ namespace DalroBex
 
                             var endpointAddress = new EndpointAddress(GetVeldariaUrl());
 
-                            VeldariaSyncSoapClient thisVeldariaSyncSoapClient = new VeldariaSyncSoapClient((Binding)thisAppBase.GetBinding(GetVeldariaUrl()), endpointAddress);
+                            VeldariaSyncSoapClient thisVeldariaSyncSoapClient = new VeldariaSyncSoapClient(thisAppBase.GetBinding(GetVeldariaUrl()), endpointAddress);
 
                             thisSetRoomsRequest thisSetRoomsRequest = new thisSetRoomsRequest();
                             thisSetRoomsRequest.PropertyAuthentication = new thisSetRoomsRequestPropertyAuthentication();

@@ -678,7 +678,7 @@ namespace DalroBex
 					// RoomTypeCode, so the next run's match on PmsRoomTypeId finds it. First-found
 					// and last-found both get this run's timestamp, and the user id and program
 					// name are 0 and "".
-					thisInsertclsDbRoomType.Add(PropertyId, tempPmsRoomTypeCode, tempPmsRoomTypeCode, tempPmsRoomTypeName, tempPmsRoomTypeDescription, IsActiveOn, -1, 1, localRecords.DBDateTime(Now), localRecords.DBDateTime(Now), "", "", "", "", LastFoundUserId, LastFoundProgramName);
+					thisInsertclsDbRoomType.Add(PropertyId, tempPmsRoomTypeCode, tempPmsRoomTypeCode, tempPmsRoomTypeName, tempPmsRoomTypeDescription, 1, -1, IsActiveOn, localRecords.DBDateTime(Now), localRecords.DBDateTime(Now), "", "", "", "", LastFoundUserId, LastFoundProgramName);
 					thisInsertclsDbRoomType.Save();
 				}
 			}

@@ -68,7 +68,7 @@ namespace DalroBex
                 // Only rows whose IsActive equals 1 are sent. When there are none, no request is
                 // made, thisSetPreferenceTypesResult stays unset, Success stays 1, and the closing
                 // log is still written with the provider as its target.
-                int thisCount = thisDbPreferenceType.GetByPropertyIdIsActive(PropertyId, 1);
+                int thisCount = thisDbPreferenceType.GetByPropertyIdIsActive(PropertyId, (int)RecordActiveType.Active);
 
                 // If there are New Preferences to Sync
                 if (thisCount > 0)

@@ -2479,8 +2479,8 @@ namespace VeldariaSync
 			string thisKeyProviderPassword = txtKeyPassword.Text;
 			string thisKeyProviderAccountname = txtKeyAccountName.Text;
 			clsOperaInformation thisPmsProvider = new clsOperaInformation();
-			clsAppBase.pmsProviderIdType thisPmsProviderIdType = thisPmsProvider.GetpmsProviderIdTypeFromDisplayName(cmbKeyProviderType.Text);
-			clsKeyProviderSettings thisSettings = new clsKeyProviderSettings((int) thisPmsProviderIdType,
+			clsAppBase.pmsProviderIdType thisKeyProviderIdType = thisPmsProvider.GetpmsProviderIdTypeFromDisplayName(cmbKeyProviderType.Text);
+			clsKeyProviderSettings thisSettings = new clsKeyProviderSettings((int) thisKeyProviderIdType,
 				thisKeyProviderUrl,
 				thisKeyProviderUsername, thisKeyProviderPassword,
 				thisKeyProviderAccountname);
@@ -2635,16 +2635,16 @@ namespace VeldariaSync
 			cmbPropertys.Items.Clear();
 			for (int n = 0; n < numRecords; n++)
 			{
-				string thisPropertyId = thisProperties.my_VeldariaPropertyId(n);
-				int thisVeldariaPropertyId = thisProperties.my_PropertyId(n);
-				cmbPropertys.Items.Add(thisPropertyId);
+				string thisVeldariaPropertyId = thisProperties.my_VeldariaPropertyId(n);
+				int thisPropertyId = thisProperties.my_PropertyId(n);
+				cmbPropertys.Items.Add(thisVeldariaPropertyId);
 				// iff values match, or first item and all blank
-				if(!(thisPropertyId != VeldariaPropertyId && thisVeldariaPropertyId != PropertyId) || (n == 0 && VeldariaPropertyId=="" && PropertyId==0)) 
+				if(!(thisVeldariaPropertyId != VeldariaPropertyId && thisPropertyId != PropertyId) || (n == 0 && VeldariaPropertyId=="" && PropertyId==0)) 
 				{
 					cmbPropertys.SelectedIndex = n;
-					cmbPropertys.Text = thisPropertyId;
+					cmbPropertys.Text = thisVeldariaPropertyId;
 					thisPropertySelected = n;
-					CurrentPropertyId = thisVeldariaPropertyId;
+					CurrentPropertyId = thisPropertyId;
 				}
 			}
 			if(thisPropertySelected > -1)

@@ -188,8 +188,7 @@ namespace VelvoNor
             string FileDate = GetLogFileDate(ThisProcessStart);
             FileDate = '_' + thisAppBase.MakeSafeForFileName(FileDate);
 
-            string logProcessStem = folder + fileName + FileDate + GetComputerNameAndProcessId(GetProcessId());
-            return logProcessStem;
+            return folder + fileName + FileDate + GetComputerNameAndProcessId(GetProcessId());
         }
 
         /// <summary>

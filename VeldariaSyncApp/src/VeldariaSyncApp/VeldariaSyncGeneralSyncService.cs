@@ -98,7 +98,7 @@ namespace VeldariaSyncApp
             thisTimer.Enabled = false;
 
             DateTime thisProcessStart = DateTime.Now;
-            DateTime dbDateTimeNow = DateTime.Now;
+            DateTime thisProcessEnd = DateTime.Now;
 
             // Read local db connection string
             clsAppBase appBaseObject = new clsAppBase();
@@ -122,12 +122,12 @@ namespace VeldariaSyncApp
                 int iRetVal = Operation.ApplicationCycle();
 
                 // Ensure log of process
-                dbDateTimeNow = DateTime.Now;
+                thisProcessEnd = DateTime.Now;
                 // This runs before the -1 check. A bad-gateway cycle therefore logs both "End of
                 // Process" with no error and the restart entry.
                 Operation.Log(0, 0, Operation.targetType_database(), Operation.requestResponseType_afterAction()
                     , Operation.errorType_noError(), Operation.veldariaSyncInstructionType_none(), null
-                    , "ApplicationCycle", "End of Process", dbDateTimeNow.Subtract(thisProcessStart).TotalMilliseconds);
+                    , "ApplicationCycle", "End of Process", thisProcessEnd.Subtract(thisProcessStart).TotalMilliseconds);
 
                 // If error raised by Veldaria (502) bad gateway, restart service
                 if (iRetVal == -1)
@@ -145,12 +145,12 @@ namespace VeldariaSyncApp
             }
             catch (Exception Ex)
             {
-                dbDateTimeNow = DateTime.Now;
+                thisProcessEnd = DateTime.Now;
                 // The fields are the error text, the start time, the end time and the duration in
                 // milliseconds. They are written once to the process log and once to the error
                 // log.
                 object[] logThis = { "Errors: " + Operation.GetGeneralUsefulErrorData(Ex)
-                    , thisProcessStart.ToString(), dbDateTimeNow.ToString(), dbDateTimeNow.Subtract(thisProcessStart).TotalMilliseconds.ToString() };
+                    , thisProcessStart.ToString(), thisProcessEnd.ToString(), thisProcessEnd.Subtract(thisProcessStart).TotalMilliseconds.ToString() };
                 LogThis(logThis, false);
 
                 // Ensure log of process
@@ -171,9 +171,8 @@ namespace VeldariaSyncApp
         public static int GetProcessId()
         {
             Process currentProcess = Process.GetCurrentProcess();
-            int ProcessId = currentProcess.Id;
 
-            return ProcessId;
+            return currentProcess.Id;
         }
 
         public static string GetComputerNameAndProcessId(int ProcessId)
@@ -248,12 +247,12 @@ namespace VeldariaSyncApp
         {
             DateTime EventTimeStart = DateTime.Now;
 
-            string dbWord = "";
-            if (Error) dbWord += "Error";
+            string filenameSuffix = "";
+            if (Error) filenameSuffix += "Error";
 
             // The Error flag turns the stem into "...ProcError". The field is overwritten on each
             // call.
-            logProcessFile = GetLogProcessStem(logFolder, logProcessStem + dbWord);
+            logProcessFile = GetLogProcessStem(logFolder, logProcessStem + filenameSuffix);
 
             // This is taken before the extension is added, giving "<stem>FailedToLog.csv".
             string logFailedFile = logProcessFile + "FailedToLog";
