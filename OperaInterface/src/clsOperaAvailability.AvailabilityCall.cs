@@ -502,9 +502,9 @@ namespace OperaInterface
 			string PmsHotelCode = thesePmsProviderSettings.PmsHotelCode;
 
 			string thisActionName = "Availability";
-			bool NeedFullXmlMessage = true;
-			string FullMessageRequestName = "LovRequest";
-			string FullMessageResponseName = "LovQuery2";
+			bool removeOuterRequestNode = true;
+			string outerMostRequestNode = "LovRequest";
+			string secondOuterMostRequestNode = "LovQuery2";
 			string ResponseTag = "AvailabilityResponse";
 			string ResultTag = "Result";
 
@@ -603,7 +603,7 @@ namespace OperaInterface
 							// The OperaCloud path does not use the generated WCF client. It wraps the
 							// serialized header and body in a hand-built SOAP message and posts
 							// it, so the header and body must be serialized beforehand.
-							thisResponse.thisError.RawRequest = BuildFullXmlMessage(PmsUsername, PmsPassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, NeedFullXmlMessage, FullMessageRequestName, FullMessageResponseName);
+							thisResponse.thisError.RawRequest = BuildFullXmlMessage(PmsUsername, PmsPassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, removeOuterRequestNode, outerMostRequestNode, secondOuterMostRequestNode);
 
 							// SOAPAction is formed from the WSDL namespace, the class name and the
 							// operation. For example, class "Availability" gives

@@ -23,10 +23,10 @@ namespace OperaInterface
             {
                 tmpEffectiveDate = thisRate.effectiveDate;
             }
-            DateTime tmpEexpirationDate = thisCompareDate;
+            DateTime tmpExpirationDate = thisCompareDate;
             if (thisRate.expirationDateSpecified)
             {
-                tmpEexpirationDate = thisRate.expirationDate;
+                tmpExpirationDate = thisRate.expirationDate;
             }
             // With no rateOccurrence specified, this keeps the enum's default value (its zero
             // member), not an explicit unknown value.
@@ -51,7 +51,7 @@ namespace OperaInterface
             }
             // Base is dereferenced without a null check, so a rate that has no Base element throws
             // here.
-            clsPmsBookingRoomRateRate tmpRate = new clsPmsBookingRoomRateRate(tmpEffectiveDate, tmpEexpirationDate, thisRate.Base.Value, thisRate.Base.currencyCode, thisRate.otherRateOccurrence, thisRate.Points, yesUnknownNoType, pmsRateOccurrenceType);
+            clsPmsBookingRoomRateRate tmpRate = new clsPmsBookingRoomRateRate(tmpEffectiveDate, tmpExpirationDate, thisRate.Base.Value, thisRate.Base.currencyCode, thisRate.otherRateOccurrence, thisRate.Points, yesUnknownNoType, pmsRateOccurrenceType);
             // A null collection leaves the target list unset (null), while an empty one yields an
             // empty list; callers must handle both cases.
             if (thisRate.AdditionalBedAmounts != null)

@@ -37,11 +37,11 @@ namespace OperaInterface
             // Balance and total default to zero with an empty currency code when absent, so a zero
             // amount does not by itself show that the value was sent.
             double currentBalanceAmount = 0;
-            string currentBalanceCurencyCode = "";
+            string currentBalanceCurrencyCode = "";
             if (thisRoomStay.CurrentBalance != null)
             {
                 currentBalanceAmount = thisRoomStay.CurrentBalance.Value;
-                currentBalanceCurencyCode = thisRoomStay.CurrentBalance.currencyCode;
+                currentBalanceCurrencyCode = thisRoomStay.CurrentBalance.currencyCode;
             }
             double totalAmount = 0;
             string totalAmountCurrencyCode = "";
@@ -85,7 +85,7 @@ namespace OperaInterface
                 thisHotelReference = GetPmsHotelReferenceFromHotelReference(thisRoomStay.HotelReference);
             // The second tri-state argument is always passed as UNKNOWN because the room stay
             // offers no source value for it in this mapping.
-            clsPmsBookingRoomNight thisPmsBookingRoomNight = new clsPmsBookingRoomNight(thisStartDate, thisEndDate, thisDailyChargeList, thisGuarantee, thisHotelContact, thisExtendedHotelInformation, thisHotelReference, thisCancelTerm, thisMemberAwardInfo, thisPayment, isAlternate, clsPmsBase.yesUnknownNoType.unknown, currentBalanceAmount, currentBalanceCurencyCode, totalAmount, totalAmountCurrencyCode, thisGdsTotalPricing);
+            clsPmsBookingRoomNight thisPmsBookingRoomNight = new clsPmsBookingRoomNight(thisStartDate, thisEndDate, thisDailyChargeList, thisGuarantee, thisHotelContact, thisExtendedHotelInformation, thisHotelReference, thisCancelTerm, thisMemberAwardInfo, thisPayment, isAlternate, clsPmsBase.yesUnknownNoType.unknown, currentBalanceAmount, currentBalanceCurrencyCode, totalAmount, totalAmountCurrencyCode, thisGdsTotalPricing);
             // CancelPenalties
             if (thisRoomStay.CancelPenalties != null)
             {

@@ -437,11 +437,11 @@ namespace OperaInterface
 			// They are used only on the OperaCloud path, by BuildFullXmlMessage, SortXmlResponse and
 			// the SOAP action, and they are the same for every list query in this class.
 			string applicationRequest = "QueryLov";
-			bool useWSA = true;
-			string secondaryNS = "LovRequest";
-			string thirdNS = "LovQuery2";
-			string fourthNS = "LovResponse";
-			string fifthNS = "LovQueryResult";
+			bool removeOuterRequestNode = true;
+			string outerMostRequestNode = "LovRequest";
+			string secondOuterMostRequestNode = "LovQuery2";
+			string outerMostResponseNode = "LovResponse";
+			string secondOuterMostResponseNode = "LovQueryResult";
 			// Base endpoint path. Opera appends ".asmx", while the OperaCloud path posts to it bare.
 			// If thisClassName is "Information", the two targets end in "/Information.asmx" and
 			// "/Information".
@@ -512,7 +512,7 @@ namespace OperaInterface
 						// pairs here changes which account each layer of the message presents.
 						thisOGHeader = BuildInformationHeader(PmsOgUsername, PmsOgPassword, PmsDomain);
 						thisResponse.thisError.RequestHeader = InformationOGHeaderXml(thisOGHeader);
-						thisResponse.thisError.RawRequest = BuildFullXmlMessage(PmsUsername, PmsPassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, useWSA, secondaryNS, thirdNS);
+						thisResponse.thisError.RawRequest = BuildFullXmlMessage(PmsUsername, PmsPassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, removeOuterRequestNode, outerMostRequestNode, secondOuterMostRequestNode);
 						// The SOAP action is the service's WSDL name followed by "#" and
 						// applicationRequest. If thisClassName is "Information", it ends in
 						// "Information.wsdl#QueryLov".
@@ -529,7 +529,7 @@ namespace OperaInterface
 							// with the LovResponse and LovQueryResult element names before
 							// LovResponseFromXml. That method expects text XmlSerializer can read
 							// as a LovResponse and returns null otherwise.
-							encodedResponse = SortXmlResponse(encodedResponse, fourthNS, fifthNS);
+							encodedResponse = SortXmlResponse(encodedResponse, outerMostResponseNode, secondOuterMostResponseNode);
 							thisOperaResponse = LovResponseFromXml(encodedResponse, "");
 							// A null here means the reply could not be read as a LovResponse.
 							// ErrorMessage takes comms.Error. The synthetic FAIL result below
@@ -673,11 +673,11 @@ namespace OperaInterface
 			string PmsChainCode = thesePmsProviderSettings.PmsChainCode;
 			string PmsHotelCode = thesePmsProviderSettings.PmsHotelCode;
 			string applicationRequest = "QueryLov";
-			bool useWSA = true;
-			string secondaryNS = "LovRequest";
-			string thirdNS = "LovQuery2";
-			string fourthNS = "LovResponse";
-			string fifthNS = "LovQueryResult";
+			bool removeOuterRequestNode = true;
+			string outerMostRequestNode = "LovRequest";
+			string secondOuterMostRequestNode = "LovQuery2";
+			string outerMostResponseNode = "LovResponse";
+			string secondOuterMostResponseNode = "LovQueryResult";
 			StringBuilder thisServerBuilder = new StringBuilder(serverAddress + OWSWebServiceSubFolder + thisClassName);
 			clsGetPmsTitlesResponse thisResponse = new clsGetPmsTitlesResponse();
 			thisResponse.thisError = new clsError();
@@ -719,14 +719,14 @@ namespace OperaInterface
 						// envelope builder, as in QueryHotelInformation.
 						thisOGHeader = BuildInformationHeader(PmsOgUsername, PmsOgPassword, PmsDomain);
 						thisResponse.thisError.RequestHeader = InformationOGHeaderXml(thisOGHeader);
-						thisResponse.thisError.RawRequest = BuildFullXmlMessage(PmsUsername, PmsPassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, useWSA, secondaryNS, thirdNS);
+						thisResponse.thisError.RawRequest = BuildFullXmlMessage(PmsUsername, PmsPassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, removeOuterRequestNode, outerMostRequestNode, secondOuterMostRequestNode);
 						string access = "http://webservices.micros.com/ows/5.1/" + thisClassName + ".wsdl#" + applicationRequest;
 						clsInitiatedComms comms = PostMessage(thisServerBuilder.ToString(), access, thisResponse.thisError.RawRequest);
 						thisResponse.thisError.RawResponse = comms.Response;
 						if (comms.RaisedError == 0)
 						{
 							string encodedResponse = thisResponse.thisError.RawResponse;
-							encodedResponse = SortXmlResponse(encodedResponse, fourthNS, fifthNS);
+							encodedResponse = SortXmlResponse(encodedResponse, outerMostResponseNode, secondOuterMostResponseNode);
 							thisOperaResponse = LovResponseFromXml(encodedResponse, "");
 							if (thisOperaResponse == null)
 							{
@@ -829,11 +829,11 @@ namespace OperaInterface
 			string PmsChainCode = thesePmsProviderSettings.PmsChainCode;
 			string PmsHotelCode = thesePmsProviderSettings.PmsHotelCode;
 			string applicationRequest = "QueryLov";
-			bool useWSA = true;
-			string secondaryNS = "LovRequest";
-			string thirdNS = "LovQuery2";
-			string fourthNS = "LovResponse";
-			string fifthNS = "LovQueryResult";
+			bool removeOuterRequestNode = true;
+			string outerMostRequestNode = "LovRequest";
+			string secondOuterMostRequestNode = "LovQuery2";
+			string outerMostResponseNode = "LovResponse";
+			string secondOuterMostResponseNode = "LovQueryResult";
 			StringBuilder thisServerBuilder = new StringBuilder(serverAddress + OWSWebServiceSubFolder + thisClassName);
 			clsGetPmsCountryCodesResponse thisResponse = new clsGetPmsCountryCodesResponse();
 			thisResponse.thisError = new clsError();
@@ -874,14 +874,14 @@ namespace OperaInterface
 						// other queries.
 						thisOGHeader = BuildInformationHeader(PmsOgUsername, PmsOgPassword, PmsDomain);
 						thisResponse.thisError.RequestHeader = InformationOGHeaderXml(thisOGHeader);
-						thisResponse.thisError.RawRequest = BuildFullXmlMessage(PmsUsername, PmsPassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, useWSA, secondaryNS, thirdNS);
+						thisResponse.thisError.RawRequest = BuildFullXmlMessage(PmsUsername, PmsPassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, removeOuterRequestNode, outerMostRequestNode, secondOuterMostRequestNode);
 						string access = "http://webservices.micros.com/ows/5.1/" + thisClassName + ".wsdl#" + applicationRequest;
 						clsInitiatedComms comms = PostMessage(thisServerBuilder.ToString(), access, thisResponse.thisError.RawRequest);
 						thisResponse.thisError.RawResponse = comms.Response;
 						if (comms.RaisedError == 0)
 						{
 							string encodedResponse = thisResponse.thisError.RawResponse;
-							encodedResponse = SortXmlResponse(encodedResponse, fourthNS, fifthNS);
+							encodedResponse = SortXmlResponse(encodedResponse, outerMostResponseNode, secondOuterMostResponseNode);
 							thisOperaResponse = LovResponseFromXml(encodedResponse, "");
 							if (thisOperaResponse == null)
 							{
@@ -984,11 +984,11 @@ namespace OperaInterface
 			string PmsChainCode = thesePmsProviderSettings.PmsChainCode;
 			string PmsHotelCode = thesePmsProviderSettings.PmsHotelCode;
 			string applicationRequest = "QueryLov";
-			bool useWSA = true;
-			string secondaryNS = "LovRequest";
-			string thirdNS = "LovQuery2";
-			string fourthNS = "LovResponse";
-			string fifthNS = "LovQueryResult";
+			bool removeOuterRequestNode = true;
+			string outerMostRequestNode = "LovRequest";
+			string secondOuterMostRequestNode = "LovQuery2";
+			string outerMostResponseNode = "LovResponse";
+			string secondOuterMostResponseNode = "LovQueryResult";
 			StringBuilder thisServerBuilder = new StringBuilder(serverAddress + OWSWebServiceSubFolder + thisClassName);
 			clsGetPmsCreditCardTypesResponse thisResponse = new clsGetPmsCreditCardTypesResponse();
 			thisResponse.thisError = new clsError();
@@ -1029,14 +1029,14 @@ namespace OperaInterface
 						// other queries.
 						thisOGHeader = BuildInformationHeader(PmsOgUsername, PmsOgPassword, PmsDomain);
 						thisResponse.thisError.RequestHeader = InformationOGHeaderXml(thisOGHeader);
-						thisResponse.thisError.RawRequest = BuildFullXmlMessage(PmsUsername, PmsPassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, useWSA, secondaryNS, thirdNS);
+						thisResponse.thisError.RawRequest = BuildFullXmlMessage(PmsUsername, PmsPassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, removeOuterRequestNode, outerMostRequestNode, secondOuterMostRequestNode);
 						string access = "http://webservices.micros.com/ows/5.1/" + thisClassName + ".wsdl#" + applicationRequest;
 						clsInitiatedComms comms = PostMessage(thisServerBuilder.ToString(), access, thisResponse.thisError.RawRequest);
 						thisResponse.thisError.RawResponse = comms.Response;
 						if (comms.RaisedError == 0)
 						{
 							string encodedResponse = thisResponse.thisError.RawResponse;
-							encodedResponse = SortXmlResponse(encodedResponse, fourthNS, fifthNS);
+							encodedResponse = SortXmlResponse(encodedResponse, outerMostResponseNode, secondOuterMostResponseNode);
 							thisOperaResponse = LovResponseFromXml(encodedResponse, "");
 							if (thisOperaResponse == null)
 							{
@@ -1137,11 +1137,11 @@ namespace OperaInterface
 			string PmsChainCode = thesePmsProviderSettings.PmsChainCode;
 			string PmsHotelCode = thesePmsProviderSettings.PmsHotelCode;
 			string applicationRequest = "QueryLov";
-			bool useWSA = true;
-			string secondaryNS = "LovRequest";
-			string thirdNS = "LovQuery2";
-			string fourthNS = "LovResponse";
-			string fifthNS = "LovQueryResult";
+			bool removeOuterRequestNode = true;
+			string outerMostRequestNode = "LovRequest";
+			string secondOuterMostRequestNode = "LovQuery2";
+			string outerMostResponseNode = "LovResponse";
+			string secondOuterMostResponseNode = "LovQueryResult";
 			StringBuilder thisServerBuilder = new StringBuilder(serverAddress + OWSWebServiceSubFolder + thisClassName);
 			clsGetPmsNationalitiesResponse thisResponse = new clsGetPmsNationalitiesResponse();
 			thisResponse.thisError = new clsError();
@@ -1182,14 +1182,14 @@ namespace OperaInterface
 						// other queries.
 						thisOGHeader = BuildInformationHeader(PmsOgUsername, PmsOgPassword, PmsDomain);
 						thisResponse.thisError.RequestHeader = InformationOGHeaderXml(thisOGHeader);
-						thisResponse.thisError.RawRequest = BuildFullXmlMessage(PmsUsername, PmsPassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, useWSA, secondaryNS, thirdNS);
+						thisResponse.thisError.RawRequest = BuildFullXmlMessage(PmsUsername, PmsPassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, removeOuterRequestNode, outerMostRequestNode, secondOuterMostRequestNode);
 						string access = "http://webservices.micros.com/ows/5.1/" + thisClassName + ".wsdl#" + applicationRequest;
 						clsInitiatedComms comms = PostMessage(thisServerBuilder.ToString(), access, thisResponse.thisError.RawRequest);
 						thisResponse.thisError.RawResponse = comms.Response;
 						if (comms.RaisedError == 0)
 						{
 							string encodedResponse = thisResponse.thisError.RawResponse;
-							encodedResponse = SortXmlResponse(encodedResponse, fourthNS, fifthNS);
+							encodedResponse = SortXmlResponse(encodedResponse, outerMostResponseNode, secondOuterMostResponseNode);
 							thisOperaResponse = LovResponseFromXml(encodedResponse, "");
 							if (thisOperaResponse == null)
 							{
@@ -1290,11 +1290,11 @@ namespace OperaInterface
 			string PmsChainCode = thesePmsProviderSettings.PmsChainCode;
 			string PmsHotelCode = thesePmsProviderSettings.PmsHotelCode;
 			string applicationRequest = "QueryLov";
-			bool useWSA = true;
-			string secondaryNS = "LovRequest";
-			string thirdNS = "LovQuery2";
-			string fourthNS = "LovResponse";
-			string fifthNS = "LovQueryResult";
+			bool removeOuterRequestNode = true;
+			string outerMostRequestNode = "LovRequest";
+			string secondOuterMostRequestNode = "LovQuery2";
+			string outerMostResponseNode = "LovResponse";
+			string secondOuterMostResponseNode = "LovQueryResult";
 			StringBuilder thisServerBuilder = new StringBuilder(serverAddress + OWSWebServiceSubFolder + thisClassName);
 			clsGetPmsPreferenceTypesResponse thisResponse = new clsGetPmsPreferenceTypesResponse();
 			thisResponse.thisError = new clsError();
@@ -1335,14 +1335,14 @@ namespace OperaInterface
 						// other queries.
 						thisOGHeader = BuildInformationHeader(PmsOgUsername, PmsOgPassword, PmsDomain);
 						thisResponse.thisError.RequestHeader = InformationOGHeaderXml(thisOGHeader);
-						thisResponse.thisError.RawRequest = BuildFullXmlMessage(PmsUsername, PmsPassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, useWSA, secondaryNS, thirdNS);
+						thisResponse.thisError.RawRequest = BuildFullXmlMessage(PmsUsername, PmsPassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, removeOuterRequestNode, outerMostRequestNode, secondOuterMostRequestNode);
 						string access = "http://webservices.micros.com/ows/5.1/" + thisClassName + ".wsdl#" + applicationRequest;
 						clsInitiatedComms comms = PostMessage(thisServerBuilder.ToString(), access, thisResponse.thisError.RawRequest);
 						thisResponse.thisError.RawResponse = comms.Response;
 						if (comms.RaisedError == 0)
 						{
 							string encodedResponse = thisResponse.thisError.RawResponse;
-							encodedResponse = SortXmlResponse(encodedResponse, fourthNS, fifthNS);
+							encodedResponse = SortXmlResponse(encodedResponse, outerMostResponseNode, secondOuterMostResponseNode);
 							thisOperaResponse = LovResponseFromXml(encodedResponse, "");
 							if (thisOperaResponse == null)
 							{
@@ -1443,11 +1443,11 @@ namespace OperaInterface
 			string PmsChainCode = thesePmsProviderSettings.PmsChainCode;
 			string PmsHotelCode = thesePmsProviderSettings.PmsHotelCode;
 			string applicationRequest = "QueryLov";
-			bool useWSA = true;
-			string secondaryNS = "LovRequest";
-			string thirdNS = "LovQuery2";
-			string fourthNS = "LovResponse";
-			string fifthNS = "LovQueryResult";
+			bool removeOuterRequestNode = true;
+			string outerMostRequestNode = "LovRequest";
+			string secondOuterMostRequestNode = "LovQuery2";
+			string outerMostResponseNode = "LovResponse";
+			string secondOuterMostResponseNode = "LovQueryResult";
 			StringBuilder thisServerBuilder = new StringBuilder(serverAddress + OWSWebServiceSubFolder + thisClassName);
 			clsGetPmsMembershipTypesResponse thisResponse = new clsGetPmsMembershipTypesResponse();
 			thisResponse.thisError = new clsError();
@@ -1488,14 +1488,14 @@ namespace OperaInterface
 						// other queries.
 						thisOGHeader = BuildInformationHeader(PmsOgUsername, PmsOgPassword, PmsDomain);
 						thisResponse.thisError.RequestHeader = InformationOGHeaderXml(thisOGHeader);
-						thisResponse.thisError.RawRequest = BuildFullXmlMessage(PmsUsername, PmsPassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, useWSA, secondaryNS, thirdNS);
+						thisResponse.thisError.RawRequest = BuildFullXmlMessage(PmsUsername, PmsPassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, removeOuterRequestNode, outerMostRequestNode, secondOuterMostRequestNode);
 						string access = "http://webservices.micros.com/ows/5.1/" + thisClassName + ".wsdl#" + applicationRequest;
 						clsInitiatedComms comms = PostMessage(thisServerBuilder.ToString(), access, thisResponse.thisError.RawRequest);
 						thisResponse.thisError.RawResponse = comms.Response;
 						if (comms.RaisedError == 0)
 						{
 							string encodedResponse = thisResponse.thisError.RawResponse;
-							encodedResponse = SortXmlResponse(encodedResponse, fourthNS, fifthNS);
+							encodedResponse = SortXmlResponse(encodedResponse, outerMostResponseNode, secondOuterMostResponseNode);
 							thisOperaResponse = LovResponseFromXml(encodedResponse, "");
 							if (thisOperaResponse == null)
 							{
@@ -1597,11 +1597,11 @@ namespace OperaInterface
 			string PmsChainCode = thesePmsProviderSettings.PmsChainCode;
 			string PmsHotelCode = thesePmsProviderSettings.PmsHotelCode;
 			string applicationRequest = "QueryLov";
-			bool useWSA = true;
-			string secondaryNS = "LovRequest";
-			string thirdNS = "LovQuery2";
-			string fourthNS = "LovResponse";
-			string fifthNS = "LovQueryResult";
+			bool removeOuterRequestNode = true;
+			string outerMostRequestNode = "LovRequest";
+			string secondOuterMostRequestNode = "LovQuery2";
+			string outerMostResponseNode = "LovResponse";
+			string secondOuterMostResponseNode = "LovQueryResult";
 			StringBuilder thisServerBuilder = new StringBuilder(serverAddress + OWSWebServiceSubFolder + thisClassName);
 			clsGetPmsUDFsResponse thisResponse = new clsGetPmsUDFsResponse();
 			thisResponse.thisError = new clsError();
@@ -1644,14 +1644,14 @@ namespace OperaInterface
 						// other queries.
 						thisOGHeader = BuildInformationHeader(PmsOgUsername, PmsOgPassword, PmsDomain);
 						thisResponse.thisError.RequestHeader = InformationOGHeaderXml(thisOGHeader);
-						thisResponse.thisError.RawRequest = BuildFullXmlMessage(PmsUsername, PmsPassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, useWSA, secondaryNS, thirdNS);
+						thisResponse.thisError.RawRequest = BuildFullXmlMessage(PmsUsername, PmsPassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, removeOuterRequestNode, outerMostRequestNode, secondOuterMostRequestNode);
 						string access = "http://webservices.micros.com/ows/5.1/" + thisClassName + ".wsdl#" + applicationRequest;
 						clsInitiatedComms comms = PostMessage(thisServerBuilder.ToString(), access, thisResponse.thisError.RawRequest);
 						thisResponse.thisError.RawResponse = comms.Response;
 						if (comms.RaisedError == 0)
 						{
 							string encodedResponse = thisResponse.thisError.RawResponse;
-							encodedResponse = SortXmlResponse(encodedResponse, fourthNS, fifthNS);
+							encodedResponse = SortXmlResponse(encodedResponse, outerMostResponseNode, secondOuterMostResponseNode);
 							thisOperaResponse = LovResponseFromXml(encodedResponse, "");
 							if (thisOperaResponse == null)
 							{
@@ -1752,11 +1752,11 @@ namespace OperaInterface
 			string PmsChainCode = thesePmsProviderSettings.PmsChainCode;
 			string PmsHotelCode = thesePmsProviderSettings.PmsHotelCode;
 			string applicationRequest = "QueryLov";
-			bool useWSA = true;
-			string secondaryNS = "LovRequest";
-			string thirdNS = "LovQuery2";
-			string fourthNS = "LovResponse";
-			string fifthNS = "LovQueryResult";
+			bool removeOuterRequestNode = true;
+			string outerMostRequestNode = "LovRequest";
+			string secondOuterMostRequestNode = "LovQuery2";
+			string outerMostResponseNode = "LovResponse";
+			string secondOuterMostResponseNode = "LovQueryResult";
 			StringBuilder thisServerBuilder = new StringBuilder(serverAddress + OWSWebServiceSubFolder + thisClassName);
 			clsGetPmsPreferenceTypePreferenceValuesResponse thisResponse = new clsGetPmsPreferenceTypePreferenceValuesResponse();
 			thisResponse.thisError = new clsError();
@@ -1799,14 +1799,14 @@ namespace OperaInterface
 						// other queries.
 						thisOGHeader = BuildInformationHeader(PmsOgUsername, PmsOgPassword, PmsDomain);
 						thisResponse.thisError.RequestHeader = InformationOGHeaderXml(thisOGHeader);
-						thisResponse.thisError.RawRequest = BuildFullXmlMessage(PmsUsername, PmsPassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, useWSA, secondaryNS, thirdNS);
+						thisResponse.thisError.RawRequest = BuildFullXmlMessage(PmsUsername, PmsPassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, removeOuterRequestNode, outerMostRequestNode, secondOuterMostRequestNode);
 						string access = "http://webservices.micros.com/ows/5.1/" + thisClassName + ".wsdl#" + applicationRequest;
 						clsInitiatedComms comms = PostMessage(thisServerBuilder.ToString(), access, thisResponse.thisError.RawRequest);
 						thisResponse.thisError.RawResponse = comms.Response;
 						if (comms.RaisedError == 0)
 						{
 							string encodedResponse = thisResponse.thisError.RawResponse;
-							encodedResponse = SortXmlResponse(encodedResponse, fourthNS, fifthNS);
+							encodedResponse = SortXmlResponse(encodedResponse, outerMostResponseNode, secondOuterMostResponseNode);
 							thisOperaResponse = LovResponseFromXml(encodedResponse, "");
 							if (thisOperaResponse == null)
 							{
@@ -1907,11 +1907,11 @@ namespace OperaInterface
 			string PmsChainCode = thesePmsProviderSettings.PmsChainCode;
 			string PmsHotelCode = thesePmsProviderSettings.PmsHotelCode;
 			string applicationRequest = "QueryLov";
-			bool useWSA = true;
-			string secondaryNS = "LovRequest";
-			string thirdNS = "LovQuery2";
-			string fourthNS = "LovResponse";
-			string fifthNS = "LovQueryResult";
+			bool removeOuterRequestNode = true;
+			string outerMostRequestNode = "LovRequest";
+			string secondOuterMostRequestNode = "LovQuery2";
+			string outerMostResponseNode = "LovResponse";
+			string secondOuterMostResponseNode = "LovQueryResult";
 			StringBuilder thisServerBuilder = new StringBuilder(serverAddress + OWSWebServiceSubFolder + thisClassName);
 			clsGetPmsDocumentTypesResponse thisResponse = new clsGetPmsDocumentTypesResponse();
 			thisResponse.thisError = new clsError();
@@ -1948,14 +1948,14 @@ namespace OperaInterface
 						// other queries.
 						thisOGHeader = BuildInformationHeader(PmsOgUsername, PmsOgPassword, PmsDomain);
 						thisResponse.thisError.RequestHeader = InformationOGHeaderXml(thisOGHeader);
-						thisResponse.thisError.RawRequest = BuildFullXmlMessage(PmsUsername, PmsPassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, useWSA, secondaryNS, thirdNS);
+						thisResponse.thisError.RawRequest = BuildFullXmlMessage(PmsUsername, PmsPassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, removeOuterRequestNode, outerMostRequestNode, secondOuterMostRequestNode);
 						string access = "http://webservices.micros.com/ows/5.1/" + thisClassName + ".wsdl#" + applicationRequest;
 						clsInitiatedComms comms = PostMessage(thisServerBuilder.ToString(), access, thisResponse.thisError.RawRequest);
 						thisResponse.thisError.RawResponse = comms.Response;
 						if (comms.RaisedError == 0)
 						{
 							string encodedResponse = thisResponse.thisError.RawResponse;
-							encodedResponse = SortXmlResponse(encodedResponse, fourthNS, fifthNS);
+							encodedResponse = SortXmlResponse(encodedResponse, outerMostResponseNode, secondOuterMostResponseNode);
 							thisOperaResponse = LovResponseFromXml(encodedResponse, "");
 							if (thisOperaResponse == null)
 							{
@@ -2056,11 +2056,11 @@ namespace OperaInterface
 			string PmsChainCode = thesePmsProviderSettings.PmsChainCode;
 			string PmsHotelCode = thesePmsProviderSettings.PmsHotelCode;
 			string applicationRequest = "QueryLov";
-			bool useWSA = true;
-			string secondaryNS = "LovRequest";
-			string thirdNS = "LovQuery2";
-			string fourthNS = "LovResponse";
-			string fifthNS = "LovQueryResult";
+			bool removeOuterRequestNode = true;
+			string outerMostRequestNode = "LovRequest";
+			string secondOuterMostRequestNode = "LovQuery2";
+			string outerMostResponseNode = "LovResponse";
+			string secondOuterMostResponseNode = "LovQueryResult";
 			StringBuilder thisServerBuilder = new StringBuilder(serverAddress + OWSWebServiceSubFolder + thisClassName);
 			clsGetPmsAddressTypesResponse thisResponse = new clsGetPmsAddressTypesResponse();
 			thisResponse.thisError = new clsError();
@@ -2096,14 +2096,14 @@ namespace OperaInterface
 						// other queries.
 						thisOGHeader = BuildInformationHeader(PmsOgUsername, PmsOgPassword, PmsDomain);
 						thisResponse.thisError.RequestHeader = InformationOGHeaderXml(thisOGHeader);
-						thisResponse.thisError.RawRequest = BuildFullXmlMessage(PmsUsername, PmsPassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, useWSA, secondaryNS, thirdNS);
+						thisResponse.thisError.RawRequest = BuildFullXmlMessage(PmsUsername, PmsPassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, removeOuterRequestNode, outerMostRequestNode, secondOuterMostRequestNode);
 						string access = "http://webservices.micros.com/ows/5.1/" + thisClassName + ".wsdl#" + applicationRequest;
 						clsInitiatedComms comms = PostMessage(thisServerBuilder.ToString(), access, thisResponse.thisError.RawRequest);
 						thisResponse.thisError.RawResponse = comms.Response;
 						if (comms.RaisedError == 0)
 						{
 							string encodedResponse = thisResponse.thisError.RawResponse;
-							encodedResponse = SortXmlResponse(encodedResponse, fourthNS, fifthNS);
+							encodedResponse = SortXmlResponse(encodedResponse, outerMostResponseNode, secondOuterMostResponseNode);
 							thisOperaResponse = LovResponseFromXml(encodedResponse, "");
 							if (thisOperaResponse == null)
 							{

@@ -163,7 +163,7 @@ namespace OperaInterface
             String state_prov = thisAddress.StateProv;
 
             String soapAction = "UpdateAddress";
-            bool useEmbeddedXmlRequest = false;
+            bool removeOuterRequestNode = false;
             String embeddedRequestQuoteXMLElement = "UpdateAddressRequest";
             String embeddedRequestQuoteXSIType = "NameAddress";
             String embeddedResponseQuoteXMLElement = "UpdateAddressResponse";
@@ -264,7 +264,7 @@ namespace OperaInterface
                         myHeader = BuildNameHeader(OGUserName, OGPassword, hotelDomain);
                         returnResult.thisError.RequestHeader = NameOGHeaderXml(myHeader);
                         returnResult.thisError.RequestBody = UpdateAddressRequestXml(myRequest);
-                        returnResult.thisError.RawRequest = BuildFullXmlMessage(ServerUsername, ServerPassword,returnResult.thisError.RequestHeader, returnResult.thisError.RequestBody,useEmbeddedXmlRequest, embeddedRequestQuoteXMLElement, embeddedRequestQuoteXSIType);
+                        returnResult.thisError.RawRequest = BuildFullXmlMessage(ServerUsername, ServerPassword,returnResult.thisError.RequestHeader, returnResult.thisError.RequestBody,removeOuterRequestNode, embeddedRequestQuoteXMLElement, embeddedRequestQuoteXSIType);
 
                         // The SOAP action is formed from the service class name and operation, for
                         // example ".../NameService.wsdl#UpdateAddress" when thisClassName is
@@ -524,7 +524,7 @@ namespace OperaInterface
             String state_prov = thisAddress.StateProv;
 
             String soapAction = "InsertAddress";
-            bool useEmbeddedXmlRequest = false;
+            bool removeOuterRequestNode = false;
             String embeddedRequestQuoteXMLElement = "InsertAddressRequest";
             String embeddedRequestQuoteXSIType = "NameAddress";
             String embeddedResponseQuoteXMLElement = "InsertAddressResponse";
@@ -613,7 +613,7 @@ namespace OperaInterface
                         myHeader = BuildNameHeader(OGUserName, OGPassword, hotelDomain);
                         returnResult.thisError.RequestHeader = NameOGHeaderXml(myHeader);
                         returnResult.thisError.RequestBody = InsertAddressRequestXml(myRequest);
-                        returnResult.thisError.RawRequest = BuildFullXmlMessage(ServerUsername, ServerPassword, returnResult.thisError.RequestHeader, returnResult.thisError.RequestBody, useEmbeddedXmlRequest, embeddedRequestQuoteXMLElement, embeddedRequestQuoteXSIType);
+                        returnResult.thisError.RawRequest = BuildFullXmlMessage(ServerUsername, ServerPassword, returnResult.thisError.RequestHeader, returnResult.thisError.RequestBody, removeOuterRequestNode, embeddedRequestQuoteXMLElement, embeddedRequestQuoteXSIType);
 
                         // Example SOAP action: ".../NameService.wsdl#InsertAddress" when
                         // thisClassName is "NameService".

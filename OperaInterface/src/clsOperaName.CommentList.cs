@@ -117,7 +117,7 @@ namespace OperaInterface
             string thisHotelCode = thesePmsProviderSettings.PmsHotelCode;
             string myMethodName = "DeleteAddress";
 
-            bool m2ToClient = false;
+            bool removeOuterRequestNode = false;
             string myRequestPayloadName = "DeleteAddressRequest";
             string myContainerField = "AddressID";
 
@@ -188,7 +188,7 @@ namespace OperaInterface
                         // rather than through the generated client. The request payload name and
                         // the AddressID container field are passed along for building the
                         // envelope.
-                        result.thisError.RawRequest = BuildFullXmlMessage(thisUsername, thisPassword, result.thisError.RequestHeader, result.thisError.RequestBody, m2ToClient, myRequestPayloadName, myContainerField);
+                        result.thisError.RawRequest = BuildFullXmlMessage(thisUsername, thisPassword, result.thisError.RequestHeader, result.thisError.RequestBody, removeOuterRequestNode, myRequestPayloadName, myContainerField);
 
                         // The SOAP action is the fixed 5.1 namespace followed by the class name,
                         // ".wsdl#" and the method name, ending here in "#DeleteAddress".
@@ -445,7 +445,7 @@ namespace OperaInterface
             string thisHotelCode = thesePmsProviderSettings.PmsHotelCode;
             string myMethodName = "FetchCommentList";
 
-            bool m2ToClient = false;
+            bool removeOuterRequestNode = false;
             string myRequestPayloadName = "FetchCommentListRequest";
             string myContainerField = "NameID";
 
@@ -522,7 +522,7 @@ namespace OperaInterface
                         myHeader = BuildNameHeader(thisNUsername, thisNPassword, thisDeviceVendor);
 
                         result.thisError.RequestHeader = NameOGHeaderXml(myHeader);
-                        result.thisError.RawRequest = BuildFullXmlMessage(thisUsername, thisPassword, result.thisError.RequestHeader, result.thisError.RequestBody, m2ToClient, myRequestPayloadName, myContainerField);
+                        result.thisError.RawRequest = BuildFullXmlMessage(thisUsername, thisPassword, result.thisError.RequestHeader, result.thisError.RequestBody, removeOuterRequestNode, myRequestPayloadName, myContainerField);
 
                         string myAction = "http://webservices.micros.com/ows/5.1/" + thisClassName + ".wsdl#" + myMethodName;
                         clsInitiatedComms WebPostResult = PostMessage(thisUri.ToString(), myAction, result.thisError.RawRequest);

@@ -46,9 +46,9 @@ namespace OperaInterface
 
             string requestString = @"UpdateComment";
 
-            bool isSoap = false;
+            bool removeOuterRequestNode = false;
             string soapRequestStart = @"UpdateCommentRequest";
-            string soapReturnStart = @"Comment";
+            string secondOuterMostRequestNode = @"Comment";
             string soapLookFor = @"UpdateCommentResponse";
             string soapSkipTo = @"";
 
@@ -147,7 +147,7 @@ namespace OperaInterface
                         thisHeader = BuildNameHeader(pmsOgUsername, pmsOgPassword, pmsDomain);
                         thisResponse.thisError.RequestHeader = NameOGHeaderXml(thisHeader);
                         thisResponse.thisError.RequestBody = UpdateCommentRequestXml(thisUpdateCommentRequest);
-                        thisResponse.thisError.RawRequest = BuildFullXmlMessage(pmsUsername, pmsPassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, isSoap, soapRequestStart, soapReturnStart);
+                        thisResponse.thisError.RawRequest = BuildFullXmlMessage(pmsUsername, pmsPassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, removeOuterRequestNode, soapRequestStart, secondOuterMostRequestNode);
                         // The SOAP action is the versioned WSDL URL for this service class, plus
                         // "#" and the operation name, for example
                         // ...NameService.wsdl#UpdateComment when thisClassName is NameService.
@@ -431,9 +431,9 @@ namespace OperaInterface
 
             string requestString = @"InsertComment";
 
-            bool isSoap = false;
+            bool removeOuterRequestNode = false;
             string soapRequestStart = @"InsertCommentRequest";
-            string soapReturnStart = @"Comment";
+            string secondOuterMostRequestNode = @"Comment";
             string soapLookFor = @"InsertCommentResponse";
             string soapSkipTo = @"";
 
@@ -517,7 +517,7 @@ namespace OperaInterface
                         thisHeader = BuildNameHeader(pmsOgUsername, pmsOgPassword, pmsDomain);
                         thisResponse.thisError.RequestHeader = NameOGHeaderXml(thisHeader);
                         thisResponse.thisError.RequestBody = InsertCommentRequestXml(thisInsertCommentRequest);
-                        thisResponse.thisError.RawRequest = BuildFullXmlMessage(pmsUsername, pmsPassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, isSoap, soapRequestStart, soapReturnStart);
+                        thisResponse.thisError.RawRequest = BuildFullXmlMessage(pmsUsername, pmsPassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, removeOuterRequestNode, soapRequestStart, secondOuterMostRequestNode);
                         string wsdlAction_ows = "http://webservices.micros.com/ows/5.1/" + thisClassName + ".wsdl#" + requestString;
                         clsInitiatedComms thisComms_ows = PostMessage(serviceAddress.ToString(), wsdlAction_ows, thisResponse.thisError.RawRequest);
 

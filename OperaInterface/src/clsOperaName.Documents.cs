@@ -33,12 +33,12 @@ namespace OperaInterface
             string thisHotel = thesePmsProviderSettings.PmsHotelCode;
             string thisRequest = "FetchDocumentList";
 
-            bool addActionP2 = false;
-            string domP2 = "FetchDocumentListRequest";
-            string cTagP2 = "NameID";
+            bool removeOuterRequestNode = false;
+            string outerMostRequestNode = "FetchDocumentListRequest";
+            string secondOuterMostRequestNode = "NameID";
 
-            string domRep = "FetchDocumentListResponse";
-            string exclude = "DocumentList";
+            string outerMostResponseNode = "FetchDocumentListResponse";
+            string secondOuterMostResponseNode = "DocumentList";
 
             StringBuilder strService = new StringBuilder(thisServer + OWSWebServiceSubFolder + thisClassName);
 
@@ -46,13 +46,13 @@ namespace OperaInterface
             thisGetFetchDocumentListResponse.thisError = new clsError();
             thisGetFetchDocumentListResponse.thisError.ErrorMessage = "";
 
-            OperaName.FetchDocumentListRequest thisOperaBookingSearchRequest = new OperaName.FetchDocumentListRequest();
+            OperaName.FetchDocumentListRequest thisOperaDocumentListRequest = new OperaName.FetchDocumentListRequest();
 
-            OperaName.FetchDocumentListResponse thisOperaBookingSearchResponse = new OperaName.FetchDocumentListResponse();
+            OperaName.FetchDocumentListResponse thisOperaDocumentListResponse = new OperaName.FetchDocumentListResponse();
 
             try
             {
-                thisOperaBookingSearchRequest.NameID = new OperaName.UniqueID();
+                thisOperaDocumentListRequest.NameID = new OperaName.UniqueID();
 
                 // The three identifiers are checked in a fixed order and each non-empty one
                 // overwrites NameID.Value. If several are supplied, GuestNoSourceId wins over
@@ -61,28 +61,28 @@ namespace OperaInterface
                 {
                     // The source tag tells the service which kind of internal identifier Value
                     // holds.
-                    thisOperaBookingSearchRequest.NameID.source = "LEGNUMBER";
-                    thisOperaBookingSearchRequest.NameID.type = OperaName.UniqueIDType.INTERNAL; ;
-                    thisOperaBookingSearchRequest.NameID.Value = LegNumber;
+                    thisOperaDocumentListRequest.NameID.source = "LEGNUMBER";
+                    thisOperaDocumentListRequest.NameID.type = OperaName.UniqueIDType.INTERNAL; ;
+                    thisOperaDocumentListRequest.NameID.Value = LegNumber;
                 }
                 if (ResvNameId != "")
                 {
-                    thisOperaBookingSearchRequest.NameID.source = "RESVID";
-                    thisOperaBookingSearchRequest.NameID.type = OperaName.UniqueIDType.INTERNAL;
-                    thisOperaBookingSearchRequest.NameID.Value = ResvNameId;
+                    thisOperaDocumentListRequest.NameID.source = "RESVID";
+                    thisOperaDocumentListRequest.NameID.type = OperaName.UniqueIDType.INTERNAL;
+                    thisOperaDocumentListRequest.NameID.Value = ResvNameId;
                 }
                 // This branch clears any source set above, so the guest identifier is sent as a
                 // plain internal id.
                 if (GuestNoSourceId != "")
                 {
-                    thisOperaBookingSearchRequest.NameID.source = null;
-                    thisOperaBookingSearchRequest.NameID.type = OperaName.UniqueIDType.INTERNAL;
-                    thisOperaBookingSearchRequest.NameID.Value = GuestNoSourceId;
+                    thisOperaDocumentListRequest.NameID.source = null;
+                    thisOperaDocumentListRequest.NameID.type = OperaName.UniqueIDType.INTERNAL;
+                    thisOperaDocumentListRequest.NameID.Value = GuestNoSourceId;
                 }
 
                 // The body is serialised before the header is built, so a failure in either branch
                 // can still report the request that was meant to be sent.
-                thisGetFetchDocumentListResponse.thisError.RequestBody = FetchDocumentListRequestXml(thisOperaBookingSearchRequest);
+                thisGetFetchDocumentListResponse.thisError.RequestBody = FetchDocumentListRequestXml(thisOperaDocumentListRequest);
                 OperaName.OGHeader thisHeader = new OperaName.OGHeader();
 
                 // Only the Opera and OperaCloud provider types are handled. Any other type
@@ -105,10 +105,10 @@ namespace OperaInterface
 
                         // The header is passed by ref, so the generated client may replace it with
                         // the header the service returns.
-                        thisOperaBookingSearchResponse = NameProxyEH.FetchDocumentList(ref thisHeader, thisOperaBookingSearchRequest);
+                        thisOperaDocumentListResponse = NameProxyEH.FetchDocumentList(ref thisHeader, thisOperaDocumentListRequest);
                         // The typed response is serialised back to XML so that RawResponse holds
                         // the same kind of text in both branches.
-                        thisGetFetchDocumentListResponse.thisError.RawResponse = FetchDocumentListResponseXml(thisOperaBookingSearchResponse);
+                        thisGetFetchDocumentListResponse.thisError.RawResponse = FetchDocumentListResponseXml(thisOperaDocumentListResponse);
                         break;
 
                     case clsAppBase.pmsProviderIdType.OperaCloud:
@@ -121,11 +121,11 @@ namespace OperaInterface
                         thisHeader = BuildNameHeader(thisPmsOgUsername, thisPmsOgPassword, thisPmsDomain);
                         thisGetFetchDocumentListResponse.thisError.RequestHeader = NameOGHeaderXml(thisHeader);
 
-                        // addActionP2, domP2 and cTagP2 are passed as they are set at the top of
+                        // removeOuterRequestNode, outerMostRequestNode and secondOuterMostRequestNode are passed as they are set at the top of
                         // the method. They are the request element name and the child tag that
                         // BuildFullXmlMessage is given.
                         thisGetFetchDocumentListResponse.thisError.RawRequest = BuildFullXmlMessage(thisPmsUsername, thisPmsPassword, thisGetFetchDocumentListResponse.thisError.RequestHeader,
-                                                                                                thisGetFetchDocumentListResponse.thisError.RequestBody, addActionP2, domP2, cTagP2);
+                                                                                                thisGetFetchDocumentListResponse.thisError.RequestBody, removeOuterRequestNode, outerMostRequestNode, secondOuterMostRequestNode);
 
                         // The SOAP action has the form namespace + service class + ".wsdl#" +
                         // operation. For example, with thisClassName "Name" it ends in
@@ -143,16 +143,16 @@ namespace OperaInterface
 
                             // SortXmlResponse reshapes the raw SOAP reply around the
                             // FetchDocumentListResponse element, with DocumentList passed as the
-                            // exclude argument, before it is deserialised.
-                            ss2 = SortXmlResponse(ss2, domRep, exclude);
+                            // secondOuterMostResponseNode argument, before it is deserialised.
+                            ss2 = SortXmlResponse(ss2, outerMostResponseNode, secondOuterMostResponseNode);
 
                             // The FromXml helpers return null instead of throwing, so a reply that
                             // cannot be parsed is caught by the null check that follows.
-                            thisOperaBookingSearchResponse = FetchDocumentListResponseFromXml(ss2, "");
+                            thisOperaDocumentListResponse = FetchDocumentListResponseFromXml(ss2, "");
 
                             // A reply that cannot be parsed is turned into a FAIL result, so the
                             // final status check treats it the same as a rejected request.
-                            if (thisOperaBookingSearchResponse == null)
+                            if (thisOperaDocumentListResponse == null)
                             {
                                 thisGetFetchDocumentListResponse.thisError.Success = 0;
                                 thisGetFetchDocumentListResponse.thisError.ErrorMessage = thisComms.Error;
@@ -160,9 +160,9 @@ namespace OperaInterface
                                 // RawResponse is only replaced when it is empty, so a body the
                                 // server did return is kept for diagnosis.
                                 if (thisGetFetchDocumentListResponse.thisError.RawResponse == null || thisGetFetchDocumentListResponse.thisError.RawResponse == "") thisGetFetchDocumentListResponse.thisError.RawResponse = thisGetFetchDocumentListResponse.thisError.ErrorMessage;
-                                thisOperaBookingSearchResponse = new OperaName.FetchDocumentListResponse();
-                                thisOperaBookingSearchResponse.Result = new OperaName.GDSResultStatus();
-                                thisOperaBookingSearchResponse.Result.resultStatusFlag = OperaName.ResultStatusFlag.FAIL;
+                                thisOperaDocumentListResponse = new OperaName.FetchDocumentListResponse();
+                                thisOperaDocumentListResponse.Result = new OperaName.GDSResultStatus();
+                                thisOperaDocumentListResponse.Result.resultStatusFlag = OperaName.ResultStatusFlag.FAIL;
                             }
                         }
                         else
@@ -172,9 +172,9 @@ namespace OperaInterface
                             if (thisGetFetchDocumentListResponse.thisError.RawResponse == null || thisGetFetchDocumentListResponse.thisError.RawResponse == "") thisGetFetchDocumentListResponse.thisError.RawResponse = thisGetFetchDocumentListResponse.thisError.ErrorMessage;
                             // The transport-error branch makes sure a Result object exists, so the
                             // FAIL flag can be set and the final check has something to read.
-                            if (thisOperaBookingSearchResponse == null) thisOperaBookingSearchResponse = new OperaName.FetchDocumentListResponse();
-                            if (thisOperaBookingSearchResponse.Result == null) thisOperaBookingSearchResponse.Result = new OperaName.GDSResultStatus();
-                            thisOperaBookingSearchResponse.Result.resultStatusFlag = OperaName.ResultStatusFlag.FAIL;
+                            if (thisOperaDocumentListResponse == null) thisOperaDocumentListResponse = new OperaName.FetchDocumentListResponse();
+                            if (thisOperaDocumentListResponse.Result == null) thisOperaDocumentListResponse.Result = new OperaName.GDSResultStatus();
+                            thisOperaDocumentListResponse.Result.resultStatusFlag = OperaName.ResultStatusFlag.FAIL;
                         }
                         break;
                 }
@@ -198,22 +198,22 @@ namespace OperaInterface
 
             // Success is 1 only when the service answered with a SUCCESS flag. A null response, a
             // missing Result or any other flag counts as failure.
-            if (thisOperaBookingSearchResponse != null && thisOperaBookingSearchResponse.Result != null && thisOperaBookingSearchResponse.Result.resultStatusFlag == OperaName.ResultStatusFlag.SUCCESS)
+            if (thisOperaDocumentListResponse != null && thisOperaDocumentListResponse.Result != null && thisOperaDocumentListResponse.Result.resultStatusFlag == OperaName.ResultStatusFlag.SUCCESS)
             {
                 thisGetFetchDocumentListResponse.thisError.Success = 1;
 
                 // A successful reply with no DocumentList leaves PmsDocumentList null rather than
                 // an empty list, so callers must check for null.
-                if (thisOperaBookingSearchResponse.DocumentList != null)
+                if (thisOperaDocumentListResponse.DocumentList != null)
                 {
-                    int iDocuments = thisOperaBookingSearchResponse.DocumentList.Count();
+                    int iDocuments = thisOperaDocumentListResponse.DocumentList.Count();
                     thisGetFetchDocumentListResponse.PmsDocumentList = new List<clsPmsGovernmentId>();
 
                     // Documents are converted one by one and keep the order in which the service
                     // returned them.
                     for (int iDocument = 0; iDocument < iDocuments; iDocument++)
                     {
-                        OperaName.GovernmentID thisOperaGovernmentId = thisOperaBookingSearchResponse.DocumentList[iDocument];
+                        OperaName.GovernmentID thisOperaGovernmentId = thisOperaDocumentListResponse.DocumentList[iDocument];
                         clsPmsGovernmentId thisPmsGovernmentId = GetPmsGovernmentIdFromGovernmentId(thisOperaGovernmentId);
 
                         thisGetFetchDocumentListResponse.PmsDocumentList.Add(thisPmsGovernmentId);
@@ -410,14 +410,14 @@ namespace OperaInterface
 
             string thisRequest = "InsertUpdateDocument";
 
-            bool addActionP2 = false;
-            string domP2 = "InsertUpdateDocumentRequest";
-            string cTagP2 = "Document";
+            bool removeOuterRequestNode = false;
+            string outerMostRequestNode = "InsertUpdateDocumentRequest";
+            string secondOuterMostRequestNode = "Document";
 
-            string domRep = "InsertUpdateDocumentResponse";
-            // The exclude argument is empty here, unlike in the fetch, because this reply has no
-            // list to set aside.
-            string exclude = "";
+            string outerMostResponseNode = "InsertUpdateDocumentResponse";
+            // The secondOuterMostResponseNode argument is empty here, unlike in the fetch, because this reply has no
+            // list element.
+            string secondOuterMostResponseNode = "";
 
             StringBuilder strService = new StringBuilder(thisServer + OWSWebServiceSubFolder + thisClassName);
 
@@ -425,56 +425,56 @@ namespace OperaInterface
             thisGeneralResponse.thisError = new clsError();
             thisGeneralResponse.thisError.ErrorMessage = "";
 
-            OperaName.InsertUpdateDocumentRequest thisOperaPhoneRequest = new OperaName.InsertUpdateDocumentRequest();
+            OperaName.InsertUpdateDocumentRequest thisOperaDocumentRequest = new OperaName.InsertUpdateDocumentRequest();
 
-            OperaName.InsertUpdateDocumentResponse thisOperaPhoneResponse = new OperaName.InsertUpdateDocumentResponse();
+            OperaName.InsertUpdateDocumentResponse thisOperaDocumentResponse = new OperaName.InsertUpdateDocumentResponse();
 
             try
             {
-                thisOperaPhoneRequest.Document = new OperaName.GovernmentID();
-                thisOperaPhoneRequest.NameID = new OperaName.UniqueID();
-                thisOperaPhoneRequest.NameID.type = OperaName.UniqueIDType.INTERNAL;
+                thisOperaDocumentRequest.Document = new OperaName.GovernmentID();
+                thisOperaDocumentRequest.NameID = new OperaName.UniqueID();
+                thisOperaDocumentRequest.NameID.type = OperaName.UniqueIDType.INTERNAL;
                 // The guest is always identified by its internal numeric id. No source tag is set
                 // here.
-                thisOperaPhoneRequest.NameID.Value = GuestNoSourceId.ToString();
+                thisOperaDocumentRequest.NameID.Value = GuestNoSourceId.ToString();
 
                 // A DisplaySequence of -1 or less means "not given". The Specified flag keeps the
                 // element out of the XML when it is left false.
                 if (DisplaySequence > -1)
                 {
-                    thisOperaPhoneRequest.Document.displaySequenceSpecified = true;
-                    thisOperaPhoneRequest.Document.displaySequence = DisplaySequence;
+                    thisOperaDocumentRequest.Document.displaySequenceSpecified = true;
+                    thisOperaDocumentRequest.Document.displaySequence = DisplaySequence;
                 }
                 // A DocumentId of zero or less leaves documentID unspecified, so the service
                 // treats the call as an insert and not an update.
                 if (DocumentId > 0)
                 {
-                    thisOperaPhoneRequest.Document.documentIDSpecified = true;
-                    thisOperaPhoneRequest.Document.documentID = DocumentId;
+                    thisOperaDocumentRequest.Document.documentIDSpecified = true;
+                    thisOperaDocumentRequest.Document.documentID = DocumentId;
                 }
                 // An unknown Primary value sets no flag, so the primary element is left out of the
                 // request.
                 switch (Primary)
                 {
                     case PmsAbstract.clsPmsBase.yesUnknownNoType.no:
-                        thisOperaPhoneRequest.Document.primarySpecified = true;
-                        thisOperaPhoneRequest.Document.primary = false;
+                        thisOperaDocumentRequest.Document.primarySpecified = true;
+                        thisOperaDocumentRequest.Document.primary = false;
                         break;
 
                     case PmsAbstract.clsPmsBase.yesUnknownNoType.yes:
-                        thisOperaPhoneRequest.Document.primarySpecified = true;
-                        thisOperaPhoneRequest.Document.primary = true;
+                        thisOperaDocumentRequest.Document.primarySpecified = true;
+                        thisOperaDocumentRequest.Document.primary = true;
                         break;
                 }
 
                 // The dates are assigned unconditionally. A default DateTime is sent as it is.
-                thisOperaPhoneRequest.Document.effectiveDate = EffectiveDate;
-                thisOperaPhoneRequest.Document.expirationDate = ExpirationDate;
-                thisOperaPhoneRequest.Document.documentNumber = DocumentNumber;
-                thisOperaPhoneRequest.Document.documentType = DocumentType;
-                thisOperaPhoneRequest.Document.placeOfIssue = PlaceOfIssue;
-                thisOperaPhoneRequest.Document.countryOfIssue = CountryOfIssue;
-                thisOperaPhoneRequest.Document.resort = Resort;
+                thisOperaDocumentRequest.Document.effectiveDate = EffectiveDate;
+                thisOperaDocumentRequest.Document.expirationDate = ExpirationDate;
+                thisOperaDocumentRequest.Document.documentNumber = DocumentNumber;
+                thisOperaDocumentRequest.Document.documentType = DocumentType;
+                thisOperaDocumentRequest.Document.placeOfIssue = PlaceOfIssue;
+                thisOperaDocumentRequest.Document.countryOfIssue = CountryOfIssue;
+                thisOperaDocumentRequest.Document.resort = Resort;
 
                 OperaName.OGHeader thisHeader = new OperaName.OGHeader();
 
@@ -487,13 +487,13 @@ namespace OperaInterface
                         thisGeneralResponse.thisError.RequestHeader = NameOGHeaderXml(thisHeader);
                         // In this method the body is serialised inside each branch, after the
                         // document fields are filled in.
-                        thisGeneralResponse.thisError.RequestBody = InsertUpdateDocumentRequestXml(thisOperaPhoneRequest);
+                        thisGeneralResponse.thisError.RequestBody = InsertUpdateDocumentRequestXml(thisOperaDocumentRequest);
                         thisGeneralResponse.thisError.RawRequest = GetRequestFromHeaderAndBody(thisGeneralResponse.thisError.RequestHeader, thisGeneralResponse.thisError.RequestBody);
 
                         OperaName.NameServiceSoapClient NameProxyEH = new OperaName.NameServiceSoapClient(GetBinding(strService.ToString()), eha);
 
-                        thisOperaPhoneResponse = NameProxyEH.InsertUpdateDocument(ref thisHeader, thisOperaPhoneRequest);
-                        thisGeneralResponse.thisError.RawResponse = InsertUpdateDocumentResponseXml(thisOperaPhoneResponse);
+                        thisOperaDocumentResponse = NameProxyEH.InsertUpdateDocument(ref thisHeader, thisOperaDocumentRequest);
+                        thisGeneralResponse.thisError.RawResponse = InsertUpdateDocumentResponseXml(thisOperaDocumentResponse);
                         break;
 
                     case clsAppBase.pmsProviderIdType.OperaCloud:
@@ -501,10 +501,10 @@ namespace OperaInterface
                         string strSecurityHeader = SecurityHeader(thisPmsUsername, thisPmsPassword);
                         thisHeader = BuildNameHeader(thisPmsOgUsername, thisPmsOgPassword, thisPmsDomain);
                         thisGeneralResponse.thisError.RequestHeader = NameOGHeaderXml(thisHeader);
-                        thisGeneralResponse.thisError.RequestBody = InsertUpdateDocumentRequestXml(thisOperaPhoneRequest);
+                        thisGeneralResponse.thisError.RequestBody = InsertUpdateDocumentRequestXml(thisOperaDocumentRequest);
 
                         thisGeneralResponse.thisError.RawRequest = BuildFullXmlMessage(thisPmsUsername, thisPmsPassword, thisGeneralResponse.thisError.RequestHeader,
-                                                                                        thisGeneralResponse.thisError.RequestBody, addActionP2, domP2, cTagP2);
+                                                                                        thisGeneralResponse.thisError.RequestBody, removeOuterRequestNode, outerMostRequestNode, secondOuterMostRequestNode);
 
                         // This SOAP action follows the same namespace#operation pattern as the
                         // fetch, ending in "#InsertUpdateDocument".
@@ -517,21 +517,21 @@ namespace OperaInterface
                         {
                             string ss2 = thisGeneralResponse.thisError.RawResponse;
 
-                            ss2 = SortXmlResponse(ss2, domRep, exclude);
+                            ss2 = SortXmlResponse(ss2, outerMostResponseNode, secondOuterMostResponseNode);
 
                             // A null here means the reshaped reply could not be deserialised. It
                             // becomes a FAIL result below.
-                            thisOperaPhoneResponse = InsertUpdateDocumentResponseFromXml(ss2, "");
+                            thisOperaDocumentResponse = InsertUpdateDocumentResponseFromXml(ss2, "");
 
-                            if (thisOperaPhoneResponse == null)
+                            if (thisOperaDocumentResponse == null)
                             {
                                 thisGeneralResponse.thisError.Success = 0;
                                 thisGeneralResponse.thisError.ErrorMessage = thisComms.Error;
 
                                 if (thisGeneralResponse.thisError.RawResponse == null || thisGeneralResponse.thisError.RawResponse == "") thisGeneralResponse.thisError.RawResponse = thisGeneralResponse.thisError.ErrorMessage;
-                                thisOperaPhoneResponse = new OperaName.InsertUpdateDocumentResponse();
-                                thisOperaPhoneResponse.Result = new OperaName.GDSResultStatus();
-                                thisOperaPhoneResponse.Result.resultStatusFlag = OperaName.ResultStatusFlag.FAIL;
+                                thisOperaDocumentResponse = new OperaName.InsertUpdateDocumentResponse();
+                                thisOperaDocumentResponse.Result = new OperaName.GDSResultStatus();
+                                thisOperaDocumentResponse.Result.resultStatusFlag = OperaName.ResultStatusFlag.FAIL;
                             }
                         }
                         else
@@ -540,9 +540,9 @@ namespace OperaInterface
                             thisGeneralResponse.thisError.ErrorMessage = thisComms.Error;
 
                             if (thisGeneralResponse.thisError.RawResponse == null || thisGeneralResponse.thisError.RawResponse == "") thisGeneralResponse.thisError.RawResponse = thisGeneralResponse.thisError.ErrorMessage;
-                            if (thisOperaPhoneResponse == null) thisOperaPhoneResponse = new OperaName.InsertUpdateDocumentResponse();
-                            if (thisOperaPhoneResponse.Result == null) thisOperaPhoneResponse.Result = new OperaName.GDSResultStatus();
-                            thisOperaPhoneResponse.Result.resultStatusFlag = OperaName.ResultStatusFlag.FAIL;
+                            if (thisOperaDocumentResponse == null) thisOperaDocumentResponse = new OperaName.InsertUpdateDocumentResponse();
+                            if (thisOperaDocumentResponse.Result == null) thisOperaDocumentResponse.Result = new OperaName.GDSResultStatus();
+                            thisOperaDocumentResponse.Result.resultStatusFlag = OperaName.ResultStatusFlag.FAIL;
                         }
                         break;
                 }
@@ -565,7 +565,7 @@ namespace OperaInterface
             }
 
             // The service's SUCCESS flag is the only thing that marks the update as successful.
-            if (thisOperaPhoneResponse != null && thisOperaPhoneResponse.Result != null && thisOperaPhoneResponse.Result.resultStatusFlag == OperaName.ResultStatusFlag.SUCCESS)
+            if (thisOperaDocumentResponse != null && thisOperaDocumentResponse.Result != null && thisOperaDocumentResponse.Result.resultStatusFlag == OperaName.ResultStatusFlag.SUCCESS)
             {
                 thisGeneralResponse.thisError.Success = 1;
             }

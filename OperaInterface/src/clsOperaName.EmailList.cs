@@ -39,7 +39,7 @@ namespace OperaInterface
             // now fill in class-specific values
             string thisOperaActionName = "DeleteComment";
             // Passed to BuildFullXmlMessage on the OperaCloud path only.
-            bool thisWithVersionNumbers = false; // set to false for opera options
+            bool removeOuterRequestNode = false; // set to false for opera options
             // These node and attribute names are passed to BuildFullXmlMessage and
             // SortXmlResponse. They must match the element names the service uses for this
             // operation.
@@ -108,7 +108,7 @@ namespace OperaInterface
                         thisGenResponse.thisError.RequestBody = DeleteCommentRequestXml(thisNameRequest);
                         // RequestBody must be serialised before this line, because the envelope is
                         // assembled from it.
-                        thisGenResponse.thisError.RawRequest = BuildFullXmlMessage(thisUsername, thisPassword, thisGenResponse.thisError.RequestHeader, thisGenResponse.thisError.RequestBody, thisWithVersionNumbers, thisOperaNodeSearchRequest, thisOperaNodeSearchAttribute);
+                        thisGenResponse.thisError.RawRequest = BuildFullXmlMessage(thisUsername, thisPassword, thisGenResponse.thisError.RequestHeader, thisGenResponse.thisError.RequestBody, removeOuterRequestNode, thisOperaNodeSearchRequest, thisOperaNodeSearchAttribute);
 
                         // SOAP action built from the 5.1 namespace, the service class name, '#'
                         // and the operation name.
@@ -352,7 +352,7 @@ namespace OperaInterface
 
             // now fill in class-specific values
             string thisOperaActionName = "FetchEmailList";
-            bool thisWithVersionNumbers = false; // set to false for opera options
+            bool removeOuterRequestNode = false; // set to false for opera options
             string thisOperaNodeSearchRequest = "FetchEmailListRequest";
             // The request is located by its NameID element, and the list is read from the
             // NameEmailList node of the response.
@@ -421,7 +421,7 @@ namespace OperaInterface
                         thisNameHeader = BuildNameHeader(thisOgUsername, thisOgPassword, thisDomain);
                         thisGenResponse.thisError.RequestHeader = NameOGHeaderXml(thisNameHeader);
                         // now resuming standard procedure
-                        thisGenResponse.thisError.RawRequest = BuildFullXmlMessage(thisUsername, thisPassword, thisGenResponse.thisError.RequestHeader, thisGenResponse.thisError.RequestBody, thisWithVersionNumbers, thisOperaNodeSearchRequest, thisOperaNodeSearchAttribute);
+                        thisGenResponse.thisError.RawRequest = BuildFullXmlMessage(thisUsername, thisPassword, thisGenResponse.thisError.RequestHeader, thisGenResponse.thisError.RequestBody, removeOuterRequestNode, thisOperaNodeSearchRequest, thisOperaNodeSearchAttribute);
 
                         // SOAP action built from the 5.1 namespace, the service class name, '#'
                         // and "FetchEmailList".
@@ -676,7 +676,7 @@ namespace OperaInterface
 
             // now fill in class-specific values
             string thisOperaActionName = "UpdateEmail";
-            bool thisWithVersionNumbers = false; // set to false for opera options
+            bool removeOuterRequestNode = false; // set to false for opera options
             string thisOperaNodeSearchRequest = "UpdateEmailRequest";
             // The request is located by its NameEmail element. The response has no payload node,
             // so its attribute is empty.
@@ -760,7 +760,7 @@ namespace OperaInterface
                         thisGenResponse.thisError.RequestHeader = NameOGHeaderXml(thisNameHeader);
                         // now resuming standard procedure
                         thisGenResponse.thisError.RequestBody = UpdateEmailRequestXml(thisNameRequest);
-                        thisGenResponse.thisError.RawRequest = BuildFullXmlMessage(thisUsername, thisPassword, thisGenResponse.thisError.RequestHeader, thisGenResponse.thisError.RequestBody, thisWithVersionNumbers, thisOperaNodeSearchRequest, thisOperaNodeSearchAttribute);
+                        thisGenResponse.thisError.RawRequest = BuildFullXmlMessage(thisUsername, thisPassword, thisGenResponse.thisError.RequestHeader, thisGenResponse.thisError.RequestBody, removeOuterRequestNode, thisOperaNodeSearchRequest, thisOperaNodeSearchAttribute);
 
                         // SOAP action built from the 5.1 namespace, the service class name, '#'
                         // and "UpdateEmail".

@@ -235,7 +235,7 @@ namespace OperaInterface
             string thisValue = thisEmail.Value;
 
             string soapActionRoot = "InsertEmail";
-            bool insertSoapAction = false;
+            bool removeOuterRequestNode = false;
             string requestClass = "InsertEmailRequest";
             string nodeToFind = "NameEmail";
             string responseClass = "InsertEmailResponse";
@@ -332,7 +332,7 @@ namespace OperaInterface
 						// nodeToFind ("NameEmail") and requestClass tell the message builder where
 						// the body sits. Changing the request's root element or its first child
 						// means changing these strings too.
-						thisResponse.thisError.RawRequest = BuildFullXmlMessage(thisUsername, thisPassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, insertSoapAction, requestClass, nodeToFind);
+						thisResponse.thisError.RawRequest = BuildFullXmlMessage(thisUsername, thisPassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, removeOuterRequestNode, requestClass, nodeToFind);
 						// The SOAP action is the versioned namespace plus the class name plus the
 						// operation. For example, a class name of "Name" gives
 						// ".../ows/5.1/Name.wsdl#InsertEmail".
@@ -658,7 +658,7 @@ namespace OperaInterface
             string thisHotelCode = thesePmsProviderSettings.PmsHotelCode;
 
             string soapActionRoot = "DeleteEmail";
-            bool insertSoapAction = false;
+            bool removeOuterRequestNode = false;
             string requestClass = "DeleteEmailRequest";
             string nodeToFind = "EmailID";
             string responseClass = "DeleteEmailResponse";
@@ -723,7 +723,7 @@ namespace OperaInterface
                         // nodeToFind ("EmailID") and requestClass tell the message builder where
                         // the body sits. Changing the request's root element or its first child
                         // means changing these strings too.
-                        thisResponse.thisError.RawRequest = BuildFullXmlMessage(thisUsername, thisPassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, insertSoapAction, requestClass, nodeToFind);
+                        thisResponse.thisError.RawRequest = BuildFullXmlMessage(thisUsername, thisPassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, removeOuterRequestNode, requestClass, nodeToFind);
                         // The SOAP action is the versioned namespace plus the class name plus the
                         // operation, so for this method it ends in "#DeleteEmail".
                         string thisSoapAction = "http://webservices.micros.com/ows/5.1/" + thisClassName + ".wsdl#" + soapActionRoot;

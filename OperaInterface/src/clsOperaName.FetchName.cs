@@ -44,7 +44,7 @@ namespace OperaInterface
 
 			// METHOD
 			string thisMethod = "InsertUpdateNameUDFs";
-			bool thisHeaderRequired = false;
+			bool removeOuterRequestNode = false;
 			string thisRequestElementName = "InsertUpdateNameUDFsRequest";
 			string thisIdElementName = "NameUDFs";
 			string thisResponseElementName = "InsertUpdateNameUDFsResponse";
@@ -176,7 +176,7 @@ namespace OperaInterface
 						// The main PMS credentials go into the full message built here, while the
 						// OGHeader already holds the Og credentials.
 						thisReturn.thisError.RawRequest = BuildFullXmlMessage(thisPmsUid, thisPmsPwd,
-							thisReturn.thisError.RequestHeader, thisReturn.thisError.RequestBody, thisHeaderRequired, thisRequestElementName,
+							thisReturn.thisError.RequestHeader, thisReturn.thisError.RequestBody, removeOuterRequestNode, thisRequestElementName,
 							thisIdElementName);
 
 						// The SOAP action is built from the class name and method, for example
@@ -465,7 +465,7 @@ namespace OperaInterface
 
 			// METHOD
 			string thisMethod = "FetchName";
-			bool thisHeaderRequired = false;
+			bool removeOuterRequestNode = false;
 			string thisRequestElementName = "FetchNameRequest";
 			string thisIdElementName = "NameID";
 			string thisResponseElementName = "FetchNameResponse";
@@ -557,7 +557,7 @@ namespace OperaInterface
 						thisOgHeader = BuildNameHeader(thisOgUid, thisOgPwd, thisPmsDomain);
 
 						thisReturn.thisError.RequestHeader = NameOGHeaderXml(thisOgHeader);
-						thisReturn.thisError.RawRequest = BuildFullXmlMessage(thisPmsUid, thisPmsPwd, thisReturn.thisError.RequestHeader, thisReturn.thisError.RequestBody, thisHeaderRequired, thisRequestElementName, thisIdElementName);
+						thisReturn.thisError.RawRequest = BuildFullXmlMessage(thisPmsUid, thisPmsPwd, thisReturn.thisError.RequestHeader, thisReturn.thisError.RequestBody, removeOuterRequestNode, thisRequestElementName, thisIdElementName);
 
 						string thisSoapAction = "http://webservices.micros.com/ows/5.1/" + thisClassName + ".wsdl#" + thisMethod;
 

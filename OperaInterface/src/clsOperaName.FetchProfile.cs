@@ -28,7 +28,7 @@ namespace OperaInterface {
             string pChainCode = thesePmsProviderSettings.PmsChainCode;
             string pHotelCode = thesePmsProviderSettings.PmsHotelCode;
             string thisMethod = "FetchProfile";
-            bool thisHotelIdRequired = false;
+            bool removeOuterRequestNode = false;
             string thisRequestTagName = "FetchProfileRequest";
             string thisSortTag = "NameID";
             string thisResponseTagName = "FetchProfileResponse";
@@ -93,7 +93,7 @@ namespace OperaInterface {
                         // main credentials go into the full message built next.
                         header = this.BuildNameHeader(pOgUsername, pOgPassword, pOgDomain);
                         thisResponse.thisError.RequestHeader = NameOGHeaderXml(header);
-                        string thisMessage = BuildFullXmlMessage(pUsername, pPassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, thisHotelIdRequired, thisRequestTagName, thisSortTag);
+                        string thisMessage = BuildFullXmlMessage(pUsername, pPassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, removeOuterRequestNode, thisRequestTagName, thisSortTag);
 
 
                         thisResponse.thisError.RawRequest = thisMessage ;
@@ -202,7 +202,7 @@ namespace OperaInterface {
             string pChainCode = thesePmsProviderSettings.PmsChainCode;
             string pHotelCode = thesePmsProviderSettings.PmsHotelCode;
             string thisMethod = "FetchProfile";
-            bool thisHotelIdRequired = false;
+            bool removeOuterRequestNode = false;
             string thisRequestTagName = "FetchProfileRequest";
             string thisSortTag = "NameID";
             string thisResponseTagName = "FetchProfileResponse";
@@ -255,7 +255,7 @@ namespace OperaInterface {
                         string strSecurityToken = SecurityHeader(pUsername, pPassword);
                         header = this.BuildNameHeader(pOgUsername, pOgPassword, pOgDomain);
                         thisResponse.thisError.RequestHeader = NameOGHeaderXml(header);
-                        string thisMessage = BuildFullXmlMessage(pUsername, pPassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, thisHotelIdRequired, thisRequestTagName, thisSortTag);
+                        string thisMessage = BuildFullXmlMessage(pUsername, pPassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, removeOuterRequestNode, thisRequestTagName, thisSortTag);
 
 
                         thisResponse.thisError.RawRequest = thisMessage ;
@@ -479,7 +479,7 @@ namespace OperaInterface {
             string pChainCode = thesePmsProviderSettings.PmsChainCode;
             string pHotelCode = thesePmsProviderSettings.PmsHotelCode;
             string thisMethod = "UpdateName";
-            bool thisHotelIdRequired = false;
+            bool removeOuterRequestNode = false;
             string thisRequestTagName = "UpdateNameRequest";
             string thisSortTag = "Name";
             string thisResponseTagName = "UpdateNameResponse";
@@ -609,7 +609,7 @@ namespace OperaInterface {
                         header = this.BuildNameHeader(pOgUsername, pOgPassword, pOgDomain);
                         thisResponse.thisError.RequestHeader = NameOGHeaderXml(header);
                         thisResponse.thisError.RequestBody = UpdateNameRequestXml(mymessage);
-                        string thisMessage = BuildFullXmlMessage(pUsername, pPassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, thisHotelIdRequired, thisRequestTagName, thisSortTag);
+                        string thisMessage = BuildFullXmlMessage(pUsername, pPassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, removeOuterRequestNode, thisRequestTagName, thisSortTag);
 
 
                         thisResponse.thisError.RawRequest = thisMessage ;

@@ -35,7 +35,7 @@ namespace OperaInterface
 
             string thisMethodName = "FetchGuestCardList";
 
-            bool thisContentNeedsCDATA = false;
+            bool removeOuterRequestNode = false;
             string thisRqMessageElementName = "FetchGuestCardListRequest";
             string thisRqStatementElementName = "NameID";
             string thisRsMessageElementName = "FetchGuestCardListResponse";
@@ -125,7 +125,7 @@ namespace OperaInterface
                             // For the cloud, the whole SOAP envelope is built by hand from the
                             // serialised header and body, then posted as text. The element names
                             // above tell BuildFullXmlMessage where the body statement sits.
-                            thisResponse.thisError.RawRequest = BuildFullXmlMessage(pmsUsername, pmsPassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, thisContentNeedsCDATA, thisRqMessageElementName, thisRqStatementElementName);
+                            thisResponse.thisError.RawRequest = BuildFullXmlMessage(pmsUsername, pmsPassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, removeOuterRequestNode, thisRqMessageElementName, thisRqStatementElementName);
 
                             // The SOAPAction is composed as namespace + class name + ".wsdl#" +
                             // method name. It must match the operation, or the service cannot
@@ -449,7 +449,7 @@ namespace OperaInterface
 
             string thisMethodName = "UpdateGuestCard";
 
-            bool thisContentNeedsCDATA = false;
+            bool removeOuterRequestNode = false;
             string thisRqMessageElementName = "UpdateGuestCardRequest";
             string thisRqStatementElementName = "NameMembership";
             string thisRsMessageElementName = "UpdateGuestCardResponse";
@@ -654,7 +654,7 @@ namespace OperaInterface
                             thisResponse.thisError.RequestBody = UpdateGuestCardRequestXml(thisRequest);
                             // The cloud envelope nests the body under the UpdateGuestCardRequest
                             // and NameMembership element names given above.
-                            thisResponse.thisError.RawRequest = BuildFullXmlMessage(pmsUsername, pmsPassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, thisContentNeedsCDATA, thisRqMessageElementName, thisRqStatementElementName);
+                            thisResponse.thisError.RawRequest = BuildFullXmlMessage(pmsUsername, pmsPassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, removeOuterRequestNode, thisRqMessageElementName, thisRqStatementElementName);
 
                             string thisSoapAction = "http://webservices.micros.com/ows/5.1/" + thisClassName + ".wsdl#" + thisMethodName;
 

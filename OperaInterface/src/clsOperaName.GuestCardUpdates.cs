@@ -79,7 +79,7 @@ namespace OperaInterface
             // These five values only feed the 5.4 path. BuildFullXmlMessage uses the root and
             // break tag names to place the body, and SortXmlResponse uses the response root name
             // to cut the reply down to the part that can be deserialized.
-            bool thisMustUseEnvelope = false;
+            bool removeOuterRequestNode = false;
             string thisRootElementTagName = "InsertGuestCardRequest";
             string thisBreakElementTagName = "NameMembership";
             string thisResponseRootElementTagName = "InsertGuestCardResponse";
@@ -350,7 +350,7 @@ namespace OperaInterface
                         thisGeneralResponse.thisError.RequestBody = InsertGuestCardRequestXml(thisOperaRequest);
                         thisGeneralResponse.thisError.RawRequest = BuildFullXmlMessage(thisPmsUsername, thisPmsPassword,
                                                                            thisGeneralResponse.thisError.RequestHeader,
-                                                                   thisGeneralResponse.thisError.RequestBody, thisMustUseEnvelope,
+                                                                   thisGeneralResponse.thisError.RequestBody, removeOuterRequestNode,
                                                                                  thisRootElementTagName, thisBreakElementTagName);
                         // Both versions use the 5.1 namespace in the SOAP action. The action
                         // string has to match exactly what the service expects for this method.
@@ -762,7 +762,7 @@ namespace OperaInterface
             string thisPostMessageMethod = "DeleteGuestCard";
             // The break element here is GuestCardID, because that is the only child of the delete
             // request.
-            bool thisMustUseEnvelope = false;
+            bool removeOuterRequestNode = false;
             string thisRootElementTagName = "DeleteGuestCardRequest";
             string thisBreakElementTagName = "GuestCardID";
             string thisResponseRootElementTagName = "DeleteGuestCardResponse";
@@ -831,7 +831,7 @@ namespace OperaInterface
                         thisGeneralResponse.thisError.RequestBody = DeleteGuestCardRequestXml(thisOperaRequest);
                         thisGeneralResponse.thisError.RawRequest = BuildFullXmlMessage(thisPmsUsername, thisPmsPassword,
                                                                            thisGeneralResponse.thisError.RequestHeader,
-                                                                   thisGeneralResponse.thisError.RequestBody, thisMustUseEnvelope,
+                                                                   thisGeneralResponse.thisError.RequestBody, removeOuterRequestNode,
                                                                                  thisRootElementTagName, thisBreakElementTagName);
                         string thisSoapAction = "http://webservices.micros.com/ows/5.1/" + thisClassName + ".wsdl#" + thisPostMessageMethod;
                         clsInitiatedComms thisComms = PostMessage(thisURL.ToString(), thisSoapAction, thisGeneralResponse.thisError.RawRequest);

@@ -394,7 +394,7 @@ namespace OperaInterface
             string OWSHotelCode = thesePmsProviderSettings.PmsHotelCode;
             string OWSRequestMethod = "NameLookup";
 
-            bool bAddVersionElement = false;
+            bool removeOuterRequestNode = false;
 
             string thisRootElement = "NameLookupRequest";
             string thisRootType = "NameLookupCriteria";
@@ -489,7 +489,7 @@ namespace OperaInterface
                         thisclsGetNameLookupResponse.thisError.RequestHeader = NameOGHeaderXml(thisOGHeader);
 
                         // object, credentials, namespace
-                        thisclsGetNameLookupResponse.thisError.RawRequest = BuildFullXmlMessage(OWSUsername, OWSPassword, thisclsGetNameLookupResponse.thisError.RequestHeader, thisclsGetNameLookupResponse.thisError.RequestBody, bAddVersionElement, thisRootElement, thisRootType);
+                        thisclsGetNameLookupResponse.thisError.RawRequest = BuildFullXmlMessage(OWSUsername, OWSPassword, thisclsGetNameLookupResponse.thisError.RequestHeader, thisclsGetNameLookupResponse.thisError.RequestBody, removeOuterRequestNode, thisRootElement, thisRootType);
 
                         // proper format required for Service in Request.SOAPAction
                         string thisSoapAction = "http://webservices.micros.com/ows/5.1/" + thisClassName + ".wsdl#" + OWSRequestMethod;
@@ -772,7 +772,7 @@ namespace OperaInterface
             string OWSHotelCode = thesePmsProviderSettings.PmsHotelCode;
             string OWSRequestMethod = "FetchAddressList";
 
-            bool bAddVersionElement = false;
+            bool removeOuterRequestNode = false;
 
             string thisRootElement = "FetchAddressListRequest";
             string thisRootType = "NameID";
@@ -852,7 +852,7 @@ namespace OperaInterface
                     thisclsGetFetchAddressListResponse.thisError.RequestHeader = NameOGHeaderXml(thisOGHeader);
 
                     // object, credentials, namespace
-                    thisclsGetFetchAddressListResponse.thisError.RawRequest = BuildFullXmlMessage(OWSUsername, OWSPassword, thisclsGetFetchAddressListResponse.thisError.RequestHeader, thisclsGetFetchAddressListResponse.thisError.RequestBody, bAddVersionElement, thisRootElement, thisRootType);
+                    thisclsGetFetchAddressListResponse.thisError.RawRequest = BuildFullXmlMessage(OWSUsername, OWSPassword, thisclsGetFetchAddressListResponse.thisError.RequestHeader, thisclsGetFetchAddressListResponse.thisError.RequestBody, removeOuterRequestNode, thisRootElement, thisRootType);
 
                     // proper format required for Service in Request.SOAPAction
                     string thisSoapAction = "http://webservices.micros.com/ows/5.1/" + thisClassName + ".wsdl#" + OWSRequestMethod;

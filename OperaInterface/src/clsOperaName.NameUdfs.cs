@@ -47,7 +47,7 @@ namespace OperaInterface
 
             //envelope parameters
             string thisMethodName = "DeletePreference";
-            bool thisArrayOfString = false;
+            bool removeOuterRequestNode = false;
             string thisRequestName = "DeletePreferenceRequest";
             string thisListName = "PreferenceID";
             string thisResponseName = "DeletePreferenceResponse";
@@ -116,14 +116,14 @@ namespace OperaInterface
 
                     case clsAppBase.pmsProviderIdType.OperaCloud:
                         {
-                            string SecurityHeaderPlusCredientials = SecurityHeader(pmsUserName, pmsPassword);
+                            string SecurityHeaderPlusCredentials = SecurityHeader(pmsUserName, pmsPassword);
                             // OXI puts the Og credentials in the header, while BuildFullXmlMessage
                             // below gets the main username and password.
                             thisOgHeader = BuildNameHeader(pmsOgUserName, pmsOgPassword, pmsDomain);
 
                             thisAccessOperaResponse.thisError.RequestHeader = NameOGHeaderXml(thisOgHeader);
                             thisAccessOperaResponse.thisError.RequestBody = DeletePreferenceRequestXml(thisAccessOperaRequest);
-                            thisAccessOperaResponse.thisError.RawRequest = BuildFullXmlMessage(pmsUserName, pmsPassword, thisAccessOperaResponse.thisError.RequestHeader, thisAccessOperaResponse.thisError.RequestBody, thisArrayOfString, thisRequestName, thisListName);
+                            thisAccessOperaResponse.thisError.RawRequest = BuildFullXmlMessage(pmsUserName, pmsPassword, thisAccessOperaResponse.thisError.RequestHeader, thisAccessOperaResponse.thisError.RequestBody, removeOuterRequestNode, thisRequestName, thisListName);
 
                             // The action is the class name plus ".wsdl#" and the method name, for
                             // example "<ClassName>.wsdl#DeletePreference".
@@ -383,7 +383,7 @@ namespace OperaInterface
 
             //envelope parameters
             string thisMethodName = "FetchNameUDFs";
-            bool thisArrayOfString = false;
+            bool removeOuterRequestNode = false;
             string thisRequestName = "FetchNameUDFsRequest";
             string thisListName = "NameID";
             string thisResponseName = "FetchNameUDFsResponse";
@@ -462,12 +462,12 @@ namespace OperaInterface
 
                     case clsAppBase.pmsProviderIdType.OperaCloud:
                         {
-                            string SecurityHeaderPlusCredientials = SecurityHeader(pmsUserName, pmsPassword);
+                            string SecurityHeaderPlusCredentials = SecurityHeader(pmsUserName, pmsPassword);
                             // OXI puts the Og credentials in the header, while BuildFullXmlMessage
                             // below gets the main username and password.
                             thisOgHeader = BuildNameHeader(pmsOgUserName, pmsOgPassword, pmsDomain);
                             thisAccessOperaResponse.thisError.RequestHeader = NameOGHeaderXml(thisOgHeader);
-                            thisAccessOperaResponse.thisError.RawRequest = BuildFullXmlMessage(pmsUserName, pmsPassword, thisAccessOperaResponse.thisError.RequestHeader, thisAccessOperaResponse.thisError.RequestBody, thisArrayOfString, thisRequestName, thisListName); ;
+                            thisAccessOperaResponse.thisError.RawRequest = BuildFullXmlMessage(pmsUserName, pmsPassword, thisAccessOperaResponse.thisError.RequestHeader, thisAccessOperaResponse.thisError.RequestBody, removeOuterRequestNode, thisRequestName, thisListName); ;
 
                             string SOAPAction = "http://webservices.micros.com/ows/5.1/" + thisClassName + ".wsdl#" + thisMethodName;
 

@@ -213,7 +213,7 @@ namespace OperaInterface
             string soapAction = "UpdatePassport";
 
 
-            bool createNamespaceTag = false;
+            bool removeOuterRequestNode = false;
             string messageTagName = "UpdatePassportRequest";
             string childTagName = "Passport";
             string responseTagName = "UpdatePassportResponse";
@@ -314,7 +314,7 @@ namespace OperaInterface
                         ogHeader = BuildNameHeader(ogUsername, ogPassword, pmsDomain);
                         returnValue.thisError.RequestHeader = NameOGHeaderXml(ogHeader);
                         returnValue.thisError.RequestBody = UpdatePassportRequestXml(request);
-                        returnValue.thisError.RawRequest = BuildFullXmlMessage(username, password, returnValue.thisError.RequestHeader, returnValue.thisError.RequestBody, createNamespaceTag, messageTagName, childTagName);
+                        returnValue.thisError.RawRequest = BuildFullXmlMessage(username, password, returnValue.thisError.RequestHeader, returnValue.thisError.RequestBody, removeOuterRequestNode, messageTagName, childTagName);
                         // This is the SOAP action URI. For example, it ends in the class name
                         // followed by ".wsdl#UpdatePassport".
                         string mywebUri = "http://webservices.micros.com/ows/5.1/" + thisClassName + ".wsdl#" + soapAction;
@@ -595,7 +595,7 @@ namespace OperaInterface
             string soapAction = "DeletePassport";
 
 
-            bool createNamespaceTag = false;
+            bool removeOuterRequestNode = false;
             string messageTagName = "DeletePassportRequest";
             // This child tag name is passed to BuildFullXmlMessage together with the message tag
             // name when the OperaCloud envelope is built.
@@ -658,7 +658,7 @@ namespace OperaInterface
                         ogHeader = BuildNameHeader(ogUsername, ogPassword, pmsDomain);
                         returnValue.thisError.RequestHeader = NameOGHeaderXml(ogHeader);
                         returnValue.thisError.RequestBody = DeletePassportRequestXml(request);
-                        returnValue.thisError.RawRequest = BuildFullXmlMessage(username, password, returnValue.thisError.RequestHeader, returnValue.thisError.RequestBody, createNamespaceTag, messageTagName, childTagName);
+                        returnValue.thisError.RawRequest = BuildFullXmlMessage(username, password, returnValue.thisError.RequestHeader, returnValue.thisError.RequestBody, removeOuterRequestNode, messageTagName, childTagName);
                         string mywebUri = "http://webservices.micros.com/ows/5.1/" + thisClassName + ".wsdl#" + soapAction;
 
                         clsInitiatedComms thisComms = base.PostMessage(serverUrl.ToString(), mywebUri, returnValue.thisError.RawRequest);

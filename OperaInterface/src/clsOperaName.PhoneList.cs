@@ -32,7 +32,7 @@ namespace OperaInterface
             string ThisChainCode = thesePmsProviderSettings.PmsChainCode;
             string ThisHotelCode = thesePmsProviderSettings.PmsHotelCode;
             string thisFuncName = "FetchPhoneList";
-            bool thisOverrideNamespace = false;
+            bool removeOuterRequestNode = false;
             string thisRequestElementName = "FetchPhoneListRequest";
             string thisRequestKeyName = "NameID";
             string thisResponseElementName = "FetchPhoneListResponse";
@@ -99,7 +99,7 @@ namespace OperaInterface
                         // message.
                         thisOGHeader = BuildNameHeader(ThisUsername, ThisPassword, ThisDomain);
                         thisGetFetchPhoneListResponse.thisError.RequestHeader = NameOGHeaderXml(thisOGHeader);
-                        thisGetFetchPhoneListResponse.thisError.RawRequest = BuildFullXmlMessage(ThisSecurityUsername, ThisSecurityPassword, thisGetFetchPhoneListResponse.thisError.RequestHeader, thisGetFetchPhoneListResponse.thisError.RequestBody, thisOverrideNamespace, thisRequestElementName, thisRequestKeyName);
+                        thisGetFetchPhoneListResponse.thisError.RawRequest = BuildFullXmlMessage(ThisSecurityUsername, ThisSecurityPassword, thisGetFetchPhoneListResponse.thisError.RequestHeader, thisGetFetchPhoneListResponse.thisError.RequestBody, removeOuterRequestNode, thisRequestElementName, thisRequestKeyName);
                         // The SOAP action is built from the service class name and the function
                         // name, so it must match the operation being posted.
                         string tmpPostAction = "http://webservices.micros.com/ows/5.1/" + thisClassName + ".wsdl#" + thisFuncName;
@@ -366,7 +366,7 @@ namespace OperaInterface
             string phoneRole = thisPhone.PhoneRole;
             string phoneNumber = thisPhone.PhoneNumber;
             string thisFuncName = "UpdatePhone";
-            bool thisOverrideNamespace = false;
+            bool removeOuterRequestNode = false;
             string thisRequestElementName = "UpdatePhoneRequest";
             string thisRequestKeyName = "NamePhone";
             string thisResponseElementName = "UpdatePhoneResponse";
@@ -446,7 +446,7 @@ namespace OperaInterface
                         thisOGHeader = BuildNameHeader(ThisUsername, ThisPassword, ThisDomain);
                         thisUpdatePhoneResponse.thisError.RequestHeader = NameOGHeaderXml(thisOGHeader);
                         thisUpdatePhoneResponse.thisError.RequestBody = UpdatePhoneRequestXml(thisOperaRequest);
-                        thisUpdatePhoneResponse.thisError.RawRequest = BuildFullXmlMessage(ThisSecurityUsername, ThisSecurityPassword, thisUpdatePhoneResponse.thisError.RequestHeader, thisUpdatePhoneResponse.thisError.RequestBody, thisOverrideNamespace, thisRequestElementName, thisRequestKeyName);
+                        thisUpdatePhoneResponse.thisError.RawRequest = BuildFullXmlMessage(ThisSecurityUsername, ThisSecurityPassword, thisUpdatePhoneResponse.thisError.RequestHeader, thisUpdatePhoneResponse.thisError.RequestBody, removeOuterRequestNode, thisRequestElementName, thisRequestKeyName);
                         string tmpPostAction = "http://webservices.micros.com/ows/5.1/" + thisClassName + ".wsdl#" + thisFuncName;
                         clsInitiatedComms thisInitiatedComms = PostMessage(thisWebServiceUrl.ToString(), tmpPostAction, thisUpdatePhoneResponse.thisError.RawRequest);
                         thisUpdatePhoneResponse.thisError.RawResponse = thisInitiatedComms.Response;

@@ -35,7 +35,7 @@ namespace OperaInterface
             string theRole = thisPhone.PhoneRole;
             string theNumber = thisPhone.PhoneNumber;
             string responseFunctionName = "InsertPhone";
-            bool returnAppData = false;
+            bool removeOuterRequestNode = false;
             string requestClassName = "InsertPhoneRequest";
             string requestSubClassName = "NamePhone";
             string responseClassName = "InsertPhoneResponse";
@@ -122,7 +122,7 @@ namespace OperaInterface
                         // uses the main credentials for the envelope security and the OG header
                         // built just above, with the request class name and the NamePhone element
                         // name.
-                        thisResponse.thisError.RawRequest = this.BuildFullXmlMessage(theUsername, thePassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, returnAppData, requestClassName, requestSubClassName);
+                        thisResponse.thisError.RawRequest = this.BuildFullXmlMessage(theUsername, thePassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, removeOuterRequestNode, requestClassName, requestSubClassName);
                         // The SOAP action is made from the class name and the operation name,
                         // InsertPhone. It must match the WSDL operation or the server rejects the
                         // post.
@@ -434,7 +434,7 @@ namespace OperaInterface
             string theChainCode = thesePmsProviderSettings.PmsChainCode;
             string theHotelCode = thesePmsProviderSettings.PmsHotelCode;
             string responseFunctionName = "DeletePhone";
-            bool returnAppData = false;
+            bool removeOuterRequestNode = false;
             string requestClassName = "DeletePhoneRequest";
             // PhoneID is the element name passed to the hand-built message for this request.
             string requestSubClassName = "PhoneID";
@@ -477,7 +477,7 @@ namespace OperaInterface
                         header = this.BuildNameHeader(theOgUsername, theOgPassword, theOgDomain);
                         thisResponse.thisError.RequestHeader = this.NameOGHeaderXml(header);
                         thisResponse.thisError.RequestBody = this.DeletePhoneRequestXml(request);
-                        thisResponse.thisError.RawRequest = this.BuildFullXmlMessage(theUsername, thePassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, returnAppData, requestClassName, requestSubClassName);
+                        thisResponse.thisError.RawRequest = this.BuildFullXmlMessage(theUsername, thePassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, removeOuterRequestNode, requestClassName, requestSubClassName);
                         string SoapActionHeader = "http://webservices.micros.com/ows/5.1/" + this.thisClassName + ".wsdl#" + responseFunctionName;
                         AppBase.clsInitiatedComms writeResponse = base.PostMessage(webServiceUrl.ToString(), SoapActionHeader, thisResponse.thisError.RawRequest);
                         thisResponse.thisError.RawResponse = writeResponse.Response;

@@ -74,7 +74,7 @@ namespace OperaInterface
 			string ThisPmsChainCode=thesePmsProviderSettings.PmsChainCode;
 			string ThisPmsHotelCode=thesePmsProviderSettings.PmsHotelCode;
 			string MethodName="FetchPreferenceList";	// OPERA Method Name
-			bool EchoToken=false;
+			bool removeOuterRequestNode=false;
 			string RequestTag="FetchPreferenceListRequest";
 			string IdTag="NameID";
 			string ResponseTag="FetchPreferenceListResponse";
@@ -155,7 +155,7 @@ namespace OperaInterface
 						
 						// Body
 						// Build SOAP Request.
-						ThisGetFetchPreferenceListResponse.thisError.RawRequest=BuildFullXmlMessage(ThisPmsUsername, ThisPmsPassword, ThisGetFetchPreferenceListResponse.thisError.RequestHeader, ThisGetFetchPreferenceListResponse.thisError.RequestBody, EchoToken, RequestTag, IdTag);	//false or true.
+						ThisGetFetchPreferenceListResponse.thisError.RawRequest=BuildFullXmlMessage(ThisPmsUsername, ThisPmsPassword, ThisGetFetchPreferenceListResponse.thisError.RequestHeader, ThisGetFetchPreferenceListResponse.thisError.RequestBody, removeOuterRequestNode, RequestTag, IdTag);	//false or true.
 
 						// HTTP POST.
 						string SoapAction="http://webservices.micros.com/ows/5.1/"+thisClassName+".wsdl#"+MethodName;
@@ -376,7 +376,7 @@ namespace OperaInterface
 			string ThisPreferenceValue=thisPreference.PreferenceValue;
 			string ThisResortCode=thisPreference.ResortCode;
 			string MethodName="InsertPreference";	// OPERA Method Name
-			bool EchoToken=false;
+			bool removeOuterRequestNode=false;
 			string RequestTag="InsertPreferenceRequest";
 			string IdTag="Preference";
 			string ResponseTag="InsertPreferenceResponse";
@@ -447,7 +447,7 @@ namespace OperaInterface
 						// Body
 						ThisGeneralResponse.thisError.RequestBody=InsertPreferenceRequestXml(ThisInsertPreferenceRequest);
 						// Build SOAP Request.
-						ThisGeneralResponse.thisError.RawRequest=BuildFullXmlMessage(ThisPmsUsername, ThisPmsPassword, ThisGeneralResponse.thisError.RequestHeader, ThisGeneralResponse.thisError.RequestBody, EchoToken, RequestTag, IdTag);	//false or true.
+						ThisGeneralResponse.thisError.RawRequest=BuildFullXmlMessage(ThisPmsUsername, ThisPmsPassword, ThisGeneralResponse.thisError.RequestHeader, ThisGeneralResponse.thisError.RequestBody, removeOuterRequestNode, RequestTag, IdTag);	//false or true.
 
 						// HTTP POST.
 						string SoapAction="http://webservices.micros.com/ows/5.1/"+thisClassName+".wsdl#"+MethodName;

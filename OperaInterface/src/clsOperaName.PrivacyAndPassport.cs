@@ -34,7 +34,7 @@ namespace OperaInterface
             string thisMicrosResort = thesePmsProviderSettings.PmsHotelCode;
 
             const string thisActionName = "InsertUpdatePrivacyOption";
-            const bool addIdTags = false;
+            const bool removeOuterRequestNode = false;
             const string sendHeaderStart = "InsertUpdatePrivacyOptionRequest";
             const string sendBodyStart = "PrivacyOption";
             const string recHeaderStart = "InsertUpdatePrivacyOptionResponse";
@@ -124,7 +124,7 @@ namespace OperaInterface
                         // sendHeaderStart and sendBodyStart name the request element and its first
                         // body element. BuildFullXmlMessage uses them to place the serialized
                         // body.
-                        thisGeneralResponse.thisError.RawRequest = BuildFullXmlMessage(thisMicrosLogonUser, thisMicrosLogonPw, thisGeneralResponse.thisError.RequestHeader, thisGeneralResponse.thisError.RequestBody, addIdTags, sendHeaderStart, sendBodyStart);
+                        thisGeneralResponse.thisError.RawRequest = BuildFullXmlMessage(thisMicrosLogonUser, thisMicrosLogonPw, thisGeneralResponse.thisError.RequestHeader, thisGeneralResponse.thisError.RequestBody, removeOuterRequestNode, sendHeaderStart, sendBodyStart);
 
                         // This is the SOAPAction value, which is the service WSDL address plus "#"
                         // and the action name. For example, with thisClassName "Name" it ends in
@@ -435,7 +435,7 @@ namespace OperaInterface
             string thisMicrosResort = thesePmsProviderSettings.PmsHotelCode;
 
             const string thisActionName = "DeletePrivacyOption";
-            const bool addIdTags = false;
+            const bool removeOuterRequestNode = false;
             const string sendHeaderStart = "DeletePrivacyOptionRequest";
             // The body start names the element BuildFullXmlMessage expects first in the serialized
             // body.
@@ -479,7 +479,7 @@ namespace OperaInterface
                         thisOGHeader = BuildNameHeader(thisMicrosNameLogonUser, thisMicrosNameLogonPw, thisMicrosName);
                         thisGeneralResponse.thisError.RequestHeader = NameOGHeaderXml(thisOGHeader);
                         thisGeneralResponse.thisError.RequestBody = DeletePrivacyOptionRequestXml(thisRequest);
-                        thisGeneralResponse.thisError.RawRequest = BuildFullXmlMessage(thisMicrosLogonUser, thisMicrosLogonPw, thisGeneralResponse.thisError.RequestHeader, thisGeneralResponse.thisError.RequestBody, addIdTags, sendHeaderStart, sendBodyStart);
+                        thisGeneralResponse.thisError.RawRequest = BuildFullXmlMessage(thisMicrosLogonUser, thisMicrosLogonPw, thisGeneralResponse.thisError.RequestHeader, thisGeneralResponse.thisError.RequestBody, removeOuterRequestNode, sendHeaderStart, sendBodyStart);
 
                         string thisNamespaceXV = "http://webservices.micros.com/ows/5.1/" + thisClassName + ".wsdl#" + thisActionName;
                         clsInitiatedComms thisCommsXV = PostMessage(sWebServicePath.ToString(), thisNamespaceXV, thisGeneralResponse.thisError.RawRequest);
@@ -767,7 +767,7 @@ namespace OperaInterface
             string thisMicrosResort = thesePmsProviderSettings.PmsHotelCode;
 
             const string thisActionName = "GetPassport";
-            const bool addIdTags = false;
+            const bool removeOuterRequestNode = false;
             const string sendHeaderStart = "GetPassportRequest";
             const string sendBodyStart = "NameID";
             const string recHeaderStart = "GetPassportResponse";
@@ -838,7 +838,7 @@ namespace OperaInterface
 
                         thisOGHeader = BuildNameHeader(thisMicrosNameLogonUser, thisMicrosNameLogonPw, thisMicrosName);
                         thisGeneralResponse.thisError.RequestHeader = NameOGHeaderXml(thisOGHeader);
-                        thisGeneralResponse.thisError.RawRequest = BuildFullXmlMessage(thisMicrosLogonUser, thisMicrosLogonPw, thisGeneralResponse.thisError.RequestHeader, thisGeneralResponse.thisError.RequestBody, addIdTags, sendHeaderStart, sendBodyStart);
+                        thisGeneralResponse.thisError.RawRequest = BuildFullXmlMessage(thisMicrosLogonUser, thisMicrosLogonPw, thisGeneralResponse.thisError.RequestHeader, thisGeneralResponse.thisError.RequestBody, removeOuterRequestNode, sendHeaderStart, sendBodyStart);
 
                         string thisNamespaceXV = "http://webservices.micros.com/ows/5.1/" + thisClassName + ".wsdl#" + thisActionName;
                         clsInitiatedComms thisCommsXV = PostMessage(sWebServicePath.ToString(), thisNamespaceXV, thisGeneralResponse.thisError.RawRequest);

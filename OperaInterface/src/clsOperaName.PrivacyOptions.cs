@@ -42,7 +42,7 @@ namespace OperaInterface
             // action for the OperaCloud post.
             string thisOwsMethod = "DeleteDocument";
 
-            bool thisSilent = false;
+            bool removeOuterRequestNode = false;
 
             // These tags go to BuildFullXmlMessage and SortXmlResponse on the OperaCloud path only.
             // The OWS path builds its envelope through the generated client.
@@ -51,7 +51,7 @@ namespace OperaInterface
             string thisResponsePayloadTag = "DeleteDocumentResponse";
             // An empty route tag is passed here, while FetchPrivacyOption passes a list tag. Keep
             // each value paired with its own payload tag.
-            string thisResponseExceptionRouteTag = "";
+            string secondOuterMostResponseNode = "";
 
 
             // define OPERA URL for call
@@ -138,7 +138,7 @@ namespace OperaInterface
                         thisDeleteDocumentResponse.thisError.RequestBody = DeleteDocumentRequestXml(thisDeleteDocumentRequest);
                         thisDeleteDocumentResponse.thisError.RawRequest = BuildFullXmlMessage(thisUsername, thisPassword,
                                     thisDeleteDocumentResponse.thisError.RequestHeader, thisDeleteDocumentResponse.thisError.RequestBody,
-                                    thisSilent, thisRequestPayloadTag, thisXmlPrimaryNodeTag);
+                                    removeOuterRequestNode, thisRequestPayloadTag, thisXmlPrimaryNodeTag);
 
                         break;
                 }
@@ -173,7 +173,7 @@ namespace OperaInterface
                             string thisCutdownResponseString = thisDeleteDocumentResponse.thisError.RawResponse;
                             // The raw response is cut down to the payload element so XmlSerializer
                             // can read it as a DeleteDocumentResponse.
-                            thisCutdownResponseString = SortXmlResponse(thisCutdownResponseString, thisResponsePayloadTag, thisResponseExceptionRouteTag);
+                            thisCutdownResponseString = SortXmlResponse(thisCutdownResponseString, thisResponsePayloadTag, secondOuterMostResponseNode);
 
                             thisDeleteDocumentResponse1 = DeleteDocumentResponseFromXml(thisCutdownResponseString, "");
 
@@ -607,7 +607,7 @@ namespace OperaInterface
             string thisHotelCode = thesePmsProviderSettings.PmsHotelCode;
             string thisOwsMethod = "FetchPrivacyOption";
 
-            bool thisSilent = false;
+            bool removeOuterRequestNode = false;
 
             string thisRequestPayloadTag = "FetchPrivacyOptionRequest";
             string thisXmlPrimaryNodeTag = "NameID";
@@ -615,7 +615,7 @@ namespace OperaInterface
 
             // The route tag is passed to SortXmlResponse together with the payload tag when the
             // response is cut down.
-            string thisResponseExceptionRouteTag = "PrivacyOptionList";
+            string secondOuterMostResponseNode = "PrivacyOptionList";
 
 
             // define OPERA URL for call
@@ -712,7 +712,7 @@ namespace OperaInterface
 
                         thisDeleteDocumentResponse.thisError.RawRequest = BuildFullXmlMessage(thisUsername, thisPassword,
                                     thisDeleteDocumentResponse.thisError.RequestHeader, thisDeleteDocumentResponse.thisError.RequestBody,
-                                    thisSilent, thisRequestPayloadTag, thisXmlPrimaryNodeTag);
+                                    removeOuterRequestNode, thisRequestPayloadTag, thisXmlPrimaryNodeTag);
 
                         break;
                 }
@@ -743,7 +743,7 @@ namespace OperaInterface
                             // handle response
 
                             string thisCutdownResponseString = thisDeleteDocumentResponse.thisError.RawResponse;
-                            thisCutdownResponseString = SortXmlResponse(thisCutdownResponseString, thisResponsePayloadTag, thisResponseExceptionRouteTag);
+                            thisCutdownResponseString = SortXmlResponse(thisCutdownResponseString, thisResponsePayloadTag, secondOuterMostResponseNode);
 
 
                             // need to convert back to a response object for the code below to work

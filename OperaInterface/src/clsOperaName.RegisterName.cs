@@ -29,7 +29,7 @@ namespace OperaInterface
 			string thisPmsChainCode = thesePmsProviderSettings.PmsChainCode;
 			string thisPmsHotelCode = thesePmsProviderSettings.PmsHotelCode;
 			string thisWhere = "UpdateName";
-			bool thisAddUserPass = false;
+			bool removeOuterRequestNode = false;
 			string thisTopNode = "UpdateNameRequest";
 			string thisDataNode = "Name";
 			string thisResponseTopNode = "UpdateNameResponse";
@@ -67,7 +67,7 @@ namespace OperaInterface
 						thisResponse.thisError.RequestBody = UpdateNameRequestXml(thisRequest);
 						thisResponse.thisError.RawRequest = BuildFullXmlMessage(
 							thisPmsUsername, thisPmsPassword, thisResponse.thisError.RequestHeader, 
-							thisResponse.thisError.RequestBody, thisAddUserPass, thisTopNode, thisDataNode);
+							thisResponse.thisError.RequestBody, removeOuterRequestNode, thisTopNode, thisDataNode);
 						string mySoapAction = "http://webservices.micros.com/ows/5.1/" + thisClassName + ".wsdl#" + thisWhere;
 						AppBase.clsInitiatedComms mySoapResponse = PostMessage(thisLink.ToString(), mySoapAction, thisResponse.thisError.RawRequest);
 						thisResponse.thisError.RawResponse = mySoapResponse.Response;
@@ -282,7 +282,7 @@ namespace OperaInterface
 			string thisPmsChainCode = thesePmsProviderSettings.PmsChainCode;
 			string thisPmsHotelCode = thesePmsProviderSettings.PmsHotelCode;
 			string thisWhere = "RegisterName";
-			bool thisAddUserPass = false;
+			bool removeOuterRequestNode = false;
 			string thisTopNode = "RegisterNameRequest";
 			string thisDataNode = "Name";
 			string thisResponseTopNode = "RegisterNameResponse";
@@ -458,7 +458,7 @@ namespace OperaInterface
 						thisResponse.thisError.RequestBody = RegisterNameRequestXml(thisRequest);
 						thisResponse.thisError.RawRequest = BuildFullXmlMessage(
 							thisPmsUsername,
-							thisPmsPassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, thisAddUserPass, thisTopNode, thisDataNode);
+							thisPmsPassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, removeOuterRequestNode, thisTopNode, thisDataNode);
 						string mySoapAction = "http://webservices.micros.com/ows/5.1/" + thisClassName + ".wsdl#" + thisWhere;
 						AppBase.clsInitiatedComms mySoapResponse = PostMessage(thisLink.ToString(), mySoapAction, thisResponse.thisError.RawRequest);
 						thisResponse.thisError.RawResponse = mySoapResponse.Response;

@@ -540,11 +540,11 @@ namespace OperaInterface
                         break;
                 }
             }
-            DateTime dtmEffecticeDate = thisCompareDate;
-            if (thisCard.effectiveDateSpecified) dtmEffecticeDate = thisCard.effectiveDate;
+            DateTime dtmEffectiveDate = thisCompareDate;
+            if (thisCard.effectiveDateSpecified) dtmEffectiveDate = thisCard.effectiveDate;
             DateTime dtmExpirationDate = thisCompareDate;
             if (thisCard.expirationDateSpecified) dtmExpirationDate = thisCard.expirationDate;
-            clsPmsCard r = new clsPmsCard(lOperaId, thisCard.externalId, yesUnknownNoTypePrimary, lDisplaySequence, dtmInsertDate, dtmInactiveDate, dtmUpdateDate, thisCard.insertUser, thisCard.updateUser, sCardCode, sCardholderName, lCardId, dtmEffecticeDate, dtmExpirationDate, thisCard.seriesCode, sVaultedCardId, sLastFourDigits, sOther);
+            clsPmsCard r = new clsPmsCard(lOperaId, thisCard.externalId, yesUnknownNoTypePrimary, lDisplaySequence, dtmInsertDate, dtmInactiveDate, dtmUpdateDate, thisCard.insertUser, thisCard.updateUser, sCardCode, sCardholderName, lCardId, dtmEffectiveDate, dtmExpirationDate, thisCard.seriesCode, sVaultedCardId, sLastFourDigits, sOther);
             return r;
         } // GetPmsCardFromNameCreditCard
 

@@ -287,8 +287,8 @@ namespace OperaInterface
             string iCountryCode = thisAddress.countryCode;
             string iPostalCode = thisAddress.postalCode;
             string iLanguageCode = thisAddress.languageCode;
-            string iStatevInce = thisAddress.stateProv;
-            clsPmsAddress iReturnValue = new clsPmsAddress(iOperaID, thisAddress.externalId, iPrimary, iDisplaySequence, iInsertDate, iInactiveDate, iUpdateDate, thisAddress.insertUser, thisAddress.updateUser, iLanguageCode, iAddressLines, iAddressType, iOtherAddressType, iBarCode, iCityExtension, iCityName, iCountryCode, iPostalCode, iStatevInce);
+            string iStateProvince = thisAddress.stateProv;
+            clsPmsAddress iReturnValue = new clsPmsAddress(iOperaID, thisAddress.externalId, iPrimary, iDisplaySequence, iInsertDate, iInactiveDate, iUpdateDate, thisAddress.insertUser, thisAddress.updateUser, iLanguageCode, iAddressLines, iAddressType, iOtherAddressType, iBarCode, iCityExtension, iCityName, iCountryCode, iPostalCode, iStateProvince);
             return iReturnValue;
         }
         /// <summary>
@@ -322,8 +322,8 @@ namespace OperaInterface
             string iCountryCode = thisAddress.countryCode;
             string iPostalCode = thisAddress.postalCode;
             string iLanguageCode = thisAddress.languageCode;
-            string iStatevInce = thisAddress.stateProv;
-            clsPmsAddress iReturnValue = new clsPmsAddress(iLanguageCode, iAddressLines, iAddressType, iOtherAddressType, iBarCode, iCityExtension, iCityName, iCountryCode, iPostalCode, iStatevInce);
+            string iStateProvince = thisAddress.stateProv;
+            clsPmsAddress iReturnValue = new clsPmsAddress(iLanguageCode, iAddressLines, iAddressType, iOtherAddressType, iBarCode, iCityExtension, iCityName, iCountryCode, iPostalCode, iStateProvince);
             return iReturnValue;
         }
         /// <summary>

@@ -137,11 +137,11 @@ namespace OperaInterface
 			string PmsHotelCode = thesePmsProviderSettings.PmsHotelCode;
 
 			string thisOperaCommand = "AssignRoom";
-			bool AdvancedSoapHeader = false;
+			bool removeOuterRequestNode = false;
 			string rootElementName = "AssignRoomRequest";
 			string HotelReferenceElementName = "HotelReference";
 			string responseRootElementName = "AssignRoomResponse";
-			string username = "";
+			string secondOuterMostResponseNode = "";
 			// The URL is built from the server address, the OWS subfolder and the class name. Only
 			// the first provider branch adds ".asmx".
 			StringBuilder sb = new StringBuilder(PmsServerAddress + OWSWebServiceSubFolder + thisClassName);
@@ -200,7 +200,7 @@ namespace OperaInterface
 						// BuildFullXmlMessage is given the main username and password.
 						thisRequestHeader = BuildReservationHeader(PmsOgUsername, PmsOgPassword, PmsDomain);
 						returnValue.thisError.RequestHeader = ReservationOGHeaderXml(thisRequestHeader);
-						returnValue.thisError.RawRequest = BuildFullXmlMessage(PmsUsername, PmsPassword, returnValue.thisError.RequestHeader, returnValue.thisError.RequestBody, AdvancedSoapHeader, rootElementName, HotelReferenceElementName);
+						returnValue.thisError.RawRequest = BuildFullXmlMessage(PmsUsername, PmsPassword, returnValue.thisError.RequestHeader, returnValue.thisError.RequestBody, removeOuterRequestNode, rootElementName, HotelReferenceElementName);
 						string actionString = "http://webservices.micros.com/ows/5.1/" + thisClassName + ".wsdl#" + thisOperaCommand;
 						clsInitiatedComms thisComms = PostMessage(sb.ToString(), actionString, returnValue.thisError.RawRequest);
 						returnValue.thisError.RawResponse = thisComms.Response;
@@ -210,7 +210,7 @@ namespace OperaInterface
 						if (thisComms.RaisedError == (int)clsInitiatedComms.wsErrorValues.Success)
 						{
 							string thisCleanedResponseString = returnValue.thisError.RawResponse;
-							thisCleanedResponseString = SortXmlResponse(thisCleanedResponseString, responseRootElementName, username);
+							thisCleanedResponseString = SortXmlResponse(thisCleanedResponseString, responseRootElementName, secondOuterMostResponseNode);
 							thisResponse = AssignRoomResponseFromXml(thisCleanedResponseString, "");
 							// Null means SortXmlResponse or deserialisation could not produce a
 							// response. A FAIL result is built so the final check records failure
@@ -423,11 +423,11 @@ namespace OperaInterface
 			string PmsHotelCode = thesePmsProviderSettings.PmsHotelCode;
 
 			string thisOperaCommand = "ReleaseRoom";
-			bool AdvancedSoapHeader = false;
+			bool removeOuterRequestNode = false;
 			string rootElementName = "ReleaseRoomRequest";
 			string HotelReferenceElementName = "HotelReference";
 			string responseRootElementName = "ReleaseRoomResponse";
-			string username = "";
+			string secondOuterMostResponseNode = "";
 			StringBuilder sb = new StringBuilder(PmsServerAddress + OWSWebServiceSubFolder + thisClassName);
 			PmsAbstract.clsGeneralResponse returnValue = new PmsAbstract.clsGeneralResponse();
 			returnValue.thisError = new clsError();
@@ -468,14 +468,14 @@ namespace OperaInterface
 						string thisUsernameToken = SecurityHeader(PmsUsername, PmsPassword);
 						thisRequestHeader = BuildReservationHeader(PmsOgUsername, PmsOgPassword, PmsDomain);
 						returnValue.thisError.RequestHeader = ReservationOGHeaderXml(thisRequestHeader);
-						returnValue.thisError.RawRequest = BuildFullXmlMessage(PmsUsername, PmsPassword, returnValue.thisError.RequestHeader, returnValue.thisError.RequestBody, AdvancedSoapHeader, rootElementName, HotelReferenceElementName);
+						returnValue.thisError.RawRequest = BuildFullXmlMessage(PmsUsername, PmsPassword, returnValue.thisError.RequestHeader, returnValue.thisError.RequestBody, removeOuterRequestNode, rootElementName, HotelReferenceElementName);
 						string actionString = "http://webservices.micros.com/ows/5.1/" + thisClassName + ".wsdl#" + thisOperaCommand;
 						clsInitiatedComms thisComms = PostMessage(sb.ToString(), actionString, returnValue.thisError.RawRequest);
 						returnValue.thisError.RawResponse = thisComms.Response;
 						if (thisComms.RaisedError == (int)clsInitiatedComms.wsErrorValues.Success)
 						{
 							string thisCleanedResponseString = returnValue.thisError.RawResponse;
-							thisCleanedResponseString = SortXmlResponse(thisCleanedResponseString, responseRootElementName, username);
+							thisCleanedResponseString = SortXmlResponse(thisCleanedResponseString, responseRootElementName, secondOuterMostResponseNode);
 							thisResponse = ReleaseRoomResponseFromXml(thisCleanedResponseString, "");
 							if (thisResponse == null)
 							{

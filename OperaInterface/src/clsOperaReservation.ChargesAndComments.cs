@@ -567,16 +567,16 @@ namespace OperaInterface
         public PmsAbstract.clsPmsCommission GetPmsCommissionFromCommission(OperaInterface.OperaReservation.Commission thisCommission)
         {
             double CommissionPayableAmount = 0;
-            string corruncode = "";
+            string CommissionPayableCurrencyCode = "";
             if (thisCommission.CommissionPayableAmount != null)
             {
                 CommissionPayableAmount = thisCommission.CommissionPayableAmount.Value;
-                corruncode = thisCommission.CommissionPayableAmount.currencyCode;
+                CommissionPayableCurrencyCode = thisCommission.CommissionPayableAmount.currencyCode;
             }
             decimal thispercent = -1m;
             if (thisCommission.percentSpecified == true)
                 thispercent = thisCommission.percent;
-            PmsAbstract.clsPmsCommission thisPmsCommission = new PmsAbstract.clsPmsCommission(CommissionPayableAmount, corruncode, GetDescriptionFromParagraph(thisCommission.Comment), thispercent, thisCommission.currencyCode);
+            PmsAbstract.clsPmsCommission thisPmsCommission = new PmsAbstract.clsPmsCommission(CommissionPayableAmount, CommissionPayableCurrencyCode, GetDescriptionFromParagraph(thisCommission.Comment), thispercent, thisCommission.currencyCode);
             return thisPmsCommission;
         }
 

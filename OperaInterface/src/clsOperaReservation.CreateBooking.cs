@@ -43,7 +43,7 @@ namespace OperaInterface
             string thisPmsHotelCode = thesePmsProviderSettings.PmsHotelCode;
 
             string thisMessageName = "CreateBooking";
-            bool doDebug = false;
+            bool removeOuterRequestNode = false;
 
             string thisRequestType = "CreateBookingRequest";
             string outerElementName = "HotelReservation";
@@ -100,7 +100,7 @@ namespace OperaInterface
 						string thisSecurityHeader = SecurityHeader(thisOwsUserName, thisOwsPassword);
 						thisHeader = BuildReservationHeader(thisPmsOgUsername, thisPmsOgPassword, thisHotelDomain);
 						thisResponse.thisError.RequestHeader = ReservationOGHeaderXml(thisHeader);
-						thisResponse.thisError.RawRequest = BuildFullXmlMessage(thisOwsUserName, thisOwsPassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, doDebug, thisRequestType, outerElementName);
+						thisResponse.thisError.RawRequest = BuildFullXmlMessage(thisOwsUserName, thisOwsPassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, removeOuterRequestNode, thisRequestType, outerElementName);
 
 						// The SOAP action is the class name plus ".wsdl#" plus the message name,
 						// for example "<class>.wsdl#CreateBooking".
@@ -211,7 +211,7 @@ namespace OperaInterface
             string thisPmsHotelCode = thesePmsProviderSettings.PmsHotelCode;
 
             string thisMessageName = "CreateBooking";
-            bool doDebug = false;
+            bool removeOuterRequestNode = false;
 
             string thisRequestType = "CreateBookingRequest";
             string outerElementName = "HotelReservation";
@@ -287,7 +287,7 @@ namespace OperaInterface
                         string thisSecurityHeader = SecurityHeader(thisOwsUserName, thisOwsPassword);
                         thisHeader = BuildReservationHeader(thisPmsOgUsername, thisPmsOgPassword, thisHotelDomain);
                         thisResponse.thisError.RequestHeader = ReservationOGHeaderXml(thisHeader);
-                        thisResponse.thisError.RawRequest = BuildFullXmlMessage(thisOwsUserName, thisOwsPassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, doDebug, thisRequestType, outerElementName);
+                        thisResponse.thisError.RawRequest = BuildFullXmlMessage(thisOwsUserName, thisOwsPassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, removeOuterRequestNode, thisRequestType, outerElementName);
 
                         // The unique IDs are sorted by source. An ID whose source is "RESVID"
                         // becomes the reservation id, and any other source becomes the reservation
@@ -601,7 +601,7 @@ namespace OperaInterface
             string thisPmsHotelCode = thesePmsProviderSettings.PmsHotelCode;
 
             string thisMessageName = "FutureBookingSummary";
-            bool doDebug = false;
+            bool removeOuterRequestNode = false;
 
             string thisRequestType = "FutureBookingSummaryRequest";
             string outerElementName = "QueryDateRange";
@@ -670,7 +670,7 @@ namespace OperaInterface
 						string thisSecurityHeader = SecurityHeader(thisOwsUserName, thisOwsPassword);
 						thisHeader = BuildReservationHeader(thisPmsOgUsername, thisPmsOgPassword, thisHotelDomain);
 						thisResponse.thisError.RequestHeader = ReservationOGHeaderXml(thisHeader);
-						thisResponse.thisError.RawRequest = BuildFullXmlMessage(thisOwsUserName, thisOwsPassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, doDebug, thisRequestType, outerElementName);
+						thisResponse.thisError.RawRequest = BuildFullXmlMessage(thisOwsUserName, thisOwsPassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, removeOuterRequestNode, thisRequestType, outerElementName);
 
 						string thisQueryString = "http://webservices.micros.com/ows/5.1/" + this.thisClassName + ".wsdl" + "#" + thisMessageName;
 

@@ -301,8 +301,8 @@ namespace OperaInterface
 			if (thisFacilityInfoType.Restaurants != null && thisFacilityInfoType.Restaurants.Count() > 0)
 			{
 				pmsFacilityInfoType.Restaurants = new List<PmsAbstract.clsPmsRestaurantsTypeRestaurant>();
-				int numResturants = thisFacilityInfoType.Restaurants.Count();
-				for (int i = 0; i < numResturants; i++)
+				int numRestaurants = thisFacilityInfoType.Restaurants.Count();
+				for (int i = 0; i < numRestaurants; i++)
 				{
 					PmsAbstract.clsPmsRestaurantsTypeRestaurant restItem = GetPmsRestaurantsTypeRestaurantFromRestaurantsTypeRestaurant(thisFacilityInfoType.Restaurants[i]);
 					pmsFacilityInfoType.Restaurants.Add(restItem);
@@ -433,11 +433,11 @@ namespace OperaInterface
 				if (thisGuarantee.mandatoryDeposit) mandDep = PmsAbstract.clsPmsBase.yesUnknownNoType.yes;
 				else mandDep = PmsAbstract.clsPmsBase.yesUnknownNoType.no;
 			}
-			PmsAbstract.clsPmsBase.yesUnknownNoType isCancellationReqiuired = PmsAbstract.clsPmsBase.yesUnknownNoType.unknown;
+			PmsAbstract.clsPmsBase.yesUnknownNoType isCancellationRequired = PmsAbstract.clsPmsBase.yesUnknownNoType.unknown;
 			if (thisGuarantee.cancellationRequiredSpecified)
 			{
-				if (thisGuarantee.cancellationRequired) isCancellationReqiuired = PmsAbstract.clsPmsBase.yesUnknownNoType.yes;
-				else isCancellationReqiuired = PmsAbstract.clsPmsBase.yesUnknownNoType.no;
+				if (thisGuarantee.cancellationRequired) isCancellationRequired = PmsAbstract.clsPmsBase.yesUnknownNoType.yes;
+				else isCancellationRequired = PmsAbstract.clsPmsBase.yesUnknownNoType.no;
 			}
 			PmsAbstract.clsPmsBase.yesUnknownNoType isCreditCardRequired = PmsAbstract.clsPmsBase.yesUnknownNoType.unknown;
 			if (thisGuarantee.creditCardRequiredSpecified)
@@ -449,7 +449,7 @@ namespace OperaInterface
 			string cancelPolicyCode = "";
 			// The guarantee description goes through GetDescriptionFromParagraph without a null
 			// check here.
-			PmsAbstract.clsPmsGuarantee pmsGuarantee = new PmsAbstract.clsPmsGuarantee(deadline, mandDep, isCancellationReqiuired, isCreditCardRequired, GetDescriptionFromParagraph(thisGuarantee.GuaranteeDescription), thisGuarantee.guaranteeType, thisGuarantee.paymentType, thisGuarantee.requirementCode, cancelPolicyCode);
+			PmsAbstract.clsPmsGuarantee pmsGuarantee = new PmsAbstract.clsPmsGuarantee(deadline, mandDep, isCancellationRequired, isCreditCardRequired, GetDescriptionFromParagraph(thisGuarantee.GuaranteeDescription), thisGuarantee.guaranteeType, thisGuarantee.paymentType, thisGuarantee.requirementCode, cancelPolicyCode);
 			if (thisGuarantee.GuaranteesAccepted != null && thisGuarantee.GuaranteesAccepted.Count() > 0)
 			{
 				int numGuarantees = thisGuarantee.GuaranteesAccepted.Count();

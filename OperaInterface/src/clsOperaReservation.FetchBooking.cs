@@ -214,7 +214,7 @@ namespace OperaInterface
             string thisAccessOperaChainCode = thesePmsProviderSettings.PmsChainCode;
             string thisAccessOperaHotelCode = thesePmsProviderSettings.PmsHotelCode;
             string thisService = "FetchBooking";
-            bool thisGenerateNamespaces = false;
+            bool removeOuterRequestNode = false;
 
             string thisRequestType = "FetchBookingRequest";
             string thisRequestPeriod = "QueryDateRange";
@@ -322,7 +322,7 @@ namespace OperaInterface
                         // header and body, then posted as raw XML instead of going through the WCF
                         // client.
                         thisResponse.thisError.RawRequest = this.BuildFullXmlMessage(thisAccessOperaUsername,
-                            thisAccessOperaPassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, thisGenerateNamespaces,
+                            thisAccessOperaPassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, removeOuterRequestNode,
                             thisRequestType, thisRequestPeriod);
 
                         // This is sent as the SOAP action and has the form namespace + class name
@@ -422,7 +422,7 @@ namespace OperaInterface
             string thisAccessOperaChainCode = thesePmsProviderSettings.PmsChainCode;
             string thisAccessOperaHotelCode = thesePmsProviderSettings.PmsHotelCode;
             string thisService = "FetchBooking";
-            bool thisGenerateNamespaces = false;
+            bool removeOuterRequestNode = false;
 
             string thisRequestType = "FetchBookingRequest";
             string thisRequestPeriod = "QueryDateRange";
@@ -509,7 +509,7 @@ namespace OperaInterface
                         thisHotelHeader = this.BuildReservationHeader(thisAccessOperaOwsUsername, thisAccessOperaOwsPassword, thisAccessOperaHotelDomain);
                         thisResponse.thisError.RequestHeader = this.ReservationOGHeaderXml(thisHotelHeader);
                         thisResponse.thisError.RawRequest = this.BuildFullXmlMessage(thisAccessOperaUsername,
-                            thisAccessOperaPassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, thisGenerateNamespaces,
+                            thisAccessOperaPassword, thisResponse.thisError.RequestHeader, thisResponse.thisError.RequestBody, removeOuterRequestNode,
                             thisRequestType, thisRequestPeriod);
 
                         string mainUrl = "http://webservices.micros.com/ows/5.1/" + this.thisClassName + ".wsdl#" + thisService;

@@ -369,11 +369,11 @@ namespace OperaInterface
             // unwrap and where to strip namespaces. They must match the OWS operation and its
             // generated type names, or the OperaCloud body and reply will not line up.
             string thisMethod = "GuestRequests";
-            bool thisRequestHasSecurityHeader = false;
+            bool removeOuterRequestNode = false;
             string thisRequestName = "GuestRequestsRequest";
-            string thisRequestRemoveNamespaces = "ResvNameId";
+            string secondOuterMostRequestNode = "ResvNameId";
             string thisResponseName = "GuestRequestsResponse";
-            string thisResponseRemoveNamespaces = "GuestRequests";
+            string secondOuterMostResponseNode = "GuestRequests";
 
 
 
@@ -472,9 +472,9 @@ namespace OperaInterface
 
                     case clsAppBase.pmsProviderIdType.OperaCloud:
                         {
-                            // The result of this call is not used. Whether a security header is
-                            // sent is decided by thisRequestHasSecurityHeader, which is false
-                            // here.
+                            // The result of this call is not used. BuildFullXmlMessage below
+                            // builds the security header itself from the same username and
+                            // password.
                             string securityHeaders = SecurityHeader(PmsUsername, PmsPassword);
                             thisOGHeader = BuildReservationHeader(PmsOgUsername, PmsOgPassword, PmsDefaultOgDomain);
 
@@ -485,7 +485,7 @@ namespace OperaInterface
                             // The full envelope is built by hand from the logged header and body,
                             // so the text in RawRequest is exactly what gets posted.
                             thisResult.thisError.RawRequest = BuildFullXmlMessage(PmsUsername, PmsPassword, thisResult.thisError.RequestHeader,
-                                                        thisResult.thisError.RequestBody, thisRequestHasSecurityHeader, thisRequestName, thisRequestRemoveNamespaces);
+                                                        thisResult.thisError.RequestBody, removeOuterRequestNode, thisRequestName, secondOuterMostRequestNode);
 
 
                             
@@ -506,7 +506,7 @@ namespace OperaInterface
                                 // The reply is reshaped into a bare GuestRequestsResponse
                                 // document, so the XmlSerializer can read it without the SOAP
                                 // envelope.
-                                thisNewResponseString = SortXmlResponse(thisNewResponseString, thisResponseName, thisResponseRemoveNamespaces);
+                                thisNewResponseString = SortXmlResponse(thisNewResponseString, thisResponseName, secondOuterMostResponseNode);
                                 
                                 thisGuestRequestsResponse = GuestRequestsResponseFromXml(thisNewResponseString, "");
 
@@ -624,11 +624,11 @@ namespace OperaInterface
 
 
             string thisMethod = "GuestRequests";
-            bool thisRequestHasSecurityHeader = false;
+            bool removeOuterRequestNode = false;
             string thisRequestName = "GuestRequestsRequest";
-            string thisRequestRemoveNamespaces = "ResvNameId";
+            string secondOuterMostRequestNode = "ResvNameId";
             string thisResponseName = "GuestRequestsResponse";
-            string thisResponseRemoveNamespaces = "GuestRequests";
+            string secondOuterMostResponseNode = "GuestRequests";
 
 
 
@@ -736,7 +736,7 @@ namespace OperaInterface
 
 
                             thisResult.thisError.RawRequest = BuildFullXmlMessage(PmsUsername, PmsPassword, thisResult.thisError.RequestHeader,
-                                                        thisResult.thisError.RequestBody, thisRequestHasSecurityHeader, thisRequestName, thisRequestRemoveNamespaces);
+                                                        thisResult.thisError.RequestBody, removeOuterRequestNode, thisRequestName, secondOuterMostRequestNode);
 
 
                             
@@ -754,7 +754,7 @@ namespace OperaInterface
                             {
                                 string thisNewResponseString = thisResult.thisError.RawResponse;
 
-                                thisNewResponseString = SortXmlResponse(thisNewResponseString, thisResponseName, thisResponseRemoveNamespaces);
+                                thisNewResponseString = SortXmlResponse(thisNewResponseString, thisResponseName, secondOuterMostResponseNode);
                                 
                                 thisGuestRequestsResponse = GuestRequestsResponseFromXml(thisNewResponseString, "");
 
@@ -861,11 +861,11 @@ namespace OperaInterface
 
 
             string thisMethod = "GuestRequests";
-            bool thisRequestHasSecurityHeader = false;
+            bool removeOuterRequestNode = false;
             string thisRequestName = "GuestRequestsRequest";
-            string thisRequestRemoveNamespaces = "ResvNameId";
+            string secondOuterMostRequestNode = "ResvNameId";
             string thisResponseName = "GuestRequestsResponse";
-            string thisResponseRemoveNamespaces = "GuestRequests";
+            string secondOuterMostResponseNode = "GuestRequests";
 
 
 
@@ -972,7 +972,7 @@ namespace OperaInterface
 
 
                             thisResult.thisError.RawRequest = BuildFullXmlMessage(PmsUsername, PmsPassword, thisResult.thisError.RequestHeader,
-                                                        thisResult.thisError.RequestBody, thisRequestHasSecurityHeader, thisRequestName, thisRequestRemoveNamespaces);
+                                                        thisResult.thisError.RequestBody, removeOuterRequestNode, thisRequestName, secondOuterMostRequestNode);
 
 
                             
@@ -990,7 +990,7 @@ namespace OperaInterface
                             {
                                 string thisNewResponseString = thisResult.thisError.RawResponse;
 
-                                thisNewResponseString = SortXmlResponse(thisNewResponseString, thisResponseName, thisResponseRemoveNamespaces);
+                                thisNewResponseString = SortXmlResponse(thisNewResponseString, thisResponseName, secondOuterMostResponseNode);
                                 
                                 thisGuestRequestsResponse = GuestRequestsResponseFromXml(thisNewResponseString, "");
 

@@ -150,7 +150,7 @@ namespace OperaInterface
             string HotelCode = thesePmsProviderSettings.PmsHotelCode;
 
             string MethodName = "ModifyBooking";
-            bool addTimezone = false;
+            bool removeOuterRequestNode = false;
             string MessageIntroReservation = "ModifyBookingRequest";
             string RequestRoot = "HotelReservation";
             string ResponseRoot = "ModifyBookingResponse";
@@ -199,7 +199,7 @@ namespace OperaInterface
                             string connect = SecurityHeader(PmsUsername, PmsPassword);
                             thisHeader = BuildReservationHeader(OgUsername, OgPassword, OgHotelName);
                             thisClsGeneralBookingResponse.thisError.RequestHeader = ReservationOGHeaderXml(thisHeader);  //with qualification
-                            thisClsGeneralBookingResponse.thisError.RawRequest = BuildFullXmlMessage(PmsUsername, PmsPassword, thisClsGeneralBookingResponse.thisError.RequestHeader, thisClsGeneralBookingResponse.thisError.RequestBody, addTimezone, MessageIntroReservation, RequestRoot);
+                            thisClsGeneralBookingResponse.thisError.RawRequest = BuildFullXmlMessage(PmsUsername, PmsPassword, thisClsGeneralBookingResponse.thisError.RequestHeader, thisClsGeneralBookingResponse.thisError.RequestBody, removeOuterRequestNode, MessageIntroReservation, RequestRoot);
 
                             // The SOAP action has the form ".../ows/5.1/" + class name +
                             // ".wsdl#ModifyBooking". For example, "Reservation" gives
@@ -358,7 +358,7 @@ namespace OperaInterface
             string HotelCode = thesePmsProviderSettings.PmsHotelCode;
 
             string MethodName = "ModifyBooking";
-            bool addTimezone = false;
+            bool removeOuterRequestNode = false;
             string MessageIntroReservation = "ModifyBookingRequest";
             string RequestRoot = "HotelReservation";
             string ResponseRoot = "ModifyBookingResponse";
@@ -423,7 +423,7 @@ namespace OperaInterface
                             string connect = SecurityHeader(PmsUsername, PmsPassword);
                             thisHeader = BuildReservationHeader(OgUsername, OgPassword, OgHotelName);
                             thisClsGeneralBookingResponse.thisError.RequestHeader = ReservationOGHeaderXml(thisHeader);  //with qualification
-                            thisClsGeneralBookingResponse.thisError.RawRequest = BuildFullXmlMessage(PmsUsername, PmsPassword, thisClsGeneralBookingResponse.thisError.RequestHeader, thisClsGeneralBookingResponse.thisError.RequestBody, addTimezone, MessageIntroReservation, RequestRoot);
+                            thisClsGeneralBookingResponse.thisError.RawRequest = BuildFullXmlMessage(PmsUsername, PmsPassword, thisClsGeneralBookingResponse.thisError.RequestHeader, thisClsGeneralBookingResponse.thisError.RequestBody, removeOuterRequestNode, MessageIntroReservation, RequestRoot);
 
                             // UniqueIDList must not be null, or an exception occurs here, which
                             // the general handler reports.

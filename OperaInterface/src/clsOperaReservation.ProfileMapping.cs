@@ -405,8 +405,8 @@ namespace OperaInterface
 				myPmsProfile.PmsBookingPreferences = new List<clsPmsBookingPreference>();
 				Int32 profilePreferenceCount = thisProfile.Preferences.Count();
 				for (Int32 preftorCntr0 = 0; preftorCntr0 < profilePreferenceCount;preftorCntr0++){
-					OperaReservation.Preference pmsPreferenece0 = thisProfile.Preferences[preftorCntr0];
-					clsPmsBookingPreference thisPmsPreference = GetPmsBookingPreferenceFromPreference(pmsPreferenece0);
+					OperaReservation.Preference pmsPreference0 = thisProfile.Preferences[preftorCntr0];
+					clsPmsBookingPreference thisPmsPreference = GetPmsBookingPreferenceFromPreference(pmsPreference0);
 					myPmsProfile.PmsBookingPreferences.Add(thisPmsPreference);
 				}
 				#region sort the pmsBookingPreferences...

@@ -211,8 +211,8 @@ namespace OperaInterface
                     for (int i = 0; i < imax; i++)
                     {
                         AdditionalDetail thisAdditionalDetail = thisRatePlan.AdditionalDetails[i];
-                        clsPmsAdditionalDetail tmpClsPmsAdditionalDeatil = GetPmsAditionalDetailFromAditionalDetail(thisAdditionalDetail);
-                        tmpBookingRatePlan.AdditionalDetails.Add(tmpClsPmsAdditionalDeatil);
+                        clsPmsAdditionalDetail tmpClsPmsAdditionalDetail = GetPmsAditionalDetailFromAditionalDetail(thisAdditionalDetail);
+                        tmpBookingRatePlan.AdditionalDetails.Add(tmpClsPmsAdditionalDetail);
                     }
                     tmpBookingRatePlan.AdditionalDetails.OrderBy(x => x.DetailType).ThenBy(x => x.OtherDetailType).ThenBy(x => x.Description);
                 }

@@ -405,13 +405,13 @@ namespace OperaInterface
                 thisNumberOfStays = Convert.ToInt32(thisStayHistory.TotalNumberOfStays);
 
             double thisLastRateAmount = 0.0;
-            string thisRateCureencyCode = "";
+            string thisRateCurrencyCode = "";
             // Amount and currency come from one LastRate element. Without it they stay 0 and
             // empty, so a zero amount with an empty currency means "no rate sent".
             if (thisStayHistory.LastRate != null)
             {
                 thisLastRateAmount = thisStayHistory.LastRate.Value;
-                thisRateCureencyCode = thisStayHistory.LastRate.currencyCode;
+                thisRateCurrencyCode = thisStayHistory.LastRate.currencyCode;
             }
 
             clsPmsStayHistory thisClass = new clsPmsStayHistory
@@ -419,7 +419,7 @@ namespace OperaInterface
                 thisNumberOfStays,
                 thisStayHistory.LastRoomNumber,
                 thisLastRateAmount,
-                thisRateCureencyCode);
+                thisRateCurrencyCode);
 
             return (thisClass);
         }
@@ -508,7 +508,7 @@ namespace OperaInterface
         public clsPmsUserDefinedValue GetPmsUserDefinedValueFromUserDefinedValue(OperaReservation.UserDefinedValue thisUserDefinedValue)
         {
             string thisValueName = thisUserDefinedValue.valueName;
-            string thisAddiontalValue = "";
+            string thisValueType = "";
             // A value the service did not send keeps its sentinel: -1 for the number,
             // thisCompareDate for the date and an empty string for the text. Only the member
             // matching the Item's type is filled.
@@ -571,7 +571,7 @@ namespace OperaInterface
                 }
             }
 
-            clsPmsUserDefinedValue thisClass = new clsPmsUserDefinedValue(thisValueName, thisAddiontalValue, thisAsNumber, thisAsDate, thisAsString);
+            clsPmsUserDefinedValue thisClass = new clsPmsUserDefinedValue(thisValueName, thisValueType, thisAsNumber, thisAsDate, thisAsString);
             return (thisClass);
         }
 

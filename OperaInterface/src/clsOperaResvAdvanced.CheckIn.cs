@@ -154,7 +154,7 @@ namespace OperaInterface
             string methodName = "CheckIn";
             // These node names tell the message builder and the response sorter which request and
             // response elements to wrap or extract.
-            bool postFullSoap = false;
+            bool removeOuterRequestNode = false;
             string parentNodeNameStart = "CheckInRequest";
             string childNodeNameStart = "ReservationRequest";
             string parentNodeNameEnd = "CheckInResponse";
@@ -227,7 +227,7 @@ namespace OperaInterface
                             string request = SecurityHeader(pmsUsername, pmsPassword);
                             ogheader = BuildResvAdvancedHeader(pmsOgUsername, pmsOgPassword, pmsDomain);
                             peClsGetCheckInResponse.thisError.RequestHeader = ResvAdvancedOGHeaderXml(ogheader);
-                            peClsGetCheckInResponse.thisError.RawRequest = BuildFullXmlMessage(pmsUsername, pmsPassword, peClsGetCheckInResponse.thisError.RequestHeader, peClsGetCheckInResponse.thisError.RequestBody, postFullSoap, parentNodeNameStart, childNodeNameStart);
+                            peClsGetCheckInResponse.thisError.RawRequest = BuildFullXmlMessage(pmsUsername, pmsPassword, peClsGetCheckInResponse.thisError.RequestHeader, peClsGetCheckInResponse.thisError.RequestBody, removeOuterRequestNode, parentNodeNameStart, childNodeNameStart);
                             // SOAPAction value built from the service class name and the method
                             // name.
                             string value = $"http://webservices.micros.com/ows/5.1/{thisClassName}.wsdl#{methodName}";
@@ -514,7 +514,7 @@ namespace OperaInterface
             string pmsChainCode = thesePmsProviderSettings.PmsChainCode;
             string pmsHotelCode = thesePmsProviderSettings.PmsHotelCode;
             string methodName = "CancelCheckIn";
-            bool postFullSoap = false;
+            bool removeOuterRequestNode = false;
             string parentNodeNameStart = "CancelCheckInRequest";
             string childNodeNameStart = "ReservationRequest";
             string parentNodeNameEnd = "CancelCheckInResponse";
@@ -573,7 +573,7 @@ namespace OperaInterface
                             request = SecurityHeader(pmsUsername, pmsPassword);
                             ogheader = BuildResvAdvancedHeader(pmsOgUsername, pmsOgPassword, pmsDomain);
                             clsGeneralResponse.thisError.RequestHeader = ResvAdvancedOGHeaderXml(ogheader);
-                            clsGeneralResponse.thisError.RawRequest = BuildFullXmlMessage(pmsUsername, pmsPassword, clsGeneralResponse.thisError.RequestHeader, clsGeneralResponse.thisError.RequestBody, postFullSoap, parentNodeNameStart, childNodeNameStart);
+                            clsGeneralResponse.thisError.RawRequest = BuildFullXmlMessage(pmsUsername, pmsPassword, clsGeneralResponse.thisError.RequestHeader, clsGeneralResponse.thisError.RequestBody, removeOuterRequestNode, parentNodeNameStart, childNodeNameStart);
                             string value = $"http://webservices.micros.com/ows/5.1/{thisClassName}.wsdl#{methodName}";
                             clsInitiatedComms clsInitiatedComms = PostMessage(stringBuilder.ToString(), value, clsGeneralResponse.thisError.RawRequest);
                             clsGeneralResponse.thisError.RawResponse = clsInitiatedComms.Response;

@@ -136,7 +136,7 @@ namespace OperaInterface
             // These names are passed to BuildFullXmlMessage and SortXmlResponse. They must match
             // the element names the service uses for this message.
             string thisOgMessageType = "Invoice";
-            bool thisSoapHeader = false;
+            bool removeOuterRequestNode = false;
             string thisMessageType = "InvoiceRequest";
             string thisRequestType = "ReservationRequest";
             string thisResponseType = "InvoiceResponse";
@@ -213,7 +213,7 @@ namespace OperaInterface
                         // OperaCloud.
                         thisOgHeader = BuildResvAdvancedHeader(thisOgUsername, thisOgPassword, thisDomainCode);
                         thisGetInvoiceResponse.thisError.RequestHeader = ResvAdvancedOGHeaderXml(thisOgHeader);
-                        thisGetInvoiceResponse.thisError.RawRequest = BuildFullXmlMessage(thisOwsUsername, thisOwsPassword, thisGetInvoiceResponse.thisError.RequestHeader, thisGetInvoiceResponse.thisError.RequestBody, thisSoapHeader, thisMessageType, thisRequestType);
+                        thisGetInvoiceResponse.thisError.RawRequest = BuildFullXmlMessage(thisOwsUsername, thisOwsPassword, thisGetInvoiceResponse.thisError.RequestHeader, thisGetInvoiceResponse.thisError.RequestBody, removeOuterRequestNode, thisMessageType, thisRequestType);
                         string thisAction = "http://webservices.micros.com/ows/5.1/" + thisClassName + ".wsdl#" + thisOgMessageType;
                         clsInitiatedComms thisInitiatedCommsResponse = PostMessage(thisWsdlUrl.ToString(), thisAction, thisGetInvoiceResponse.thisError.RawRequest);
                         thisGetInvoiceResponse.thisError.RawResponse = thisInitiatedCommsResponse.Response;
@@ -497,7 +497,7 @@ namespace OperaInterface
             // These names feed BuildFullXmlMessage and SortXmlResponse, and must match this
             // message's element names.
             string thisOgMessageType = "PayRouting";
-            bool thisSoapHeader = false;
+            bool removeOuterRequestNode = false;
             string thisMessageType = "PayRoutingRequest";
             string thisRequestType = "ReservationRequest";
             string thisResponseType = "PayRoutingResponse";
@@ -575,7 +575,7 @@ namespace OperaInterface
                         // in the outer message.
                         thisOgHeader = BuildResvAdvancedHeader(thisOgUsername, thisOgPassword, thisDomainCode);
                         thisGetPayRoutingResponse.thisError.RequestHeader = ResvAdvancedOGHeaderXml(thisOgHeader);
-                        thisGetPayRoutingResponse.thisError.RawRequest = BuildFullXmlMessage(thisOwsUsername, thisOwsPassword, thisGetPayRoutingResponse.thisError.RequestHeader, thisGetPayRoutingResponse.thisError.RequestBody, thisSoapHeader, thisMessageType, thisRequestType);
+                        thisGetPayRoutingResponse.thisError.RawRequest = BuildFullXmlMessage(thisOwsUsername, thisOwsPassword, thisGetPayRoutingResponse.thisError.RequestHeader, thisGetPayRoutingResponse.thisError.RequestBody, removeOuterRequestNode, thisMessageType, thisRequestType);
                         string thisAction = "http://webservices.micros.com/ows/5.1/" + thisClassName + ".wsdl#" + thisOgMessageType;
                         clsInitiatedComms thisInitiatedCommsResponse = PostMessage(thisWsdlUrl.ToString(), thisAction, thisGetPayRoutingResponse.thisError.RawRequest);
                         thisGetPayRoutingResponse.thisError.RawResponse = thisInitiatedCommsResponse.Response;

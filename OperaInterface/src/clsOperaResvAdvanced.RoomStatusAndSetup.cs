@@ -288,7 +288,7 @@ namespace OperaInterface
             string thisPmsChainCode = thesePmsProviderSettings.PmsChainCode;
             string thisPmsHotelCode = thesePmsProviderSettings.PmsHotelCode;
             string thisPmsOperation = "FetchRoomStatus";
-            bool thisAddSecurityToHeader = false;
+            bool removeOuterRequestNode = false;
             string thisBodyRecordName = "FetchRoomStatusRequest";
             string thisBodyRecordSubTag = "HotelReference";
             string thisResponseName = "FetchRoomStatusResponse";
@@ -349,7 +349,7 @@ namespace OperaInterface
                         string thisSecurity = this.SecurityHeader(thisPmsUsername, thisPmsPassword);
                         thisOGHeader = BuildResvAdvancedHeader(thisPmsOgUsername, thisPmsOgPassword, thisPmsDomain);
                         thisGetFetchRoomStatusResponse.thisError.RequestHeader = ResvAdvancedOGHeaderXml(thisOGHeader);
-                        thisGetFetchRoomStatusResponse.thisError.RawRequest = this.BuildFullXmlMessage(thisPmsUsername, thisPmsPassword, thisGetFetchRoomStatusResponse.thisError.RequestHeader, thisGetFetchRoomStatusResponse.thisError.RequestBody, thisAddSecurityToHeader, thisBodyRecordName, thisBodyRecordSubTag);
+                        thisGetFetchRoomStatusResponse.thisError.RawRequest = this.BuildFullXmlMessage(thisPmsUsername, thisPmsPassword, thisGetFetchRoomStatusResponse.thisError.RequestHeader, thisGetFetchRoomStatusResponse.thisError.RequestBody, removeOuterRequestNode, thisBodyRecordName, thisBodyRecordSubTag);
                         // SOAPAction has the form ".../ows/5.1/" + thisClassName +
                         // ".wsdl#FetchRoomStatus". It must name the same service and operation as
                         // the body, or the server will route the request wrongly.
@@ -591,7 +591,7 @@ namespace OperaInterface
             string thisPmsChainCode = thesePmsProviderSettings.PmsChainCode;
             string thisPmsHotelCode = thesePmsProviderSettings.PmsHotelCode;
             string thisPmsOperation = "FetchRoomSetup";
-            bool thisAddSecurityToHeader = false;
+            bool removeOuterRequestNode = false;
             string thisBodyRecordName = "FetchRoomSetupRequest";
             string thisBodyRecordSubTag = "HotelReference";
             string thisResponseName = "FetchRoomSetupResponse";
@@ -640,7 +640,7 @@ namespace OperaInterface
                         string thisSecurity = this.SecurityHeader(thisPmsUsername, thisPmsPassword);
                         thisOGHeader = BuildResvAdvancedHeader(thisPmsOgUsername, thisPmsOgPassword, thisPmsDomain);
                         thisGetRoomsResponse.thisError.RequestHeader = ResvAdvancedOGHeaderXml(thisOGHeader);
-                        thisGetRoomsResponse.thisError.RawRequest = this.BuildFullXmlMessage(thisPmsUsername, thisPmsPassword, thisGetRoomsResponse.thisError.RequestHeader, thisGetRoomsResponse.thisError.RequestBody, thisAddSecurityToHeader, thisBodyRecordName, thisBodyRecordSubTag);
+                        thisGetRoomsResponse.thisError.RawRequest = this.BuildFullXmlMessage(thisPmsUsername, thisPmsPassword, thisGetRoomsResponse.thisError.RequestHeader, thisGetRoomsResponse.thisError.RequestBody, removeOuterRequestNode, thisBodyRecordName, thisBodyRecordSubTag);
                         // SOAPAction ends in "#FetchRoomSetup". It must match the operation
                         // carried in the body.
                         string SoapAction1 = "http://webservices.micros.com/ows/5.1/" + this.thisClassName + ".wsdl#" + thisPmsOperation;

@@ -309,11 +309,11 @@ namespace OperaInterface
                 surAmount = thisCreditCardSurcharge.SurchargeAmount.Value;
             }
             string tcurrencyCode = "";
-            double thresshold = -1;
+            double threshold = -1;
             if (thisCreditCardSurcharge.SurchargeThreshold != null)
             {
                 tcurrencyCode = thisCreditCardSurcharge.SurchargeThreshold.currencyCode;
-                thresshold = thisCreditCardSurcharge.SurchargeThreshold.Value;
+                threshold = thisCreditCardSurcharge.SurchargeThreshold.Value;
             }
             string taxAmcurrencyCode = "";
             double taxAmount = -1;
@@ -337,7 +337,7 @@ namespace OperaInterface
                 expireMonth = thisCreditCardSurcharge.SurchargePercentage;
 
             clsPmsBookingInvoiceCreditCardSurcharge returnValue = new clsPmsBookingInvoiceCreditCardSurcharge(ccType, scurrencyCode,
-                surAmount, tcurrencyCode, thresshold, taxAmcurrencyCode, taxAmount, tbccurrencyCode, totalAmount, expireMonth);
+                surAmount, tcurrencyCode, threshold, taxAmcurrencyCode, taxAmount, tbccurrencyCode, totalAmount, expireMonth);
 
             return returnValue;
         }
