@@ -24,11 +24,11 @@ namespace BookMeBobInterface
         /// </summary>
         public string UpdateMessage(string MessageData)
         {
-            string xsi = ":Security";
-            int xsil = xsi.Length;
+            string SecurityMarker = ":Security";
+            int SecurityMarkerLen = SecurityMarker.Length;
             // Finds whatever prefix the sender used for the Security header. A match at position 0
             // is ignored, and so is a message with no ":Security".
-            int index = MessageData.IndexOf(xsi);
+            int index = MessageData.IndexOf(SecurityMarker);
             if (index > 0)
             {
                 int LastIndex = MessageData.Substring(0, index).LastIndexOf("<");

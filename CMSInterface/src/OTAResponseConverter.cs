@@ -136,7 +136,7 @@ namespace CMSInterface {
         /// rooms.
         /// </summary>
         public List<clsPmsRoomType> ConvertRoomListResponse(OTA_HotelRoomListRS HotelRoomListRS) {
-            List<clsPmsRoomType> pmsROomTypeList = new List<clsPmsRoomType>();
+            List<clsPmsRoomType> pmsRoomTypeList = new List<clsPmsRoomType>();
             // The payload is expected at Items[1]. A null response or a different type gives an
             // empty list.
             if (HotelRoomListRS != null && HotelRoomListRS.Items[1].GetType() == typeof(OTA_HotelRoomListRSHotelRoomLists)) {
@@ -148,27 +148,27 @@ namespace CMSInterface {
                     RoomStaysTypeRoomStay roomStaysType = roomStays[0];
                     RoomTypeType[] roomTypeType = roomStaysType.RoomTypes;
                     foreach (RoomTypeType roomType in roomTypeType) {
-                        clsPmsRoomType clsPmsRoom = new clsPmsRoomType();
-                        clsPmsRoom.PmsRoomTypeId = roomType.RoomTypeCode;
+                        clsPmsRoomType pmsRoomType = new clsPmsRoomType();
+                        pmsRoomType.PmsRoomTypeId = roomType.RoomTypeCode;
                         // The first item of the room description is used as both description and
                         // name. It must be a FormattedTextTextType, or the cast throws out of the
                         // method.
-                        clsPmsRoom.RoomTypeDescription = ((FormattedTextTextType)roomType.RoomDescription.Items[0]).Value;
-                        clsPmsRoom.RoomTypeName = ((FormattedTextTextType)roomType.RoomDescription.Items[0]).Value;
+                        pmsRoomType.RoomTypeDescription = ((FormattedTextTextType)roomType.RoomDescription.Items[0]).Value;
+                        pmsRoomType.RoomTypeName = ((FormattedTextTextType)roomType.RoomDescription.Items[0]).Value;
                         try {
                             // A missing or non-numeric MaxOccupancy is logged and leaves
                             // NumberOfRooms at its default. The room type is still added.
-                            clsPmsRoom.NumberOfRooms = int.Parse(roomType.Occupancy.MaxOccupancy);
-                            Console.WriteLine(" Room Type Code " + clsPmsRoom.PmsRoomTypeId + ", Number of rooms " + clsPmsRoom.NumberOfRooms + ", Room Description " + clsPmsRoom.RoomTypeDescription);
+                            pmsRoomType.NumberOfRooms = int.Parse(roomType.Occupancy.MaxOccupancy);
+                            Console.WriteLine(" Room Type Code " + pmsRoomType.PmsRoomTypeId + ", Number of rooms " + pmsRoomType.NumberOfRooms + ", Room Description " + pmsRoomType.RoomTypeDescription);
                         }
                         catch (Exception e) {
                             Console.WriteLine(e.Message);
                         }
-                        pmsROomTypeList.Add(clsPmsRoom);
+                        pmsRoomTypeList.Add(pmsRoomType);
                     }
                 }
             }
-            return pmsROomTypeList;
+            return pmsRoomTypeList;
         }
 
         /// <summary>
@@ -206,8 +206,8 @@ namespace CMSInterface {
         public List<clsPmsHotelList> ConvertHotelSearchResponse(OTA_HotelSearchRS HotelSearchRS) {
             List<clsPmsHotelList> pmsHotelListList = new List<clsPmsHotelList>();
             if (HotelSearchRS != null && HotelSearchRS.Items[1].GetType() == typeof(PropertiesTypeProperty[])) {
-                PropertiesTypeProperty[] popertyList = (PropertiesTypeProperty[]) HotelSearchRS.Items[1];
-                foreach (PropertiesTypeProperty properties in popertyList) {
+                PropertiesTypeProperty[] propertyList = (PropertiesTypeProperty[]) HotelSearchRS.Items[1];
+                foreach (PropertiesTypeProperty properties in propertyList) {
                     clsPmsHotelList pms_HotelList = new clsPmsHotelList();
                     // Address is read without a null check, so a property without an address
                     // throws.
@@ -249,12 +249,12 @@ namespace CMSInterface {
         public clsPmsHotelAvailabilityAndRates ConvertHotelAvailabilityResponse(OTA_HotelAvailRS HotelAvailRS) {
             clsPmsHotelAvailabilityAndRates clsPmsHotelAvailabilityAndRates = null;
             try {
-                List<clsPmsBookingRoomNight> bookingRooNightList = null;
+                List<clsPmsBookingRoomNight> bookingRoomNightList = null;
                 if (HotelAvailRS != null && HotelAvailRS.Items[1].GetType() == typeof(OTA_HotelAvailRSRoomStays)) {
                     OTA_HotelAvailRSRoomStays roomStays = (OTA_HotelAvailRSRoomStays) HotelAvailRS.Items[1];
                     OTA_HotelAvailRSRoomStaysRoomStay[] roomStayList = roomStays.RoomStay;
                     if (roomStayList != null && roomStayList.Length > 0) {
-                        bookingRooNightList = new List<clsPmsBookingRoomNight>();
+                        bookingRoomNightList = new List<clsPmsBookingRoomNight>();
                         clsPmsHotelAvailabilityAndRates = new clsPmsHotelAvailabilityAndRates();
                         foreach (OTA_HotelAvailRSRoomStaysRoomStay roomResponse in roomStayList) {
                             clsPmsBookingRoomNight clsPmsResponseRoom = new clsPmsBookingRoomNight();
@@ -280,9 +280,9 @@ namespace CMSInterface {
                                 clsPmsBookingRoomDetails pmsClsRoomDetails = ParseTpaExtensionsForCmsRoomDetails(roomDetails);
                             }
 
-                            bookingRooNightList.Add(clsPmsResponseRoom);
+                            bookingRoomNightList.Add(clsPmsResponseRoom);
                         }
-                        clsPmsHotelAvailabilityAndRates.Stays = bookingRooNightList;
+                        clsPmsHotelAvailabilityAndRates.Stays = bookingRoomNightList;
 
                         // Services are read from Items[2] by a direct cast. The response needs a
                         // third item of that array type, or the whole result becomes null.
@@ -320,8 +320,8 @@ namespace CMSInterface {
                             SpecialRequestTypeSpecialRequest[] specialRequestTypeLst = commonDetail.SpecialRequests;
                             // Special requests are read only when ServiceDetails is present.
                             // Otherwise the field stays unset.
-                            List<clsPmsSpecialRequest> pmsSpcialRequestLst = ParseSpecialRequests(specialRequestTypeLst);
-                            pmsServiceType.SpecialRequests = pmsSpcialRequestLst;
+                            List<clsPmsSpecialRequest> pmsSpecialRequestLst = ParseSpecialRequests(specialRequestTypeLst);
+                            pmsServiceType.SpecialRequests = pmsSpecialRequestLst;
                         }
                         serviceTypeList.Add(pmsServiceType);
                     }
@@ -406,17 +406,17 @@ namespace CMSInterface {
         /// Returns null for empty input. Each feature keeps its amenity code and quantity.
         /// </summary>
         private List<clsPmsFeature> ParseRoomRateFeatures(RoomRateTypeFeature[] roomRateTypeFeatures) {
-            List<clsPmsFeature> pmsRoomRateFetures = null;
+            List<clsPmsFeature> pmsRoomRateFeatures = null;
             if (roomRateTypeFeatures!=null && roomRateTypeFeatures.Length > 0) {
-                pmsRoomRateFetures = new List<clsPmsFeature>();
+                pmsRoomRateFeatures = new List<clsPmsFeature>();
                 foreach (RoomRateTypeFeature roomRateFeature in roomRateTypeFeatures) {
-                    clsPmsFeature pmsRoomRateFeture = new clsPmsFeature();
-                    pmsRoomRateFeture.FeatureName = roomRateFeature.RoomAmenity;
-                    pmsRoomRateFeture.Quantity = roomRateFeature.Quantity;
-                    pmsRoomRateFetures.Add(pmsRoomRateFeture);
+                    clsPmsFeature pmsRoomRateFeature = new clsPmsFeature();
+                    pmsRoomRateFeature.FeatureName = roomRateFeature.RoomAmenity;
+                    pmsRoomRateFeature.Quantity = roomRateFeature.Quantity;
+                    pmsRoomRateFeatures.Add(pmsRoomRateFeature);
                 }
             }
-            return pmsRoomRateFetures;
+            return pmsRoomRateFeatures;
         }
 
         /// <summary>
@@ -739,7 +739,7 @@ namespace CMSInterface {
                     if(uniqueIdArr != null && uniqueIdArr.Length > 0) {
                         clsPmsIdWithIDContext pmsIdWithIDContext = new clsPmsIdWithIDContext();
                         pmsIdWithIDContext.Id = uniqueIdArr[0].ID;
-                        ((clsPmsId)pmsIdWithIDContext).IdType = uniqueIdArr[0].Type;
+                        pmsIdWithIDContext.IdType = uniqueIdArr[0].Type;
                         pmsIdWithIDContext.ID_Context = uniqueIdArr[0].ID_Context;
                         pmsIdWithIDContexts.Add(pmsIdWithIDContext);
                     }
@@ -749,7 +749,7 @@ namespace CMSInterface {
                     if (uniqueIdType != null) {
                         clsPmsIdWithIDContext pmsIdWithIDContext = new clsPmsIdWithIDContext();
                         pmsIdWithIDContext.Id = uniqueIdType.ID;
-                        ((clsPmsId)pmsIdWithIDContext).IdType = uniqueIdType.Type;
+                        pmsIdWithIDContext.IdType = uniqueIdType.Type;
                         pmsIdWithIDContext.ID_Context = uniqueIdType.ID_Context;
                         pmsIdWithIDContexts.Add(pmsIdWithIDContext);
                     }
@@ -1540,15 +1540,15 @@ namespace CMSInterface {
                                     clsPmsAddress pmsAddress = new clsPmsAddress();
                                     String[] addressLines = pmsAddresses.AddressLine;
                                     if (addressLines != null && addressLines.Length > 0) {
-                                        String conctedAddress = "";
+                                        String concatenatedAddress = "";
                                         for(int i = 0; i < addressLines.Length; i++) {
                                             // Address lines are joined with a trailing space after
                                             // each line. For example, ["1 Main St", "Unit 2"]
                                             // becomes "1 Main St Unit 2 ". The result is not
                                             // trimmed.
-                                            conctedAddress += addressLines[i] + " ";
+                                            concatenatedAddress += addressLines[i] + " ";
                                         }
-                                        pmsAddress.AddressLines = conctedAddress;
+                                        pmsAddress.AddressLines = concatenatedAddress;
                                         pmsAddress.Primary = clsPmsBase.yesUnknownNoType.yes;
                                     }                                    
                                     pmsAddress.CityName = pmsAddresses.CityName;

@@ -21,7 +21,7 @@ namespace CMSInterface
 
         public OTAServiceSoap BuildSoapClient()
         {
-            ChannelFactory<OTAServiceSoap> factory = new ChannelFactory<OTAServiceSoap>((Binding)accessCMS.GetBinding(serverAddress), new EndpointAddress(serverAddress));
+            ChannelFactory<OTAServiceSoap> factory = new ChannelFactory<OTAServiceSoap>(accessCMS.GetBinding(serverAddress), new EndpointAddress(serverAddress));
             return factory.CreateChannel();
         }
     }

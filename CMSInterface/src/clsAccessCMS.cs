@@ -1516,12 +1516,12 @@ namespace CMSInterface
 
                         if (resGlobalInfo != null)
                         {
-                            var depostiPaymentsList = resGlobalInfo.DepositPayments;
-                            if (depostiPaymentsList != null && depostiPaymentsList.Count > 0)
+                            var depositPaymentsList = resGlobalInfo.DepositPayments;
+                            if (depositPaymentsList != null && depositPaymentsList.Count > 0)
                             {
                                 // Each deposit payment that has guarantees replaces the Guarantee
                                 // element, so the last such payment's cards are sent.
-                                foreach (var requiredPayment in depostiPaymentsList)
+                                foreach (var requiredPayment in depositPaymentsList)
                                 {
                                     var guaranteePaymentList = requiredPayment.GuaranteePayments;
                                     if (guaranteePaymentList != null && guaranteePaymentList.Count > 0)
@@ -1557,11 +1557,11 @@ namespace CMSInterface
 
                             if ( resGlobalInfo != null && resGlobalInfo.HotelReservationID != null)
                             {
-                                var reservatoinId = resGlobalInfo.HotelReservationID;
+                                var reservationId = resGlobalInfo.HotelReservationID;
                                 hotelReservationType[0].ResGlobalInfo.HotelReservationIDs = new HotelReservationIDsTypeHotelReservationID[1];
                                 hotelReservationType[0].ResGlobalInfo.HotelReservationIDs[0] = new HotelReservationIDsTypeHotelReservationID();
-                                hotelReservationType[0].ResGlobalInfo.HotelReservationIDs[0].ResID_Type = reservatoinId.ResID_Type.ToString() ?? "";
-                                hotelReservationType[0].ResGlobalInfo.HotelReservationIDs[0].ResID_Value = reservatoinId.ResID_Value;
+                                hotelReservationType[0].ResGlobalInfo.HotelReservationIDs[0].ResID_Type = reservationId.ResID_Type.ToString() ?? "";
+                                hotelReservationType[0].ResGlobalInfo.HotelReservationIDs[0].ResID_Value = reservationId.ResID_Value;
                             }
 
                             if( resGlobalInfo != null && resGlobalInfo.Profiles != null && resGlobalInfo.Profiles.Count >0)
@@ -3325,8 +3325,8 @@ namespace CMSInterface
                     roomDetail.StandardDesc = pmsRoomDetails.StandardDesc;
                     roomDetail.RoomStatus = pmsRoomDetails.RoomStatus;
 
-                    List<clsPmsAmenity> pmsAmentiesList = pmsRoomDetails.Amenities;
-                    roomDetail.Amenities = BuildRoomAmenities(pmsAmentiesList);
+                    List<clsPmsAmenity> pmsAmenitiesList = pmsRoomDetails.Amenities;
+                    roomDetail.Amenities = BuildRoomAmenities(pmsAmenitiesList);
 
                     List<clsPmsBeddingConfiguration> pmsBeddingConfigurations = pmsRoomDetails.BeddingConfigurations;
                     // The result is assigned back to the source object, not to roomDetail. No
@@ -3381,16 +3381,16 @@ namespace CMSInterface
                 {
                     var roomAmenityPrefType = new RoomAmenityPrefType();
                     roomAmenityPrefType.RoomAmenity = amenity.AmenityCode;
-                    String amentiies = "";
+                    String amenities = "";
                     // Descriptions are joined with no separator, so "Sea" and "View" become
                     // "SeaView". With no descriptions, Value stays null.
                     if (amenity.AmenityDescription != null && amenity.AmenityDescription.Count > 0)
                     {
                         foreach (var forrun in amenity.AmenityDescription)
                         {
-                            amentiies = amentiies + forrun;
+                            amenities = amenities + forrun;
                         }
-                        roomAmenityPrefType.Value = amentiies;
+                        roomAmenityPrefType.Value = amenities;
                     }
 
                     roomAmenities[j++] = roomAmenityPrefType;
@@ -3439,8 +3439,8 @@ namespace CMSInterface
             if (pmsCommission != null)
             {
                 commissionType.Percent = pmsCommission.Percent;
-                var payableAmmount = new CommissionTypeCommissionPayableAmount();
-                commissionType.CommissionPayableAmount = payableAmmount;
+                var payableAmount = new CommissionTypeCommissionPayableAmount();
+                commissionType.CommissionPayableAmount = payableAmount;
                 commissionType.CommissionPayableAmount.AmountSpecified = true;
                 commissionType.CommissionPayableAmount.Amount = Convert.ToDecimal(pmsCommission.CommissionPayableAmountValue);
             }

@@ -488,11 +488,11 @@ public partial class Form1 : Form
 
         selectedPmsBookings.Add(selectedPmsBooking);
 
-        CMSInterface.clsAccessCMS clsAccessCMDS = new CMSInterface.clsAccessCMS();
+        CMSInterface.clsAccessCMS accessCMS = new CMSInterface.clsAccessCMS();
         List<clsPmsBooking> pmsBookings = new List<clsPmsBooking>();
 
         pmsBookings.Add(selectedPmsBooking);
-        PmsAbstract.clsGeneralResponse status = clsAccessCMDS.ModifyReservationJustInTime(this.GetPmsProviderSettingsFromUI(), PmsBookingId,resGuests);
+        PmsAbstract.clsGeneralResponse status = accessCMS.ModifyReservationJustInTime(this.GetPmsProviderSettingsFromUI(), PmsBookingId,resGuests);
 
 
         // The raw request and response are shown whatever the outcome.
@@ -501,7 +501,7 @@ public partial class Form1 : Form
 
 
     }
-    private void gerPrimaryUserProfile() { }
+    private void getPrimaryUserProfile() { }
     private void btnCreateReservation_Click_1(object sender, EventArgs e)
     {
         btnCreateReservation_Click(sender, e);
@@ -511,9 +511,9 @@ public partial class Form1 : Form
     private void button4_Click_1(object sender, EventArgs e)
     {
 
-        CMSInterface.clsAccessCMS clsAccessCMDS = new CMSInterface.clsAccessCMS();
+        CMSInterface.clsAccessCMS accessCMS = new CMSInterface.clsAccessCMS();
         // Used as a reachability check. Only its raw request and response are shown.
-        PmsAbstract.clsGetPmsRoomTypesResponse status = clsAccessCMDS.CheckServiceIsOnline();
+        PmsAbstract.clsGetPmsRoomTypesResponse status = accessCMS.CheckServiceIsOnline();
         txtRequest.Text = status.thisError.RawRequest;
         txtResponse.Text = status.thisError.RawResponse;
     }
@@ -523,13 +523,13 @@ public partial class Form1 : Form
 
         String bookingId = this.txtModifyBookingId.Text;
 
-        CMSInterface.clsAccessCMS clsAccessCMDS = new CMSInterface.clsAccessCMS();
+        CMSInterface.clsAccessCMS accessCMS = new CMSInterface.clsAccessCMS();
 
         System.Collections.Generic.List<global::PmsAbstract.clsPmsBookingGuest> mycol = null;
 
 
         // Sends only the typed booking id with a null guest list.
-        PmsAbstract.clsGeneralResponse status = clsAccessCMDS.ModifyReservationJustInTime(this.GetPmsProviderSettingsFromUI(), bookingId, mycol);
+        PmsAbstract.clsGeneralResponse status = accessCMS.ModifyReservationJustInTime(this.GetPmsProviderSettingsFromUI(), bookingId, mycol);
 
         txtRequest.Text = status.thisError.RawRequest;
         txtResponse.Text = status.thisError.RawResponse;

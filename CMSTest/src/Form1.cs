@@ -148,7 +148,7 @@ namespace CMSTest
             string lastName = textBoxLastname.Text;
             string homePhone = textBoxHomePhone.Text;
             string workPhone = textBoxWorkPhone.Text;
-            string mobileNUmber = textBoxMobileNumber.Text;
+            string mobileNumber = textBoxMobileNumber.Text;
             string email = textBoxEmail.Text;
             string addr1 = textBoxAddress1.Text;
             string addr2 = textBoxAddrees2.Text;
@@ -214,7 +214,7 @@ namespace CMSTest
             phoneList.Add(workPhoneOne);
 
             clsPmsPhone mobilePhoneOne = new clsPmsPhone();
-            mobilePhoneOne.PhoneNumber = mobileNUmber;
+            mobilePhoneOne.PhoneNumber = mobileNumber;
             phoneList.Add(mobilePhoneOne);
 
             profileOne.PmsPhones = phoneList;
@@ -355,7 +355,7 @@ namespace CMSTest
 
             // Combo indexes start at 0, so 1 is added; the first item gives quantity 1 and no
             // selection gives 0.
-            int extrasQualtyOne = comboBoxExtraQuantityOne.SelectedIndex+1;
+            int extrasQuantityOne = comboBoxExtraQuantityOne.SelectedIndex+1;
 
             DateTime startDateExtOne= dateTimePickerExtraStartOne.Value;
             DateTime endDateExtOne = dateTimePickerExtraEndOne.Value;
@@ -386,7 +386,7 @@ namespace CMSTest
 
             bookPackageExtrasOne.Code = extrasCodeOne;
 
-            bookPackageExtrasOne.Quantity = extrasQualtyOne;
+            bookPackageExtrasOne.Quantity = extrasQuantityOne;
             // The enum is turned into the gateway's group code by the client, so the form never
             // holds the raw code.
             bookPackageExtrasOne.PackageGroupCode = thisReq.GetGroupTypeCode(extGroupTypeOne);

@@ -88,7 +88,7 @@ namespace PciBookingInterface
 
             try
             {
-                classtype = (clsGetPaymentGatewayProvidersResponse)thisclsGetPaymentGatewayProvidersResponse;
+                classtype = thisclsGetPaymentGatewayProvidersResponse;
                 stream1 = new MemoryStream();
                 // Unicode here must match the UnicodeEncoding used to decode the bytes below.
                 writer1 = new StreamWriter(stream1, System.Text.Encoding.Unicode);

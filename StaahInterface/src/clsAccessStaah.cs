@@ -1159,26 +1159,26 @@ namespace StaahInterface
         {
 
 
-            clsPmsBase.yesUnknownNoType thisDownloadType = clsPmsBase.yesUnknownNoType.no;
+            clsPmsBase.yesUnknownNoType alertExists = clsPmsBase.yesUnknownNoType.no;
 
-            int ResIDSourceValue = -1;
+            int alertsCount = -1;
 
-            clsPmsBase.yesUnknownNoType ResStatus = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType allowPreRegisteration = clsPmsBase.yesUnknownNoType.unknown;
 
-            clsPmsBase.yesUnknownNoType BasePointsRedeemedIndicator = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType attachPreferenceProfile = clsPmsBase.yesUnknownNoType.unknown;
 
-            string NotesValue = "";
+            string authorizer = "";
 
             // thisCompareDate is the "not set" date. Other code compares against it to tell
             // whether a date was filled.
-            DateTime ReservationDateValue = this.thisCompareDate;
+            DateTime checkInTime = this.thisCompareDate;
 
-            DateTime ReservationPostedDateValue = this.thisCompareDate;
+            DateTime checkOutTime = this.thisCompareDate;
 
-            clsPmsBase.yesUnknownNoType BasePointsRedeemedType = clsPmsBase.yesUnknownNoType.unknown;
-            int BasePointsRedeemedIndicatorValue = -1;
+            clsPmsBase.yesUnknownNoType commentsExists = clsPmsBase.yesUnknownNoType.unknown;
+            int commentsCount = -1;
 
-            clsPmsBase.pmsReservationStatusType ReservationStatusTypeIndicator = clsPmsBase.pmsReservationStatusType.unknown;
+            clsPmsBase.pmsReservationStatusType computedReservationStatus = clsPmsBase.pmsReservationStatusType.unknown;
 
             clsPmsBase thisclsPmsBase = new clsPmsBase();
 
@@ -1187,44 +1187,44 @@ namespace StaahInterface
             clsPmsBase.pmsReservationStatusType ReservationStatusFromName = thisclsPmsBase.GetpmsReservationStatusTypeFromName(thisReservation.status);
 
 
-            string ChannelHotelCodeValue = "";
-            string ResNotes = "";
+            string compRoutingAuthorizer = "";
+            string compRoutingFlag = "";
 
-            clsPmsBase.yesUnknownNoType ResConfirmedIndicator = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType doNotMoveRoom = clsPmsBase.yesUnknownNoType.unknown;
 
-            clsPmsECertificate thisGuaranteesCertificate = null;
+            clsPmsECertificate thisECertificate = null;
 
-            clsPmsBase.yesUnknownNoType ResConfirmationsCertificateType = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType financialTransactionExists = clsPmsBase.yesUnknownNoType.unknown;
 
-            string Comment = "";
-            DateTime ValidDate = thisCompareDate;
-            DateTime ResConfirmationsSubmissionDate = GetDateTimeFromString(thisReservation.processed_at, thisCompareDate);
-            string ResConfirmationsUniqueID = "";
+            string group = "";
+            DateTime inactiveDate = thisCompareDate;
+            DateTime insertDate = GetDateTimeFromString(thisReservation.processed_at, thisCompareDate);
+            string insertUser = "";
 
-            DateTime CreateDate = thisCompareDate;
-            string SequenceNumber = "";
+            DateTime keyExpirationDate = thisCompareDate;
+            string marketSegment = "";
 
 
-            clsPmsBase.yesUnknownNoType ResConfirmationsDuplicateIndicator = clsPmsBase.yesUnknownNoType.unknown;
-            int NumberOfAttemptingContactsValue = -1;
+            clsPmsBase.yesUnknownNoType messageExists = clsPmsBase.yesUnknownNoType.unknown;
+            int messagesCount = -1;
 
             clsPmsMoreFields thisMoreFields = null;
 
-            clsPmsBase.yesUnknownNoType Modified = clsPmsBase.yesUnknownNoType.unknown;
-            clsPmsBase.yesUnknownNoType ReservationIsGuaranteed = clsPmsBase.yesUnknownNoType.unknown;
-            clsPmsBase.yesUnknownNoType IsGroupReservation = clsPmsBase.yesUnknownNoType.unknown;
-            clsPmsBase.yesUnknownNoType IsPackageReservation = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType noPost = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType onBehalfFlag = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType optIn = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType optInComplete = clsPmsBase.yesUnknownNoType.unknown;
 
-            string GroupCode = "";
+            string originCode = "";
 
-            clsPmsBase.yesUnknownNoType IsCommissionable = clsPmsBase.yesUnknownNoType.unknown;
-            clsPmsBase.yesUnknownNoType IsPrepaid = clsPmsBase.yesUnknownNoType.unknown;
-            clsPmsBase.yesUnknownNoType IsCancellable = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType preRegisterFlag = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType printRate = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType queueExists = clsPmsBase.yesUnknownNoType.unknown;
 
-            int GuestsDeclined = -1;
+            int queueNumber = -1;
 
-            clsPmsBase.yesUnknownNoType IsNoShow = clsPmsBase.yesUnknownNoType.unknown;
-            clsPmsBase.yesUnknownNoType IsEarlyDeparture = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType redemReservationFlag = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType remoteCo = clsPmsBase.yesUnknownNoType.unknown;
 
             clsPmsResGlobalInfo thisResGlobalInfo = null;
 
@@ -1232,57 +1232,57 @@ namespace StaahInterface
 
             clsPmsBase.pmsReservationActionType pmsReservationActionTypeIndicator = clsPmsBase.pmsReservationActionType.add;
 
-            string ActionCode = "";
+            string referralYN = "";
 
-            clsPmsBase.yesUnknownNoType ReservationIsRecurring = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType returningGuest = clsPmsBase.yesUnknownNoType.unknown;
 
             clsPmsHistory thisHistory = null;
 
-            clsPmsBase.yesUnknownNoType IsVirtualCard = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType roomPreferenceExists = clsPmsBase.yesUnknownNoType.unknown;
 
-            int ModificationIDValue = -1;
+            int roomPreferencesCount = -1;
 
-            clsPmsBase.yesUnknownNoType Vc_IsActive = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType shareExists = clsPmsBase.yesUnknownNoType.unknown;
 
-            string Vc_CurrencyCode = "";
+            string sourceCode = "";
 
-            clsPmsBase.yesUnknownNoType Vc_IsChargeable = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType specialsExists = clsPmsBase.yesUnknownNoType.unknown;
 
-            int Vc_TotalAmountValue = -1;
-            double Vc_TotalDoubleValue = -1;
+            int specialsCount = -1;
+            double totalCreditCardSurcharges = -1;
 
-            clsPmsBase.yesUnknownNoType Vc_WasUsedIndicator = clsPmsBase.yesUnknownNoType.unknown;
-            int Vc_UsageCounter = -1;
+            clsPmsBase.yesUnknownNoType tracesExists = clsPmsBase.yesUnknownNoType.unknown;
+            int tracesCount = -1;
 
-            clsPmsBase.yesUnknownNoType IsWalkinsChannel = clsPmsBase.yesUnknownNoType.unknown;
+            clsPmsBase.yesUnknownNoType walkIn = clsPmsBase.yesUnknownNoType.unknown;
 
             int ResIDValue = 0;
 
             // A missing or non-numeric id gives 0, through the fallback of GetIntFromString.
             if (thisReservation.id != null && thisReservation.id != "") ResIDValue = GetIntFromString(thisReservation.id ,0);
 
-            int ResNumberingIDNumber = 0;
-            int ResNumberingIDNumber2 = 0;
+            int idResVid = 0;
+            int idLegNumber = 0;
 
-            DateTime ResTransactionEndDate = thisCompareDate;
+            DateTime updateDate = thisCompareDate;
 
-            if(thisReservation.modified_at != null && thisReservation.modified_at != "" ) ResTransactionEndDate = GetDateTimeFromString(thisReservation.modified_at, thisCompareDate);
+            if(thisReservation.modified_at != null && thisReservation.modified_at != "" ) updateDate = GetDateTimeFromString(thisReservation.modified_at, thisCompareDate);
 
-            string StatusApplicationControlInactiveDateLimit = "";
+            string updateUser = "";
 
             clsPmsConfirmation thisConfirmation = null;
 
-            clsPmsBooking thisPmsBooking = new clsPmsBooking( ResIDValue, ResNumberingIDNumber, ResNumberingIDNumber2, ValidDate, ResConfirmationsSubmissionDate,
-            CreateDate, ResTransactionEndDate, ResConfirmationsUniqueID, StatusApplicationControlInactiveDateLimit
-            , thisDownloadType, ResIDSourceValue
-                , ResStatus, BasePointsRedeemedIndicator, NotesValue, ReservationDateValue, ReservationPostedDateValue, BasePointsRedeemedType
-                , BasePointsRedeemedIndicatorValue, ChannelHotelCodeValue, ResNotes, ReservationStatusTypeIndicator, ReservationStatusFromName,
-                ResConfirmedIndicator, thisGuaranteesCertificate, ResConfirmationsCertificateType, Comment,
-                SequenceNumber, ResConfirmationsDuplicateIndicator, NumberOfAttemptingContactsValue, thisMoreFields,
-                Modified, ReservationIsGuaranteed, IsGroupReservation, IsPackageReservation, GroupCode, IsCommissionable, IsPrepaid, IsCancellable,
-                GuestsDeclined, IsNoShow, ActionCode, IsEarlyDeparture, pmsReservationActionTypeIndicator, thisResGlobalInfo, ReservationIsRecurring, thisHistory,
-                IsVirtualCard, ModificationIDValue, Vc_IsActive, Vc_CurrencyCode, Vc_IsChargeable, Vc_TotalAmountValue, Vc_TotalDoubleValue, Vc_WasUsedIndicator, Vc_UsageCounter,
-                IsWalkinsChannel, thisConfirmation
+            clsPmsBooking thisPmsBooking = new clsPmsBooking( ResIDValue, idResVid, idLegNumber, inactiveDate, insertDate,
+            keyExpirationDate, updateDate, insertUser, updateUser
+            , alertExists, alertsCount
+                , allowPreRegisteration, attachPreferenceProfile, authorizer, checkInTime, checkOutTime, commentsExists
+                , commentsCount, compRoutingAuthorizer, compRoutingFlag, computedReservationStatus, ReservationStatusFromName,
+                doNotMoveRoom, thisECertificate, financialTransactionExists, group,
+                marketSegment, messageExists, messagesCount, thisMoreFields,
+                noPost, onBehalfFlag, optIn, optInComplete, originCode, preRegisterFlag, printRate, queueExists,
+                queueNumber, redemReservationFlag, referralYN, remoteCo, pmsReservationActionTypeIndicator, thisResGlobalInfo, returningGuest, thisHistory,
+                roomPreferenceExists, roomPreferencesCount, shareExists, sourceCode, specialsExists, specialsCount, totalCreditCardSurcharges, tracesExists, tracesCount,
+                walkIn, thisConfirmation
                 );
 
             // Add Affiliation
