@@ -86,8 +86,7 @@ namespace AppBase
 			if(OrderByColumns.Count == 0)
 			thisSqlQuery = thisSqlQuery + orderBySqlQuery;
 			
-			int localGetAll = localRecords.GetRecords(thisSqlQuery);
-			return localGetAll;
+			return localRecords.GetRecords(thisSqlQuery);
 		}
 		
 		public int GetByAppLogId(int AppLogId)
@@ -217,8 +216,7 @@ namespace AppBase
 			thisSqlQuery = objQ.BuildSqlStatement(numRecords, queries, OrderByColumns, (clsQueryBuilder.ConditionWithTable[])null);
 			
 			DateTime startts = DateTime.Now;
-			int localGetLatestRecords = localRecords.GetRecords(thisSqlQuery);
-			return localGetLatestRecords;
+			return localRecords.GetRecords(thisSqlQuery);
 		}
 		
 		/// <summary>
@@ -248,8 +246,7 @@ namespace AppBase
 			thisSqlQuery = objQ.BuildSqlStatement(queries, OrderByColumns, thisSB.ToString(), thisTable);
 			if(OrderByColumns.Count == 0)
 			thisSqlQuery = thisSqlQuery + orderBySqlQuery;
-			int localGetByRequestResponseType = localRecords.GetRecords(thisSqlQuery);
-			return localGetByRequestResponseType;
+			return localRecords.GetRecords(thisSqlQuery);
 		}
 		
 		public int GetByInstructionType(string InstructionType, int MatchCriteria)
@@ -260,8 +257,7 @@ namespace AppBase
 			thisSqlQuery = objQ.BuildSqlStatement(queries, OrderByColumns, thisSB.ToString(), thisTable);
 			if(OrderByColumns.Count == 0)
 			thisSqlQuery = thisSqlQuery + orderBySqlQuery;
-			int localGetByInstructionType = localRecords.GetRecords(thisSqlQuery);
-			return localGetByInstructionType;
+			return localRecords.GetRecords(thisSqlQuery);
 		}
 
 		/// <summary>
@@ -272,13 +268,13 @@ namespace AppBase
 		public int TrimLogSize(int MaxNumRows) {
 			// A separate instance is used so that loading the newest row does not replace the
 			// record set or the ordering held by this object.
-			clsAppLog appbase = new clsAppLog(thisDbType, localRecords.dbConnection);
-			int numrecs = appbase.GetLatestRecords(1);
+			clsAppLog latestLog = new clsAppLog(thisDbType, localRecords.dbConnection);
+			int numrecs = latestLog.GetLatestRecords(1);
 			int numRecordsDeleted = 0;
 			if (numrecs > 0) {
 				// Row 0 holds the newest entry because GetLatestRecords sorts by primary key in
 				// descending order.
-				int pklatest = appbase.my_AppLogId(0);
+				int pklatest = latestLog.my_AppLogId(0);
 				// Example: newest id 1200 with MaxNumRows 1000 drops ids under 200. A result of
 				// zero or less means the log is already within the limit, so nothing is deleted.
 				int drpFromId = pklatest - MaxNumRows;
@@ -295,8 +291,8 @@ namespace AppBase
 		/// </summary>
 		public int UpdatedTrimLogSize()
 		{
-			clsAppLog appbase = new clsAppLog(thisDbType, localRecords.dbConnection);
-			int numrecs = appbase.GetDatabaseTables();
+			clsAppLog tableSizes = new clsAppLog(thisDbType, localRecords.dbConnection);
+			int numrecs = tableSizes.GetDatabaseTables();
 			// Assumed size ceiling of the database, in KB (10485760 KB is 10 GB). Every figure
 			// below is measured against it.
 			long dbsizeKB = 10485760; // Hardcoded 10 GB - will need to change on truncation change or legacy DB
@@ -312,9 +308,9 @@ namespace AppBase
 			// and every other table counts as space already in use.
 			for(int r = 0; r < numrecs; r++)
 			{
-				string tablename = appbase.my_General("TableName", r);
-				long rowcount = System.Convert.ToInt64(appbase.my_General("RowCounts", r));
-				long spacekb = System.Convert.ToInt64(appbase.my_General("TotalSpaceKB", r));
+				string tablename = tableSizes.my_General("TableName", r);
+				long rowcount = System.Convert.ToInt64(tableSizes.my_General("RowCounts", r));
+				long spacekb = System.Convert.ToInt64(tableSizes.my_General("TotalSpaceKB", r));
 				if (tablename.ToLower() == "tblapplog")
         {
 				  alTableSize = spacekb;

@@ -347,10 +347,10 @@ namespace AppBase
             subWhere += ") " + thisTable;
 
 
-            string subWhere2 = "(Select * from tblRwrRoomType\r\n" +
+            string rwrRoomTypeSubWhere = "(Select * from tblRwrRoomType\r\n" +
                                               "Where tblRwrRoomType.IsRaw = " + IsRaw.ToString() + "\r\n";
 
-            subWhere2 += ") tblRwrRoomType";
+            rwrRoomTypeSubWhere += ") tblRwrRoomType";
 
 
             // ConditionWithTable values are set field by field, so this array needs exactly one
@@ -360,8 +360,8 @@ namespace AppBase
             condWithTable[0].condition = subWhere;
             condWithTable[0].table = thisTable;
 
-            condWithTable[1].condition = subWhere2;
-            // The alias given in subWhere2 must match this table name exactly.
+            condWithTable[1].condition = rwrRoomTypeSubWhere;
+            // The alias given in rwrRoomTypeSubWhere must match this table name exactly.
             condWithTable[1].table = "tblRwrRoomType";
 
             thisSqlQuery = QB.BuildSqlStatement(baseQueriesWithRwrRoomType, OrderByColumns, condWithTable);

@@ -67,8 +67,7 @@ namespace AppBase
 			if (archstr == "") thisSqlQuery = objQ.BuildSqlStatement(queries, OrderByColumns);
 			else thisSqlQuery = objQ.BuildSqlStatement(queries, OrderByColumns, "(Select * from " + thisTable + " Where " + archstr + ") " + thisTable, thisTable);
 			if(OrderByColumns.Count == 0) thisSqlQuery = thisSqlQuery + orderBySqlQuery;
-			int localGetAll = localRecords.GetRecords(thisSqlQuery);
-			return localGetAll;
+			return localRecords.GetRecords(thisSqlQuery);
 		}
 		
 		public int GetByDatabaseBackupId(int DatabaseBackupId)

@@ -70,11 +70,11 @@ namespace AppBase {
 		public int GetAll() {
 			clsQueryBuilder qb = new clsQueryBuilder();
 			clsQueryPart[] arrayOfQueryParts = baseQueries;
-			string condition1 = ArchiveConditionIfNecessary(false);
-			if (condition1 == "") { thisSqlQuery = qb.BuildSqlStatement(arrayOfQueryParts, OrderByColumns); }
+			string archiveCondition = ArchiveConditionIfNecessary(false);
+			if (archiveCondition == "") { thisSqlQuery = qb.BuildSqlStatement(arrayOfQueryParts, OrderByColumns); }
 			else {
 				thisSqlQuery = qb.BuildSqlStatement(arrayOfQueryParts, OrderByColumns,
-					"(Select * from " + thisTable + " Where " + condition1 + ") " + thisTable, thisTable);
+					"(Select * from " + thisTable + " Where " + archiveCondition + ") " + thisTable, thisTable);
 			}
 			// The default key order is added only when the caller has set no order columns, so the
 			// two never clash.

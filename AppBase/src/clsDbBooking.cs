@@ -628,16 +628,16 @@ namespace AppBase
 			// Guest rows and guest concept rows are dropped before the bookings they refer to.
 			// Keep this order if the bookings are referenced by those tables.
 			clsDbGuest guestTable = new clsDbGuest(thisDbType, localRecords.dbConnection);
-			int numDropped1 = guestTable.DropWithDbBookingIds(bookingIdsToDrop);
+			int numGuestsDropped = guestTable.DropWithDbBookingIds(bookingIdsToDrop);
 
 			clsDbGuestConcept guestConceptTable = new clsDbGuestConcept(thisDbType, localRecords.dbConnection);
-			int numDropped2 = guestConceptTable.DropWithDbBookingIds(bookingIdsToDrop);
+			int numGuestConceptsDropped = guestConceptTable.DropWithDbBookingIds(bookingIdsToDrop);
 
 			numToArchive = bookingTable.DropWithDbBookingIds(bookingIdsToDrop);
 
 			// The total counts rows removed from all three tables, not just bookings, so it can
 			// exceed the number of bookings archived.
-			return numDropped1 + numDropped2 + numToArchive;
+			return numGuestsDropped + numGuestConceptsDropped + numToArchive;
 		}
 
 		// Syntax: thisDb.Add(PropertyId, IdNoSource, IdResVid, IdLegNumber, FirstDayId, LastDayId, GuestIdNoSource, ReservationStatusType, 

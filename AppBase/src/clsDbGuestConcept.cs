@@ -135,8 +135,7 @@ namespace AppBase
                 thisSqlQuery = thisSqlQuery + orderBySqlQuery;
             }
 
-            int ReturnVal = localRecords.GetRecords(thisSqlQuery);
-            return ReturnVal;
+            return localRecords.GetRecords(thisSqlQuery);
         }
 
         /// <summary>
@@ -158,8 +157,7 @@ namespace AppBase
                 thisSqlQuery = thisSqlQuery + orderBySqlQuery;
             }
 
-            int ReturnVal = localRecords.GetRecords(thisSqlQuery);
-            return ReturnVal;
+            return localRecords.GetRecords(thisSqlQuery);
         }
         public int GetByDbBookingId(int DbBookingId)
         {
@@ -176,8 +174,7 @@ namespace AppBase
                 thisSqlQuery = thisSqlQuery + orderBySqlQuery;
             }
 
-            int ReturnVal = localRecords.GetRecords(thisSqlQuery);
-            return ReturnVal;
+            return localRecords.GetRecords(thisSqlQuery);
         }
 
 
@@ -199,8 +196,7 @@ namespace AppBase
                 thisSqlQuery = thisSqlQuery + orderBySqlQuery;
             }
 
-            int ReturnVal = localRecords.GetRecords(thisSqlQuery);
-            return ReturnVal;
+            return localRecords.GetRecords(thisSqlQuery);
         }
 
         public int GetByPropertyIdNeedsFullUpdate(int PropertyId, int NeedsFullUpdate)
@@ -221,8 +217,7 @@ namespace AppBase
                 thisSqlQuery = thisSqlQuery + orderBySqlQuery;
             }
 
-            int ReturnVal = localRecords.GetRecords(thisSqlQuery);
-            return ReturnVal;
+            return localRecords.GetRecords(thisSqlQuery);
         }
 
         public int GetByPropertyId(int PropertyId)
@@ -240,8 +235,7 @@ namespace AppBase
                 thisSqlQuery = thisSqlQuery + orderBySqlQuery;
             }
 
-            int ReturnVal = localRecords.GetRecords(thisSqlQuery);
-            return ReturnVal;
+            return localRecords.GetRecords(thisSqlQuery);
         }
 
         public void Add(Int64 PropertyId,

@@ -91,14 +91,14 @@ namespace AppBase
             clsQueryPart[] queriesToUse = baseQueries;
             // An empty condition means no filter is needed, so the plain main query is used.
             // Otherwise the condition is wrapped in an aliased inner select.
-            string inner = ArchiveConditionIfNecessary(false);
-            if (inner == "")
+            string archiveCondition = ArchiveConditionIfNecessary(false);
+            if (archiveCondition == "")
             {
                 thisSqlQuery = myQB.BuildSqlStatement(queriesToUse, OrderByColumns);
             }
             else
             {
-                thisSqlQuery = myQB.BuildSqlStatement(queriesToUse, OrderByColumns, "(Select * from " + thisTable + " Where " + inner + ") " + thisTable, thisTable);
+                thisSqlQuery = myQB.BuildSqlStatement(queriesToUse, OrderByColumns, "(Select * from " + thisTable + " Where " + archiveCondition + ") " + thisTable, thisTable);
             }
 
             if (OrderByColumns.Count == 0)
@@ -106,8 +106,7 @@ namespace AppBase
                 thisSqlQuery = thisSqlQuery + orderBySqlQuery;
             }
 
-            int ReturnVal = localRecords.GetRecords(thisSqlQuery);
-            return ReturnVal;
+            return localRecords.GetRecords(thisSqlQuery);
         }
 
         public int GetByDbMembershipTypeId(int DbMembershipTypeId)
@@ -125,8 +124,7 @@ namespace AppBase
                 thisSqlQuery = thisSqlQuery + orderBySqlQuery;
             }
 
-            int ReturnVal = localRecords.GetRecords(thisSqlQuery);
-            return ReturnVal;
+            return localRecords.GetRecords(thisSqlQuery);
         }
 
         public int GetByPropertyId(int PropertyId)
@@ -144,8 +142,7 @@ namespace AppBase
                 thisSqlQuery = thisSqlQuery + orderBySqlQuery;
             }
 
-            int ReturnVal = localRecords.GetRecords(thisSqlQuery);
-            return ReturnVal;
+            return localRecords.GetRecords(thisSqlQuery);
         }
 
         public int GetByIsActive(int IsActive)
@@ -161,8 +158,7 @@ namespace AppBase
                 thisSqlQuery = thisSqlQuery + orderBySqlQuery;
             }
 
-            int ReturnVal = localRecords.GetRecords(thisSqlQuery);
-            return ReturnVal;
+            return localRecords.GetRecords(thisSqlQuery);
         }
 
 
@@ -181,8 +177,7 @@ namespace AppBase
                 thisSqlQuery = thisSqlQuery + orderBySqlQuery;
             }
 
-            int ReturnVal = localRecords.GetRecords(thisSqlQuery);
-            return ReturnVal;
+            return localRecords.GetRecords(thisSqlQuery);
         }
 
         public void Add(int PropertyId, 

@@ -124,12 +124,12 @@ namespace AppBase
 
             // An empty string means no archive filter applies. Then the base query is used as it
             // stands; otherwise the table is swapped for a filtered subselect with the same alias.
-            string include = ArchiveConditionIfNecessary(false);
+            string archiveCondition = ArchiveConditionIfNecessary(false);
 
-            if (include == "")
+            if (archiveCondition == "")
                 thisSqlQuery = thisQuery.BuildSqlStatement(query, OrderByColumns);
             else
-                thisSqlQuery = thisQuery.BuildSqlStatement(query, OrderByColumns, "(Select * from " + thisTable + " Where " + include + ") " + thisTable, thisTable);
+                thisSqlQuery = thisQuery.BuildSqlStatement(query, OrderByColumns, "(Select * from " + thisTable + " Where " + archiveCondition + ") " + thisTable, thisTable);
 
             if (OrderByColumns.Count == 0)
                 thisSqlQuery += orderBySqlQuery;

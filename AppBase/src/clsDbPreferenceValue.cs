@@ -110,12 +110,12 @@ namespace AppBase
 
             // With an empty condition no archive filter applies; otherwise the table is swapped
             // for a filtered subselect under the same alias.
-            string include = ArchiveConditionIfNecessary(false);
+            string archiveCondition = ArchiveConditionIfNecessary(false);
 
-            if (include == "")
+            if (archiveCondition == "")
                 thisSqlQuery = thisQuery.BuildSqlStatement(query, OrderByColumns);
             else
-                thisSqlQuery = thisQuery.BuildSqlStatement(query, OrderByColumns, "(Select * from " + thisTable + " Where " + include + ") " + thisTable, thisTable);
+                thisSqlQuery = thisQuery.BuildSqlStatement(query, OrderByColumns, "(Select * from " + thisTable + " Where " + archiveCondition + ") " + thisTable, thisTable);
 
             if (OrderByColumns.Count == 0)
                 thisSqlQuery += orderBySqlQuery;

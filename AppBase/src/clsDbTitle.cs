@@ -218,14 +218,12 @@ namespace AppBase
 
         public string my_TitleName(int rowNum)
         {
-            string thisField = localRecords.FieldByName(rowNum, "TitleName");
-            return thisField;
+            return localRecords.FieldByName(rowNum, "TitleName");
         }
 
         public string my_TitleDescription(int rowNum)
         {
-            string thisField = localRecords.FieldByName(rowNum, "TitleDescription");
-            return thisField;
+            return localRecords.FieldByName(rowNum, "TitleDescription");
         }
 
         public Int32 my_IsActive(int rowNum)
@@ -237,14 +235,12 @@ namespace AppBase
 
         public string my_DateTimeFirstFound(int rowNum)
         {
-            string thisField = localRecords.FieldByName(rowNum, "DateTimeFirstFound");
-            return thisField;
+            return localRecords.FieldByName(rowNum, "DateTimeFirstFound");
         }
 
         public string my_DateTimeLastFound(int rowNum)
         {
-            string thisField = localRecords.FieldByName(rowNum, "DateTimeLastFound");
-            return thisField;
+            return localRecords.FieldByName(rowNum, "DateTimeLastFound");
         }
 
 

@@ -935,21 +935,21 @@ namespace AppBase
 
 		/// <summary>
 		/// Logs every column of dataToBeModified as a new value with no old value, except an empty
-		/// Password, so a blank password is not recorded as a change. str1 ends up as the last
-		/// primary-key column. With no key at all it stays "" and the thisRow[str1] lookup throws.
+		/// Password, so a blank password is not recorded as a change. pkColumnName ends up as the last
+		/// primary-key column. With no key at all it stays "" and the thisRow[pkColumnName] lookup throws.
 		/// Returns true when at least one attribute row was added.
 		/// </summary>
 		public bool UserChanges(DataRow thisRow)
 		{
 			int i;
-			string str1;
+			string pkColumnName;
 			string[] RecordColumns;
 			int numColumns;
 			int numDataChanges;
-			str1 = "";
+			pkColumnName = "";
 			foreach ( DataColumn thisColumn in dataToBeModified.PrimaryKey)
 			{
-				str1 = thisColumn.ColumnName;
+				pkColumnName = thisColumn.ColumnName;
 			}
 			RecordColumns = new string[dataToBeModified.Columns.Count];
 			i =0;
@@ -967,9 +967,9 @@ namespace AppBase
 				{
 					System.Data.DataRow thisAttributeChange = attributeChangeData.NewRow();
 					thisAttributeChange ["AttributeChangeId"] =attributeChangeData.Rows.Count+1;
-					thisAttributeChange ["RowChangeId"] =thisRow[str1];
+					thisAttributeChange ["RowChangeId"] =thisRow[pkColumnName];
 					thisAttributeChange ["PrimaryTableName"] =thisTable;
-					thisAttributeChange ["PrimaryRowId"] =thisRow[str1];
+					thisAttributeChange ["PrimaryRowId"] =thisRow[pkColumnName];
 					thisAttributeChange ["SecondaryTableName"] =System.DBNull.Value;
 					thisAttributeChange ["SecondaryRowId"] =System.DBNull.Value;
 					thisAttributeChange ["HasSecondary"] =0;
@@ -1803,9 +1803,7 @@ namespace AppBase
 
 			thisSqlQuery = queryBuilder.BuildSqlStatement(queryArray);
 
-			int result = archiveRecords.GetRecords(thisSqlQuery);
-
-			return result;
+			return archiveRecords.GetRecords(thisSqlQuery);
 
 		}
 
@@ -2194,13 +2192,13 @@ namespace AppBase
 
 				newDataToAdd.Rows.Add(newRow);
 				thisChangeData = new clsChangeData(thisDbType, this.localRecords.dbConnection);
-				string strNowUtc = this.localRecords.DBDateTime(System.DateTime.Now);
+				string strNow = this.localRecords.DBDateTime(System.DateTime.Now);
 				Int32 ChangeDataId = Convert.ToInt32(this.archiveRecords.FieldByName(0, "ChangeDataId"));
 				// A ChangeDataId of 0 means the row never had change data. In that case the
 				// creator fields are left empty and only the changer is recorded.
 				if(ChangeDataId == 0)
 				{
-					thisChangeData.Add(0, "", "", CurrentUser, "", strNowUtc.ToString(), IPAddress);
+					thisChangeData.Add(0, "", "", CurrentUser, "", strNow.ToString(), IPAddress);
 				}
 				else
 				{
@@ -2210,7 +2208,7 @@ namespace AppBase
 						this.archiveRecords.FieldByName(0, "ChangeData_DateCreated"), 
 						CurrentUser, 
 						"", 
-						strNowUtc.ToString(), 
+						strNow.ToString(), 
 						IPAddress
 					);
 				}
@@ -2348,7 +2346,7 @@ namespace AppBase
 		public void CheckUnique(int PrimaryKey, string AttributeName, string AttributeValue, bool IsErrorConstraint)
 		{
 			string ErrorMessage;
-			int numAssociatedCards;
+			int numMatchingRecords;
 			DataRow NewError;
 			DataRow NewWarning;
 			// Single quotes are doubled for DataTable.Select's filter syntax. AttributeName is
@@ -2356,10 +2354,10 @@ namespace AppBase
 			string safeFilterValue = (AttributeValue ?? "").Replace("'", "''");
 
 			// Check database
-			numAssociatedCards = GetByAttributeName(PrimaryKey, AttributeName, AttributeValue);
+			numMatchingRecords = GetByAttributeName(PrimaryKey, AttributeName, AttributeValue);
 			// Each of the three sources (database, pending adds, pending modifications) can add
 			// its own error or warning, so one duplicate may be reported up to three times.
-			if( numAssociatedCards > 0)
+			if( numMatchingRecords > 0)
 			{
 				ErrorMessage = "A record already exists in the Database where "+AttributeName+" is "+AttributeValue;
 				if( IsErrorConstraint)

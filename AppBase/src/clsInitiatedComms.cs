@@ -236,8 +236,7 @@ namespace AppBase
                 {
                     using (var reader = new StreamReader(stream))
                     {
-                        var souce = reader.ReadToEnd();
-                        webResponseData += souce + crLf;
+                        webResponseData += reader.ReadToEnd() + crLf;
                     }
                 }
 

@@ -364,14 +364,14 @@ namespace AppBase
             int thisKeyProviderType = 0;
             string thisPropertyName = "";
             string thisVeldariaPropertyId = "";
-            string thisVeldariaPS = "";
+            string thisVeldariaPropertyPassword = "";
             string thisVeldariaValidated = "";
             string thisVeldariaLastValidated = "";
             string thisVeldariaLastFailedContact = "";
-            // The "1" variables hold the provider ids as read from the joined provider rows, or as
+            // thisKeyProvider_ProviderId and thisPmsProvider_ProviderId hold the provider ids as read from the joined provider rows, or as
             // created below. The plain thisPmsProviderId and thisKeyProviderId hold what the
             // property row points at. The final check compares the two.
-            long thisKeyProviderId1 = 0;
+            long thisKeyProvider_ProviderId = 0;
             long thisKeyProvider_PropertyId = 0;
             pmsProviderIdType thisKeyProvider_PmsProviderType = pmsProviderIdType.none;
             string thisKeyProvider_Address = "";
@@ -430,7 +430,7 @@ namespace AppBase
             int thisKeyProvider_LastUpdateFullBookingsDuration = 0; 
             string thisKeyProvider_DateTimeLastPostBookingsStart = ""; 
             int thisKeyProvider_LastPostBookingsDuration = 0; 
-            long thisPmsProviderId1 = 0;
+            long thisPmsProvider_ProviderId = 0;
             long thisPmsProvider_PropertyId = 0;
             pmsProviderIdType thisPmsProvider_PmsProviderType = pmsProviderIdType.none;
             string thisPmsProvider_Address = "";
@@ -505,11 +505,11 @@ namespace AppBase
                 thisKeyProviderType = my_KeyProviderType(0);
                 thisPropertyName = my_PropertyName(0);
                 thisVeldariaPropertyId = my_VeldariaPropertyId(0);
-                thisVeldariaPS = my_VeldariaPropertyPassword(0);
+                thisVeldariaPropertyPassword = my_VeldariaPropertyPassword(0);
                 thisVeldariaValidated = my_DateTimeFirstValidated(0);
                 thisVeldariaLastValidated = my_DateTimeLastValidated(0);
                 thisVeldariaLastFailedContact = my_DateTimeLastFailedToContact(0);
-                thisKeyProviderId1 = my_KeyProvider_ProviderId(0);
+                thisKeyProvider_ProviderId = my_KeyProvider_ProviderId(0);
                 thisKeyProvider_PropertyId = my_KeyProvider_PropertyId(0);
                 // The stored type is an int and is cast to pmsProviderIdType. A value with no
                 // matching enum member is kept as that number.
@@ -564,7 +564,7 @@ namespace AppBase
                 thisKeyProvider_DateTimeLastUpdateFullBookingsStart = my_KeyProvider_DateTimeLastUpdateFullBookingsStart(0);
                 thisKeyProvider_DateTimeLastPostBookingsStart = my_KeyProvider_DateTimeLastPostBookingsStart(0);
                 thisKeyProvider_LastPostBookingsDuration = my_KeyProvider_LastPostBookingsDuration(0);
-                thisPmsProviderId1 = my_PmsProvider_ProviderId(0);
+                thisPmsProvider_ProviderId = my_PmsProvider_ProviderId(0);
                 thisPmsProvider_PropertyId = my_PmsProvider_PropertyId(0);
                 thisPmsProvider_PmsProviderType = (pmsProviderIdType)my_PmsProvider_PmsProviderType(0);
                 thisPmsProvider_Address = my_PmsProvider_Address(0);
@@ -634,7 +634,7 @@ namespace AppBase
                 if (settings.thisVeldariaSettings.thisPropertyAuthentication[0] != null)
                 {
                     thisVeldariaPropertyId = settings.thisVeldariaSettings.thisPropertyAuthentication[0].PropertyId;
-                    thisVeldariaPS = settings.thisVeldariaSettings.thisPropertyAuthentication[0].PropertyPassword;
+                    thisVeldariaPropertyPassword = settings.thisVeldariaSettings.thisPropertyAuthentication[0].PropertyPassword;
                 }
 
                 clsProvider thisProvider;
@@ -680,7 +680,7 @@ namespace AppBase
                 {
                     // Both provider ids are still 0 here, so the new row's links and types are
                     // stored as DBNull. The Modify at the end of the method fills in the ids.
-                    Add(thisPmsProviderId, thisKeyProviderId, thisPmsProviderType, thisKeyProviderType, thisPropertyName, thisVeldariaPropertyId, thisVeldariaPS, thisVeldariaValidated, thisVeldariaLastValidated, thisVeldariaLastFailedContact, thisUserId, thisIPaddress);
+                    Add(thisPmsProviderId, thisKeyProviderId, thisPmsProviderType, thisKeyProviderType, thisPropertyName, thisVeldariaPropertyId, thisVeldariaPropertyPassword, thisVeldariaValidated, thisVeldariaLastValidated, thisVeldariaLastFailedContact, thisUserId, thisIPaddress);
                     // Save must run before LastIdAdded, because the new PropertyId exists only
                     // once the row is inserted.
                     Save();
@@ -696,11 +696,11 @@ namespace AppBase
                     thisKeyProviderType = my_KeyProviderType(0);
                     thisPropertyName = my_PropertyName(0);
                     thisVeldariaPropertyId = my_VeldariaPropertyId(0);
-                    thisVeldariaPS = my_VeldariaPropertyPassword(0);
+                    thisVeldariaPropertyPassword = my_VeldariaPropertyPassword(0);
                     thisVeldariaValidated = my_DateTimeFirstValidated(0);
                     thisVeldariaLastValidated = my_DateTimeLastValidated(0);
                     thisVeldariaLastFailedContact = my_DateTimeLastFailedToContact(0);
-                    thisKeyProviderId1 = my_KeyProvider_ProviderId(0);
+                    thisKeyProvider_ProviderId = my_KeyProvider_ProviderId(0);
                     thisKeyProvider_PropertyId = my_KeyProvider_PropertyId(0);
                     thisKeyProvider_PmsProviderType = (pmsProviderIdType)my_KeyProvider_PmsProviderType(0);
                     thisKeyProvider_Address = my_KeyProvider_Address(0);
@@ -729,7 +729,7 @@ namespace AppBase
                     thisKeyProvider_DateTimeLastBookingsSync = my_KeyProvider_DateTimeLastBookingsSync(0);
                     thisKeyProvider_DateTimeLastFailedBookingsSync = my_KeyProvider_DateTimeLastFailedBookingsSync(0);
                     thisKeyProvider_LastFailedBookingsSyncErrorMessage = my_KeyProvider_LastFailedBookingsSyncErrorMessage(0);
-                    thisPmsProviderId1 = my_PmsProvider_ProviderId(0);
+                    thisPmsProvider_ProviderId = my_PmsProvider_ProviderId(0);
                     thisPmsProvider_PropertyId = my_PmsProvider_PropertyId(0);
                     thisPmsProvider_PmsProviderType = (pmsProviderIdType)my_PmsProvider_PmsProviderType(0);
                     thisPmsProvider_Address = my_PmsProvider_Address(0);
@@ -783,8 +783,8 @@ namespace AppBase
                 numRecords = 0;
                 // The lookup runs only for a positive id. An id of 0 means no linked key provider,
                 // and the else branch creates one.
-                if (thisKeyProviderId1 > 0)
-                    numRecords = thisProvider.GetByProviderId(thisKeyProviderId1);
+                if (thisKeyProvider_ProviderId > 0)
+                    numRecords = thisProvider.GetByProviderId(thisKeyProvider_ProviderId);
                 if (numRecords > 0)
                 {
                     // Go for the key provider
@@ -842,7 +842,7 @@ namespace AppBase
                 else
                 {
                     // We don't have a valid key provider, so reset it
-                    thisKeyProviderId1 = 0;
+                    thisKeyProvider_ProviderId = 0;
                     // Take the key provider details from the ini settings.
                     if (settings.thisKeyProviderSettings != null)
                     {
@@ -867,7 +867,7 @@ namespace AppBase
                     thisProvider.Save();
                     // The new provider id becomes the value that the final check compares against
                     // the property's KeyProviderId.
-                    thisKeyProviderId1 = thisProvider.LastIdAdded();
+                    thisKeyProvider_ProviderId = thisProvider.LastIdAdded();
                 }
 
                 // A second fresh provider object is used, so the key provider just saved is not
@@ -876,8 +876,8 @@ namespace AppBase
                 numRecords1 = 0;
                 // As for the key provider, an id of 0 skips the lookup and leads to creating a PMS
                 // provider.
-                if (thisPmsProviderId1 > 0)
-                    numRecords1 = thisProvider.GetByProviderId(thisPmsProviderId1);
+                if (thisPmsProvider_ProviderId > 0)
+                    numRecords1 = thisProvider.GetByProviderId(thisPmsProvider_ProviderId);
                 if (numRecords1 > 0)
                 {
                     // Get the PMS provider
@@ -957,17 +957,17 @@ namespace AppBase
                     thisProvider.Add(thisPropertyId, (int)thisPmsProvider_PmsProviderType, thisPmsProvider_AccountName, thisPmsProvider_Address, thisPmsProvider_DomainServer, thisPmsProvider_Username, thisPmsProvider_Password, thisPmsProvider_OgUsername, thisPmsProvider_OgPassword, thisPmsProvider_Domain, thisPmsProvider_ChainCode, thisPmsProvider_PropertyCode, thisPmsProvider_UseGuestUpdates, thisPmsProvider_UseGuestConcept0, thisPmsProvider_UseGuestConcept1, thisPmsProvider_UseGuestConcept2, thisPmsProvider_UseGuestConcept3, thisPmsProvider_UseGuestConcept4, thisPmsProvider_UseGuestConcept5, thisPmsProvider_UseGuestConcept6, thisPmsProvider_UseGuestConcept7, thisPmsProvider_UseGuestConcept8, thisPmsProvider_DateTimeValidated, thisPmsProvider_DateTimeLastValidated, thisPmsProvider_DateTimeLastFailedContact, thisPmsProvider_CanRoomsSync, thisPmsProvider_MinDurationBetweenRoomsSync, thisPmsProvider_OverrideNeedRoomsSync, thisPmsProvider_DateTimeFirstRoomsSync, thisPmsProvider_DateTimeLastRoomsSync, thisPmsProvider_DateTimeLastFailedRoomsSync, thisPmsProvider_LastFailedRoomsSyncErrorMessage, thisPmsProvider_BookingsSyncLookBehind, thisPmsProvider_BookingsSyncLookAhead, thisPmsProvider_CanBookingsSync, thisPmsProvider_MinDurationBetweenBookingsSync, thisPmsProvider_OverrideNeedBookingsSync, (thisPmsProvider_DateTimeFirstBookingsSync), (thisPmsProvider_DateTimeLastBookingsSync), (thisPmsProvider_DateTimeLastFailedBookingsSync), (thisPmsProvider_LastFailedBookingsSyncErrorMessage), (thisPmsProvider_CanAvailabilitySync), (thisPmsProvider_MinDurationBetweenAvailabilitySync), (thisPmsProvider_DateTimeFirstAvailabilitySync), (thisPmsProvider_DateTimeLastAvailabilitySync), (thisPmsProvider_DateTimeLastFailedAvailabilitySync), (thisPmsProvider_LastFailedAvailabilitySyncErrorMessage), thisPmsProvider_AvailabilitySyncLookBehind, thisPmsProvider_AvailabilitySyncLookAhead, (thisPmsProvider_DateTimeLastGetFutureBookingsStart), (thisPmsProvider_LastGetFutureBookingsDuration), (thisPmsProvider_DateTimeLastUpdateFullBookingsStart), (thisPmsProvider_LastUpdateFullBookingsDuration), (thisPmsProvider_DateTimeLastPostBookingsStart), (thisPmsProvider_LastPostBookingsDuration), thisUserId, thisIPaddress);
                     thisProvider.Save();
                     // The new id is compared below with the property's PmsProviderId.
-                    thisPmsProviderId1 = thisProvider.LastIdAdded();
+                    thisPmsProvider_ProviderId = thisProvider.LastIdAdded();
                 }
             }
 
             // If the property is incorrect, then update it
-            if (((thisPmsProviderId != 0) && (thisPmsProviderId == thisPmsProviderId1) && (thisKeyProviderId != 0) && (thisKeyProviderId == thisKeyProviderId1)) == false)
+            if (((thisPmsProviderId != 0) && (thisPmsProviderId == thisPmsProvider_ProviderId) && (thisKeyProviderId != 0) && (thisKeyProviderId == thisKeyProvider_ProviderId)) == false)
             {
                 // Only the two provider ids are replaced. The other property values are written
                 // back as they were read or created, and the provider types on the property row
                 // are left as read.
-                Modify(thisPropertyId, thisPmsProviderId1, thisKeyProviderId1, thisPmsProviderType, thisKeyProviderType, thisPropertyName, thisVeldariaPropertyId, thisVeldariaPS, thisVeldariaValidated, thisVeldariaLastValidated, thisVeldariaLastFailedContact, thisUserId, thisIPaddress);
+                Modify(thisPropertyId, thisPmsProvider_ProviderId, thisKeyProvider_ProviderId, thisPmsProviderType, thisKeyProviderType, thisPropertyName, thisVeldariaPropertyId, thisVeldariaPropertyPassword, thisVeldariaValidated, thisVeldariaLastValidated, thisVeldariaLastFailedContact, thisUserId, thisIPaddress);
                 // Modify queues a row only when UserChanges reports a difference, so this Save may
                 // write nothing.
                 Save();
@@ -1010,7 +1010,7 @@ namespace AppBase
             int thisKeyProvider_PmsProviderType = 0;
             string thisPropertyName = "";
             string thisVeldariaPropertyId = "";
-            string thisVeldariaPS = "";
+            string thisVeldariaPropertyPassword = "";
             string thisVeldariaDateTimeValidated = "";
             string thisVeldariaDateTimeLastValidated = "";
             string thisVeldariaDateTimeLastFailedToContact = "";
@@ -1080,7 +1080,7 @@ namespace AppBase
                 thisPmsProviderType = thisPropertyObject.my_PmsProviderType(0);
                 thisPropertyName = thisPropertyObject.my_PropertyName(0);
                 thisVeldariaPropertyId = thisPropertyObject.my_VeldariaPropertyId(0);
-                thisVeldariaPS = thisPropertyObject.my_VeldariaPropertyPassword(0);
+                thisVeldariaPropertyPassword = thisPropertyObject.my_VeldariaPropertyPassword(0);
                 thisVeldariaDateTimeValidated = thisPropertyObject.my_DateTimeFirstValidated(0);
                 thisVeldariaDateTimeLastValidated = thisPropertyObject.my_DateTimeLastValidated(0);
                 thisVeldariaDateTimeLastFailedToContact = thisPropertyObject.my_DateTimeLastFailedToContact(0);
@@ -1177,7 +1177,7 @@ namespace AppBase
             {
                 // Only the key provider id and type are replaced. The PMS link and the Veldaria
                 // values are written back as read.
-                thisPropertyObject.Modify(recordFound, thisPmsProviderId, thisKeyProviderId, thisPmsProviderType, KeyProviderType, thisPropertyName, thisVeldariaPropertyId, thisVeldariaPS, thisVeldariaDateTimeValidated, thisVeldariaDateTimeLastValidated, thisVeldariaDateTimeLastFailedToContact, thisUserId, thisIPaddress);
+                thisPropertyObject.Modify(recordFound, thisPmsProviderId, thisKeyProviderId, thisPmsProviderType, KeyProviderType, thisPropertyName, thisVeldariaPropertyId, thisVeldariaPropertyPassword, thisVeldariaDateTimeValidated, thisVeldariaDateTimeLastValidated, thisVeldariaDateTimeLastFailedToContact, thisUserId, thisIPaddress);
                 thisPropertyObject.Save();
             }
         }
@@ -1211,7 +1211,7 @@ namespace AppBase
             int thisKeyProvider_PMSProviderType = 0;
             string thisPropertyName = "";
             string thisVeldariaPropertyId = "";
-            string thisVeldariaPS = "";
+            string thisVeldariaPropertyPassword = "";
             string thisVeldariaDateTimeValidated = "";
             string thisVeldariaDateTimeLastValidated = "";
             string thisVeldariaDateTimeLastFailedToContact = "";
@@ -1254,7 +1254,7 @@ namespace AppBase
                 thisPmsProviderType = thisPropertyObject.my_PmsProviderType(0);
                 thisPropertyName = thisPropertyObject.my_PropertyName(0);
                 thisVeldariaPropertyId = thisPropertyObject.my_VeldariaPropertyId(0);
-                thisVeldariaPS = thisPropertyObject.my_VeldariaPropertyPassword(0);
+                thisVeldariaPropertyPassword = thisPropertyObject.my_VeldariaPropertyPassword(0);
                 thisVeldariaDateTimeValidated = thisPropertyObject.my_DateTimeFirstValidated(0);
                 thisVeldariaDateTimeLastValidated = thisPropertyObject.my_DateTimeLastValidated(0);
                 thisVeldariaDateTimeLastFailedToContact = thisPropertyObject.my_DateTimeLastFailedToContact(0);
@@ -1355,7 +1355,7 @@ namespace AppBase
             {
                 // Only the PMS provider id and type are replaced. The key provider link and type
                 // are written back as read.
-                thisPropertyObject.Modify(recordFound, thisPmsProviderId, thisKeyProviderId, PmsProviderType, thisKeyProvider_PMSProviderType, thisPropertyName, thisVeldariaPropertyId, thisVeldariaPS, thisVeldariaDateTimeValidated, thisVeldariaDateTimeLastValidated, thisVeldariaDateTimeLastFailedToContact, thisUserId, thisIPaddress);
+                thisPropertyObject.Modify(recordFound, thisPmsProviderId, thisKeyProviderId, PmsProviderType, thisKeyProvider_PMSProviderType, thisPropertyName, thisVeldariaPropertyId, thisVeldariaPropertyPassword, thisVeldariaDateTimeValidated, thisVeldariaDateTimeLastValidated, thisVeldariaDateTimeLastFailedToContact, thisUserId, thisIPaddress);
                 thisPropertyObject.Save();
             }
         }

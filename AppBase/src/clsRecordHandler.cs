@@ -61,10 +61,10 @@ namespace AppBase
         public clsRecordHandler()
         {
             clsRecordHandler.databaseType databaseType = new databaseType();
-            string odbcConnection = "";
+            string connectionString = "";
             myDbType = databaseType;
             dbConnection = null;
-            myConnectionString = odbcConnection;
+            myConnectionString = connectionString;
             return;
         }
         public int UserID
@@ -122,7 +122,7 @@ namespace AppBase
         }
         public string FieldByName(int rowNum, string fieldName)
         {
-            string fbn = "";
+            string fieldValue = "";
             if (dataTable.Rows[rowNum][fieldName] == DBNull.Value)
             {
                  if (dataTable.Columns[fieldName].DataType.ToString() == System.Type.GetType("System.Int16").ToString() ||
@@ -131,16 +131,16 @@ namespace AppBase
                     dataTable.Columns[fieldName].DataType.ToString() == System.Type.GetType("System.Decimal").ToString() ||
                     dataTable.Columns[fieldName].DataType.ToString() == System.Type.GetType("System.Double").ToString())
                  {
-                    fbn = 0.ToString();
+                    fieldValue = 0.ToString();
                  }
             }
             else
-                fbn = dataTable.Rows[rowNum][fieldName].ToString();
-            return fbn;
+                fieldValue = dataTable.Rows[rowNum][fieldName].ToString();
+            return fieldValue;
         }
         public string FieldByPosition(int rowNum, int fieldPos)
         {
-            string fbn = "";
+            string fieldValue = "";
             if (dataTable.Rows[rowNum][fieldPos] == DBNull.Value)
             {
                 if (dataTable.Columns[fieldPos].DataType.ToString() == System.Type.GetType("System.Int16").ToString() ||
@@ -149,12 +149,12 @@ namespace AppBase
                     dataTable.Columns[fieldPos].DataType.ToString() == System.Type.GetType("System.Decimal").ToString() ||
                     dataTable.Columns[fieldPos].DataType.ToString() == System.Type.GetType("System.Double").ToString())
                 {
-                    fbn = 0.ToString();
+                    fieldValue = 0.ToString();
                 }
             }
             else
-                fbn = dataTable.Rows[rowNum][fieldPos].ToString();
-            return fbn;
+                fieldValue = dataTable.Rows[rowNum][fieldPos].ToString();
+            return fieldValue;
         }
         public int RecordCount
         {
@@ -457,11 +457,11 @@ namespace AppBase
                 {
                     setPart = "Set ";
                     int modifiedColumnCount = 0;
-                    string LogRowIdToUpdate = thisRow[pkColumnName].ToString().Trim();
+                    string rowIdToUpdate = thisRow[pkColumnName].ToString().Trim();
                     // This Select filter is built from the key's text. A non-numeric key has to be
                     // a valid DataTable expression for the filter to work.
-                    DataRow[] myDataRow = attributeChanges.Select("RowChangeId = " + LogRowIdToUpdate);
-                    foreach (DataRow changeRow in myDataRow)
+                    DataRow[] matchingChanges = attributeChanges.Select("RowChangeId = " + rowIdToUpdate);
+                    foreach (DataRow changeRow in matchingChanges)
                     {
                         string thisColumn = changeRow["AttributeName"].ToString();
                         // The key column is never placed in SET; the comparison ignores case.
@@ -477,7 +477,7 @@ namespace AppBase
                         setPart = setPart.Substring(0, setPart.Length - 1) + crLf;
                         using (SqlCommand sqlUpdate = new SqlCommand(updatePart + setPart + wherePart, dbConnection))
                         {
-                            foreach (DataRow changeRow in myDataRow)
+                            foreach (DataRow changeRow in matchingChanges)
                             {
                                 string thisColumn = changeRow["AttributeName"].ToString();
                                 if (thisColumn.ToLower() != pkColumnName.ToLower())
@@ -490,7 +490,7 @@ namespace AppBase
                             }
                             // The key is sent as trimmed text and matched against the WHERE
                             // parameter of the same name.
-                            sqlUpdate.Parameters.AddWithValue(pkColumnName, LogRowIdToUpdate);
+                            sqlUpdate.Parameters.AddWithValue(pkColumnName, rowIdToUpdate);
                             dbConnection.Open();
                             j = j + sqlUpdate.ExecuteNonQuery();
                             if (dbConnection.State == ConnectionState.Open)
@@ -826,8 +826,7 @@ namespace AppBase
                  second = Convert.ToInt32(dateTimeToConvert.Substring(13, 1));
             else
                  second = Convert.ToInt32(dateTimeToConvert.Substring(12, 2));
-            DateTime dt = new DateTime(year, month, day, hour, minute, second);
-            return dt;
+            return new DateTime(year, month, day, hour, minute, second);
         }
         /// <summary>
         /// Pads only up to numFigures. Longer numbers come back unchanged, so 1234 with 2 stays

@@ -395,13 +395,11 @@ namespace AppBase
         }
         public string my_SettingName(int rowNum)
         {
-            string thisField = localRecords.FieldByName(rowNum, "SettingName");
-            return thisField;
+            return localRecords.FieldByName(rowNum, "SettingName");
         }
         public string my_SettingValue(int rowNum)
         {
-            string thisField = localRecords.FieldByName(rowNum, "SettingValue");
-            return thisField;
+            return localRecords.FieldByName(rowNum, "SettingValue");
         }
     }
 }

@@ -2285,9 +2285,9 @@ namespace PmsAbstract
         ///<summary>
         ///This function can be used to derive the index/int value from an endpoint status string code
         ///</summary>
-        ///<returns>The pmsAdditionalBedType value derived from the EndpointStatusCode string value, for example "Adult"</returns>
-        /// <param name="EndpointStatusCode">The string out of the xml response message which needs to be matched against an internal CloudTopologyStatus</param>
-        public int GetpmsAdditionalBedType(string EndpointStatusCode)
+        ///<returns>The pmsAdditionalBedType value derived from the AdditionalBedTypeCode string value, for example "Adult"</returns>
+        /// <param name="AdditionalBedTypeCode">The string out of the xml response message which needs to be matched against an internal CloudTopologyStatus</param>
+        public int GetpmsAdditionalBedType(string AdditionalBedTypeCode)
         {
             // The result stays -1 when nothing matches. An input of "unknown" returns 0, because
             // the Unknown code is found first.
@@ -2302,9 +2302,9 @@ namespace PmsAbstract
             // a value that falls to the default "Unknown" code.
             for (int j = 0; j < ValueCount && !Found; j++)
             {
-                // EndpointStatusCode must not be null. The match ignores case and surrounding
+                // AdditionalBedTypeCode must not be null. The match ignores case and surrounding
                 // spaces, so "crib" and " CRIB " both give 3.
-                if (EndpointStatusCode.Trim().ToLower() == getpmsAdditionalBedTypeCode(j).ToLower())
+                if (AdditionalBedTypeCode.Trim().ToLower() == getpmsAdditionalBedTypeCode(j).ToLower())
                 {
                     Found = true;
                     i = j;
@@ -2793,9 +2793,9 @@ namespace PmsAbstract
         /// <summary>
         /// This function can be used to derive the index/int value from an endpoint status string code
         /// </summary>
-        /// <returns>The pmsCancelTermType value derived from the EndpointStatusCode string value, for example "Cancel"</returns>
-        /// <param name="EndpointStatusCode">The string out of the xml response message which needs to be matched against an internal CloudTopologyStatus</param>
-        public int GetpmsCancelTermType(string EndpointStatusCode)
+        /// <returns>The pmsCancelTermType value derived from the CancelTermTypeCode string value, for example "Cancel"</returns>
+        /// <param name="CancelTermTypeCode">The string out of the xml response message which needs to be matched against an internal CloudTopologyStatus</param>
+        public int GetpmsCancelTermType(string CancelTermTypeCode)
         {
             // The result is -1 when no code matches. "unknown" gives 0, and "noshow" gives 2.
             int i = -1;
@@ -2807,7 +2807,7 @@ namespace PmsAbstract
             // contiguous from 0 (currently 0..3).
             for (int j = 0; j < ValueCount && !Found; j++)
             {
-                if (EndpointStatusCode.Trim().ToLower() == getpmsCancelTermTypeCode(j).ToLower())
+                if (CancelTermTypeCode.Trim().ToLower() == getpmsCancelTermTypeCode(j).ToLower())
                 {
                     Found = true;
                     i = j;
@@ -4112,9 +4112,9 @@ namespace PmsAbstract
         /// <summary>
         /// This function can be used to derive the index/int value from an endpoint status string code
         /// </summary>
-        /// <returns>The pmsDiscountType value derived from the EndpointStatusCode string value, for example "Flat"</returns>
-        /// <param name="EndpointStatusCode">The string out of the xml response message which needs to be matched against an internal CloudTopologyStatus</param>
-        public int GetpmsDiscountType(string EndpointStatusCode)
+        /// <returns>The pmsDiscountType value derived from the DiscountTypeCode string value, for example "Flat"</returns>
+        /// <param name="DiscountTypeCode">The string out of the xml response message which needs to be matched against an internal CloudTopologyStatus</param>
+        public int GetpmsDiscountType(string DiscountTypeCode)
         {
             // The result is -1 for no match. "flat" gives 1 and "percent" gives 2, ignoring case.
             int i = -1;
@@ -4126,7 +4126,7 @@ namespace PmsAbstract
             // itself is passed as the value.
             for (int j = 0; j < ValueCount && !Found; j++)
             {
-                if (EndpointStatusCode.Trim().ToLower() == getpmsDiscountTypeCode(j).ToLower())
+                if (DiscountTypeCode.Trim().ToLower() == getpmsDiscountTypeCode(j).ToLower())
                 {
                     Found = true;
                     i = j;
@@ -4301,9 +4301,9 @@ namespace PmsAbstract
         /// <summary>
         /// This function can be used to derive the index/int value from an endpoint status string code
         /// </summary>
-        /// <returns>The pmsFrequency value derived from the EndpointStatusCode string value, for example "Once"</returns>
-        /// <param name="EndpointStatusCode">The string out of the xml response message which needs to be matched against an internal CloudTopologyStatus</param>
-        public int GetpmsFrequency(string EndpointStatusCode)
+        /// <returns>The pmsFrequency value derived from the FrequencyCode string value, for example "Once"</returns>
+        /// <param name="FrequencyCode">The string out of the xml response message which needs to be matched against an internal CloudTopologyStatus</param>
+        public int GetpmsFrequency(string FrequencyCode)
         {
             // The result is -1 for no match. For example, "weekly" gives 3, and "UNKNOWN" gives 0.
             int i = -1;
@@ -4314,7 +4314,7 @@ namespace PmsAbstract
             // Index-as-value lookup: this holds only while pmsFrequency runs 0..6 without gaps.
             for (int j = 0; j < ValueCount && !Found; j++)
             {
-                if (EndpointStatusCode.Trim().ToLower() == getpmsFrequencyCode(j).ToLower())
+                if (FrequencyCode.Trim().ToLower() == getpmsFrequencyCode(j).ToLower())
                 {
                     Found = true;
                     i = j;
@@ -4854,9 +4854,9 @@ namespace PmsAbstract
         /// <summary>
         /// This function can be used to derive the index/int value from an endpoint status string code
         /// </summary>
-        /// <returns>The pmsRateOccurrenceType value derived from the EndpointStatusCode string value, for example "Daily"</returns>
-        /// <param name="EndpointStatusCode">The string out of the xml response message which needs to be matched against an internal CloudTopologyStatus</param>
-        public int GetpmsRateOccurrenceType(string EndpointStatusCode)
+        /// <returns>The pmsRateOccurrenceType value derived from the RateOccurrenceTypeCode string value, for example "Daily"</returns>
+        /// <param name="RateOccurrenceTypeCode">The string out of the xml response message which needs to be matched against an internal CloudTopologyStatus</param>
+        public int GetpmsRateOccurrenceType(string RateOccurrenceTypeCode)
         {
             // The result stays -1 when no code matches, so callers must check for -1 before
             // casting it to pmsRateOccurrenceType.
@@ -4875,9 +4875,9 @@ namespace PmsAbstract
                 // GetValues returns the members sorted by value, so positions 0..3 map to 0, 2, 3
                 // and 4. Comparing on the index itself would hand out 1, which is not a member.
                 int value = Convert.ToInt32(values.GetValue(j));
-                // EndpointStatusCode must not be null, because Trim would throw. Matching ignores
+                // RateOccurrenceTypeCode must not be null, because Trim would throw. Matching ignores
                 // case and surrounding spaces, so " daily " gives 2.
-                if (EndpointStatusCode.Trim().ToLower() == getpmsRateOccurrenceTypeCode(value).ToLower())
+                if (RateOccurrenceTypeCode.Trim().ToLower() == getpmsRateOccurrenceTypeCode(value).ToLower())
                 {
                     Found = true;
                     i = value;
@@ -4996,9 +4996,9 @@ namespace PmsAbstract
         /// <summary>
         /// This function can be used to derive the index/int value from an endpoint status string code
         /// </summary>
-        /// <returns>The pmsReservationActionType value derived from the EndpointStatusCode string value, for example "Add"</returns>
-        /// <param name="EndpointStatusCode">The string out of the xml response message which needs to be matched against an internal CloudTopologyStatus</param>
-        public int GetpmsReservationActionType(string EndpointStatusCode)
+        /// <returns>The pmsReservationActionType value derived from the ReservationActionTypeCode string value, for example "Add"</returns>
+        /// <param name="ReservationActionTypeCode">The string out of the xml response message which needs to be matched against an internal CloudTopologyStatus</param>
+        public int GetpmsReservationActionType(string ReservationActionTypeCode)
         {
             // The result is -1 for no match. The "other" code is written "Other", but since both
             // sides are lower-cased, "OTHER" still matches and gives 8.
@@ -5011,7 +5011,7 @@ namespace PmsAbstract
             // is used as the value.
             for (int j = 0; j < ValueCount && !Found; j++)
             {
-                if (EndpointStatusCode.Trim().ToLower() == getpmsReservationActionTypeCode(j).ToLower())
+                if (ReservationActionTypeCode.Trim().ToLower() == getpmsReservationActionTypeCode(j).ToLower())
                 {
                     Found = true;
                     i = j;
@@ -5432,9 +5432,9 @@ namespace PmsAbstract
         /// <summary>
         /// This function can be used to derive the index/int value from an endpoint status string code
         /// </summary>
-        /// <returns>The pmsUniqueIDType value derived from the EndpointStatusCode string value, for example "External"</returns>
-        /// <param name="EndpointStatusCode">The string out of the xml response message which needs to be matched against an internal CloudTopologyStatus</param>
-        public int GetpmsUniqueIDType(string EndpointStatusCode)
+        /// <returns>The pmsUniqueIDType value derived from the UniqueIDTypeCode string value, for example "External"</returns>
+        /// <param name="UniqueIDTypeCode">The string out of the xml response message which needs to be matched against an internal CloudTopologyStatus</param>
+        public int GetpmsUniqueIDType(string UniqueIDTypeCode)
         {
             // The result is -1 for no match. "internal" gives 2 (internalType), and matching
             // ignores case.
@@ -5447,7 +5447,7 @@ namespace PmsAbstract
             // member to be reachable.
             for (int j = 0; j < ValueCount && !Found; j++)
             {
-                if (EndpointStatusCode.Trim().ToLower() == getpmsUniqueIDTypeCode(j).ToLower())
+                if (UniqueIDTypeCode.Trim().ToLower() == getpmsUniqueIDTypeCode(j).ToLower())
                 {
                     Found = true;
                     i = j;
@@ -5741,9 +5741,9 @@ namespace PmsAbstract
         /// <summary>
         /// This function can be used to derive the index/int value from an endpoint status string code
         /// </summary>
-        /// <returns>The pmsVoucherType value derived from the EndpointStatusCode string value, for example "Ecertificate"</returns>
-        /// <param name="EndpointStatusCode">The string out of the xml response message which needs to be matched against an internal CloudTopologyStatus</param>
-        public int GetpmsVoucherType(string EndpointStatusCode)
+        /// <returns>The pmsVoucherType value derived from the VoucherTypeCode string value, for example "Ecertificate"</returns>
+        /// <param name="VoucherTypeCode">The string out of the xml response message which needs to be matched against an internal CloudTopologyStatus</param>
+        public int GetpmsVoucherType(string VoucherTypeCode)
         {
             // The result is -1 for no match. "rate" gives 3, and "ECERTIFICATE" gives 1.
             int i = -1;
@@ -5755,7 +5755,7 @@ namespace PmsAbstract
             // up.
             for (int j = 0; j < ValueCount && !Found; j++)
             {
-                if (EndpointStatusCode.Trim().ToLower() == getpmsVoucherTypeCode(j).ToLower())
+                if (VoucherTypeCode.Trim().ToLower() == getpmsVoucherTypeCode(j).ToLower())
                 {
                     Found = true;
                     i = j;

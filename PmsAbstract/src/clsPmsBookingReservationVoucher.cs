@@ -10,9 +10,7 @@ namespace PmsAbstract
 
         public clsPmsBookingReservationVoucher()
         {
-            System.DateTime dt = new System.DateTime(2000, 12, 31);
-
-            this.StayDate = dt; 
+            this.StayDate = new System.DateTime(2000, 12, 31);
         }
 
         /// <summary>

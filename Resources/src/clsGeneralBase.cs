@@ -458,13 +458,13 @@ namespace Resources
             thisTable.PrimaryKey = new[] { thisTable.Columns[thisPk] };
 
             // Set up the new row
-            DataRow thisDataRow1 = thisTable.NewRow();
+            DataRow rowToDelete = thisTable.NewRow();
 
             // Add the data to the row
-            thisDataRow1[thisPk] = Id;
+            rowToDelete[thisPk] = Id;
 
 
-            thisTable.Rows.Add(thisDataRow1);
+            thisTable.Rows.Add(rowToDelete);
             internalRecords = new clsRecordHandler(thisDbType, localRecords.myConnectionString);
             internalRecords.RemoveRecordById(thisTable);
         }

@@ -82,13 +82,13 @@ namespace Resources
 						selectArguments.Append(currColumnName+seperator);
 				}
 			}
-			string y=selectArguments.ToString();
+			string select=selectArguments.ToString();
 			// No non-empty select column means no statement; callers get "" rather than SQL.
-			if(y=="") return "";
-			y="Select " +y;
-			int  totalLength=y.Length;
-			if(y.EndsWith(seperator))
-				y=y.Substring(0,totalLength-seperatorLen);
+			if(select=="") return "";
+			select="Select " +select;
+			int  totalLength=select.Length;
+			if(select.EndsWith(seperator))
+				select=select.Substring(0,totalLength-seperatorLen);
 			#endregion
 			#region BuildFromAndConditionPart
 			for(int i=0;i<totalQueryParts;i++)
@@ -125,13 +125,13 @@ namespace Resources
 									// followed by a space, so "Orders o" matches table "orders"
 									// while "OrdersArchive o" does not. When the replacement is
 									// made, the whole clause is lower-cased, including any alias.
-									int whlsIndex=IndexOfTable(CurrFromClause.ToLower(),conditionTable);
+									int tableIndex=IndexOfTable(CurrFromClause.ToLower(),conditionTable);
 									// Either the clause is exactly the table name, or it is longer
 									// and contains "name " somewhere.
 									if((fromLen ==conditionLen && CurrFromClause.ToLower()==conditionTable) ||
-										(fromLen>conditionLen && whlsIndex>-1))
+										(fromLen>conditionLen && tableIndex>-1))
 									{
-										if(whlsIndex >-1)
+										if(tableIndex >-1)
 											CurrFromClause=CurrFromClause.ToLower().Replace(conditionTable+" ",Conditions[vh].condition+" ");
 										else
 											CurrFromClause 
@@ -182,9 +182,9 @@ namespace Resources
 				int currWhereConditionCount=toBuildFrom[i].WhereConditions.Count;
 				for(int j=0;j<currWhereConditionCount;j++)
 				{
-					string joinText=(string)toBuildFrom[i].WhereConditions[j];
-					if(joinText!="")
-						conditionPart.Append(joinText+Andseperator);
+					string whereText=(string)toBuildFrom[i].WhereConditions[j];
+					if(whereText!="")
+						conditionPart.Append(whereText+Andseperator);
 				}
 			}
 			string from=fromPart.ToString();
@@ -226,11 +226,10 @@ namespace Resources
 			#endregion
 			// Empty Where or Group By parts still leave their line breaks, so the statement can
 			// contain blank lines.
-			StringBuilder sqlString=new StringBuilder(y+"" + crLf+from+"" + crLf+""+condition+""  + crLf+""+group
+			StringBuilder sqlString=new StringBuilder(select+"" + crLf+from+"" + crLf+""+condition+""  + crLf+""+group
 				+"" + crLf);
 			//handle the orderByPart
-			int ordercnt=OrderByColumns.Count;
-			if(ordercnt>0)
+			if(OrderByColumns.Count>0)
 			{
 				StringBuilder orderByPart=new StringBuilder();
 				int orderColumnCount=OrderByColumns.Count;
@@ -244,8 +243,8 @@ namespace Resources
 					// An order column is used only when it appears in the select text after a '.'
 					// or a space, e.g. "name" matches "Select t.name"; this is a substring test,
 					// so "id" also matches "t.userid".
-					if((y.ToLower().IndexOf("."+colName)!=-1)  || 
-						(y.ToLower().IndexOf(" "+colName)!=-1))
+					if((select.ToLower().IndexOf("."+colName)!=-1)  || 
+						(select.ToLower().IndexOf(" "+colName)!=-1))
 					{
 						// Drops an alias so "t.name as n" orders by "t.name". The name is
 						// lower-cased and trimmed first.
