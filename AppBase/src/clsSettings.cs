@@ -52,6 +52,17 @@ namespace AppBase
             return folder;
         }
 
+        /// <summary>
+        /// Keeps the text of the app folder up to the first backslash, which is the drive root.
+        /// "C:\Users\x\AppData\Roaming\VeldariaSyncApp\" becomes "C:\LogFiles\".
+        /// </summary>
+        private string GetLogFolder()
+        {
+            string folder = GetBaseAppFolder();
+            int pos = folder.IndexOf(@"\");
+            return folder.Substring(0, pos + 1) + @"LogFiles\";
+        }
+
         public int RemoveOldLogFiles()
         {
             DateTime thisTime = DateTime.Now;
@@ -61,9 +72,7 @@ namespace AppBase
                 // Deletes files stamped with last month's year and month only. Run in March 2015,
                 // it matches "VeldariaSyncAppLog201502*", and older months are left alone. A file
                 // denied access is skipped, and any other error ends the pass silently.
-                string logFolder = GetBaseAppFolder();
-                logFolder = logFolder.Substring(0, logFolder.IndexOf(@"\") + 1) + @"LogFiles\";
-                string[] files = Directory.GetFiles(logFolder, LogFileStem + QuariRixDateFromIndex(thisTime.AddMonths(-1)).Substring(0, 6) + "*");
+                string[] files = Directory.GetFiles(GetLogFolder(), LogFileStem + QuariRixDateFromIndex(thisTime.AddMonths(-1)).Substring(0, 6) + "*");
                 for (int i = 0; i <= files.GetUpperBound(0); i++)
                 {
                     try
@@ -84,11 +93,7 @@ namespace AppBase
         public string GetLogFileName()
         {
             DateTime thisTime = DateTime.Now;
-            string thisFolder = GetBaseAppFolder();
-            // Keeps the text up to the first backslash, which is the drive root.
-            // "C:\Users\x\AppData\Roaming\VeldariaSyncApp\" becomes "C:\LogFiles\".
-            int pos = thisFolder.IndexOf(@"\");
-            thisFolder = thisFolder.Substring(0, pos + 1) + @"LogFiles\"; 
+            string thisFolder = GetLogFolder();
             if (!Directory.Exists(thisFolder))
                 Directory.CreateDirectory(thisFolder);
             // Also sets FullLogFileStem and LogFileName, giving one file per day, e.g.
