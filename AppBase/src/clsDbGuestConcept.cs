@@ -12,7 +12,7 @@ namespace AppBase
     /// DbGuestConceptId is autoincrement field from Interchange DB.
     ///</summary>
 
-    [Guid("95371900-075A-45d7-8c16-c553c251ce23")]
+    [Guid("fb1106c8-a519-4cd2-9c6a-47b8cc45320b")]
     public class clsDbGuestConcept : clsGeneralBase
     {
         public clsQueryPart[] quickQueries;

@@ -13,7 +13,7 @@ namespace AppBase
     /// DbMembershipTypeId is unique field in Interchange DB.
     ///</summary>
 
-    [Guid("7e033b3a-414f-48d9-a4ef-533d583570b4")]
+    [Guid("2737f73d-1318-497a-9b6f-ccda4e824ee4")]
     public class clsDbMembershipType : clsGeneralBase
     {
         // Constructors.

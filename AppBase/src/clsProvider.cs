@@ -13,7 +13,7 @@ using System.Runtime.InteropServices;
 
 namespace AppBase
 {
-    [Guid("5F36B013-06FD-438E-B34B-6A64FA3CE823")]
+    [Guid("4DF4AFEF-8066-44D5-BD73-0487CDC759EC")]
     public class clsProvider : clsGeneralBase
     {
 		/// <summary>

@@ -12,7 +12,7 @@ namespace ChannexInterface
     /// <summary>
     /// A room type with the rate plans gathered by AddRoomType.
     /// </summary>
-    [Guid("674a4562-4343-422a-8daf-dcd7ceb1f40c")]
+    [Guid("6c0033b9-41b0-48fe-ac73-338f29c2841e")]
     public class clsRoomType
     {
         public string id { get; set; }

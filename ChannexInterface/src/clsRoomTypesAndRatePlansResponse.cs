@@ -9,7 +9,7 @@ namespace ChannexInterface
     /// <summary>
     /// Wraps clsData under a top-level data field.
     /// </summary>
-    [Guid("0B41ACD6-0B81-4F5C-8147-9101749098ED")]
+    [Guid("98D09AE0-2409-4199-8FED-FD8C287AA5E6")]
     public class clsRoomTypesAndRatePlansResponse
     {
         public clsData data { get; set; }

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace DynamicsInterface
 {
-	[Guid("837ac523-78df-4e1d-a926-935c04bc0af5")]
+	[Guid("396ab43e-ca1b-499a-81d8-864f6b61535f")]
 	public class clsColumnDefinitions
 	{
 		public clsColumnDefinitions()

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace DynamicsInterface
 {
-	[Guid("1D4A67F3-C488-427E-A8CE-D9C6308AE9BA")]
+	[Guid("DF3EEF8C-0DD7-4558-9F91-BFCEC929861F")]
 	public class clsGetBookingsResponseField
 	{
 		public clsGetBookingsResponseField()

@@ -27,7 +27,7 @@ namespace DynamicsInterface
 		public string Amount { get; set; }
 	}
 
-	[Guid("837ac523-78df-4e1d-a926-935c04bc0af5")]
+	[Guid("b4c22921-80d4-45db-a238-4e946424ad5f")]
 	public class clsMemberBenefitClaimLinesForDisplay
 	{
 		public clsMemberBenefitClaimLinesForDisplay()

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace DynamicsInterface
 {
-	[Guid("d8a58215-676f-4425-97bb-ec3d7bafdd26")]
+	[Guid("3921c44c-9e8c-43ca-a7fa-2e563440362c")]
 	public class clsUpdateMembershipSubPaymentResponse
 	{
 		public clsUpdateMembershipSubPaymentResponse()

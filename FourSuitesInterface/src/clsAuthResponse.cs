@@ -10,7 +10,7 @@ namespace FourSuitesInterface
     /// Reply to a login call; the session tokens sit in data. The constructor fills thisError, so
     /// callers can record a failure without a null check.
     /// </summary>
-    [ComVisible(true), Guid("C0539C6A-0758-41C4-9EBE-1DB0611A641E")]
+    [ComVisible(true), Guid("AF72FE58-531E-4FA1-B9BF-9AA18E4112A1")]
     [ComSourceInterfaces(typeof(IPmsStandard))]
     [ClassInterface(ClassInterfaceType.AutoDual)]
     [Serializable]

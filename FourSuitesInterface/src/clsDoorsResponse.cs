@@ -9,7 +9,7 @@ namespace FourSuitesInterface
     /// <summary>
     /// Reply carrying a list of doors, with paging details in meta.
     /// </summary>
-    [ComVisible(true), Guid("4E19AB5E-84E5-4555-9251-BA7C3F0C0B21")]
+    [ComVisible(true), Guid("639ED510-14EB-4256-BCD8-04616946E567")]
     [ComSourceInterfaces(typeof(IPmsStandard))]
     [ClassInterface(ClassInterfaceType.AutoDual)]
     [Serializable]

@@ -9,7 +9,7 @@ namespace FourSuitesInterface
     /// Tokens from a login reply; expires_in is a count as sent by the service, not a point in
     /// time.
     /// </summary>
-    [ComVisible(true), Guid("C0539C6A-0758-41C4-9EBE-1DB0611A641E")]
+    [ComVisible(true), Guid("15FE7B81-F87B-4939-B8B5-0FD246184FD7")]
     [ComSourceInterfaces(typeof(IPmsStandard))]
     [ClassInterface(ClassInterfaceType.AutoDual)]
     [Serializable]

@@ -8,7 +8,7 @@ namespace PmsAbstract
     /// <summary>
     /// Document list fetch result, whose entries use the government ID record type.
     /// </summary>
-    [System.Runtime.InteropServices.Guid("C2C9892A-5701-497F-830D-A269824929DE")]
+    [System.Runtime.InteropServices.Guid("507B49DC-3A1F-45F0-AFB7-9F98BCDF467D")]
     public class clsGetFetchDocumentListResponse
     {
         public clsGetFetchDocumentListResponse()

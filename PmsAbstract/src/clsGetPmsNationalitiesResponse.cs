@@ -8,7 +8,7 @@ namespace PmsAbstract
     /// <summary>
     /// Nationality lookup result, with an error object that is never null after construction.
     /// </summary>
-    [System.Runtime.InteropServices.Guid("CCC6AD81-1579-4271-8654-D4EBF9B1F120")]
+    [System.Runtime.InteropServices.Guid("AF01E83D-92F5-43AD-9CC5-A712611EAD41")]
     public class clsGetPmsNationalitiesResponse
     {
         public clsGetPmsNationalitiesResponse()

@@ -6,7 +6,7 @@ namespace PmsAbstract
     /// <summary>
     /// Class that holds Pos.
     /// </summary>
-    [Guid("C96C167C-47B3-4725-A6E6-B2FFE96D8927")]
+    [Guid("234D58B5-6A17-45FD-881E-9E8FFBB538DD")]
     public class clsPmsPos : clsPmsBase
     {
         /// <summary>

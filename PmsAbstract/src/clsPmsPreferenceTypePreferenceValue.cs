@@ -6,7 +6,7 @@ namespace PmsAbstract
     /// <summary>
     /// Name and description of one preference value. It does not derive from clsPmsBase.
     /// </summary>
-    [Guid("F0CBD0C1-3A15-4129-892C-4054EBD26F7F")]
+    [Guid("D0FD9919-D87D-4892-B635-CDE0B7497C18")]
     public class clsPmsPreferenceTypePreferenceValue
     {
         #region constructors

@@ -5,7 +5,7 @@ namespace PmsAbstract
     /// <summary>
     /// Cuisine entry of a restaurant as a code with its description.
     /// </summary>
-    [System.Runtime.InteropServices.Guid("0AFB2DE8-0BF7-4EF6-855E-F8BCB792834A")]
+    [System.Runtime.InteropServices.Guid("CE5A6271-3396-4F42-8C47-90DA7AA0A6B1")]
     public class clsPmsRestaurantsTypeRestaurantCuisine : clsPmsBase
     {
         #region constructors

@@ -11,7 +11,7 @@ namespace PmsAbstract
     /// A Type for total pricing containing, among others, 
     /// </summary>
 
-    [Guid("4103DD34-7CD8-4521-BB92-073012457740")]
+    [Guid("70BE365D-9AD3-49A0-B82B-08972975310F")]
     
     public class clsPmsTotal : clsPmsBase
     {

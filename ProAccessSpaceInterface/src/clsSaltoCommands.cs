@@ -11,7 +11,7 @@ namespace ProAccessSpaceInterface
     /// <summary>
     /// A fixed GUID gives the class a stable identity for COM clients.
     /// </summary>
-    [Guid("C52D5B7D-1FC7-4C5E-A2CC-167A5F601088")]
+    [Guid("57E0E5E8-ED2D-437A-8FAC-FC8A5D0D72D1")]
     public class clsSaltoCommands : AppBase.clsAppBase
     {
         /// <summary>

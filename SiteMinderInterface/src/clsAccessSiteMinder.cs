@@ -13,7 +13,7 @@ namespace SiteMinderInterface
 	/// <summary>
 	/// This interface is used for incoming guest reservations from the Site Minder service provider.
 	/// </summary>
-	[Guid("794FE429-0263-4AED-AADD-A48016ACF229")]
+	[Guid("15676769-D044-49FA-9F50-2D2592BCB2F0")]
 	public partial class clsAccessSiteMinder : AppBase.clsAppBase
 	{	
 		public string 

@@ -99,7 +99,7 @@ namespace StaahInterface
     }
 
 
-    [System.Runtime.InteropServices.Guid("375D17C5-A3EE-4734-BE99-4294E0E1E82F")]
+    [System.Runtime.InteropServices.Guid("B5AC0E4E-0D42-4508-AAB5-BA4DEA78B904")]
     public class clsAffiliation
     {
         public clsAffiliation()
@@ -557,7 +557,7 @@ namespace StaahInterface
     /// Unlike the property and room-type variants, this parameterless constructor leaves both parts
     /// null. They are set only through the two-argument constructor or by assignment.
     /// </summary>
-    [System.Runtime.InteropServices.Guid("8F2653A6-FE13-4604-B85C-87B96D08F2C9")]
+    [System.Runtime.InteropServices.Guid("C449CFB6-34A4-4C9A-BC11-CC1400F2B2A7")]
     public class clsFullCreateUpdateRatePlansResponse
     {
         public clsFullCreateUpdateRatePlansResponse()
@@ -659,7 +659,7 @@ namespace StaahInterface
     }
 
 
-    [System.Runtime.InteropServices.Guid("9EA093B0-8C5D-4CB3-AA48-44DF4C521A8E")]
+    [System.Runtime.InteropServices.Guid("BBC7F952-631D-4176-829B-86DC74E9C127")]
     public class clsGuestRoom
     {
         public clsGuestRoom()
@@ -863,7 +863,7 @@ namespace StaahInterface
     /// <summary>
     /// MaxOccupancy is a string. No numeric range is enforced here.
     /// </summary>
-    [System.Runtime.InteropServices.Guid("6A4653E0-B30F-4256-B202-0E5852758D4C")]
+    [System.Runtime.InteropServices.Guid("38F7F573-4BDB-49EA-807B-E704F88E317A")]
     public class clsOccupancy
     {
         public clsOccupancy()
@@ -880,7 +880,7 @@ namespace StaahInterface
     }
 
 
-    [System.Runtime.InteropServices.Guid("B939EBB1-6287-436E-9546-9D16D5B7DB0F")]
+    [System.Runtime.InteropServices.Guid("93C18F3F-CDF2-4930-ACC0-6015C10BD36C")]
     public class clsPhone
     {
         public clsPhone()
@@ -1076,7 +1076,7 @@ namespace StaahInterface
     }
 
 
-    [System.Runtime.InteropServices.Guid("59C04C63-0827-45CC-9470-6F1B35C9A5F9")]
+    [System.Runtime.InteropServices.Guid("42EC867B-9CCD-479B-BA5D-50E3AC7FC629")]
     public class clsRatesAndAvailabilityRequest
     {
         public clsRatesAndAvailabilityRequest()

@@ -19,7 +19,7 @@ namespace StaahInterface
     /// The fixed Guid gives this class a stable identity when it is exposed through COM interop;
     /// changing it breaks callers that look it up by that identity.
     /// </summary>
-    [Guid("794FE429-0263-4AED-AADD-A48016ACF229")]
+    [Guid("AED36A4F-C97B-4E9B-8E8E-E456388595AF")]
     public class clsAccessStaah : clsAppBase
     {
         #region "Namespace Class Variables"
