@@ -405,8 +405,8 @@ namespace OperaInterface
 	string pmsItemType = thisPhone.Item.GetType().ToString();
 	switch (pmsItemType)
 	{
-	    case "PhonePhoneData":
-		OperaInterface.OperaName.PhonePhoneData phonePhoneData = (OperaInterface.OperaName.PhonePhoneData)thisPhone.Item;
+	    case "OperaInterface.OperaAvailability.PhonePhoneData":
+		OperaInterface.OperaAvailability.PhonePhoneData phonePhoneData = (OperaInterface.OperaAvailability.PhonePhoneData)thisPhone.Item;
 		tmpPhoneNumber = phonePhoneData.phoneNumber;
 		break;
 	    case "System.String":
