@@ -495,11 +495,11 @@ namespace OperaInterface
                 {
                     case clsPmsBase.yesUnknownNoType.yes:
                         thisRequest.NameMembership.primarySpecified = true;
-                        thisRequest.NameMembership.primary = false;
+                        thisRequest.NameMembership.primary = true;
                         break;
                     case clsPmsBase.yesUnknownNoType.no:
                         thisRequest.NameMembership.primarySpecified = true;
-                        thisRequest.NameMembership.primary = true;
+                        thisRequest.NameMembership.primary = false;
                         break;
                     default:
                         thisRequest.NameMembership.primarySpecified = false;
@@ -544,11 +544,11 @@ namespace OperaInterface
                 {
                     case clsPmsBase.yesUnknownNoType.yes:
                         thisRequest.NameMembership.inactiveSpecified = true;
-                        thisRequest.NameMembership.inactive = false;
+                        thisRequest.NameMembership.inactive = true;
                         break;
                     case clsPmsBase.yesUnknownNoType.no:
                         thisRequest.NameMembership.inactiveSpecified = true;
-                        thisRequest.NameMembership.inactive = true;
+                        thisRequest.NameMembership.inactive = false;
                         break;
                     default:
                         thisRequest.NameMembership.inactiveSpecified = false;
@@ -559,11 +559,11 @@ namespace OperaInterface
                 {
                     case clsPmsBase.yesUnknownNoType.yes:
                         thisRequest.NameMembership.centralSpecified = true;
-                        thisRequest.NameMembership.central = false;
+                        thisRequest.NameMembership.central = true;
                         break;
                     case clsPmsBase.yesUnknownNoType.no:
                         thisRequest.NameMembership.centralSpecified = true;
-                        thisRequest.NameMembership.central = true;
+                        thisRequest.NameMembership.central = false;
                         break;
                     default:
                         thisRequest.NameMembership.centralSpecified = false;
@@ -574,11 +574,11 @@ namespace OperaInterface
                 {
                     case clsPmsBase.yesUnknownNoType.yes:
                         thisRequest.NameMembership.preferredSpecified = true;
-                        thisRequest.NameMembership.preferred = false;
+                        thisRequest.NameMembership.preferred = true;
                         break;
                     case clsPmsBase.yesUnknownNoType.no:
                         thisRequest.NameMembership.preferredSpecified = true;
-                        thisRequest.NameMembership.preferred = true;
+                        thisRequest.NameMembership.preferred = false;
                         break;
                     default:
                         thisRequest.NameMembership.preferredSpecified = false;
@@ -589,11 +589,11 @@ namespace OperaInterface
                 {
                     case clsPmsBase.yesUnknownNoType.yes:
                         thisRequest.NameMembership.usedInReservationSpecified = true;
-                        thisRequest.NameMembership.usedInReservation = false;
+                        thisRequest.NameMembership.usedInReservation = true;
                         break;
                     case clsPmsBase.yesUnknownNoType.no:
                         thisRequest.NameMembership.usedInReservationSpecified = true;
-                        thisRequest.NameMembership.usedInReservation = true;
+                        thisRequest.NameMembership.usedInReservation = false;
                         break;
                     default:
                         thisRequest.NameMembership.usedInReservationSpecified = false;
