@@ -20,7 +20,7 @@ namespace PciBookingInterface
         /// <summary>
         /// Holds only names, one string per credential the gateway needs.
         /// </summary>
-        public IList<string> CredentialsNames { get; set; }
+        public List<string> CredentialsNames { get; set; }
 
         #endregion
     }

@@ -14,7 +14,7 @@ namespace PciBookingInterface
         /// <summary>
         /// Name must match the key wrapped around the raw array in GetPaymentGatewayProviders.
         /// </summary>
-        public IList<clsGetPaymentGatewayProvider> PaymentGatewayProviders { get; set; }
+        public List<clsGetPaymentGatewayProvider> PaymentGatewayProviders { get; set; }
         #endregion
     }
 }
