@@ -10,15 +10,12 @@ namespace StaahInterface
     public class clsStaahError
     {
         public clsStaahError() { }
-        public clsStaahError(string code, int shortText)
+        public clsStaahError(string code, string shortText)
         {
             Code = code;
             ShortText = shortText;
         }
         public string Code { get; set; }
-        /// <summary>
-        /// ShortText is typed int, so JSON with a non-numeric value here fails to deserialize.
-        /// </summary>
-        public int ShortText { get; set; }
+        public string ShortText { get; set; }
     }
 }
