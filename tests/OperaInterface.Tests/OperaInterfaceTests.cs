@@ -77,6 +77,13 @@ namespace OperaInterface.Tests
             clsGetFetchAddressListResponse addresses = name.FetchAddressList(Settings(providerType), "1002", "", "");
             Assert.Contains(addresses.PmsAddressList, x => x.CityName == city && x.OperaId > 0);
             Assert.Contains(city, Writes());
+
+            // A primary guest card stays primary when it is sent back.
+            clsPmsMembership card = name.FetchGuestCardList(Settings(providerType), "1001", "", "").PmsGuestCardList[0];
+            Assert.Equal(clsPmsBase.yesUnknownNoType.yes, card.Primary);
+            clsGeneralResponse updated = name.UpdateGuestCard(Settings(providerType), card);
+            Assert.Equal(1, updated.thisError.Success);
+            Assert.Contains("primary=\"true\"", updated.thisError.RequestBody);
         }
 
         [Theory]
@@ -207,6 +214,8 @@ namespace OperaInterface.Tests
             paragraph.ItemsElementName = new[] { OperaAvailability.ItemsChoiceType.URL, OperaAvailability.ItemsChoiceType.Text, OperaAvailability.ItemsChoiceType.Text };
             paragraph.Items = new object[] { "http://pool", new OperaAvailability.Text { Value = "Pool" }, new OperaAvailability.Text { Value = "Gym" } };
             Assert.Equal("http://pool\r\nPool\r\nGym", availability.GetDescriptionFromParagraph(paragraph));
+            OperaAvailability.Phone phone = new OperaAvailability.Phone { Item = new OperaAvailability.PhonePhoneData { phoneNumber = "+44 113 000" } };
+            Assert.Equal("+44 113 000", availability.GetPmsPhoneFromPhone(phone).PhoneNumber);
         }
 
         [Theory]

@@ -21,6 +21,10 @@ namespace PciBookingInterface.Tests
                 var providers = result.thisGetPaymentGatewayProvidersResponse.PaymentGatewayProviders;
                 Assert.Equal(new[] { "stripe", "adyen" }, providers.Select(p => p.Name));
                 Assert.Equal(new[] { "MerchantAccount", "Username", "Password" }, providers[1].CredentialsNames);
+                // The XML helpers carry the same list there and back.
+                clsAccessPciBooking pci = new clsAccessPciBooking();
+                string xml = pci.clsGetPaymentGatewayProvidersResponseXml(result.thisGetPaymentGatewayProvidersResponse, "");
+                Assert.Equal(new[] { "MerchantAccount", "Username", "Password" }, pci.clsGetPaymentGatewayProvidersResponseFromXml(xml, "").PaymentGatewayProviders[1].CredentialsNames);
 
                 LoopbackServer.Request sent = Assert.Single(server.Requests);
                 Assert.Equal("GET", sent.Method.ToUpperInvariant());

@@ -133,6 +133,16 @@ namespace StaahInterface.Tests
                 Assert.Equal("2", (string)plans["RatePlan"][1]["MealPlanID"]);
                 Assert.Equal("Non refundable", (string)plans["RatePlan"][1]["Description"]["Name"]);
             }
+
+            // An error reply with its text is read, not lost.
+            using (LoopbackServer server = Accepting("{\"Status\":\"Failure\",\"Errors\":[{\"Code\":\"E12\",\"ShortText\":\"Unknown hotel\"}]}"))
+            {
+                clsAccessStaah staah = new clsAccessStaah();
+                staah.AddRatePlan("BAR", "New", 1, "BAR", "Best available", "H9");
+                clsFullCreateUpdateRatePlansResponse result = staah.CreateUpdateRatePlans(server.Url, ApiKey);
+                clsStaahError error = Assert.Single(result.thisCreateUpdateRatePlanResponse.Errors);
+                Assert.Equal("E12 Unknown hotel", error.Code + " " + error.ShortText);
+            }
         }
 
         [Fact]
