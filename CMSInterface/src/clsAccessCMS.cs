@@ -2074,13 +2074,21 @@ namespace CMSInterface
 
                         hotelReservationType[0].ResGlobalInfo.Guarantee.GuaranteesAccepted[0].GuaranteeID = "2";
 
-                        var card = new PaymentCardType[1];
-                        card[0] = new PaymentCardType();
-                        card[0].CardNumber = "4111111111111111";
-                        card[0].ExpireDate = "10/22";
-                        card[0].CardHolderName = "Casey Morgan";
+                        // The guarantee carries the guest's card from the booking's deposit
+                        // payments, as CreateOrModifyReservation sends it; a booking without a
+                        // card sends the guarantee with none.
+                        var guestCard = bookingGuest.ResGlobalInfo?.DepositPayments?.Where(d => d.GuaranteePayments != null)
+                            .SelectMany(d => d.GuaranteePayments).Select(g => g.PaymentCard).FirstOrDefault(c => c != null);
+                        if (guestCard != null)
+                        {
+                            var card = new PaymentCardType[1];
+                            card[0] = new PaymentCardType();
+                            card[0].CardNumber = guestCard.CardNumber;
+                            card[0].ExpireDate = guestCard.ExpirationDate.ToString("MMyy");
+                            card[0].CardHolderName = guestCard.CardHolderName;
 
-                        hotelReservationType[0].ResGlobalInfo.Guarantee.GuaranteesAccepted[0].Item = card[0];
+                            hotelReservationType[0].ResGlobalInfo.Guarantee.GuaranteesAccepted[0].Item = card[0];
+                        }
 
                         //DepositPayment
                         if (hasPaymentMadeByThirdParty && paymentAccepted != null && paymentAccepted.paymentCard != null)
@@ -2103,10 +2111,7 @@ namespace CMSInterface
                             var paymentCard = new PaymentCardType[1];
                             paymentCard[0] = new PaymentCardType();
                             paymentCard[0].CardNumber = paymentAccepted.paymentCard.CardNumber;
-                            // The expiry is sent as the value's default ToString text, which
-                            // depends on its type and the current culture. Unlike "MMyy", it is
-                            // not a fixed format.
-                            paymentCard[0].ExpireDate = paymentAccepted.paymentCard.ExpirationDate.ToString() ?? "";
+                            paymentCard[0].ExpireDate = paymentAccepted.paymentCard.ExpirationDate.ToString("MMyy");
                             paymentCard[0].CardHolderName = paymentAccepted.paymentCard.CardHolderName;
                             hotelReservationType[0].ResGlobalInfo.Guarantee.GuaranteesAccepted[0].Item = paymentCard[0];
                         }
