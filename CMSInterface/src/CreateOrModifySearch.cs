@@ -113,21 +113,21 @@ namespace CMSInterface
                     buildHotelReservationId(reservationType, hotelReservationType, hotelReservationValue);
                     // Company Profiles
                     if (companyProfiles != null && companyProfiles.Count > 0) { buildCompanyOrTravelAgentProfile(reservationType, companyProfiles, bookingGuestList); }
-
-                    // Execute Web Request
-                    oTA_HotelAvailRQ.HotelReservations.HotelReservation = reservationType;
-                    reservationType[0].RoomStays = roomStayTypes;
-                    oTA_HotelAvailRequest.OTA_HotelResNotifRQ = oTA_HotelAvailRQ;
-                    // The raw request is captured before the call is made, so it is still reported
-                    // when the SOAP call throws.
-                    resultForCreateReservation.thisError.RawRequest = mCmsAccess.QueryOTARequestXml(new XmlSerializer(typeof(OTA_HotelResNotifRQ)), oTA_HotelAvailRequest.OTA_HotelResNotifRQ);
-                    // A new SOAP client is built against the configured server address for each
-                    // send.
-                    OTAServiceSoap oTAServiceSoap = new RemoteConnection(OGServerAddress, mCmsAccess).BuildSoapClient();
-                    _OTA_HotelAvailResponse = oTAServiceSoap.OTA_HotelResNotif(oTA_HotelAvailRequest);
-                    // A null response throws here, and the general handler reports it.
-                    resultForCreateReservation.thisError.RawResponse = mCmsAccess.OTAResponseXml(new XmlSerializer(typeof(OTA_HotelResNotifRS)), _OTA_HotelAvailResponse.OTA_HotelResNotifRS);
                 }
+
+                // Execute Web Request
+                oTA_HotelAvailRQ.HotelReservations.HotelReservation = reservationType;
+                reservationType[0].RoomStays = roomStayTypes;
+                oTA_HotelAvailRequest.OTA_HotelResNotifRQ = oTA_HotelAvailRQ;
+                // The raw request is captured before the call is made, so it is still reported
+                // when the SOAP call throws.
+                resultForCreateReservation.thisError.RawRequest = mCmsAccess.QueryOTARequestXml(new XmlSerializer(typeof(OTA_HotelResNotifRQ)), oTA_HotelAvailRequest.OTA_HotelResNotifRQ);
+                // A new SOAP client is built against the configured server address for each
+                // send.
+                OTAServiceSoap oTAServiceSoap = new RemoteConnection(OGServerAddress, mCmsAccess).BuildSoapClient();
+                _OTA_HotelAvailResponse = oTAServiceSoap.OTA_HotelResNotif(oTA_HotelAvailRequest);
+                // A null response throws here, and the general handler reports it.
+                resultForCreateReservation.thisError.RawResponse = mCmsAccess.OTAResponseXml(new XmlSerializer(typeof(OTA_HotelResNotifRS)), _OTA_HotelAvailResponse.OTA_HotelResNotifRS);
             }
             catch (WebException wex)
             {
