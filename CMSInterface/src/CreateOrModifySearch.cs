@@ -244,10 +244,10 @@ namespace CMSInterface
                 roomStayTypes[roomStayIndex].RoomRates.RoomRate[a].Rates[0].Total = new TotalType[1];
                 roomStayTypes[roomStayIndex].RoomRates.RoomRate[a].Rates[0].Total[0] = new TotalType();
                 roomStayTypes[roomStayIndex].RoomRates.RoomRate[a].Rates[0].Total[0].AmountAfterTaxSpecified = true;
-                roomStayTypes[roomStayIndex].RoomRates.RoomRate[a].Rates[0].Total[0].AmountAfterTax = 12135m;
+                roomStayTypes[roomStayIndex].RoomRates.RoomRate[a].Rates[0].Total[0].AmountAfterTax = Convert.ToDecimal(roomRate.TotalValue);
                 roomStayTypes[roomStayIndex].RoomRates.RoomRate[a].Total = new TotalType();
                 roomStayTypes[roomStayIndex].RoomRates.RoomRate[a].Total.AmountAfterTaxSpecified = true;
-                roomStayTypes[roomStayIndex].RoomRates.RoomRate[a].Total.AmountAfterTax = 1235m;
+                roomStayTypes[roomStayIndex].RoomRates.RoomRate[a].Total.AmountAfterTax = Convert.ToDecimal(roomRate.TotalValue);
                 roomStayTypes[roomStayIndex].ResGuestRPHs = new ResGuestRPHsTypeResGuestRPH[1];
                 roomStayTypes[roomStayIndex].ResGuestRPHs[0] = new ResGuestRPHsTypeResGuestRPH();
                 roomStayTypes[roomStayIndex].ResGuestRPHs[0].RPH = "1";
