@@ -364,8 +364,9 @@ namespace CMSInterface
             PaymentCardType[] paymentCardTypes = new PaymentCardType[1];
             paymentCardTypes[0] = new PaymentCardType();
             paymentCardTypes[0].CardNumber = paymentAccepted.paymentCard.CardNumber;
-            paymentCardTypes[0].ExpireDate = "1021";
+            paymentCardTypes[0].ExpireDate = paymentAccepted.paymentCard.ExpirationDate.ToString("MMyy");
             paymentCardTypes[0].CardHolderName = paymentAccepted.paymentCard.CardHolderName;
+            reservationType[0].ResGlobalInfo.Guarantee.GuaranteesAccepted[0].Item = paymentCardTypes[0];
         }
 
         /// <summary>
