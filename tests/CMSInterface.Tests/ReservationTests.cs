@@ -64,6 +64,9 @@ namespace CMSInterface.Tests
             clsPmsBooking booking = FindByFolio(folio.ExternalId, CmsEnumerations.OtaCmsReservationTypeStatus.Reservation);
             booking.RoomStays[0].StartDate = arrival.AddDays(1);
             booking.RoomStays[0].EndDate = arrival.AddDays(4);
+            // The guarantee is the guest's card from the booking's deposit payment.
+            booking.ResGlobalInfo.DepositPayments[0].GuaranteePayments = new List<clsPmsGuaranteePayment> { new clsPmsGuaranteePayment { PaymentCard =
+                new clsPmsCard { CardNumber = "4000000000000002", CardHolderName = "Moss " + folio.ExternalId, ExpirationDate = new DateTime(2033, 7, 1) } } };
 
             clsGeneralResponse modified = cms.ModifyReservation(CmsStandIn.Settings(), new List<clsPmsBooking> { booking }, false, null, false);
             Assert.Equal(1, modified.thisError.Success);
@@ -73,6 +76,32 @@ namespace CMSInterface.Tests
             Assert.Equal(517.5, moved.ResGlobalInfo.Total.AmountAfterTax);
             // The guest is sent under the profile id the modify call fixes.
             Assert.Equal("2034295", moved.ResGuests[0].PmsProfiles[0].PmsIdValue);
+            Assert.Contains("\"holder\": \"Moss " + folio.ExternalId + "\"", CmsStandIn.State());
+
+            // A third party's card is sent with its expiry as month and year.
+            clsPmsPaymentAccepted payment = new clsPmsPaymentAccepted { paymentCard = new clsPmsCard { CardNumber = "5500000000000004", CardHolderName = "Payer", ExpirationDate = new DateTime(2034, 2, 1) } };
+            clsGeneralResponse paid = cms.ModifyReservation(CmsStandIn.Settings(), new List<clsPmsBooking> { booking }, true, payment, false);
+            Assert.Equal(1, paid.thisError.Success);
+            Assert.Contains("ExpireDate=\"0234\"", paid.thisError.RawRequest);
+        }
+
+        [Fact]
+        public void GuestsWithRoomRatesAreSentAsOneReservation()
+        {
+            DateTime arrival = CmsStandIn.FreeDate();
+            List<clsPmsBookingGuestWithRoomRates> guests = new[] { "FAM", "DLX" }.Select(type => new clsPmsBookingGuestWithRoomRates { HotelCode = "CMS01",
+                InHouseStartDate = arrival, InHouseEndDate = arrival.AddDays(2), RoomRates = new List<clsPmsBookingRoomRate> {
+                    new clsPmsBookingRoomRate { RoomTypeCode = type, RatePlanId = "BAR", NumberOfUnits = 1, TotalValue = type == "FAM" ? 713.5 : 506 } } }).ToList();
+            List<clsPmsProfile> lead = new List<clsPmsProfile> { new clsPmsProfile { ProfileType = "1", NativeFirstName = "Ida", NativeLastName = "Lark" } };
+            clsPmsPaymentAccepted payment = new clsPmsPaymentAccepted { paymentCard = new clsPmsCard { CardNumber = "4000000000000002", CardHolderName = "Lark " + arrival.Ticks, ExpirationDate = new DateTime(2033, 7, 1) } };
+
+            clsGeneralResponse created = new CreateOrModifySearch(cms).CreateOrModifyReservation(CmsStandIn.Settings(), 0, null, "14", guests, lead, null, false, null, true, payment, true, "", "");
+            // One request for both rooms: a request per guest books the only family room twice.
+            Assert.Equal(1, created.thisError.Success);
+            Assert.Single(created.IdList);
+            Assert.Contains("AmountAfterTax=\"713.5\"", created.thisError.RawRequest);
+            Assert.Contains("AmountAfterTax=\"506\"", created.thisError.RawRequest);
+            Assert.Contains("\"holder\": \"Lark " + arrival.Ticks + "\"", CmsStandIn.State());
         }
 
         [Fact]
