@@ -1127,10 +1127,7 @@ namespace CMSInterface
 
                 if (bookingGuestList != null && bookingGuestList.Count >0)
                 {
-                    // The room-stay array is sized by the number of bookings but indexed by
-                    // room-stay position. A booking with more room stays than there are bookings
-                    // throws IndexOutOfRangeException, and the general handler turns it into an
-                    // error result.
+                    // A booking with room stays sends an array sized by its own room stays.
                     RoomStaysTypeRoomStay[] roomStayArray = new RoomStaysTypeRoomStay[bookingGuestList.Count];
                     for( int i=0; i< bookingGuestList.Count; i++)
                     {
@@ -1152,6 +1149,7 @@ namespace CMSInterface
                         var pmsRoomStayList = pmsBooking.RoomStays;
                         if (pmsRoomStayList != null && pmsRoomStayList.Count > 0)
                         {
+                            roomStayArray = new RoomStaysTypeRoomStay[pmsRoomStayList.Count];
                             for (int j = 0; j < pmsRoomStayList.Count; j++)
                             {
                                 var pmsRoomStay = pmsRoomStayList[j];
@@ -1903,27 +1901,25 @@ namespace CMSInterface
                                             for (int k = 0; k < booking_roomRates.RoomRateRates.Count; k++)
                                             {
                                                 var roomRates = booking_roomRates.RoomRateRates[k];
-                                                // Every rate is written into slot 0, so only the
-                                                // last rate survives and the other slots stay null.
-                                                roomStayArray[i].RoomRates.RoomRate[j].Rates[0] = new RateTypeRate();
-                                                roomStayArray[i].RoomRates.RoomRate[j].Rates[0].EffectiveDate = roomRates.EffectiveDate;
+                                                roomStayArray[i].RoomRates.RoomRate[j].Rates[k] = new RateTypeRate();
+                                                roomStayArray[i].RoomRates.RoomRate[j].Rates[k].EffectiveDate = roomRates.EffectiveDate;
 
-                                                roomStayArray[i].RoomRates.RoomRate[j].Rates[0].EffectiveDateSpecified = true;
-                                                roomStayArray[i].RoomRates.RoomRate[j].Rates[0].Base = new TotalType();
+                                                roomStayArray[i].RoomRates.RoomRate[j].Rates[k].EffectiveDateSpecified = true;
+                                                roomStayArray[i].RoomRates.RoomRate[j].Rates[k].Base = new TotalType();
 
                                                 // The after-tax base is always sent, even when zero.
                                                 // The before-tax base is sent only when positive,
                                                 // and it carries the same BaseValue.
-                                                roomStayArray[i].RoomRates.RoomRate[j].Rates[0].Base.AmountAfterTax = Convert.ToDecimal(roomRates.BaseValue);
-                                                roomStayArray[i].RoomRates.RoomRate[j].Rates[0].Base.AmountAfterTaxSpecified = true;
+                                                roomStayArray[i].RoomRates.RoomRate[j].Rates[k].Base.AmountAfterTax = Convert.ToDecimal(roomRates.BaseValue);
+                                                roomStayArray[i].RoomRates.RoomRate[j].Rates[k].Base.AmountAfterTaxSpecified = true;
 
                                                 if (roomRates.BaseValue !=0 && roomRates.BaseValue >0)
                                                 {
-                                                    roomStayArray[i].RoomRates.RoomRate[j].Rates[0].Base.AmountBeforeTaxSpecified = true;
-                                                    roomStayArray[i].RoomRates.RoomRate[j].Rates[0].Base.AmountBeforeTax = Convert.ToDecimal(roomRates.BaseValue);
+                                                    roomStayArray[i].RoomRates.RoomRate[j].Rates[k].Base.AmountBeforeTaxSpecified = true;
+                                                    roomStayArray[i].RoomRates.RoomRate[j].Rates[k].Base.AmountBeforeTax = Convert.ToDecimal(roomRates.BaseValue);
                                                 }
 
-                                                roomStayArray[i].RoomRates.RoomRate[j].Rates[0].TPA_Extensions = new TPA_ExtensionsType();
+                                                roomStayArray[i].RoomRates.RoomRate[j].Rates[k].TPA_Extensions = new TPA_ExtensionsType();
                                             }
                                         }
                                     }
