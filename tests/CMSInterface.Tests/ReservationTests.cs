@@ -70,6 +70,8 @@ namespace CMSInterface.Tests
 
             clsGeneralResponse modified = cms.ModifyReservation(CmsStandIn.Settings(), new List<clsPmsBooking> { booking }, false, null, false);
             Assert.Equal(1, modified.thisError.Success);
+            // Each night's rate is sent, the first as well as the last.
+            Assert.Contains("EffectiveDate=\"" + arrival.ToString("yyyy-MM-dd") + "\"", modified.thisError.RawRequest);
             Assert.Equal(folio.ExternalId, Assert.Single(modified.IdList).ExternalId);
             clsPmsBooking moved = FindByFolio(folio.ExternalId, CmsEnumerations.OtaCmsReservationTypeStatus.Reservation);
             Assert.Equal(arrival.AddDays(1), moved.RoomStays[0].StartDate);
@@ -86,7 +88,7 @@ namespace CMSInterface.Tests
         }
 
         [Fact]
-        public void GuestsWithRoomRatesAreSentAsOneReservation()
+        public void SeveralRoomsAreSentAsOneReservation()
         {
             DateTime arrival = CmsStandIn.FreeDate();
             List<clsPmsBookingGuestWithRoomRates> guests = new[] { "FAM", "DLX" }.Select(type => new clsPmsBookingGuestWithRoomRates { HotelCode = "CMS01",
@@ -102,6 +104,13 @@ namespace CMSInterface.Tests
             Assert.Contains("AmountAfterTax=\"713.5\"", created.thisError.RawRequest);
             Assert.Contains("AmountAfterTax=\"506\"", created.thisError.RawRequest);
             Assert.Contains("\"holder\": \"Lark " + arrival.Ticks + "\"", CmsStandIn.State());
+
+            // A booking of two rooms through clsAccessCMS keeps both.
+            clsPmsBooking twoRooms = CmsStandIn.Booking("EXT-" + Guid.NewGuid().ToString("N"), "STD", arrival, 2, "Lark");
+            twoRooms.RoomStays.Add(CmsStandIn.Booking("", "DLX", arrival, 2, "Lark").RoomStays[0]);
+            clsGeneralResponse both = cms.CreateOrModifyReservation(CmsStandIn.Settings(), 0, new List<clsPmsBooking> { twoRooms }, true);
+            Assert.Equal(1, both.thisError.Success);
+            Assert.Equal(2, FindByFolio(both.IdList[0].ExternalId, CmsEnumerations.OtaCmsReservationTypeStatus.Reservation).RoomStays.Count);
         }
 
         [Fact]
