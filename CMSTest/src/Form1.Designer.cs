@@ -345,6 +345,8 @@ namespace CMSTest
             this.dateTimePickerEndTwo = new System.Windows.Forms.DateTimePicker();
             this.label146 = new System.Windows.Forms.Label();
             this.comboBoxCCodeExtraTwo = new System.Windows.Forms.ComboBox();
+            this.label158 = new System.Windows.Forms.Label();
+            this.comboBoxCQuantityExtraTwo = new System.Windows.Forms.ComboBox();
             this.btnBookTour = new System.Windows.Forms.Button();
             this.groupBoxPurchase = new System.Windows.Forms.GroupBox();
             this.label147 = new System.Windows.Forms.Label();
@@ -2903,6 +2905,8 @@ namespace CMSTest
             this.groupBoxBookTour.Controls.Add(this.dateTimePickerEndTwo);
             this.groupBoxBookTour.Controls.Add(this.label146);
             this.groupBoxBookTour.Controls.Add(this.comboBoxCCodeExtraTwo);
+            this.groupBoxBookTour.Controls.Add(this.label158);
+            this.groupBoxBookTour.Controls.Add(this.comboBoxCQuantityExtraTwo);
             this.groupBoxBookTour.Controls.Add(this.btnBookTour);
             this.groupBoxBookTour.Location = new System.Drawing.Point(6, 162);
             this.groupBoxBookTour.Size = new System.Drawing.Size(790, 420);
@@ -3233,6 +3237,22 @@ namespace CMSTest
             this.comboBoxCCodeExtraTwo.Items.AddRange(new object[] { "Adult", "Child" });
             this.comboBoxCCodeExtraTwo.Name = "comboBoxCCodeExtraTwo";
             this.comboBoxCCodeExtraTwo.TabIndex = 165;
+            // 
+            // label158
+            // 
+            this.label158.AutoSize = true;
+            this.label158.Location = new System.Drawing.Point(320, 388);
+            this.label158.Text = "Customers";
+            this.label158.Name = "label158";
+            // 
+            // comboBoxCQuantityExtraTwo
+            // 
+            this.comboBoxCQuantityExtraTwo.Location = new System.Drawing.Point(438, 384);
+            this.comboBoxCQuantityExtraTwo.Size = new System.Drawing.Size(160, 22);
+            this.comboBoxCQuantityExtraTwo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxCQuantityExtraTwo.Items.AddRange(new object[] { "1", "2", "3" });
+            this.comboBoxCQuantityExtraTwo.Name = "comboBoxCQuantityExtraTwo";
+            this.comboBoxCQuantityExtraTwo.TabIndex = 180;
             // 
             // btnBookTour
             // 
@@ -3852,6 +3872,8 @@ namespace CMSTest
         private System.Windows.Forms.DateTimePicker dateTimePickerEndTwo;
         private System.Windows.Forms.Label label146;
         private System.Windows.Forms.ComboBox comboBoxCCodeExtraTwo;
+        private System.Windows.Forms.Label label158;
+        private System.Windows.Forms.ComboBox comboBoxCQuantityExtraTwo;
         private System.Windows.Forms.Button btnBookTour;
         private System.Windows.Forms.GroupBox groupBoxPurchase;
         private System.Windows.Forms.Label label147;

@@ -408,13 +408,12 @@ namespace CMSTest
 
             clsPmsBase.pmsAgeQualifyingCodeType extCustomerCodeTwo= (comboBoxCCodeExtraTwo.SelectedIndex == 0) ? clsPmsBase.pmsAgeQualifyingCodeType.adult : clsPmsBase.pmsAgeQualifyingCodeType.child;
             //options are 1,2,3
-            int extBookPackageQuantityTwo = comboBoxCQuantityExtraOne.SelectedIndex + 1;
+            int extBookPackageQuantityTwo = comboBoxCQuantityExtraTwo.SelectedIndex + 1;
 
             var bookPackageExtraTwo = new clsPmsBookingPackageExtras();
 
             bookPackageExtraTwo.Code = textBoxCodeExtaTwo.Text;
 
-            // Extra two's quantity comes from its own combo, unlike its passenger quantity.
             bookPackageExtraTwo.Quantity = comboBoxQuantityExtraTwo.SelectedIndex + 1;
             bookPackageExtraTwo.PackageGroupCode = thisReq.GetGroupTypeCode(extGroupTypeTwo);
 
