@@ -28,7 +28,7 @@ namespace Programs.Tests
 
         private static void Set(Form window, string textBox, string text)
         {
-            ((Control)typeof(frmVeldaRiaync).GetField(textBox, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(window)).Text = text;
+            ((Control)window.GetType().GetField(textBox, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(window)).Text = text;
         }
 
         /// <summary>Runs a button's handler; returns the text of each message box it showed, answered OK.</summary>
@@ -46,7 +46,7 @@ namespace Programs.Tests
                     }
                 };
                 answer.Start();
-                typeof(frmVeldaRiaync).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(window, new object[] { null, EventArgs.Empty });
+                window.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(window, new object[] { null, EventArgs.Empty });
             }
             return shown;
         }
@@ -72,6 +72,20 @@ namespace Programs.Tests
                 // Nothing listens on port 1: the check reports the connection error.
                 Set(window, "txtConServer", "127.0.0.1,1");
                 Assert.StartsWith("Error: ", Assert.Single(Click(window, "butConCheck_Click")));
+            }
+        }
+
+        [Fact]
+        public void CmsTestWindow_BookToursSendsEachExtrasOwnCustomerCount()
+        {
+            using (CMSTest.Form1 window = new CMSTest.Form1())
+            {
+                Set(window, "txtServerAddress", "http://127.0.0.1:" + StandIns.Port("CMS_PORT", "18004") + "/cms");
+                Set(window, "comboBoxCQuantityExtraOne", "1");
+                Set(window, "comboBoxCQuantityExtraTwo", "3");
+                Click(window, "button4_Click");
+                string request = ((Control)window.GetType().GetField("txtRequest", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(window)).Text;
+                Assert.Equal(new[] { "1", "3" }, System.Text.RegularExpressions.Regex.Matches(request, "CustomerCount [^>]*Quantity=\"(\\d)\"").Cast<System.Text.RegularExpressions.Match>().Select(m => m.Groups[1].Value).ToArray());
             }
         }
     }
