@@ -21,8 +21,7 @@ namespace AppBase
         }
 
         /// <summary>
-        /// These arrays are never assigned in this class. If they are not set elsewhere before use,
-        /// the queries that rely on them receive null.
+        /// These arrays are filled by LoadMainQuery, beside baseQueries.
         /// </summary>
         public clsQueryPart[] baseQueriesWithTermsPolicy;
         public clsQueryPart[] baseQueriesWithRwrRoomType;
@@ -62,6 +61,9 @@ namespace AppBase
             baseQueries[0] = MainQ;
             baseQueries[1] = BookingQ;
             mainSqlQuery = QB.BuildSqlStatement(baseQueries);
+            baseQueriesWithTermsPolicy = new clsQueryPart[] { AltMainQ, TermsPolicyQ };
+            baseQueriesWithRwrRoomType = new clsQueryPart[] { MainQ, BookingQ, RwrRoomTypeQ };
+            baseQueriesWithRwrRoomTypeLOJ = new clsQueryPart[] { MainQ, BookingQ, RwrRoomType2Q };
 
             // This ordering is used only when the caller has not set OrderByColumns, which gives a
             // stable order by booking and then room.
