@@ -1986,7 +1986,7 @@ namespace AppBase
 			thisSqlQuery = thisQueryBuilder.BuildSqlStatement(HistoryQueries, OrderByColumns, FinalUseableTable, thisTable);
 			if (OrderByColumns.Count == 0)
 			{
-				thisSqlQuery = thisSqlQuery+"Order By "+"tblQuestion"+"."+"QuestionId"+" ";
+				thisSqlQuery = thisSqlQuery+"Order By "+"tblChangeData"+"."+"DateChanged"+" desc";
 			}
 			return(localRecords.GetRecords(thisSqlQuery));	
 		}
