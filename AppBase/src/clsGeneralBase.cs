@@ -1998,7 +1998,7 @@ namespace AppBase
 
 		public void DeleteArchived()
 		{
-			thisSqlQuery = "Delete from "+thisTable+" where Archive >? 0";
+			thisSqlQuery = "Delete from "+thisTable+" where Archive > 0";
 			localRecords.GetRecords(thisSqlQuery);
 		}
 
