@@ -44,6 +44,15 @@ namespace AppBase.Tests
         }
 
         [Fact]
+        public void BookingRoomNightRoomTypeLookupsHaveTheirQueries()
+        {
+            clsBookingRoomNight nights = new clsBookingRoomNight();
+            string booking = "(Select * from tblBookingRoomNight Where tblBookingRoomNight.BookingId = 5) tblBookingRoomNight";
+            foreach (clsQueryPart[] parts in new clsQueryPart[][] { nights.baseQueriesWithRwrRoomType, nights.baseQueriesWithRwrRoomTypeLOJ })
+                Assert.Contains(booking, new clsQueryBuilder().BuildSqlStatement(parts, new ArrayList(), booking, "tblBookingRoomNight"));
+        }
+
+        [Fact]
         public void CsvLineQuotesOnlyFieldsThatNeedIt()
         {
             string file = Path.GetTempFileName();
