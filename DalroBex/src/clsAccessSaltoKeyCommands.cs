@@ -49,8 +49,8 @@ namespace DalroBex
         }
 
         /// <summary>
-        /// When false, the two create methods skip all logging and also skip the RoomNames fallback
-        /// to Doors; EditCheckInRoom and DeleteORCancelLostKey always log.
+        /// When false, the two create methods skip all logging; EditCheckInRoom and
+        /// DeleteORCancelLostKey always log.
         /// </summary>
         public void setDisplayLogs(bool displayLogs)
         {
@@ -61,12 +61,10 @@ namespace DalroBex
         public thisVeldariaSyncRequestAcknowledgeInstruction CreateSaltoKeyForJustInMobileApp(string PhoneNumber, ArrayList RoomNames,  ArrayList Doors,  ArrayList UnauthorisedDoors, DateTime StartTime, DateTime ExpireTime, string OperatorData, string AdditionalInfo ,string AdditionalInfoOnTrackTwo, string AdditionalInfoOnTrackThree, string GuestMessage, int BookingRoomNightRoomGuestKeyId, DateTime PreOperationTime)
         {
 
+            // When no room names are given, the door list is sent as the room list instead.
+            if (RoomNames.Count == 0 && Doors.Count > 0) RoomNames = Doors;
             if (displayLogs)
             {
-                // When no room names are given, the door list is sent as the room list instead.
-                // This sits inside the logging block, so with logs off an empty RoomNames reaches
-                // the lock call unchanged.
-                if (RoomNames.Count == 0 && Doors.Count > 0) RoomNames = Doors;
                 // Parameters are appended to the shared list, so repeated calls on one instance
                 // log the earlier entries again.
                 thisParameters.Parameters.Add(new clsParameter("Phonenumber", PhoneNumber));
@@ -136,11 +134,10 @@ namespace DalroBex
         public thisVeldariaSyncRequestAcknowledgeInstruction CreateSaltoKeyForThirdPartyAppsToGetBinaryData(string PhoneNumber, ArrayList RoomNames, ArrayList Doors, ArrayList UnauthorisedDoors, DateTime StartTime, DateTime ExpireTime, string OperatorData, string AdditionalInfo, string AdditionalInfoOnTrackTwo, string AdditionalInfoOnTrackThree, string GuestMessage, int BookingRoomNightRoomGuestKeyId, DateTime PreOperationTime)
         {
 
+            // Same fallback as the mobile-app key: room names fall back to doors.
+            if (RoomNames.Count == 0 && Doors.Count > 0) RoomNames = Doors;
             if (displayLogs)
             {
-                // Same fallback and logging rule as the mobile-app key: room names fall back to
-                // doors only while logging is on.
-                if (RoomNames.Count == 0 && Doors.Count > 0) RoomNames = Doors;
                 thisParameters.Parameters.Add(new clsParameter("Phonenumber", PhoneNumber));
                 thisParameters.Parameters.Add(new clsParameter("RoomNames", veldaria.ArrayListToDelimitedList(RoomNames)));
                 thisParameters.Parameters.Add(new clsParameter("Doors", veldaria.ArrayListToDelimitedList(Doors)));
