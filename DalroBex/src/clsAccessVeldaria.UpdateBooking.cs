@@ -656,13 +656,9 @@ namespace DalroBex
                                                 string LastFullUpdateAttemptResult = "";
 
                                                 int NeedsFullUpdate = 0;
-                                                // This assigns to the method parameters, not to
-                                                // locals. PostBooking later receives these values,
-                                                // so inserting a new guest resets what is passed
-                                                // there.
-                                                DateSyncFirstAttempted = DbSyncTime;
+                                                string DateSyncFirstAttemptedGuest = DbSyncTime;
                                                 string DateLastAttempted = DbSyncTime;
-                                                NumSyncAttempts = 1;
+                                                int NumSyncAttemptsGuest = 1;
                                                 string LastAttemptResult = "";
                                                 
                                                 mydbGuestUpdate.Add(
@@ -684,9 +680,9 @@ namespace DalroBex
                                                 , NumFullUpdateAttempts
                                                 , LastFullUpdateAttemptResult
                                                 , NeedsFullUpdate
-                                                , DateSyncFirstAttempted
+                                                , DateSyncFirstAttemptedGuest
                                                 , DateLastAttempted
-                                                , NumSyncAttempts
+                                                , NumSyncAttemptsGuest
                                                 , LastAttemptResult
                                                 , CurrentUserId
                                                 , IPAddress);
@@ -1982,11 +1978,9 @@ namespace DalroBex
                                                             int NeedsFullUpdate = 1;
                                                             int NeedsSync = 0;
 
-                                                            // These assignments also reset the method parameters
-                                                            // that are later passed to PostBooking.
-                                                            DateSyncFirstAttempted = "";
+                                                            string DateSyncFirstAttemptedGuestConcept = "";
                                                             string DateLastAttempted = "";
-                                                            NumSyncAttempts = 0;
+                                                            int NumSyncAttemptsGuestConcept = 0;
                                                             string LastAttemptResult = "";
 
                                                             mydbGuestConcept2.Add(
@@ -2006,9 +2000,9 @@ namespace DalroBex
                                                                   , NeedsFullUpdate
                                                                   , LastFullUpdateAttemptResult
                                                                   , NeedsSync
-                                                                  , DateSyncFirstAttempted
+                                                                  , DateSyncFirstAttemptedGuestConcept
                                                                   , DateLastAttempted
-                                                                  , NumSyncAttempts
+                                                                  , NumSyncAttemptsGuestConcept
                                                                   , LastAttemptResult
                                                                   , CurrentUserId
                                                                   , IPAddress);
@@ -2086,8 +2080,7 @@ namespace DalroBex
 
                             mydb.Save();
 
-                            // NumSyncAttempts and DateSyncFirstAttempted are the caller's values,
-                            // unless guest or concept inserts above reset them.
+                            // NumSyncAttempts and DateSyncFirstAttempted are the caller's values.
                             PostBooking(
                                   PropertyId
                                 , InternetSettings
