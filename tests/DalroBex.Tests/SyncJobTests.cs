@@ -198,6 +198,25 @@ namespace DalroBex.Tests
         }
 
         [Fact]
+        public void FullUpdateWithGuestsAndConcepts_KeepsTheBookingsSyncCount()
+        {
+            clsProperty property = Property(12, StandIns.OperaUrl, "STANDIN");
+            int propertyId = property.my_PropertyId(0);
+            Assert.Equal(1, veldaria.SyncFutureBookingsResultsWithDatabase(property.my_PmsProviderSettings(0), propertyId, veldaria.GetDateIndex(DateTime.Today), 2, false).thisError.Success);
+            clsDbBooking booking = new clsDbBooking(StandIns.SqlServer, StandIns.ConnectionString);
+            Assert.Equal(1, booking.GetByPropertyIdIdNoSource(propertyId, 85002));
+            int dbBookingId = booking.my_DbBookingId(0);
+            booking.SetAttribute(dbBookingId, "NumSyncAttempts", "4");
+            booking.Save();
+
+            // Its guests and their comment lists are stored for the first time on the way.
+            clsUpdateFullBookingsResponse response = veldaria.UpdateFullBookings(Internet(), property.my_PropertyAuthentication(0), property.my_PmsProviderSettings(0), propertyId, 2, 2, 1, new[] { 0, 1 }, true);
+            Assert.Equal(2, response.numChangedBookings);
+            Assert.Equal(1, booking.GetByDbBookingId(dbBookingId));
+            Assert.Equal(5, booking.my_NumSyncAttempts(0));
+        }
+
+        [Fact]
         public void UpdateBookingProgram_UpdatesOneBookingById()
         {
             clsProperty property = Property(12, StandIns.OperaUrl, "STANDIN");
