@@ -41,6 +41,16 @@ namespace DalroBex.Tests
             return property;
         }
 
+        /// <summary>The property's Opera booking 85002, stored from the future-bookings summaries only; returned loaded.</summary>
+        private clsDbBooking SyncedBooking(clsProperty property)
+        {
+            int propertyId = property.my_PropertyId(0);
+            Assert.Equal(1, veldaria.SyncFutureBookingsResultsWithDatabase(property.my_PmsProviderSettings(0), propertyId, veldaria.GetDateIndex(DateTime.Today), 2, false).thisError.Success);
+            clsDbBooking booking = new clsDbBooking(StandIns.SqlServer, StandIns.ConnectionString);
+            Assert.Equal(1, booking.GetByPropertyIdIdNoSource(propertyId, 85002));
+            return booking;
+        }
+
         private clsInternetSettings Internet()
         {
             clsInternetSettings settings = new clsInternetSettings(StandIns.SqlServer, StandIns.ConnectionString);
@@ -202,9 +212,7 @@ namespace DalroBex.Tests
         {
             clsProperty property = Property(12, StandIns.OperaUrl, "STANDIN");
             int propertyId = property.my_PropertyId(0);
-            Assert.Equal(1, veldaria.SyncFutureBookingsResultsWithDatabase(property.my_PmsProviderSettings(0), propertyId, veldaria.GetDateIndex(DateTime.Today), 2, false).thisError.Success);
-            clsDbBooking booking = new clsDbBooking(StandIns.SqlServer, StandIns.ConnectionString);
-            Assert.Equal(1, booking.GetByPropertyIdIdNoSource(propertyId, 85002));
+            clsDbBooking booking = SyncedBooking(property);
             int dbBookingId = booking.my_DbBookingId(0);
             booking.SetAttribute(dbBookingId, "NumSyncAttempts", "4");
             booking.Save();
@@ -222,9 +230,7 @@ namespace DalroBex.Tests
             clsProperty property = Property(12, StandIns.OperaUrl, "STANDIN");
             int propertyId = property.my_PropertyId(0);
             // The summaries only: the booking is stored without its full detail.
-            Assert.Equal(1, veldaria.SyncFutureBookingsResultsWithDatabase(property.my_PmsProviderSettings(0), propertyId, veldaria.GetDateIndex(DateTime.Today), 2, false).thisError.Success);
-            clsDbBooking booking = new clsDbBooking(StandIns.SqlServer, StandIns.ConnectionString);
-            Assert.Equal(1, booking.GetByPropertyIdIdNoSource(propertyId, 85002));
+            clsDbBooking booking = SyncedBooking(property);
             int dbBookingId = booking.my_DbBookingId(0);
             Assert.Equal("", booking.my_ExtendedBookingXml(0));
             // The program reads the database from the registry value the settings window writes.
