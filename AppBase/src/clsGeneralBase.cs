@@ -212,7 +212,7 @@ namespace AppBase
 			// tblAttributeChange
 			attributeChangeData = new DataTable(attributeChangeDataTableName);
 			attributeChangeData.Columns.Add("AttributeChangeId", Type.GetType("System.Int32"));
-			attributeChangeData.PrimaryKey = new DataColumn[1]{attributeChangeData.Columns["Id"]};
+			attributeChangeData.PrimaryKey = new DataColumn[1]{attributeChangeData.Columns["AttributeChangeId"]};
 			attributeChangeData.Columns.Add("HasSecondary", Type.GetType("System.Int32"));
 			attributeChangeData.Columns.Add("PrimaryTableName", Type.GetType("System.String"));
 			attributeChangeData.Columns.Add("PrimaryRowId", Type.GetType("System.Int32"));
