@@ -822,7 +822,6 @@ namespace AppBase
 			string stem = "";
 			string tableName = "tblSetting";
 			string pkName = "SettingId";
-			// Unlike BuildQueryPart, the from-table added here is thisTable, not tblSetting.
 			if(thisTable == tableName)
 			{
 				thisQueryPart.AddSelectColumn(AddStem(tableName, stem, pkName));
@@ -830,11 +829,11 @@ namespace AppBase
 			else
 			{
 				stem = "Setting_";
-				thisQueryPart.AddJoin(tableName+"."+pkName+" = "+tableName+"."+pkName);
+				thisQueryPart.AddJoin(thisTable+"."+pkName+" = "+tableName+"."+pkName);
 			}
 			thisQueryPart.AddSelectColumn(AddStem(tableName, stem, "SettingName"));
 			thisQueryPart.AddSelectColumn(AddStem(tableName, stem, "SettingValue"));
-			thisQueryPart.AddFromTable(thisTable);
+			thisQueryPart.AddFromTable(tableName);
 			return(thisQueryPart);
 		}
 		

@@ -38,6 +38,11 @@ namespace AppBase.Tests
             Assert.Contains("tblProvider.PmsProviderType", sql);
             Assert.Contains("tblProvider.ProviderId = 7", sql);
 
+            // A joined setting comes from tblSetting, on this table's SettingId.
+            string joined = new clsQueryBuilder().BuildSqlStatement(new clsQueryPart[] { provider.MainQ, provider.SettingQueryPart() });
+            Assert.Contains("From\r\ntblProvider,\r\ntblSetting\r\n", joined);
+            Assert.Contains("tblProvider.SettingId = tblSetting.SettingId", joined);
+
             clsAppLog log = new clsAppLog();
             string top = new clsQueryBuilder().BuildSqlStatement(5, log.baseQueries, new ArrayList(), (clsQueryBuilder.ConditionWithTable[])null);
             Assert.Contains("Top 5", top, StringComparison.OrdinalIgnoreCase);
