@@ -1065,8 +1065,9 @@ namespace AppBase
 
         public void Archive(long Id)
 		{
-			// Archive is set to 1, unlike Remove, which uses -1. History queries hide only -1.
-			SetAttribute(Id, "Archive", "1");
+			// Archive is set to the row's own key, so history and change queries keep it as its own
+			// record, not as a copy of another. Remove uses -1. History queries hide only -1.
+			SetAttribute(Id, "Archive", Id.ToString());
 		}
 
 		public virtual void Delete(long Id)
@@ -2272,9 +2273,9 @@ namespace AppBase
 
 		public void ArchiveAll()
 		{
-			// Every row of the table is marked archived with 1, including rows already carrying a
-			// source key or -1.
-			thisSqlQuery = "Update "+thisTable+" set Archive = 1";
+			// Every live row of the table is marked archived with its own key, as Archive does.
+			// Archived copies keep their source key and removed rows keep -1.
+			thisSqlQuery = "Update "+thisTable+" set Archive = "+thisPk+" Where Archive = 0";
 			localRecords.GetRecords(thisSqlQuery);
 		}
 
