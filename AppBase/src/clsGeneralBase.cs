@@ -1875,19 +1875,22 @@ namespace AppBase
 			string FinalUseableTable;
 			clsQueryBuilder thisQueryBuilder = new clsQueryBuilder();
 			FinalUseableTable = "(Select * from "+thisTable+" Where "+thisTable+"."+QuoteSqlName(foreignKeyName)+" = "+fkId.ToString()+crLf;
-			// GetUpperBound(0)+1 is the plain length, so the constraint joins go onto the last
-			// base query. These calls add to baseQueries permanently, so repeated calls on the
-			// same object pile up conditions.
-			int NumBaseQueries = baseQueries.GetUpperBound(0)+1;
+			// GetUpperBound(0)+2 is the length plus one. The base queries are copied, and the
+			// constraint joins go onto a fresh part in the extra last slot, so they do not carry
+			// over to later calls.
+			int NumBaseQueries = baseQueries.GetUpperBound(0)+2;
+			clsQueryPart[] ConstraintQueries = new clsQueryPart[NumBaseQueries];
+			baseQueries.CopyTo(ConstraintQueries, 0);
+			ConstraintQueries[NumBaseQueries-1] = new clsQueryPart();
 			if(ConstraintField != "")
 			{
 				// QuoteSqlColumnReference brackets each dotted part, so "tblRoom.RoomCode" becomes
 				// "[tblRoom].[RoomCode]". The value passes through safeSql inside MatchCondition
 				// as an exact match.
-				baseQueries[NumBaseQueries-1].AddJoin(QuoteSqlColumnReference(ConstraintField)+MatchCondition(ConstraintFieldValue, matchCriteria.exactMatch));
+				ConstraintQueries[NumBaseQueries-1].AddJoin(QuoteSqlColumnReference(ConstraintField)+MatchCondition(ConstraintFieldValue, matchCriteria.exactMatch));
 			}
 			FinalUseableTable = FinalUseableTable+") "+thisTable;
-			thisSqlQuery = thisQueryBuilder.BuildSqlStatement(baseQueries, OrderByColumns, FinalUseableTable, thisTable);
+			thisSqlQuery = thisQueryBuilder.BuildSqlStatement(ConstraintQueries, OrderByColumns, FinalUseableTable, thisTable);
 			if (OrderByColumns.Count == 0)
 			{
 				thisSqlQuery = thisSqlQuery+"Order By "+"tblChangeData"+"."+"DateChanged"+" desc";
@@ -1935,17 +1938,20 @@ namespace AppBase
 			string FinalUseableTable;
 			clsQueryBuilder thisQueryBuilder = new clsQueryBuilder();
 			FinalUseableTable = "(Select * from "+thisTable+" Where "+thisTable+"."+QuoteSqlName(foreignKeyName)+" = "+fkId.ToString()+crLf;
-			int NumBaseQueries = baseQueries.GetUpperBound(0)+1;
+			int NumBaseQueries = baseQueries.GetUpperBound(0)+2;
+			clsQueryPart[] ConstraintQueries = new clsQueryPart[NumBaseQueries];
+			baseQueries.CopyTo(ConstraintQueries, 0);
+			ConstraintQueries[NumBaseQueries-1] = new clsQueryPart();
 			if(ConstraintField != "")
 			{
-				baseQueries[NumBaseQueries-1].AddJoin(QuoteSqlColumnReference(ConstraintField)+MatchCondition(ConstraintFieldValue, matchCriteria.exactMatch));
+				ConstraintQueries[NumBaseQueries-1].AddJoin(QuoteSqlColumnReference(ConstraintField)+MatchCondition(ConstraintFieldValue, matchCriteria.exactMatch));
 			}
 			if(SecondContraintField != "")
 			{
-				baseQueries[NumBaseQueries-1].AddJoin(QuoteSqlColumnReference(SecondContraintField)+MatchCondition(SecondConstraintFieldValue, matchCriteria.exactMatch));
+				ConstraintQueries[NumBaseQueries-1].AddJoin(QuoteSqlColumnReference(SecondContraintField)+MatchCondition(SecondConstraintFieldValue, matchCriteria.exactMatch));
 			}
 			FinalUseableTable = FinalUseableTable+") "+thisTable;
-			thisSqlQuery = thisQueryBuilder.BuildSqlStatement(baseQueries, OrderByColumns, FinalUseableTable, thisTable);
+			thisSqlQuery = thisQueryBuilder.BuildSqlStatement(ConstraintQueries, OrderByColumns, FinalUseableTable, thisTable);
 			if (OrderByColumns.Count == 0)
 			{
 				thisSqlQuery = thisSqlQuery+"Order By "+"tblChangeData"+"."+"DateChanged"+" desc";
