@@ -14,7 +14,7 @@ namespace BelsaRel
 		private const int RoomTypeCodeReadStartIndex = 52;
 		private const int RoomTypeCodeReadLength = 4;
 
-		private const int RoomTypeAffectOccupancyReadStartIndex = 54;
+		private const int RoomTypeAffectOccupancyReadStartIndex = 56;
 		private const int RoomTypeAffectOccupancyReadLength = 1;
 
 		public RoomTypeDataParser()

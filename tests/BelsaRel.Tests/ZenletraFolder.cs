@@ -39,12 +39,13 @@ namespace BelsaRel.Tests
         public static void Money(byte[] b, int at, decimal v) { BitConverter.GetBytes((long)(v * 10000)).CopyTo(b, at); }
         public static void Text(byte[] b, int at, string s, int width) { Encoding.ASCII.GetBytes(s.PadRight(width)).CopyTo(b, at); }
 
-        // RMTYPE1.DAT: name 20 @0, code 4 @52.
-        public static byte[] RoomType(string name, string code)
+        // RMTYPE1.DAT: name 20 @0, code 4 @52, affects occupancy Y/N @56.
+        public static byte[] RoomType(string name, string code, char affectsOccupancy)
         {
             byte[] r = new byte[60];
             Text(r, 0, name, 20);
             Text(r, 52, code, 4);
+            r[56] = (byte)affectsOccupancy;
             return r;
         }
 
@@ -130,11 +131,11 @@ namespace BelsaRel.Tests
 
         /// <summary>
         /// Two room types: 1 "Double Room" DBL with rooms 1 and 2, 2 "Twin Room" TWN with room 3 and
-        /// room 4, which ROOMS0.DAT marks as not in use.
+        /// room 4, which ROOMS0.DAT marks as not in use. Only DBL affects occupancy.
         /// </summary>
         public void WriteRooms()
         {
-            Write(@"DATA/RMTYPE1.DAT", RoomType("Double Room", "DBL"), RoomType("Twin Room", "TWN"));
+            Write(@"DATA/RMTYPE1.DAT", RoomType("Double Room", "DBL", 'Y'), RoomType("Twin Room", "TWN", 'N'));
             Write(@"DATA/ROOMS1.DAT", Room(1, 1), Room(1, 2), Room(2, 3), Room(2, 4));
             Write(@"DATA/ROOMS0.DAT", Room0(1), Room0(2), Room0(3), Room0(0));
         }

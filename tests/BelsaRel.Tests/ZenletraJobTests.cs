@@ -13,7 +13,7 @@ namespace BelsaRel.Tests
     public class ZenletraJobTests
     {
         [Fact]
-        public void GetRoomTypes_ReadsNamesCodesAndCountsOnlyRoomsInUse()
+        public void GetRoomTypes_ReadsNamesCodesOccupancyFlagsAndCountsOnlyRoomsInUse()
         {
             using (var z = new ZenletraFolder())
             {
@@ -21,8 +21,8 @@ namespace BelsaRel.Tests
                 var response = new clsAccessZenletra(z.Settings()).GetRoomTypes();
 
                 Assert.Equal(1, response.thisError.Success);
-                Assert.Equal(new[] { "Double Room/DBL/2", "Twin Room/TWN/1" },
-                    response.PmsRoomTypes.Select(rt => rt.RoomTypeName + "/" + rt.RoomTypeCode + "/" + rt.NumberOfRooms));
+                Assert.Equal(new[] { "Double Room/DBL/1/2", "Twin Room/TWN/0/1" },
+                    response.PmsRoomTypes.Select(rt => rt.RoomTypeName + "/" + rt.RoomTypeCode + "/" + rt.AffectOccupancy + "/" + rt.NumberOfRooms));
             }
         }
 
