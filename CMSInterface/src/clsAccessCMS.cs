@@ -1955,8 +1955,6 @@ namespace CMSInterface
                                         hotelReservationType[0].ResGuests[j].Profiles[0] = new ProfilesTypeProfileInfo();
                                         hotelReservationType[0].ResGuests[j].Profiles[0].Profile = new ProfileType();
                                         hotelReservationType[0].ResGuests[j].Profiles[0].Profile.ProfileType1 = pmsProfile.ProfileType;
-                                        pmsProfile.PmsIdValue= "2034295";
-                                        pmsProfile.PmsIdType = "1";
                                         if (pmsProfile.PmsIdValue != null && pmsProfile.PmsIdValue.Length > 0)
                                         {
                                             UniqueID_Type[] uniqueIdList = new UniqueID_Type[1];

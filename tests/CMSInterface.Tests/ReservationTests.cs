@@ -67,6 +67,8 @@ namespace CMSInterface.Tests
             // The guarantee is the guest's card from the booking's deposit payment.
             booking.ResGlobalInfo.DepositPayments[0].GuaranteePayments = new List<clsPmsGuaranteePayment> { new clsPmsGuaranteePayment { PaymentCard =
                 new clsPmsCard { CardNumber = "4000000000000002", CardHolderName = "Moss " + folio.ExternalId, ExpirationDate = new DateTime(2033, 7, 1) } } };
+            clsPmsProfile guest = booking.ResGuests[0].PmsProfiles[0];
+            string guestId = guest.PmsIdValue;
 
             clsGeneralResponse modified = cms.ModifyReservation(CmsStandIn.Settings(), new List<clsPmsBooking> { booking }, false, null, false);
             Assert.Equal(1, modified.thisError.Success);
@@ -76,8 +78,9 @@ namespace CMSInterface.Tests
             clsPmsBooking moved = FindByFolio(folio.ExternalId, CmsEnumerations.OtaCmsReservationTypeStatus.Reservation);
             Assert.Equal(arrival.AddDays(1), moved.RoomStays[0].StartDate);
             Assert.Equal(517.5, moved.ResGlobalInfo.Total.AmountAfterTax);
-            // The guest is sent under the profile id the modify call fixes.
-            Assert.Equal("2034295", moved.ResGuests[0].PmsProfiles[0].PmsIdValue);
+            // The guest keeps their own profile.
+            Assert.Equal(guestId, guest.PmsIdValue);
+            Assert.Equal(guestId, moved.ResGuests[0].PmsProfiles[0].PmsIdValue);
             Assert.Contains("\"holder\": \"Moss " + folio.ExternalId + "\"", CmsStandIn.State());
 
             // A third party's card is sent with its expiry as month and year.
