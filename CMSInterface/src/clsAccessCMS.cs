@@ -2037,17 +2037,21 @@ namespace CMSInterface
                                                 customerType.CustLoyalty = new CustomerTypeCustLoyalty[1];
                                                 customerType.CustLoyalty[0] = new CustomerTypeCustLoyalty();
 
-                                                // Tpa_extensions
-                                                customerType.TPA_Extensions = new TPA_ExtensionsType();
-                                                var extns = new Object[1];
-                                                var id = new VerificationDetails();
-                                                id.CarRego = "JJA888";
-                                                id.PassportNo = "L8494222";
-                                                id.PassportExpiry = DateTime.Parse("2024-06-23T00:00:00");
-                                                id.PassportDateOfIssue = DateTime.Parse("2014-06-24T00:00:00");
-                                                extns[0] = id;
+                                                // Tpa_extensions: the guest's passport from the profile's government id,
+                                                // when it has one. The profile holds no car registration, so none is sent.
+                                                var governmentId = pmsProfile.PersonGovernmentIDList?.FirstOrDefault();
+                                                if (governmentId != null)
+                                                {
+                                                    customerType.TPA_Extensions = new TPA_ExtensionsType();
+                                                    var extns = new Object[1];
+                                                    var id = new VerificationDetails();
+                                                    id.PassportNo = governmentId.DocumentNumber;
+                                                    id.PassportExpiry = governmentId.ExpirationDate;
+                                                    id.PassportDateOfIssue = governmentId.EffectiveDate;
+                                                    extns[0] = id;
 
-                                                customerType.TPA_Extensions.Items = extns;
+                                                    customerType.TPA_Extensions.Items = extns;
+                                                }
 
                                             }
                                         }

@@ -67,8 +67,12 @@ namespace CMSInterface.Tests
             // The guarantee is the guest's card from the booking's deposit payment.
             booking.ResGlobalInfo.DepositPayments[0].GuaranteePayments = new List<clsPmsGuaranteePayment> { new clsPmsGuaranteePayment { PaymentCard =
                 new clsPmsCard { CardNumber = "4000000000000002", CardHolderName = "Moss " + folio.ExternalId, ExpirationDate = new DateTime(2033, 7, 1) } } };
+            // A guest with an address sends the passport of their profile.
             clsPmsProfile guest = booking.ResGuests[0].PmsProfiles[0];
             string guestId = guest.PmsIdValue;
+            guest.PmsAddresses = new List<clsPmsAddress> { new clsPmsAddress { AddressLines = "4 Fern Road", CityName = "Nelson", CountryCode = "NZ" } };
+            guest.PersonGovernmentIDList = new List<clsPmsGovernmentId> { new clsPmsGovernmentId { DocumentNumber = "PB" + folio.ExternalId,
+                EffectiveDate = new DateTime(2021, 4, 1), ExpirationDate = new DateTime(2031, 4, 1) } };
 
             clsGeneralResponse modified = cms.ModifyReservation(CmsStandIn.Settings(), new List<clsPmsBooking> { booking }, false, null, false);
             Assert.Equal(1, modified.thisError.Success);
@@ -78,9 +82,12 @@ namespace CMSInterface.Tests
             clsPmsBooking moved = FindByFolio(folio.ExternalId, CmsEnumerations.OtaCmsReservationTypeStatus.Reservation);
             Assert.Equal(arrival.AddDays(1), moved.RoomStays[0].StartDate);
             Assert.Equal(517.5, moved.ResGlobalInfo.Total.AmountAfterTax);
-            // The guest keeps their own profile.
+            // The guest keeps their own profile, and it takes the passport sent.
             Assert.Equal(guestId, guest.PmsIdValue);
             Assert.Equal(guestId, moved.ResGuests[0].PmsProfiles[0].PmsIdValue);
+            Assert.Equal("PB" + folio.ExternalId, moved.ResGuests[0].PmsProfiles[0].GovernmentId.DocumentNumber);
+            Assert.Equal(new DateTime(2031, 4, 1), moved.ResGuests[0].PmsProfiles[0].GovernmentId.ExpirationDate);
+            Assert.DoesNotContain("CarRego", modified.thisError.RawRequest);
             Assert.Contains("\"holder\": \"Moss " + folio.ExternalId + "\"", CmsStandIn.State());
 
             // A third party's card is sent with its expiry as month and year.
