@@ -505,7 +505,7 @@ namespace CMSInterface
         {
             // decimal(10, 0, 0, false, 1) means 10 with one decimal place, so the version is 1.0.
             hotelResNotiRQ.Version = new decimal(10, 0, 0, false, 1);
-            hotelResNotiRQ.Target = OTA_HotelAvailNotifRQTarget.Test;
+            hotelResNotiRQ.Target = OTA_HotelAvailNotifRQTarget.Production;
             // The Book value is always overwritten just below. Commit is sent when
             // reservationCommit is true, and Modify otherwise.
             hotelResNotiRQ.ResStatus = TransactionActionType.Book;

@@ -113,6 +113,7 @@ namespace CMSInterface.Tests
             Assert.Single(created.IdList);
             Assert.Contains("AmountAfterTax=\"713.5\"", created.thisError.RawRequest);
             Assert.Contains("AmountAfterTax=\"506\"", created.thisError.RawRequest);
+            Assert.DoesNotContain("Target=\"Test\"", created.thisError.RawRequest);
             Assert.Contains("\"holder\": \"Lark " + arrival.Ticks + "\"", CmsStandIn.State());
 
             // A booking of two rooms through clsAccessCMS keeps both.
