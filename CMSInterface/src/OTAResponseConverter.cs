@@ -564,7 +564,7 @@ namespace CMSInterface {
                         pmsRoomRate.TotalValue = Convert.ToDouble(total.AmountAfterTax);
                     }
                     RateTypeRate[] rateList = roomRateType.Rates;
-                    if (roomRateTypes != null && roomRateTypes.Length > 0) {
+                    if (rateList != null && rateList.Length > 0) {
                         List<clsPmsBookingRoomRateRate> pmsRoomRateRateList = new List<clsPmsBookingRoomRateRate>();
                         foreach (RateTypeRate roomRateRate in rateList) {
                             clsPmsBookingRoomRateRate pmsRateType = new clsPmsBookingRoomRateRate();
