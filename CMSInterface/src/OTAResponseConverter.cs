@@ -274,9 +274,10 @@ namespace CMSInterface {
                             TPA_ExtensionsType tpa_extensions = roomResponse.TPA_Extensions;
 
                             if(tpa_extensions != null && tpa_extensions.Items != null && tpa_extensions.Items.Length > 0) {
-                                // The first extension item is cast to CMSRoomDetails without a
-                                // type check.
-                                CMSRoomDetails roomDetails = (CMSRoomDetails) tpa_extensions.Items[0];
+                                // Room details are read from the first extension item; an item of
+                                // another type gives none. The room night has no member for them,
+                                // so they are not kept.
+                                CMSRoomDetails roomDetails = tpa_extensions.Items[0] as CMSRoomDetails;
                                 clsPmsBookingRoomDetails pmsClsRoomDetails = ParseTpaExtensionsForCmsRoomDetails(roomDetails);
                             }
 
