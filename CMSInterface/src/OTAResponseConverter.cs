@@ -588,9 +588,9 @@ namespace CMSInterface {
                             pmsRateType.TotalValue = Convert.ToDouble(baseTotal.AmountAfterTax);
                             pmsRateType.BaseCurrencyCode = baseTotal.CurrencyCode;
                             TPA_ExtensionsType tpa_extensions = roomRateRate.TPA_Extensions;
-                            // TPA_Extensions must be present on every nightly rate. A nightly rate
-                            // whose extension has no items is not added to the list.
-                            if (tpa_extensions.Items != null && tpa_extensions.Items.Length > 0) {
+                            // A nightly rate with no extension, or an extension with no items, is
+                            // added with its prices only.
+                            if (tpa_extensions != null && tpa_extensions.Items != null && tpa_extensions.Items.Length > 0) {
                                 try {                                    
                                     // Only the first extension item's type selects the branch.
                                     // Room details are looked for at the second position, and only
@@ -635,8 +635,8 @@ namespace CMSInterface {
                                 catch (Exception e) {
                                     Console.WriteLine("Error while parsing ParseRoomRateTypes" + e.Message);
                                 }
-                                pmsRoomRateRateList.Add(pmsRateType);
                             }
+                            pmsRoomRateRateList.Add(pmsRateType);
                         }
                         pmsRoomRate.RoomRateRates = pmsRoomRateRateList;
                     }
