@@ -947,8 +947,8 @@ namespace CMSInterface {
                                     clsPmsResGlobal.Profiles = globalProfileList;
 
                                     pmsBookinng.ResGlobalInfo = clsPmsResGlobal;
-                                    pmsBookinglst.Add(pmsBookinng);
                                 }                                
+                                pmsBookinglst.Add(pmsBookinng);
                             }
                         }
                     }
