@@ -52,6 +52,13 @@ namespace CMSInterface.Tests
             return booking;
         }
 
+        /// <summary>A reply as the calls convert it, for replies the stand-in does not give (the converter is internal).</summary>
+        public static T Convert<T>(string converter, object reply)
+        {
+            Type type = typeof(clsAccessCMS).Assembly.GetType("CMSInterface.OTAResponseConverter");
+            return (T)type.GetMethod(converter).Invoke(Activator.CreateInstance(type), new[] { reply });
+        }
+
         /// <summary>A free week far enough out that no other test books it; each call moves on.</summary>
         public static DateTime FreeDate()
         {

@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Net;
+using CMSInterface.OTAService;
 using PmsAbstract;
 using Xunit;
 
@@ -69,6 +71,25 @@ namespace CMSInterface.Tests
             Assert.Equal(218.5, rate.RoomRateRates[0].BaseAmountAfterTax);
             Assert.Equal(437.0, rate.TotalValue);
             Assert.Equal(3, response.HotelAvailabilityAndRates.ServiceTypes.Count);
+        }
+
+        [Fact]
+        public void AvailabilityReplyKeepsRatesWithoutNightsOrExtensionItems()
+        {
+            // A room stay whose extension holds rate details, a rate with no nightly rates, and
+            // nights whose extension is empty or missing.
+            TotalType price = new TotalType { AmountAfterTax = 218.5m, AmountBeforeTax = 190m };
+            OTA_HotelAvailRS reply = new OTA_HotelAvailRS { Items = new object[] { new SuccessType(), new OTA_HotelAvailRSRoomStays { RoomStay = new[] {
+                new OTA_HotelAvailRSRoomStaysRoomStay { TPA_Extensions = new TPA_ExtensionsType { Items = new object[] { new CMSRateDetails { Refund = "N" } } },
+                    RoomRates = new RoomStayTypeRoomRates { RoomRate = new[] { new RoomRateType { RatePlanID = "BAR" }, new RoomRateType { RatePlanID = "NRF", Rates = new[] {
+                        new RateTypeRate { Base = price, TPA_Extensions = new TPA_ExtensionsType() },
+                        new RateTypeRate { Base = price } } } } } } } }, new ServicesTypeService[0] } };
+
+            clsPmsHotelAvailabilityAndRates converted = CmsStandIn.Convert<clsPmsHotelAvailabilityAndRates>("ConvertHotelAvailabilityResponse", reply);
+            List<clsPmsBookingRoomRate> rates = Assert.Single(converted.Stays).RoomRates;
+            Assert.Equal(new[] { "BAR", "NRF" }, rates.Select(r => r.RatePlanId).ToArray());
+            Assert.Null(rates[0].RoomRateRates);
+            Assert.Equal(new[] { 218.5, 218.5 }, rates[1].RoomRateRates.Select(n => n.BaseAmountAfterTax).ToArray());
         }
     }
 }

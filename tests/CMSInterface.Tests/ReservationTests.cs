@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using CMSInterface.OTAService;
 using PmsAbstract;
 using Xunit;
 
@@ -174,6 +175,17 @@ namespace CMSInterface.Tests
             Assert.Equal(10, booking.ResGlobalInfo.HotelReservationID.ResID_Type);
             Assert.Equal(655.5, booking.ResGlobalInfo.Total.AmountAfterTax);
             Assert.Equal(85.5, booking.ResGlobalInfo.Total.Taxes[0].Amount);
+        }
+
+        [Fact]
+        public void ReservationWithoutRoomStaysIsStillConverted()
+        {
+            OTA_TravelItineraryRS reply = new OTA_TravelItineraryRS { Items = new object[] { new SuccessType(), new OTA_TravelItineraryRSTravelItinerary {
+                ItineraryInfo = new ItineraryInfoType { ReservationItems = new ReservationItemsType { Item = new[] { new ReservationItemsTypeItem { Items = new object[] {
+                    new TravelSegmentTypeHotel { Item = new HotelReservationType { ResStatus = "Waitlisted", UniqueID = new[] { new UniqueID_Type { Type = "10", ID = "2040999" } } } } } } } } } } } };
+
+            clsPmsBooking booking = Assert.Single(CmsStandIn.Convert<List<clsPmsBooking>>("ConvertSearchReservationResponse", reply));
+            Assert.Equal(2040999, booking.IdNoSource);
         }
     }
 }
