@@ -1863,9 +1863,7 @@ namespace CMSInterface
                                     for (int j = 0; j < pmsRoomStay.ResGuestRPHs.Count(); j++)
                                     {
                                         roomStayArray[i].ResGuestRPHs[j] = new ResGuestRPHsTypeResGuestRPH();
-                                        // Every slot takes element 0's text, so all RPH entries
-                                        // carry the first RPH value.
-                                        roomStayArray[i].ResGuestRPHs[j].RPH = pmsRoomStay.ResGuestRPHs[0]?.RPH.ToString() ?? "";
+                                        roomStayArray[i].ResGuestRPHs[j].RPH = pmsRoomStay.ResGuestRPHs[j]?.RPH.ToString() ?? "";
                                     }
                                 }
 

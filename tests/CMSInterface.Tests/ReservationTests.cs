@@ -71,6 +71,7 @@ namespace CMSInterface.Tests
             // A guest with an address sends the passport of their profile.
             clsPmsProfile guest = booking.ResGuests[0].PmsProfiles[0];
             string guestId = guest.PmsIdValue;
+            booking.RoomStays[0].ResGuestRPHs.Add(new clsPmsGuestRph(2));
             guest.PmsAddresses = new List<clsPmsAddress> { new clsPmsAddress { AddressLines = "4 Fern Road", CityName = "Nelson", CountryCode = "NZ" } };
             guest.PersonGovernmentIDList = new List<clsPmsGovernmentId> { new clsPmsGovernmentId { DocumentNumber = "PB" + folio.ExternalId,
                 EffectiveDate = new DateTime(2021, 4, 1), ExpirationDate = new DateTime(2031, 4, 1) } };
@@ -79,6 +80,8 @@ namespace CMSInterface.Tests
             Assert.Equal(1, modified.thisError.Success);
             // Each night's rate is sent, the first as well as the last.
             Assert.Contains("EffectiveDate=\"" + arrival.ToString("yyyy-MM-dd") + "\"", modified.thisError.RawRequest);
+            // So is each guest of the room.
+            Assert.Contains("RPH=\"2\"", modified.thisError.RawRequest);
             Assert.Equal(folio.ExternalId, Assert.Single(modified.IdList).ExternalId);
             clsPmsBooking moved = FindByFolio(folio.ExternalId, CmsEnumerations.OtaCmsReservationTypeStatus.Reservation);
             Assert.Equal(arrival.AddDays(1), moved.RoomStays[0].StartDate);
