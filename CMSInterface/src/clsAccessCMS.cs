@@ -1823,11 +1823,11 @@ namespace CMSInterface
                         }
 
                         var pmsRoomStayList = bookingGuest.RoomStays;
+                        // Each stay is built in the booking's slot and kept in this list, so every
+                        // stay of this booking, and only this booking's, is sent.
+                        var bookingRoomStays = new List<RoomStaysTypeRoomStay>();
                         if (pmsRoomStayList != null && pmsRoomStayList.Count > 0)
                         {
-                            // Room stays are indexed by booking, not by stay. With several stays
-                            // in one booking, each overwrites the same slot and only the last is
-                            // sent.
                             foreach (var pmsRoomStay in pmsRoomStayList)
                             {
                                 //RoomStays
@@ -1922,6 +1922,7 @@ namespace CMSInterface
                                         }
                                     }
                                 }
+                                bookingRoomStays.Add(roomStayArray[i]);
                             }
                         }
 
@@ -2200,7 +2201,7 @@ namespace CMSInterface
                         //Building XML Nodes
                         notifRQ.HotelReservations.HotelReservation = hotelReservationType;
 
-                        hotelReservationType[0].RoomStays = roomStayArray;
+                        hotelReservationType[0].RoomStays = bookingRoomStays.ToArray();
                         request.OTA_HotelResNotifRQ = notifRQ;
                         response.thisError.RawRequest = QueryOTARequestXml(new XmlSerializer(typeof(OTA_HotelResNotifRQ)), request.OTA_HotelResNotifRQ);
                         OTAServiceSoap client = new RemoteConnection(serverAddress, this).BuildSoapClient();

@@ -125,6 +125,10 @@ namespace CMSInterface.Tests
             twoRooms.RoomStays.Add(CmsStandIn.Booking("", "DLX", arrival, 2, "Lark").RoomStays[0]);
             clsGeneralResponse both = cms.CreateOrModifyReservation(CmsStandIn.Settings(), 0, new List<clsPmsBooking> { twoRooms }, true);
             Assert.Equal(1, both.thisError.Success);
+            clsPmsBooking found = FindByFolio(both.IdList[0].ExternalId, CmsEnumerations.OtaCmsReservationTypeStatus.Reservation);
+            Assert.Equal(2, found.RoomStays.Count);
+            // Modifying it keeps both.
+            Assert.Equal(1, cms.ModifyReservation(CmsStandIn.Settings(), new List<clsPmsBooking> { found }, false, null, false).thisError.Success);
             Assert.Equal(2, FindByFolio(both.IdList[0].ExternalId, CmsEnumerations.OtaCmsReservationTypeStatus.Reservation).RoomStays.Count);
         }
 
