@@ -274,9 +274,10 @@ namespace CMSInterface {
                             TPA_ExtensionsType tpa_extensions = roomResponse.TPA_Extensions;
 
                             if(tpa_extensions != null && tpa_extensions.Items != null && tpa_extensions.Items.Length > 0) {
-                                // The first extension item is cast to CMSRoomDetails without a
-                                // type check.
-                                CMSRoomDetails roomDetails = (CMSRoomDetails) tpa_extensions.Items[0];
+                                // Room details are read from the first extension item; an item of
+                                // another type gives none. The room night has no member for them,
+                                // so they are not kept.
+                                CMSRoomDetails roomDetails = tpa_extensions.Items[0] as CMSRoomDetails;
                                 clsPmsBookingRoomDetails pmsClsRoomDetails = ParseTpaExtensionsForCmsRoomDetails(roomDetails);
                             }
 
@@ -564,7 +565,7 @@ namespace CMSInterface {
                         pmsRoomRate.TotalValue = Convert.ToDouble(total.AmountAfterTax);
                     }
                     RateTypeRate[] rateList = roomRateType.Rates;
-                    if (roomRateTypes != null && roomRateTypes.Length > 0) {
+                    if (rateList != null && rateList.Length > 0) {
                         List<clsPmsBookingRoomRateRate> pmsRoomRateRateList = new List<clsPmsBookingRoomRateRate>();
                         foreach (RateTypeRate roomRateRate in rateList) {
                             clsPmsBookingRoomRateRate pmsRateType = new clsPmsBookingRoomRateRate();
@@ -587,9 +588,9 @@ namespace CMSInterface {
                             pmsRateType.TotalValue = Convert.ToDouble(baseTotal.AmountAfterTax);
                             pmsRateType.BaseCurrencyCode = baseTotal.CurrencyCode;
                             TPA_ExtensionsType tpa_extensions = roomRateRate.TPA_Extensions;
-                            // TPA_Extensions must be present on every nightly rate. A nightly rate
-                            // whose extension has no items is not added to the list.
-                            if (tpa_extensions.Items != null && tpa_extensions.Items.Length > 0) {
+                            // A nightly rate with no extension, or an extension with no items, is
+                            // added with its prices only.
+                            if (tpa_extensions != null && tpa_extensions.Items != null && tpa_extensions.Items.Length > 0) {
                                 try {                                    
                                     // Only the first extension item's type selects the branch.
                                     // Room details are looked for at the second position, and only
@@ -634,8 +635,8 @@ namespace CMSInterface {
                                 catch (Exception e) {
                                     Console.WriteLine("Error while parsing ParseRoomRateTypes" + e.Message);
                                 }
-                                pmsRoomRateRateList.Add(pmsRateType);
                             }
+                            pmsRoomRateRateList.Add(pmsRateType);
                         }
                         pmsRoomRate.RoomRateRates = pmsRoomRateRateList;
                     }
@@ -946,8 +947,8 @@ namespace CMSInterface {
                                     clsPmsResGlobal.Profiles = globalProfileList;
 
                                     pmsBookinng.ResGlobalInfo = clsPmsResGlobal;
-                                    pmsBookinglst.Add(pmsBookinng);
                                 }                                
+                                pmsBookinglst.Add(pmsBookinng);
                             }
                         }
                     }

@@ -1823,11 +1823,11 @@ namespace CMSInterface
                         }
 
                         var pmsRoomStayList = bookingGuest.RoomStays;
+                        // Each stay is built in the booking's slot and kept in this list, so every
+                        // stay of this booking, and only this booking's, is sent.
+                        var bookingRoomStays = new List<RoomStaysTypeRoomStay>();
                         if (pmsRoomStayList != null && pmsRoomStayList.Count > 0)
                         {
-                            // Room stays are indexed by booking, not by stay. With several stays
-                            // in one booking, each overwrites the same slot and only the last is
-                            // sent.
                             foreach (var pmsRoomStay in pmsRoomStayList)
                             {
                                 //RoomStays
@@ -1863,9 +1863,7 @@ namespace CMSInterface
                                     for (int j = 0; j < pmsRoomStay.ResGuestRPHs.Count(); j++)
                                     {
                                         roomStayArray[i].ResGuestRPHs[j] = new ResGuestRPHsTypeResGuestRPH();
-                                        // Every slot takes element 0's text, so all RPH entries
-                                        // carry the first RPH value.
-                                        roomStayArray[i].ResGuestRPHs[j].RPH = pmsRoomStay.ResGuestRPHs[0]?.RPH.ToString() ?? "";
+                                        roomStayArray[i].ResGuestRPHs[j].RPH = pmsRoomStay.ResGuestRPHs[j]?.RPH.ToString() ?? "";
                                     }
                                 }
 
@@ -1924,6 +1922,7 @@ namespace CMSInterface
                                         }
                                     }
                                 }
+                                bookingRoomStays.Add(roomStayArray[i]);
                             }
                         }
 
@@ -1955,8 +1954,6 @@ namespace CMSInterface
                                         hotelReservationType[0].ResGuests[j].Profiles[0] = new ProfilesTypeProfileInfo();
                                         hotelReservationType[0].ResGuests[j].Profiles[0].Profile = new ProfileType();
                                         hotelReservationType[0].ResGuests[j].Profiles[0].Profile.ProfileType1 = pmsProfile.ProfileType;
-                                        pmsProfile.PmsIdValue= "2034295";
-                                        pmsProfile.PmsIdType = "1";
                                         if (pmsProfile.PmsIdValue != null && pmsProfile.PmsIdValue.Length > 0)
                                         {
                                             UniqueID_Type[] uniqueIdList = new UniqueID_Type[1];
@@ -2039,17 +2036,21 @@ namespace CMSInterface
                                                 customerType.CustLoyalty = new CustomerTypeCustLoyalty[1];
                                                 customerType.CustLoyalty[0] = new CustomerTypeCustLoyalty();
 
-                                                // Tpa_extensions
-                                                customerType.TPA_Extensions = new TPA_ExtensionsType();
-                                                var extns = new Object[1];
-                                                var id = new VerificationDetails();
-                                                id.CarRego = "JJA888";
-                                                id.PassportNo = "L8494222";
-                                                id.PassportExpiry = DateTime.Parse("2024-06-23T00:00:00");
-                                                id.PassportDateOfIssue = DateTime.Parse("2014-06-24T00:00:00");
-                                                extns[0] = id;
+                                                // Tpa_extensions: the guest's passport from the profile's government id,
+                                                // when it has one. The profile holds no car registration, so none is sent.
+                                                var governmentId = pmsProfile.PersonGovernmentIDList?.FirstOrDefault();
+                                                if (governmentId != null)
+                                                {
+                                                    customerType.TPA_Extensions = new TPA_ExtensionsType();
+                                                    var extns = new Object[1];
+                                                    var id = new VerificationDetails();
+                                                    id.PassportNo = governmentId.DocumentNumber;
+                                                    id.PassportExpiry = governmentId.ExpirationDate;
+                                                    id.PassportDateOfIssue = governmentId.EffectiveDate;
+                                                    extns[0] = id;
 
-                                                customerType.TPA_Extensions.Items = extns;
+                                                    customerType.TPA_Extensions.Items = extns;
+                                                }
 
                                             }
                                         }
@@ -2200,7 +2201,7 @@ namespace CMSInterface
                         //Building XML Nodes
                         notifRQ.HotelReservations.HotelReservation = hotelReservationType;
 
-                        hotelReservationType[0].RoomStays = roomStayArray;
+                        hotelReservationType[0].RoomStays = bookingRoomStays.ToArray();
                         request.OTA_HotelResNotifRQ = notifRQ;
                         response.thisError.RawRequest = QueryOTARequestXml(new XmlSerializer(typeof(OTA_HotelResNotifRQ)), request.OTA_HotelResNotifRQ);
                         OTAServiceSoap client = new RemoteConnection(serverAddress, this).BuildSoapClient();

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using CMSInterface.OTAService;
 using PmsAbstract;
 using Xunit;
 
@@ -67,17 +68,30 @@ namespace CMSInterface.Tests
             // The guarantee is the guest's card from the booking's deposit payment.
             booking.ResGlobalInfo.DepositPayments[0].GuaranteePayments = new List<clsPmsGuaranteePayment> { new clsPmsGuaranteePayment { PaymentCard =
                 new clsPmsCard { CardNumber = "4000000000000002", CardHolderName = "Moss " + folio.ExternalId, ExpirationDate = new DateTime(2033, 7, 1) } } };
+            // A guest with an address sends the passport of their profile.
+            clsPmsProfile guest = booking.ResGuests[0].PmsProfiles[0];
+            string guestId = guest.PmsIdValue;
+            booking.RoomStays[0].ResGuestRPHs.Add(new clsPmsGuestRph(2));
+            guest.PmsAddresses = new List<clsPmsAddress> { new clsPmsAddress { AddressLines = "4 Fern Road", CityName = "Nelson", CountryCode = "NZ" } };
+            guest.PersonGovernmentIDList = new List<clsPmsGovernmentId> { new clsPmsGovernmentId { DocumentNumber = "PB" + folio.ExternalId,
+                EffectiveDate = new DateTime(2021, 4, 1), ExpirationDate = new DateTime(2031, 4, 1) } };
 
             clsGeneralResponse modified = cms.ModifyReservation(CmsStandIn.Settings(), new List<clsPmsBooking> { booking }, false, null, false);
             Assert.Equal(1, modified.thisError.Success);
             // Each night's rate is sent, the first as well as the last.
             Assert.Contains("EffectiveDate=\"" + arrival.ToString("yyyy-MM-dd") + "\"", modified.thisError.RawRequest);
+            // So is each guest of the room.
+            Assert.Contains("RPH=\"2\"", modified.thisError.RawRequest);
             Assert.Equal(folio.ExternalId, Assert.Single(modified.IdList).ExternalId);
             clsPmsBooking moved = FindByFolio(folio.ExternalId, CmsEnumerations.OtaCmsReservationTypeStatus.Reservation);
             Assert.Equal(arrival.AddDays(1), moved.RoomStays[0].StartDate);
             Assert.Equal(517.5, moved.ResGlobalInfo.Total.AmountAfterTax);
-            // The guest is sent under the profile id the modify call fixes.
-            Assert.Equal("2034295", moved.ResGuests[0].PmsProfiles[0].PmsIdValue);
+            // The guest keeps their own profile, and it takes the passport sent.
+            Assert.Equal(guestId, guest.PmsIdValue);
+            Assert.Equal(guestId, moved.ResGuests[0].PmsProfiles[0].PmsIdValue);
+            Assert.Equal("PB" + folio.ExternalId, moved.ResGuests[0].PmsProfiles[0].GovernmentId.DocumentNumber);
+            Assert.Equal(new DateTime(2031, 4, 1), moved.ResGuests[0].PmsProfiles[0].GovernmentId.ExpirationDate);
+            Assert.DoesNotContain("CarRego", modified.thisError.RawRequest);
             Assert.Contains("\"holder\": \"Moss " + folio.ExternalId + "\"", CmsStandIn.State());
 
             // A third party's card is sent with its expiry as month and year.
@@ -103,6 +117,7 @@ namespace CMSInterface.Tests
             Assert.Single(created.IdList);
             Assert.Contains("AmountAfterTax=\"713.5\"", created.thisError.RawRequest);
             Assert.Contains("AmountAfterTax=\"506\"", created.thisError.RawRequest);
+            Assert.DoesNotContain("Target=\"Test\"", created.thisError.RawRequest);
             Assert.Contains("\"holder\": \"Lark " + arrival.Ticks + "\"", CmsStandIn.State());
 
             // A booking of two rooms through clsAccessCMS keeps both.
@@ -110,6 +125,10 @@ namespace CMSInterface.Tests
             twoRooms.RoomStays.Add(CmsStandIn.Booking("", "DLX", arrival, 2, "Lark").RoomStays[0]);
             clsGeneralResponse both = cms.CreateOrModifyReservation(CmsStandIn.Settings(), 0, new List<clsPmsBooking> { twoRooms }, true);
             Assert.Equal(1, both.thisError.Success);
+            clsPmsBooking found = FindByFolio(both.IdList[0].ExternalId, CmsEnumerations.OtaCmsReservationTypeStatus.Reservation);
+            Assert.Equal(2, found.RoomStays.Count);
+            // Modifying it keeps both.
+            Assert.Equal(1, cms.ModifyReservation(CmsStandIn.Settings(), new List<clsPmsBooking> { found }, false, null, false).thisError.Success);
             Assert.Equal(2, FindByFolio(both.IdList[0].ExternalId, CmsEnumerations.OtaCmsReservationTypeStatus.Reservation).RoomStays.Count);
         }
 
@@ -163,6 +182,17 @@ namespace CMSInterface.Tests
             Assert.Equal(10, booking.ResGlobalInfo.HotelReservationID.ResID_Type);
             Assert.Equal(655.5, booking.ResGlobalInfo.Total.AmountAfterTax);
             Assert.Equal(85.5, booking.ResGlobalInfo.Total.Taxes[0].Amount);
+        }
+
+        [Fact]
+        public void ReservationWithoutRoomStaysIsStillConverted()
+        {
+            OTA_TravelItineraryRS reply = new OTA_TravelItineraryRS { Items = new object[] { new SuccessType(), new OTA_TravelItineraryRSTravelItinerary {
+                ItineraryInfo = new ItineraryInfoType { ReservationItems = new ReservationItemsType { Item = new[] { new ReservationItemsTypeItem { Items = new object[] {
+                    new TravelSegmentTypeHotel { Item = new HotelReservationType { ResStatus = "Waitlisted", UniqueID = new[] { new UniqueID_Type { Type = "10", ID = "2040999" } } } } } } } } } } } };
+
+            clsPmsBooking booking = Assert.Single(CmsStandIn.Convert<List<clsPmsBooking>>("ConvertSearchReservationResponse", reply));
+            Assert.Equal(2040999, booking.IdNoSource);
         }
     }
 }
