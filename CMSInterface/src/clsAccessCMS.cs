@@ -1669,8 +1669,8 @@ namespace CMSInterface
                         //Building XML Nodes
                         notifRQ.HotelReservations.HotelReservation = hotelReservationType;
                         // Room stays are attached last, after every guest and global field is
-                        // built. The array object is reused across bookings, so entries from an
-                        // earlier booking remain in slots the current booking did not overwrite.
+                        // built. The array is made anew for each booking that has room stays; a
+                        // booking without any sends the array of the booking before it.
                         hotelReservationType[0].RoomStays = roomStayArray;
                         request.OTA_HotelResNotifRQ = notifRQ;
 
