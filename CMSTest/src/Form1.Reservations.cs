@@ -298,9 +298,8 @@ namespace CMSTest
             clsPmsAdditionalCharge additionalCharge = new clsPmsAdditionalCharge();
             additionalCharge.RoomAmenityCode = clsPmsBase.pmsAmenityType.other;
             additionalCharge.Quantity = txtQuantityResv.Text;
-            // decimal.Parse throws on empty or non-numeric text, which stops the handler before
-            // the request is built and sent.
-            decimal examount = decimal.Parse(txtAmountResvAdditional.Text);
+            // An empty or non-numeric amount gives 0, so the reservation is still sent.
+            decimal.TryParse(txtAmountResvAdditional.Text, out decimal examount);
             additionalCharge.AmountAfterTax = examount;
 
             clsPmsAdditionalCharge additionalCharge2 = new clsPmsAdditionalCharge();

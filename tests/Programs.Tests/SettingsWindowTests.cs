@@ -88,5 +88,17 @@ namespace Programs.Tests
                 Assert.Equal(new[] { "1", "3" }, System.Text.RegularExpressions.Regex.Matches(request, "CustomerCount [^>]*Quantity=\"(\\d)\"").Cast<System.Text.RegularExpressions.Match>().Select(m => m.Groups[1].Value).ToArray());
             }
         }
+
+        [Fact]
+        public void CmsTestWindow_CreateReservationIsSentWithTheAdditionalAmountLeftEmpty()
+        {
+            using (CMSTest.Form1 window = new CMSTest.Form1())
+            {
+                Set(window, "txtServerAddress", "http://127.0.0.1:" + StandIns.Port("CMS_PORT", "18004") + "/cms");
+                Set(window, "txtAmountResvAdditional", "");
+                Click(window, "btnCreateReservation_Click");
+                Assert.Contains("<Success", ((Control)window.GetType().GetField("txtResponse", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(window)).Text);
+            }
+        }
     }
 }
