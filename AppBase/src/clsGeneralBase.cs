@@ -1789,11 +1789,11 @@ namespace AppBase
 			queryArray = new clsQueryPart[2];
 
 			this.ChangeDataQ = this.ChangeDataQueryPart();
-			queryArray[0] = this.MainQ;
+			// queryArray[0] is a fresh part holding MainQ's select columns, so the Clear calls and
+			// the pk join below leave MainQ itself as it was for later queries.
+			queryArray[0] = new clsQueryPart();
+			queryArray[0].SelectColumns.AddRange(this.MainQ.SelectColumns);
 			queryArray[1] = this.ChangeDataQ;
-			// These Clear calls empty the lists on MainQ itself, because queryArray[0] is the same
-			// object. Later queries built from MainQ run without its original from-tables and
-			// joins unless LoadMainQuery runs again.
 			queryArray[0].FromTables.Clear();
 			queryArray[1].FromTables.Clear();
 			queryArray[0].Joins.Clear();
@@ -2157,8 +2157,6 @@ namespace AppBase
 			DateTime thisChangeDate = DateTime.Now;
 
 			// This loads the live row together with its ChangeData_ columns into archiveRecords.
-			// Note that GetByPrimaryKeyWithChangeData clears MainQ's from-tables and joins in
-			// place.
 			resultRows = this.GetByPrimaryKeyWithChangeData(thisPkId);
 
 			if( resultRows > 0 )
