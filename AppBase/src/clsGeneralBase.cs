@@ -1102,8 +1102,9 @@ namespace AppBase
 		public int KillConnectionsToDatabase()
 		{
 			// Only sessions on the database named VeldariaSync are targeted, whatever this object
-			// is connected to.
-			string sessionQuery = "Select session_id\r\nfrom sys.dm_exec_sessions\r\nWHERE database_id = db_id('VeldariaSync')\r\n";
+			// is connected to. The session listing them is left out, as SQL Server refuses to kill
+			// its own process; the pooled connection that lists them sends the kills.
+			string sessionQuery = "Select session_id\r\nfrom sys.dm_exec_sessions\r\nWHERE database_id = db_id('VeldariaSync') and session_id <> @@SPID\r\n";
 			int numSessions = localRecords.GetRecords(sessionQuery);
 			string[] killCommands = new string[numSessions];
 			// Session ids are read back through my_General from the rows GetRecords just loaded.

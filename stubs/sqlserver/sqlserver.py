@@ -255,6 +255,8 @@ def translate(tokens):
             continue
         if u == '@@IDENTITY':
             out.append(('word', '_identity()'))
+        elif u == '@@SPID':
+            out.append(('word', '_spid()'))
         elif k == 'word' and v.startswith('@'):
             out.append(('word', v.lower()))
         elif k == 'word' and nxt == ('op', '(') and u in ('CONVERT', 'CAST'):
@@ -747,6 +749,7 @@ class Session:
                             ('_dateadd', 3, dateadd), ('_datediff', 3, datediff),
                             ('_scope_identity', 0, lambda: self.scope_rpc if self.in_rpc else self.scope_top),
                             ('_identity', 0, lambda: self.identity), ('_newid', 0, lambda: str(uuid.uuid4()).upper()),
+                            ('_spid', 0, lambda: self.spid),
                             ('db_id', -1, lambda *a: db_id(a[0] if a else None, self))]:
             c.create_function(name, n, self.guard(fn))
 
