@@ -1102,8 +1102,9 @@ namespace AppBase
 		public int KillConnectionsToDatabase()
 		{
 			// Only sessions on the database named VeldariaSync are targeted, whatever this object
-			// is connected to.
-			string sessionQuery = "Select session_id\r\nfrom sys.dm_exec_sessions\r\nWHERE database_id = db_id('VeldariaSync')\r\n";
+			// is connected to. The session listing them is left out, as SQL Server refuses to kill
+			// its own process; the pooled connection that lists them sends the kills.
+			string sessionQuery = "Select session_id\r\nfrom sys.dm_exec_sessions\r\nWHERE database_id = db_id('VeldariaSync') and session_id <> @@SPID\r\n";
 			int numSessions = localRecords.GetRecords(sessionQuery);
 			string[] killCommands = new string[numSessions];
 			// Session ids are read back through my_General from the rows GetRecords just loaded.
@@ -1789,11 +1790,11 @@ namespace AppBase
 			queryArray = new clsQueryPart[2];
 
 			this.ChangeDataQ = this.ChangeDataQueryPart();
-			queryArray[0] = this.MainQ;
+			// queryArray[0] is a fresh part holding MainQ's select columns, so the Clear calls and
+			// the pk join below leave MainQ itself as it was for later queries.
+			queryArray[0] = new clsQueryPart();
+			queryArray[0].SelectColumns.AddRange(this.MainQ.SelectColumns);
 			queryArray[1] = this.ChangeDataQ;
-			// These Clear calls empty the lists on MainQ itself, because queryArray[0] is the same
-			// object. Later queries built from MainQ run without its original from-tables and
-			// joins unless LoadMainQuery runs again.
 			queryArray[0].FromTables.Clear();
 			queryArray[1].FromTables.Clear();
 			queryArray[0].Joins.Clear();
@@ -2157,8 +2158,6 @@ namespace AppBase
 			DateTime thisChangeDate = DateTime.Now;
 
 			// This loads the live row together with its ChangeData_ columns into archiveRecords.
-			// Note that GetByPrimaryKeyWithChangeData clears MainQ's from-tables and joins in
-			// place.
 			resultRows = this.GetByPrimaryKeyWithChangeData(thisPkId);
 
 			if( resultRows > 0 )
