@@ -1066,9 +1066,9 @@ namespace CMSInterface
         /// <summary>
         /// This creates or changes a reservation from a list of bookings. All bookings share one
         /// HotelReservationType, and the request is sent inside the loop. Each booking is therefore
-        /// sent on its own call, and that call also carries fields the earlier bookings left
-        /// behind. Only the last call's reply decides success. An empty or null list sends nothing
-        /// and ends on the error path.
+        /// sent on its own call, with its own ids, guests and room stays only. A reply that is not
+        /// a success ends the loop and decides the result; when every booking is taken, IdList holds
+        /// the ids of each. An empty or null list sends nothing and ends on the error path.
         /// </summary>
         public clsGeneralResponse CreateOrModifyReservation(clsPmsProviderSettings PmsProviderSettings, int reservationHoldInMinutes,
             List<clsPmsBooking> bookingGuestList, bool reservationCommit)
@@ -1084,6 +1084,7 @@ namespace CMSInterface
             var notifRQ = new OTA_HotelResNotifRQ();
             OTA_HotelResNotifResponse otaHotelResNotifResponse = null;
             clsGeneralResponse response = new clsGeneralResponse();
+            List<clsPmsId> pmsIds = new List<clsPmsId>();
 
             try
             {
@@ -1127,11 +1128,14 @@ namespace CMSInterface
 
                 if (bookingGuestList != null && bookingGuestList.Count >0)
                 {
-                    // A booking with room stays sends an array sized by its own room stays.
-                    RoomStaysTypeRoomStay[] roomStayArray = new RoomStaysTypeRoomStay[bookingGuestList.Count];
                     for( int i=0; i< bookingGuestList.Count; i++)
                     {
                         clsPmsBooking pmsBooking = bookingGuestList[i];
+                        // A booking without ids, guests or room stays sends none, not those of the
+                        // booking before it; one with room stays sends an array sized by its own.
+                        hotelReservationType[0].UniqueID = null;
+                        hotelReservationType[0].ResGuests = null;
+                        RoomStaysTypeRoomStay[] roomStayArray = null;
                         if (pmsBooking.UniqueIdList != null && pmsBooking.UniqueIdList.Count > 0)
                         {
                             // Each booking replaces the shared UniqueID array, so the ids sent are
@@ -1670,7 +1674,7 @@ namespace CMSInterface
                         notifRQ.HotelReservations.HotelReservation = hotelReservationType;
                         // Room stays are attached last, after every guest and global field is
                         // built. The array is made anew for each booking that has room stays; a
-                        // booking without any sends the array of the booking before it.
+                        // booking without any sends none.
                         hotelReservationType[0].RoomStays = roomStayArray;
                         request.OTA_HotelResNotifRQ = notifRQ;
 
@@ -1680,6 +1684,12 @@ namespace CMSInterface
                         otaHotelResNotifResponse = client.OTA_HotelResNotif(request);
 
                         response.thisError.RawResponse = OTAResponseXml(new XmlSerializer(typeof(OTA_HotelResNotifRS)), otaHotelResNotifResponse.OTA_HotelResNotifRS);
+                        // A booking the CMS does not take ends the loop, so its reply is the one
+                        // checked below; each booking taken adds its ids.
+                        if (otaHotelResNotifResponse.OTA_HotelResNotifRS == null || otaHotelResNotifResponse.OTA_HotelResNotifRS.Items.Length < 1
+                            || otaHotelResNotifResponse.OTA_HotelResNotifRS.Items[0].GetType() != typeof(SuccessType))
+                            break;
+                        pmsIds.AddRange(new OTAResponseConverter().ConvertCreateHotelReservationResponse(otaHotelResNotifResponse.OTA_HotelResNotifRS));
                     }
                 }
             }
@@ -1699,7 +1709,6 @@ namespace CMSInterface
                 && otaHotelResNotifResponse.OTA_HotelResNotifRS.Items[0].GetType() == typeof(SuccessType))
             {
                 response.thisError.Success = 1;
-                List<clsPmsId> pmsIds = new OTAResponseConverter().ConvertCreateHotelReservationResponse(otaHotelResNotifResponse.OTA_HotelResNotifRS);
                 response.IdList = pmsIds;
             }
             else
@@ -1751,9 +1760,10 @@ namespace CMSInterface
 
         /// <summary>
         /// This sends a modify or commit notification. It builds room stays, guests, a guarantee
-        /// and company profiles per booking, and sends once per booking inside the loop. It
-        /// includes a timestamp, a Production target and a PmsConfirmNumber id context on every
-        /// reservation id.
+        /// and company profiles per booking, and sends once per booking inside the loop. A reply
+        /// that is not a success ends the loop and decides the result; when every booking is taken,
+        /// IdList holds the ids of each. It includes a timestamp, a Production target and a
+        /// PmsConfirmNumber id context on every reservation id.
         /// </summary>
         public clsGeneralResponse ModifyReservation(clsPmsProviderSettings PmsProviderSettings , 
             List<clsPmsBooking> bookingGuestList, bool hasPaymentMadeByThirdParty, clsPmsPaymentAccepted paymentAccepted,
@@ -1769,6 +1779,7 @@ namespace CMSInterface
             var notifRQ = new OTA_HotelResNotifRQ();
             OTA_HotelResNotifResponse otaHotelResNotifResponse = null;
             clsGeneralResponse response = new clsGeneralResponse();
+            List<clsPmsId> pmsIds = new List<clsPmsId>();
 
             try
             {
@@ -1808,6 +1819,9 @@ namespace CMSInterface
                     for (int i = 0; i < bookingGuestList.Count; i++)
                     {
                         var bookingGuest = bookingGuestList[i];
+                        // A booking without ids or guests sends none, not those of the booking before it.
+                        hotelReservationType[0].UniqueID = null;
+                        hotelReservationType[0].ResGuests = null;
                         if (bookingGuest.UniqueIdList != null && bookingGuest.UniqueIdList.Count > 0)
                         {
                             hotelReservationType[0].UniqueID = new UniqueID_Type[bookingGuest.UniqueIdList.Count];
@@ -2207,6 +2221,12 @@ namespace CMSInterface
                         OTAServiceSoap client = new RemoteConnection(serverAddress, this).BuildSoapClient();
                         otaHotelResNotifResponse = client.OTA_HotelResNotif(request);
                         response.thisError.RawResponse = OTAResponseXml(new XmlSerializer(typeof(OTA_HotelResNotifRS)), otaHotelResNotifResponse.OTA_HotelResNotifRS);
+                        // A booking the CMS does not take ends the loop, so its reply is the one
+                        // checked below; each booking taken adds its ids.
+                        if (otaHotelResNotifResponse.OTA_HotelResNotifRS == null || otaHotelResNotifResponse.OTA_HotelResNotifRS.Items.Length < 1
+                            || otaHotelResNotifResponse.OTA_HotelResNotifRS.Items[0].GetType() != typeof(SuccessType))
+                            break;
+                        pmsIds.AddRange(new OTAResponseConverter().ConvertCreateHotelReservationResponse(otaHotelResNotifResponse.OTA_HotelResNotifRS));
                     }
                 }
             }
@@ -2226,7 +2246,6 @@ namespace CMSInterface
                 && otaHotelResNotifResponse.OTA_HotelResNotifRS.Items[0].GetType() == typeof(SuccessType))
             {
                 response.thisError.Success = 1;
-                List<clsPmsId> pmsIds = new OTAResponseConverter().ConvertCreateHotelReservationResponse(otaHotelResNotifResponse.OTA_HotelResNotifRS);
                 response.IdList = pmsIds;
             }
             else

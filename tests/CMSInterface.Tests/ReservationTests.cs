@@ -133,6 +133,38 @@ namespace CMSInterface.Tests
         }
 
         [Fact]
+        public void SeveralBookingsAreEachSentWithTheirOwnIdsAndGuestsAndEachReplyCounts()
+        {
+            DateTime arrival = CmsStandIn.FreeDate();
+            // A booking with no id or guest of its own is not sent with those of the booking before it.
+            clsPmsBooking second = CmsStandIn.Booking("", "DLX", arrival, 2, "Penn");
+            second.UniqueIdList = null;
+            second.ResGuests = null;
+            clsGeneralResponse created = cms.CreateOrModifyReservation(CmsStandIn.Settings(), 0,
+                new List<clsPmsBooking> { CmsStandIn.Booking("EXT-" + Guid.NewGuid().ToString("N"), "STD", arrival, 2, "Penn"), second }, true);
+            Assert.Equal(1, created.thisError.Success);
+            Assert.Equal(2, created.IdList.Count);
+            List<clsPmsBooking> found = created.IdList.Select(id => FindByFolio(id.ExternalId, CmsEnumerations.OtaCmsReservationTypeStatus.Reservation)).ToList();
+            Assert.Equal(new[] { "STD", "DLX" }, found.Select(b => b.RoomStays[0].RoomRates[0].RoomTypeCode).ToArray());
+            Assert.Null(found[1].ResGuests);
+
+            clsGeneralResponse modified = cms.ModifyReservation(CmsStandIn.Settings(), found, false, null, false);
+            Assert.Equal(1, modified.thisError.Success);
+            Assert.Equal(created.IdList.Select(id => id.ExternalId), modified.IdList.Select(id => id.ExternalId));
+            Assert.Null(FindByFolio(created.IdList[1].ExternalId, CmsEnumerations.OtaCmsReservationTypeStatus.Reservation).ResGuests);
+
+            // A booking the CMS refuses is reported, not hidden by a later one it takes.
+            clsGeneralResponse refused = cms.CreateOrModifyReservation(CmsStandIn.Settings(), 0, new[] { "FAM", "FAM", "STD" }.Select(type =>
+                CmsStandIn.Booking("EXT-" + Guid.NewGuid().ToString("N"), type, arrival, 2, "Penn")).ToList(), true);
+            Assert.Equal(0, refused.thisError.Success);
+            Assert.Contains("No availability for FAM", refused.thisError.ErrorMessage);
+            found[0].RoomStays[0].RoomRates[0].RoomTypeCode = "FAM";
+            refused = cms.ModifyReservation(CmsStandIn.Settings(), found, false, null, false);
+            Assert.Equal(0, refused.thisError.Success);
+            Assert.Contains("No availability for FAM", refused.thisError.ErrorMessage);
+        }
+
+        [Fact]
         public void CheckInPutsTheFixedReservationInHouse()
         {
             Assert.Equal(1, cms.CheckInReservation(CmsStandIn.Settings()).thisError.Success);
