@@ -99,10 +99,10 @@ namespace CMSInterface {
                                 pms_Profile.PmsMemberships = new List<clsPmsMembership>();
                                 clsPmsMembership pmsMembership = new clsPmsMembership();
                                 clsPmsUniqueId membershipId = new clsPmsUniqueId();
-                                // The first loyalty entry is read without a null check. A customer
-                                // without loyalty data throws here, and the profiles converted
-                                // before it are still returned.
-                                membershipId.Value = custLoyaltyLst[0].MembershipID;
+                                // Only the first loyalty entry is read, when there is one.
+                                if (custLoyaltyLst != null && custLoyaltyLst.Length > 0) {
+                                    membershipId.Value = custLoyaltyLst[0].MembershipID;
+                                }
                                 pmsMembership.MembershipId = membershipId;
                                 TPA_ExtensionsType tpaExtentionGuestMembership = customer.TPA_Extensions;
                                 if (tpaExtentionGuestMembership != null) {

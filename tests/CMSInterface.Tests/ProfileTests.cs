@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using CMSInterface.OTAService;
 using PmsAbstract;
 using Xunit;
 
@@ -47,6 +48,21 @@ namespace CMSInterface.Tests
             clsGetFetchProfileResponse wrong = cms.SearchGuestByType(CmsStandIn.Settings(), id, "1", "", "", "Rowe", "", "", "");
             Assert.Equal(0, wrong.thisError.Success);
             Assert.Null(wrong.PmsProfile);
+        }
+
+        [Fact]
+        public void GuestWithoutLoyaltyIsKeptInTheSearchResult()
+        {
+            OTA_ProfileReadRS reply = new OTA_ProfileReadRS { Items = new object[] { new SuccessType(), new[] {
+                new ProfilesTypeProfileInfo { UniqueID = new[] { new UniqueID_Type { Type = "1", ID = "2034400" } },
+                    Profile = new ProfileType { Customer = new CustomerType { PersonName = new PersonNameType { Surname = "Noor" } } } },
+                new ProfilesTypeProfileInfo { UniqueID = new[] { new UniqueID_Type { Type = "1", ID = "2034401" } },
+                    Profile = new ProfileType { Customer = new CustomerType { PersonName = new PersonNameType { Surname = "Vale" },
+                        CustLoyalty = new[] { new CustomerTypeCustLoyalty { MembershipID = "M1003" } } } } } } } };
+
+            List<clsPmsProfile> found = CmsStandIn.Convert<List<clsPmsProfile>>("ConvertGuestSearchResponse", reply);
+            Assert.Equal(new[] { "Noor", "Vale" }, found.ConvertAll(p => p.NativeLastName));
+            Assert.Empty(found[0].PmsMemberships);
         }
     }
 }
