@@ -99,9 +99,11 @@ namespace CMSInterface {
                                 pms_Profile.PmsMemberships = new List<clsPmsMembership>();
                                 clsPmsMembership pmsMembership = new clsPmsMembership();
                                 clsPmsUniqueId membershipId = new clsPmsUniqueId();
-                                // Only the first loyalty entry is read, when there is one.
+                                // A guest with loyalty entries gets one membership, from the first
+                                // entry; a guest without any gets none.
                                 if (custLoyaltyLst != null && custLoyaltyLst.Length > 0) {
                                     membershipId.Value = custLoyaltyLst[0].MembershipID;
+                                    pms_Profile.PmsMemberships.Add(pmsMembership);
                                 }
                                 pmsMembership.MembershipId = membershipId;
                                 TPA_ExtensionsType tpaExtentionGuestMembership = customer.TPA_Extensions;
@@ -1572,14 +1574,15 @@ namespace CMSInterface {
                             }
                             CustomerTypeCustLoyalty[] custLoyaltyLst = customer.CustLoyalty;
                             // A membership list is always created, even when the guest has no
-                            // loyalty data. The membership built here is not added to that list,
-                            // so the list stays empty.
+                            // loyalty data. The membership built here is added to it only when
+                            // the guest has loyalty data.
                             pms_Profile.PmsMemberships = new List<clsPmsMembership>();
                             clsPmsMembership pmsMembership = new clsPmsMembership();
                             clsPmsUniqueId membershipId = new clsPmsUniqueId();
                             if (custLoyaltyLst != null) {
                                 // Only the first loyalty entry's MembershipID is read.
                                 membershipId.Value = custLoyaltyLst[0].MembershipID;
+                                pms_Profile.PmsMemberships.Add(pmsMembership);
                             }
                             pmsMembership.MembershipId = membershipId;
                             TPA_ExtensionsType tpaExtentionGuestMembership = customer.TPA_Extensions;

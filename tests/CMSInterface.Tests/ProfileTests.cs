@@ -37,6 +37,10 @@ namespace CMSInterface.Tests
             Assert.Equal("NZ", found.PmsProfile.Nationality);
             Assert.Equal("Napier", found.PmsProfile.PmsAddresses[0].CityName);
             Assert.Equal("021 555 0199", found.PmsProfile.PmsPhones[0].PhoneNumber);
+            // So is the guest's membership.
+            clsPmsMembership membership = Assert.Single(found.PmsProfile.PmsMemberships);
+            Assert.Equal("M900", membership.MembershipId.Value);
+            Assert.Equal("GOLD", membership.MembershipType);
 
             clsPmsProfile changed = NewGuest("Rowe-Hart");
             changed.PmsIdValue = id;

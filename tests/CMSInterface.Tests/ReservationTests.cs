@@ -208,7 +208,7 @@ namespace CMSInterface.Tests
             Assert.Equal("9 Test Street ", profile.PmsAddresses[0].AddressLines);
             Assert.Equal(clsPmsBase.yesUnknownNoType.yes, profile.PmsPhones[0].Primary);
             Assert.Equal("PA1234567", profile.GovernmentId.DocumentNumber);
-            Assert.Empty(profile.PmsMemberships);
+            Assert.Equal("M1002", Assert.Single(profile.PmsMemberships).MembershipId.Value);
 
             Assert.Equal("2040173", booking.ResGlobalInfo.HotelReservationID.ResID_Value);
             Assert.Equal(10, booking.ResGlobalInfo.HotelReservationID.ResID_Type);
