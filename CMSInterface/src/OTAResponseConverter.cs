@@ -107,10 +107,9 @@ namespace CMSInterface {
                                 }
                                 pmsMembership.MembershipId = membershipId;
                                 TPA_ExtensionsType tpaExtentionGuestMembership = customer.TPA_Extensions;
-                                if (tpaExtentionGuestMembership != null) {
-                                    // The first extension item is cast directly to
-                                    // GuestMembership. Any other type throws InvalidCastException
-                                    // and ends the loop.
+                                // The first extension item is read as the membership only when it
+                                // is a GuestMembership (a passport's VerificationDetails is not).
+                                if (tpaExtentionGuestMembership != null && tpaExtentionGuestMembership.Items[0].GetType() == typeof(GuestMembership)) {
                                     GuestMembership gMembership = (GuestMembership) tpaExtentionGuestMembership.Items[0];
                                     pmsMembership.EnrollmentCode = gMembership.MiaCode;
                                     pmsMembership.Status = gMembership.Status;

@@ -57,9 +57,11 @@ namespace CMSInterface.Tests
         [Fact]
         public void GuestWithoutLoyaltyIsKeptInTheSearchResult()
         {
+            // The first guest has a passport but no loyalty entry or membership.
             OTA_ProfileReadRS reply = new OTA_ProfileReadRS { Items = new object[] { new SuccessType(), new[] {
                 new ProfilesTypeProfileInfo { UniqueID = new[] { new UniqueID_Type { Type = "1", ID = "2034400" } },
-                    Profile = new ProfileType { Customer = new CustomerType { PersonName = new PersonNameType { Surname = "Noor" } } } },
+                    Profile = new ProfileType { Customer = new CustomerType { PersonName = new PersonNameType { Surname = "Noor" },
+                        TPA_Extensions = new TPA_ExtensionsType { Items = new object[] { new VerificationDetails { PassportNo = "PN2034400" } } } } } },
                 new ProfilesTypeProfileInfo { UniqueID = new[] { new UniqueID_Type { Type = "1", ID = "2034401" } },
                     Profile = new ProfileType { Customer = new CustomerType { PersonName = new PersonNameType { Surname = "Vale" },
                         CustLoyalty = new[] { new CustomerTypeCustLoyalty { MembershipID = "M1003" } } } } } } } };
