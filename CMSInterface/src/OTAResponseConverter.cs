@@ -99,16 +99,17 @@ namespace CMSInterface {
                                 pms_Profile.PmsMemberships = new List<clsPmsMembership>();
                                 clsPmsMembership pmsMembership = new clsPmsMembership();
                                 clsPmsUniqueId membershipId = new clsPmsUniqueId();
-                                // The first loyalty entry is read without a null check. A customer
-                                // without loyalty data throws here, and the profiles converted
-                                // before it are still returned.
-                                membershipId.Value = custLoyaltyLst[0].MembershipID;
+                                // A guest with loyalty entries gets one membership, from the first
+                                // entry; a guest without any gets none.
+                                if (custLoyaltyLst != null && custLoyaltyLst.Length > 0) {
+                                    membershipId.Value = custLoyaltyLst[0].MembershipID;
+                                    pms_Profile.PmsMemberships.Add(pmsMembership);
+                                }
                                 pmsMembership.MembershipId = membershipId;
                                 TPA_ExtensionsType tpaExtentionGuestMembership = customer.TPA_Extensions;
-                                if (tpaExtentionGuestMembership != null) {
-                                    // The first extension item is cast directly to
-                                    // GuestMembership. Any other type throws InvalidCastException
-                                    // and ends the loop.
+                                // The first extension item is read as the membership only when it
+                                // is a GuestMembership (a passport's VerificationDetails is not).
+                                if (tpaExtentionGuestMembership != null && tpaExtentionGuestMembership.Items[0].GetType() == typeof(GuestMembership)) {
                                     GuestMembership gMembership = (GuestMembership) tpaExtentionGuestMembership.Items[0];
                                     pmsMembership.EnrollmentCode = gMembership.MiaCode;
                                     pmsMembership.Status = gMembership.Status;
@@ -1572,14 +1573,15 @@ namespace CMSInterface {
                             }
                             CustomerTypeCustLoyalty[] custLoyaltyLst = customer.CustLoyalty;
                             // A membership list is always created, even when the guest has no
-                            // loyalty data. The membership built here is not added to that list,
-                            // so the list stays empty.
+                            // loyalty data. The membership built here is added to it only when
+                            // the guest has loyalty data.
                             pms_Profile.PmsMemberships = new List<clsPmsMembership>();
                             clsPmsMembership pmsMembership = new clsPmsMembership();
                             clsPmsUniqueId membershipId = new clsPmsUniqueId();
                             if (custLoyaltyLst != null) {
                                 // Only the first loyalty entry's MembershipID is read.
                                 membershipId.Value = custLoyaltyLst[0].MembershipID;
+                                pms_Profile.PmsMemberships.Add(pmsMembership);
                             }
                             pmsMembership.MembershipId = membershipId;
                             TPA_ExtensionsType tpaExtentionGuestMembership = customer.TPA_Extensions;

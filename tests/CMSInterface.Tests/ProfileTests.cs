@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using CMSInterface.OTAService;
 using PmsAbstract;
 using Xunit;
 
@@ -36,6 +37,10 @@ namespace CMSInterface.Tests
             Assert.Equal("NZ", found.PmsProfile.Nationality);
             Assert.Equal("Napier", found.PmsProfile.PmsAddresses[0].CityName);
             Assert.Equal("021 555 0199", found.PmsProfile.PmsPhones[0].PhoneNumber);
+            // So is the guest's membership.
+            clsPmsMembership membership = Assert.Single(found.PmsProfile.PmsMemberships);
+            Assert.Equal("M900", membership.MembershipId.Value);
+            Assert.Equal("GOLD", membership.MembershipType);
 
             clsPmsProfile changed = NewGuest("Rowe-Hart");
             changed.PmsIdValue = id;
@@ -47,6 +52,23 @@ namespace CMSInterface.Tests
             clsGetFetchProfileResponse wrong = cms.SearchGuestByType(CmsStandIn.Settings(), id, "1", "", "", "Rowe", "", "", "");
             Assert.Equal(0, wrong.thisError.Success);
             Assert.Null(wrong.PmsProfile);
+        }
+
+        [Fact]
+        public void GuestWithoutLoyaltyIsKeptInTheSearchResult()
+        {
+            // The first guest has a passport but no loyalty entry or membership.
+            OTA_ProfileReadRS reply = new OTA_ProfileReadRS { Items = new object[] { new SuccessType(), new[] {
+                new ProfilesTypeProfileInfo { UniqueID = new[] { new UniqueID_Type { Type = "1", ID = "2034400" } },
+                    Profile = new ProfileType { Customer = new CustomerType { PersonName = new PersonNameType { Surname = "Noor" },
+                        TPA_Extensions = new TPA_ExtensionsType { Items = new object[] { new VerificationDetails { PassportNo = "PN2034400" } } } } } },
+                new ProfilesTypeProfileInfo { UniqueID = new[] { new UniqueID_Type { Type = "1", ID = "2034401" } },
+                    Profile = new ProfileType { Customer = new CustomerType { PersonName = new PersonNameType { Surname = "Vale" },
+                        CustLoyalty = new[] { new CustomerTypeCustLoyalty { MembershipID = "M1003" } } } } } } } };
+
+            List<clsPmsProfile> found = CmsStandIn.Convert<List<clsPmsProfile>>("ConvertGuestSearchResponse", reply);
+            Assert.Equal(new[] { "Noor", "Vale" }, found.ConvertAll(p => p.NativeLastName));
+            Assert.Empty(found[0].PmsMemberships);
         }
     }
 }
